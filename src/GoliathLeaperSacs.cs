@@ -1,0 +1,102 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+[Serializable]
+public class GoliathLeaperSacs : MonoBehaviour {
+	public Transform goliathLeaperSac1;
+	public Transform goliathLeaperSac2;
+	private float sacGrowSpeed;
+	private Vector3 sac1FullScale;
+	private Vector3 sac2FullScale;
+	private EnemyUnit enemyUnit;
+	private EnemyStats enemyStats;
+	private EnemyBehaviour enemyBehaviour;
+	private EnemyMovement enemyMovement;
+	public Transform goliathLeaperLeftUpperArm;
+	public Transform goliathLeaperRightUpperArm;
+	public Transform goliathLeaperLeftForearm;
+	public Transform goliathLeaperRightForearm;
+	public Transform goliathLeaperLeftHand;
+	public Transform goliathLeaperRightHand;
+	public Transform goliathLeaperSpine;
+	private object baseSlowWalkSpeed;
+	[NonSerialized]
+	public bool volatileExplosionReady;
+	public GoliathLeaperSacs(){
+		sacGrowSpeed = 25;
+		// A new creature can explode at once, before any regrowth.
+		this.volatileExplosionReady = true;
+	}
+	void Awake(){
+		// Full sizes are read once, before any detonation, so they are the sizes set on the sac
+		// transforms.
+		sac1FullScale = this.goliathLeaperSac1.localScale;
+		sac2FullScale = this.goliathLeaperSac2.localScale;
+		enemyUnit = ((Component)this).GetComponent<EnemyUnit>();
+		enemyStats = (EnemyStats)((Component)this).GetComponent(typeof(EnemyStats));
+		enemyBehaviour = (EnemyBehaviour)((Component)this).GetComponent(typeof(EnemyBehaviour));
+		enemyMovement = (EnemyMovement)((Component)this).GetComponent(typeof(EnemyMovement));
+		Rigidbody body = (Rigidbody)((Component)this).GetComponent(typeof(Rigidbody));
+		float mass = body.mass;
+		baseSlowWalkSpeed = enemyMovement.baseSlowWalkSpeed;
+	}
+	void Update(){
+		this.RegrowSacs();
+	}
+	public virtual void DetonateSacs(){
+		// Zero scale both hides the sacs and restarts regrowth from nothing. A sac with full scale
+		// 1 refills in about 0.04 s for sac 1 and 0.07 s for sac 2.
+		this.goliathLeaperSac1.localScale = Vector3.zero;
+		this.goliathLeaperSac2.localScale = Vector3.zero;
+		this.volatileExplosionReady = (false);
+		// The blast sits under sac 1 at a fixed height of 1, whatever the creature's own height.
+		Explosions.CreateExplosion(new Vector3((float)this.goliathLeaperSac1.position.x, (float)1, (float)this.goliathLeaperSac1.position.z), (object)(0), DamageUtility.ToDamage(enemyStats.explodeDamage), (object)(3.5f), (object)(false), enemyUnit);
+	}
+	private void RegrowSacs(){
+		// Growth continues while a component is at or below full, so each axis stops one frame
+		// past full size, never exactly on it.
+		if( !(this.goliathLeaperSac1.localScale.x > sac1FullScale.x) ){
+			float newX = this.goliathLeaperSac1.localScale.x + (Time.deltaTime * sacGrowSpeed);
+			Vector3 scale = this.goliathLeaperSac1.localScale;
+			scale.x = newX;
+			this.goliathLeaperSac1.localScale = scale;
+		}
+		if( !(this.goliathLeaperSac1.localScale.y > sac1FullScale.y) ){
+			float newY = this.goliathLeaperSac1.localScale.y + (Time.deltaTime * sacGrowSpeed);
+			Vector3 scale = this.goliathLeaperSac1.localScale;
+			scale.y = newY;
+			this.goliathLeaperSac1.localScale = scale;
+		}
+		if( !(this.goliathLeaperSac1.localScale.z > sac1FullScale.z) ){
+			float newZ = this.goliathLeaperSac1.localScale.z + (Time.deltaTime * sacGrowSpeed);
+			Vector3 scale = this.goliathLeaperSac1.localScale;
+			scale.z = newZ;
+			this.goliathLeaperSac1.localScale = scale;
+		}
+		if( !(this.goliathLeaperSac2.localScale.x > sac2FullScale.x) ){
+			// Sac 2 grows at 1/1.8 the rate of sac 1: with sacGrowSpeed 25, sac 1 gains 25 per
+			// second and sac 2 about 13.9.
+			float newX = this.goliathLeaperSac2.localScale.x + (Time.deltaTime * sacGrowSpeed) / (1.8f);
+			Vector3 scale = this.goliathLeaperSac2.localScale;
+			scale.x = newX;
+			this.goliathLeaperSac2.localScale = scale;
+		}
+		if( !(this.goliathLeaperSac2.localScale.y > sac2FullScale.y) ){
+			float newY = this.goliathLeaperSac2.localScale.y + (Time.deltaTime * sacGrowSpeed) / (1.8f);
+			Vector3 scale = this.goliathLeaperSac2.localScale;
+			scale.y = newY;
+			this.goliathLeaperSac2.localScale = scale;
+		}
+		if( !(this.goliathLeaperSac2.localScale.z > sac2FullScale.z) ){
+			float newZ = this.goliathLeaperSac2.localScale.z + (Time.deltaTime * sacGrowSpeed) / (1.8f);
+			Vector3 scale = this.goliathLeaperSac2.localScale;
+			scale.z = newZ;
+			this.goliathLeaperSac2.localScale = scale;
+		}
+		// Readiness is judged on the x axis alone and only ever set here. DetonateSacs is what
+		// clears it.
+		if( !(this.goliathLeaperSac1.localScale.x < sac1FullScale.x) ) if( !(this.goliathLeaperSac2.localScale.x < sac2FullScale.x) ){
+				this.volatileExplosionReady = (true);
+			}
+	}
+}

@@ -1,0 +1,119 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class LoadLevelButton : MonoBehaviour
+{
+    public static void LoadStair(int F)
+    {
+        OpenStair(F);
+    }
+
+    private static void OpenStair(int F)
+    {
+        Stair[] stairs = (Stair[])UnityEngine.Object.FindObjectsOfType(typeof(Stair));
+        foreach (Stair stair in stairs)
+        {
+            if (stair.stairNum == F)
+            {
+                HyperCore.instance.cached_loadingObject.LoadLocation(stair);
+                HyperCore.instance.cached_mainCameraComponent.DisplayRendererInAWhile();
+                // Only the first stair with a matching number is loaded; when none matches,
+                // nothing happens.
+                break;
+            }
+        }
+    }
+
+    public static void LoadUniversalStair(int F)
+    {
+        OpenUniversalStair(F);
+    }
+
+    private static void OpenUniversalStair(int F)
+    {
+        UniversalStair[] stairs = (UniversalStair[])UnityEngine.Object.FindObjectsOfType(typeof(UniversalStair));
+        foreach (UniversalStair universalStair in stairs)
+        {
+            if (universalStair.stairNum == F)
+            {
+                HyperCore.instance.cached_loadingObject.LoadLocation(universalStair);
+                HyperCore.instance.cached_mainCameraComponent.DisplayRendererInAWhile();
+                break;
+            }
+        }
+    }
+
+    public static void RefreshSelection()
+    {
+        SelectDefault();
+    }
+
+    private static void SelectDefault()
+    {
+        // The selection is cleared first, so an empty lookup leaves nothing selected.
+        if ((bool)(UnityEngine.Object)currentSelection)
+            currentSelection = null;
+        if (selectionLookup.Count == 0)
+        {
+            return;
+        }
+        currentSelection = selectionList[0];
+        // The preferred entry wins over the first list entry only while its name is still in the
+        // lookup.
+        if ((bool)(UnityEngine.Object)preferredSelection && selectionLookup.ContainsKey(preferredSelection.gameObject.name))
+            currentSelection = preferredSelection;
+    }
+
+    public static void CreateSaveFile()
+    {
+        foreach (GameObject gameObject in gameObjectsToBeDeleted)
+        {
+            // Entries destroyed since they were queued compare equal to null through Unity's
+            // overload and are skipped, so they write no line.
+            if ((bool)(UnityEngine.Object)gameObject)
+            {
+                SaveableObject component = gameObject.GetComponent<SaveableObject>();
+                // Each line holds level, area and slot, then x y z, all separated by single
+                // spaces, so the reader can split on spaces; NumberFormat keeps the numbers in a
+                // form that parses back the same way.
+                string text = SaveData.Get(SaveKeys.LevelKey()) + " " + SaveData.Get(SaveKeys.AreaKey()) + " " + SaveData.Get(SaveKeys.SlotKey()) + " ";
+                Vector3 vector = gameObject.transform.position;
+                text = text + vector.x.ToString(SaveKeys.NumberFormat()) + " ";
+                vector = gameObject.transform.position;
+                text = text + vector.y.ToString(SaveKeys.NumberFormat()) + " ";
+                vector = gameObject.transform.position;
+                text = text + vector.z.ToString(SaveKeys.NumberFormat());
+                AddSaveLine(text);
+                component.Despawn(false, true);
+            }
+        }
+        // Clearing only after the loop keeps the list unchanged while it is being iterated; every
+        // entry, written or not, leaves the queue.
+        gameObjectsToBeDeleted.Clear();
+    }
+
+    public static void RecordObjectCount()
+    {
+        SaveableObject[] objects = (SaveableObject[])UnityEngine.Object.FindObjectsOfType(typeof(SaveableObject));
+        int num = 0;
+        foreach (SaveableObject saveableObject in objects)
+        {
+            // Exempt objects do not count toward the recorded maximum.
+            if (!saveableObject.exemptFromChecks)
+            {
+                num++;
+            }
+        }
+        // The stored count may be null, a string or any integer type; Convert.ToInt64 reads all of
+        // these, and null becomes 0, so the first run always records any positive count.
+        if (num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, maxCountKey))))
+        {
+            SaveData.Set(SaveKeys.Combine(statsPrefix, maxCountKey), (object)num);
+        }
+        if (GameSettings.challengeMode && num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, challengeMaxCountKey))))
+        {
+            SaveData.Set(SaveKeys.Combine(statsPrefix, challengeMaxCountKey), (object)num);
+        }
+    }
+}

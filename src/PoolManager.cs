@@ -1,0 +1,177 @@
+using UnityEngine;
+using System.Collections.Generic;
+using UnityEngine.UI;
+using System;
+
+[System.Serializable]
+public class PoolManager : MonoBehaviour {
+	[NonSerialized]
+	public static PoolManager instance;
+	
+	public Dictionary<string,GameObject> prefabDictionary = new Dictionary<string, GameObject>();
+	public Dictionary<string,List<GameObject>> poolDictionary = new Dictionary<string, List<GameObject>>();
+	private Dictionary<string,GameObject> emptyObjectDictionary = new Dictionary<string, GameObject>();
+	
+	public GameObject crossbowBoltPrefab;
+	public GameObject crossbowBoltFlamingPrefab;
+	public GameObject WeaponSmokeParticlePrefab;
+    public GameObject flameProjectileNewPrefab;
+    public GameObject pierceProjectilePrefab;
+
+
+	public List<DamageNumber> damageNumberPool = new List<DamageNumber>();
+	public List<BulletTracer> tracerPool = new List<BulletTracer>();
+	public List<EnemyLootMarker> enemyLootMarkerPool = new List<EnemyLootMarker>();
+	private GameObject root;
+	private GameObject tracerRoot;
+	private GameObject markerRoot;
+	void Awake () {
+		if(instance == null) {
+			instance = this;
+		}
+		else if(instance != this) {
+			Destroy(gameObject);
+		}
+	}
+	// Use this for initialization
+	void Start () {
+		transform.position = new Vector3(-1000,-1000,-1000);
+		setupEmptyObjects();
+		setupHashtables();
+		createItemPool();
+	}
+	void setupEmptyObjects() {
+		root = new GameObject("Pool");
+		root.transform.parent = transform;
+		tracerRoot = new GameObject("BulletTracer Pool");
+		tracerRoot.transform.parent = transform;
+		markerRoot = new GameObject("EnemyLootMarker Pool");
+		markerRoot.transform.parent = transform;
+	}
+	
+	public virtual void setupHashtables () {
+		foreach(string key in prefabDictionary.Keys){
+			emptyObjectDictionary.Add(key,generateEmptyObject(key));			
+			List<GameObject> pool = new List<GameObject>();
+			for(int i=0;i<20;i++){
+				pool.Add(instantiateObjectInPool(prefabDictionary[key], emptyObjectDictionary[key]));
+			}
+			poolDictionary.Add(key,pool);
+		}
+	}
+	void createItemPool() {
+		for(int i=0; i<20; i++){
+			damageNumberPool.Add (instantiateDamageNumber());
+			tracerPool.Add (instantiateBulletTracer());
+			enemyLootMarkerPool.Add (instantiateNewEnemyLootMarker());
+		}
+	}
+	
+	public virtual GameObject generateEmptyObject(string objectName){
+		GameObject rootGameObject = new GameObject(objectName+"_pool");
+		rootGameObject.transform.parent = transform;
+		return rootGameObject;
+	}
+	
+	public virtual GameObject instantiateObjectInPool(GameObject go, GameObject parentGameobject){
+		GameObject tempEffect = (GameObject) Instantiate (go, parentGameobject.transform.position , Quaternion.identity);
+		tempEffect.transform.parent = parentGameobject.transform;
+		tempEffect.gameObject.SetActive(false);
+		return tempEffect;
+	}
+	
+	public virtual GameObject spawnFromPool(string tag){
+		List<GameObject> pool = poolDictionary[tag];
+		for(int i=0; i<pool.Count; i++){
+			if(pool[i] != null && !pool[i].activeSelf){
+				pool[i].transform.position = new Vector3(0,1000,0);
+				pool[i].SetActive(true);
+				pool[i].transform.parent = emptyObjectDictionary[tag].transform;
+				return pool[i];
+			}
+		}
+		//Create a new instance and put it into the pool
+		GameObject go = null;
+		switch(tag){
+		case "crossbowBolt":
+			go = crossbowBoltPrefab;
+			break;
+		case "crossbowBoltFlaming":
+			go = crossbowBoltFlamingPrefab;
+			break;
+		case "WeaponSmokeParticle":
+			go = WeaponSmokeParticlePrefab;
+			break;
+        case "flameProjectileNew":
+            go = flameProjectileNewPrefab;
+            break;
+        case "pierceProjectile":
+            go = pierceProjectilePrefab;
+            break;
+		default:
+			break;
+		}
+		GameObject newGo = instantiateObjectInPool(go,emptyObjectDictionary[tag]);
+		pool.Add(newGo);
+		newGo.SetActive(true);
+		return newGo;
+	}
+	
+	public DamageNumber instantiateDamageNumber() {
+		DamageNumber go = new GameObject("Damage_Number").AddComponent<DamageNumber>();
+		go.transform.parent = root.transform;
+		go.screenPosition = new Vector3(0,0,0);
+		go.damageValue = 0;
+		go.damageDirection = new Vector3(0,0,0);
+		go.setValue(0);
+		go.gameObject.SetActive(false);
+		return go;
+	}
+	
+	public DamageNumber getDamageNumber() {
+		for(int i=0; i<damageNumberPool.Count; i++){
+			if(!damageNumberPool[i].gameObject.activeSelf){
+				return damageNumberPool[i];
+			}
+		}
+		damageNumberPool.Add(instantiateDamageNumber());
+		return damageNumberPool[damageNumberPool.Count-1];
+	}
+	
+	public BulletTracer instantiateBulletTracer() {
+		BulletTracer go = new GameObject("Bullet_Tracer").AddComponent<BulletTracer>();
+		go.setValues(new Vector3(0,0,0),new Vector3(0,0,0),0);
+		go.transform.parent = tracerRoot.transform;
+		go.gameObject.SetActive(false);
+		return go;
+	}
+	
+	public BulletTracer getBulletTracer() {
+		for(int i=0; i<tracerPool.Count; i++){
+			if(!tracerPool[i].gameObject.activeSelf){
+				return tracerPool[i];
+			}
+		}
+		tracerPool.Add(instantiateBulletTracer());
+		return tracerPool[tracerPool.Count-1];
+	}
+	
+	public EnemyLootMarker instantiateNewEnemyLootMarker() {
+		EnemyLootMarker newMarker = new GameObject("EnemyLootMarker").AddComponent<EnemyLootMarker>();
+		newMarker.transform.parent = markerRoot.transform;
+		newMarker.enemyLootMarker.gameObject.SetActive(false);
+		newMarker.enemyLootMarkerOutline.gameObject.SetActive(false);
+		newMarker.gameObject.SetActive(false);
+		return newMarker;
+	}
+
+	public EnemyLootMarker getEnemyLootMarker() {
+		for(int i=0; i<enemyLootMarkerPool.Count; i++){
+			if(!enemyLootMarkerPool[i].gameObject.activeSelf){
+				return enemyLootMarkerPool[i];
+			}
+		}
+		enemyLootMarkerPool.Add(instantiateNewEnemyLootMarker());
+		return enemyLootMarkerPool[enemyLootMarkerPool.Count-1];
+	}
+}

@@ -381,6 +381,23 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
             {
                 agf = self_;
             }
+
+            internal IEnumerator running;
+
+            /// <summary>
+            /// Generator form of ALRANOR_13f5574480b8dc5ba269e19ee2a9b7547b866662 (the range watchdog): runs it and hands on each of its waits.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (_state == 1)
+                    return false;
+                if (_state == 0)
+                    running = agf.ALRANOR_13f5574480b8dc5ba269e19ee2a9b7547b866662();
+                if (running.MoveNext())
+                    return Yield(2, (WaitForSeconds)running.Current);
+                YieldDefault(1);
+                return false;
+            }
         }
     }
 }

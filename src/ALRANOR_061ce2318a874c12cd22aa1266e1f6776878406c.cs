@@ -49,7 +49,7 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
     public DistChecker cached_distanceChecker;
 
     [NonSerialized]
-    public l cached_addDetail;
+    public PlayerDresser cached_addDetail;
 
     [NonSerialized]
     public ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 cached_mainLoop;
@@ -85,7 +85,7 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
     public GameObject cached_securityChecker;
 
     [NonSerialized]
-    public ALRANOR_f951bcc72f892cfac011f7d994370c732bd904b3 cached_dfSecurityChecker;
+    public ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 cached_dfSecurityChecker;
 
     [NonSerialized]
     public ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a cached_loadingObject;
@@ -171,7 +171,7 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
         }
         if (cached_dfSecurityChecker == null)
         {
-            cached_dfSecurityChecker = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf()).GetComponent<ALRANOR_f951bcc72f892cfac011f7d994370c732bd904b3>();
+            cached_dfSecurityChecker = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf()).GetComponent<ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95>();
         }
         // The rush counter drops only when all five conditions hold together: a player exists, the
         // first flag equals exactly 1, rushSize is above 12, the other counter is zero or less,
@@ -201,7 +201,7 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
         }
         // This runs unconditionally, so it replaces any distance checker that was cached earlier.
         cached_distanceChecker = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f()).GetComponent<DistChecker>();
-        cached_addDetail = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f()).GetComponent<l>();
+        cached_addDetail = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f()).GetComponent<PlayerDresser>();
         cached_globalPlayerManifest = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41f600933c69ce22067f1384f539346f8ca65c09f()).GetComponent<GlobalPlayerManifest>();
         cached_globalEnemyManifest = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cf6ab7bd845d8910940e0e9913ec9edc60714b91f()).GetComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
         cached_globalEffectManifest = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_193e31abba8833a7d1328a26be24fcd58346e005f()).GetComponent<GlobalEffectManifest>();
@@ -212,7 +212,7 @@ public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
         cached_dfServerObjectGO = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f());
         cached_dfServerObject = cached_dfServerObjectGO.GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
         cached_securityChecker = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf());
-        cached_dfSecurityChecker = cached_securityChecker.GetComponent<ALRANOR_f951bcc72f892cfac011f7d994370c732bd904b3>();
+        cached_dfSecurityChecker = cached_securityChecker.GetComponent<ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95>();
         cached_loadingObject = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8f352f77014a4e831eb95e48ca0098e365e019cff()).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
         cached_hud = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2a81dfc70408deecdbc122d9f1ed72648f462f4f()).GetComponent<HUD>();
         cached_musicAI = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_65687459b5d524e920adcb63b79ec348fb6b251cf()).GetComponent<MusicAI>();

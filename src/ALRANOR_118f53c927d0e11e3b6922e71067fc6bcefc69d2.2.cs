@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using UnityScript.Lang;
 
 [System.Serializable]
-public class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
+public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
 {
     public GameObject female_HeavyHelmetMain;
     public GameObject female_LightHelmetSet;

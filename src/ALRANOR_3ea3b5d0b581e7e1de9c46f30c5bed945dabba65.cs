@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
 {
-    public override void SetHealth(float value)
+    public virtual void SetHealth(float value)
     {
         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self = this;
         // The protected value and its checksum are always written together from the same input.
@@ -14,7 +14,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         noise02 = noise03 + noise04;
     }
 
-    public override void SetMaxHealth(float value)
+    public virtual void SetMaxHealth(float value)
     {
         float filler = 70.75f;
         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self = this;
@@ -26,13 +26,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         noise06 = (int)(83 - noise02);
     }
 
-    public override float GetHealth() =>
+    public virtual float GetHealth() =>
         ValueGuard.Reveal(protectedHealth);
 
-    public override float GetMaxHealth() =>
+    public virtual float GetMaxHealth() =>
         ValueGuard.Reveal(protectedMaxHealth);
 
-    public override void ResetState()
+    public virtual void ResetState()
     {
         float filler1 = 180.25f;
         float filler2 = -32.25f;
@@ -146,7 +146,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             IntegrityGuard.IE();
     }
 
-    public override void Awake()
+    public virtual void Awake()
     {
         float filler1 = 156.25f;
         float filler2 = -23.5f;

@@ -230,6 +230,235 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
             {
                 bdf = self_;
             }
+
+            /// <summary>
+            /// Steps of the attack routine. The numbered _state values written by Yield and
+            /// YieldDefault pick the step to resume at on the next MoveNext call.
+            /// </summary>
+            private enum Step
+            {
+                Begin,
+                AfterPause,
+                AfterWait,
+                Scream,
+                FirstBlast,
+                Blast,
+                NextBlast,
+                CheckBlasts,
+                PlainWait,
+                AfterPlainWait,
+                CallRush,
+                Recover,
+                Finish,
+                Done
+            }
+
+            public override bool MoveNext()
+            {
+                bool expectedFlag = true;
+                Step step;
+                // Maps the saved state back to a step. State 1 was set by Finish, so a call after
+                // the routine ended returns false; any unmapped state starts again from Begin.
+                switch (_state)
+                {
+                    case 1:
+                        step = Step.Done;
+                        break;
+                    case 2:
+                        step = Step.AfterPause;
+                        break;
+                    case 3:
+                        step = Step.AfterWait;
+                        break;
+                    case 4:
+                        step = Step.FirstBlast;
+                        break;
+                    case 5:
+                        step = Step.NextBlast;
+                        break;
+                    case 6:
+                        step = Step.AfterPlainWait;
+                        break;
+                    case 7:
+                        step = Step.Recover;
+                        break;
+                    default:
+                        step = Step.Begin;
+                        break;
+                }
+
+                // Steps that do not yield jump straight to the next step inside this loop, so one
+                // MoveNext call can run several steps before it suspends or ends.
+                while (true)
+                {
+                    switch (step)
+                    {
+                        case Step.Begin:
+                            bdc = 1f;
+                            // bdc stays 1 unless the referenced object exists, in which case its
+                            // fadeAlpha is used. Any value below 1, such as a fade still in
+                            // progress, skips the attack.
+                            if (bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
+                            {
+                                bdc = bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+                            }
+                            bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+                            // The attack runs only if the scream animation clip exists, the enemy
+                            // is not already attacking, the expected flag is true, the game object
+                            // is active and the fade is complete. Otherwise it goes straight to
+                            // Finish and never touches movement.
+                            if (!bdf.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || bdf.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || bdf.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !bdf.gameObject.activeSelf || bdc < 1f)
+                            {
+                                step = Step.Finish;
+                                break;
+                            }
+                            bdf.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 = bdf.ALRANOR_6edb4344de68f60ca36f3ac98ae25aad015059c4 + 1;
+                            bdf.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+                            // These two flags are set here and cleared only in Recover. The second
+                            // one is also checked on entry, so a second start of the routine is
+                            // rejected while an attack is running.
+                            bdf.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+                            bdf.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+                            // Only the frost variant shows the start effect and waits about two
+                            // seconds before the scream. The plain variant screams at once.
+                            if (!bdf.isFrostbiteSiren)
+                            {
+                                step = Step.Scream;
+                                break;
+                            }
+                            bdf.snowScreamStart.SetActive(true);
+                            // Yields a default value for one frame, so the start effect is visible
+                            // before the two second wait begins.
+                            return YieldDefault(2);
+
+                        case Step.AfterPause:
+                            return Yield(3, new WaitForSeconds(2f));
+
+                        case Step.AfterWait:
+                            step = Step.Scream;
+                            break;
+
+                        case Step.Scream:
+                            // Stops movement before the scream animation starts. Recover calls the
+                            // same method with true to resume movement.
+                            if (bdf.movementComp)
+                            {
+                                bdf.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
+                            }
+                            bdf.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
+                            if (bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+                            {
+                                bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
+                            }
+                            bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+                            if (!bdf.isFrostbiteSiren)
+                            {
+                                step = Step.PlainWait;
+                                break;
+                            }
+                            // Swaps the start effect for the looping effect while the pulses play.
+                            bdf.snowScreamStart.SetActive(false);
+                            bdf.snowScreamCurrent.SetActive(true);
+                            // Spreads 70% of the clip length over four pulses, plus 0.25 s per
+                            // pulse. With a 2 s clip each gap is 0.25 + 2 * 0.7 / 4 = 0.6 s.
+                            bdd = 0.25f + bdf.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f / 4f;
+                            // A short 0.15 s delay before the first pulse.
+                            return Yield(4, new WaitForSeconds(0.15f));
+
+                        // The first pulse is dealt here and a further four come from Blast, so the
+                        // frost variant deals damage five times. A computed damage of zero or less
+                        // deals no damage, but the timing still runs.
+                        case Step.FirstBlast:
+                            if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bdf.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
+                            {
+                                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(bdf.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bdf.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                            }
+                            // bde counts the pulses dealt by Blast. The first pulse is not
+                            // counted.
+                            bde = 0;
+                            step = Step.CheckBlasts;
+                            break;
+
+                        case Step.Blast:
+                            if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bdf.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
+                            {
+                                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(bdf.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bdf.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bdf.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
+                            }
+                            return Yield(5, new WaitForSeconds(bdd));
+
+                        case Step.NextBlast:
+                            bde++;
+                            step = Step.CheckBlasts;
+                            break;
+
+                        case Step.CheckBlasts:
+                            // Four Blast passes, each followed by a wait of bdd, so the pulses
+                            // take about 4 * bdd after the first one.
+                            if (bde < 4)
+                            {
+                                step = Step.Blast;
+                                break;
+                            }
+                            step = Step.CallRush;
+                            break;
+
+                        case Step.PlainWait:
+                            // The plain variant waits the same 70% of the clip in one step that
+                            // the frost variant spends on its pulses.
+                            return Yield(6, new WaitForSeconds(bdf.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.7f));
+
+                        case Step.AfterPlainWait:
+                            step = Step.CallRush;
+                            break;
+
+                        case Step.CallRush:
+                            // Grows the rush by 3 only while the rush is below 15 and the checked
+                            // flag is false. Near the cap it can overshoot to at most 17.
+                            if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5d8a88ca6f759d19170218eebe782aa7521da73d && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize < 15)
+                            {
+                                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                            }
+                            // Calls the horde towards the target player with a value of 30. This
+                            // call is made twice in a row.
+                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bdf.targetPlayer, 30f, bdf.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(bdf.targetPlayer, 30f, bdf.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+                            // Turns off both frost effects before the rest of the animation plays.
+                            if (bdf.isFrostbiteSiren)
+                            {
+                                bdf.snowScreamStart.SetActive(false);
+                                bdf.snowScreamCurrent.SetActive(false);
+                            }
+                            // Waits out the last 30% of the clip. Together with the earlier 70%
+                            // this covers the whole scream animation.
+                            return Yield(7, new WaitForSeconds(bdf.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae].length * 0.3f));
+
+                        // Undoes what Begin set: movement resumes and both attack flags are
+                        // cleared, so the routine can run again.
+                        case Step.Recover:
+                            if (bdf.movementComp)
+                            {
+                                bdf.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
+                            }
+                            bdf.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+                            bdf.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+                            step = Step.Finish;
+                            break;
+
+                        // Reached after a full attack and also when the entry check fails. The
+                        // counter incremented here is raised on both paths.
+                        case Step.Finish:
+                            bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 = bdf.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8 + 1;
+                            // Records state 1 so that any later MoveNext call maps to Done and
+                            // returns false. The yielded value is not returned, because this call
+                            // already returns false.
+                            YieldDefault(1);
+                            return false;
+
+                        default:
+                            return false;
+                    }
+                }
+            }
         }
     }
 }

@@ -2,6 +2,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
 {
     internal sealed partial class bu : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
+        public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
+        {
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.bu.bv();
+        }
+
         [System.Serializable]
         internal sealed class bv : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {

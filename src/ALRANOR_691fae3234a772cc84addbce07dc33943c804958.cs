@@ -18,7 +18,7 @@ public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComponent;
 [NonSerialized]
 public ALRANOR_70e7810173927cca4b28112355754a621d182903 damageComponent;
 [NonSerialized]
-public ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 armourComponent;
+public RiotShieldObjectScript armourComponent;
 [NonSerialized] 
 public ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 private Shader shaderMain;
@@ -47,10 +47,10 @@ public float fadeAlpha = 0;
 [NonSerialized]
 public Renderer mainBody;
 
-public override ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
+public virtual ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb()
 {return enemyComponents;}
 
-public override void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e()
+public virtual void ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e()
 {
  UpdateLights();
 }
@@ -74,7 +74,7 @@ if ( ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6.ALRANOR_a7f56715da3f1b4d7d
 /// the marker string keep their shader. Any other material is switched to the transparent shader
 /// with alpha 0, so the body does not show at full opacity for a frame before UpdateFade runs.
 /// </summary>
-public override void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b()
+public virtual void ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b()
 {
  fadeDirection = 1;
 fadeAlpha = 0;
@@ -90,7 +90,7 @@ if (mainBody.material.shader == null || !mainBody.material.shader.name.Contains(
 }
 } 
 
-public override void ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0(string enemyName, object options)
+public virtual void ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0(string enemyName, object options)
 {
  LoadStats(enemyName, options);
 }
@@ -112,7 +112,7 @@ if (!(bool)movementComponent) movementComponent = (ALRANOR_010e10534a83a53423bfc
 if (!(bool)damageComponent) damageComponent = (ALRANOR_70e7810173927cca4b28112355754a621d182903) GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903));
 // The armour component is optional. When it is absent the armour stats below are skipped, while
 // every other component here is required.
-if (!(bool)armourComponent && (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)) != null)  armourComponent = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64) GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
+if (!(bool)armourComponent && (RiotShieldObjectScript)GetComponent(typeof(RiotShieldObjectScript)) != null)  armourComponent = (RiotShieldObjectScript) GetComponent(typeof(RiotShieldObjectScript));
 if (!(bool)enemyComponents) enemyComponents = GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
 // The table lookup uses the lower-cased name, so name casing does not matter to callers.
 System.String word = enemyName.ToLower();
@@ -241,7 +241,7 @@ private float ToGhostValue(float value) {
  var level = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820; return ((value - level + 1) * 66);
  }
 
-public override void Awake()
+public virtual void Awake()
 {
  InitRenderer();
 }
@@ -266,7 +266,7 @@ mainBody.material.color = bodyColor;
 lights = gameObject.GetComponentsInChildren<Light>();
 } 
 
-public override void Update()
+public virtual void Update()
 {
 // This value is cleared here and set to 1 at the top of UpdateFade. The call below runs only when
 // it is still 0 after the fade step, so the reset, the fade call and the check must stay in this

@@ -19,9 +19,9 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 	public GameObject stunIconPrefab;
 
 	//object pools
-	public List<ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54> damageNumberPool;
-	public List<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d> tracerPool;
-	public List<ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f> enemyLootMarkerPool;
+	public List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu> damageNumberPool;
+	public List<BulletTracer> tracerPool;
+	public List<EnemyLootMarker> enemyLootMarkerPool;
 	public List<GameObject> crossbowBoltPool;
 	public List<GameObject> crossbowBoltFlamingPool;
 	public List<GameObject> gunSmokePool;
@@ -353,9 +353,9 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 	}
 
 	//instantiate/pool a new damage number
-	public virtual ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 SpawnNewDamageNumberPool ()
+	public virtual VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu SpawnNewDamageNumberPool ()
 	{
-		ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 newNumber = new GameObject("PooledDamageNumber").AddComponent<ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54>();
+		VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu newNumber = new GameObject("PooledDamageNumber").AddComponent<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
 		newNumber.transform.parent = damageNumberHolder.transform;
 		newNumber.screenPosition = new Vector3 (0, 0, 0);
 		newNumber.damageValue = 0;
@@ -371,7 +371,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 	/// Unlike GetPooledObject, this hands back the idle number without activating it. The caller
 	/// must activate it; otherwise the next call returns the same object again.
 	/// </summary>
-	public virtual ALRANOR_5eb768ae548411f46f4b27bb723f71d4a80ccf54 GetPooledDamageNumber ()
+	public virtual VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu GetPooledDamageNumber ()
 	{
 		for (int i = 0; i < damageNumberPool.Count; i++) 
 		{
@@ -387,9 +387,9 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 
 
 	//instantiate/pool a new tracer
-	public virtual ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d SpawnNewTracerPool ()
+	public virtual BulletTracer SpawnNewTracerPool ()
 	{
-		ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d newTracer = new GameObject("PooledTracer").AddComponent<ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d>();
+		BulletTracer newTracer = new GameObject("PooledTracer").AddComponent<BulletTracer>();
 		// The line is set to zero length before it is pooled, so a tracer activated without new
 		// points draws nothing visible.
 		newTracer.SetupLineRenderer (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0);
@@ -402,7 +402,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 	/// Same rule as the damage numbers: the tracer is returned inactive and the caller activates
 	/// it.
 	/// </summary>
-	public virtual ALRANOR_e5cb2c83d395b08c4999eb4ce1ae0069aac07e9d GetPooledTracer ()
+	public virtual BulletTracer GetPooledTracer ()
 	{
 		for (int i = 0; i < tracerPool.Count; i++) 
 		{
@@ -418,9 +418,9 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 
 
 	//instantiate/pool a new enemy loot marker
-	public virtual ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f SpawnNewEnemyLootMarkerPool ()
+	public virtual EnemyLootMarker SpawnNewEnemyLootMarkerPool ()
 	{
-		ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f newEnemyLootMarker = new GameObject("PooledEnemyLootMarker").AddComponent<ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f>();
+		EnemyLootMarker newEnemyLootMarker = new GameObject("PooledEnemyLootMarker").AddComponent<EnemyLootMarker>();
 		newEnemyLootMarker.transform.parent = enemyLootMarkerHolder.transform;
 		// Both child visuals are hidden as well as the root. Activating the root alone on reuse
 		// leaves the marker and its outline invisible until the caller turns them on.
@@ -433,7 +433,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 	/// <summary>
 	/// Returns the marker inactive; the caller is responsible for activating it.
 	/// </summary>
-	public virtual ALRANOR_4d54f2105518abb280228d1566d218b6ecf7c41f GetPooledEnemyLootMarker ()
+	public virtual EnemyLootMarker GetPooledEnemyLootMarker ()
 	{
 		for (int i = 0; i < enemyLootMarkerPool.Count; i++) 
 		{

@@ -118,8 +118,8 @@ public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : UnityEng
 		bodyMaterial.color = this.originalColor;
 		staggerOffset = (int)(71.75f);
 		// The component is optional and is reset only when present.
-		if((UnityEngine.Object)((UnityEngine.Component)this).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)) != (UnityEngine.Object)null) {
-			((ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)((UnityEngine.Component)this).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64))).ResetState();
+		if((UnityEngine.Object)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript)) != (UnityEngine.Object)null) {
+			((RiotShieldObjectScript)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript))).ResetState();
 			raisedBodySpeed = 2f + facingDirection;
 		}
 		// Any exception while walking the bolts is swallowed and ends the loop early. The list is

@@ -61,7 +61,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
         return double.TryParse((string)text, out parsed);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         float initialValue = -0.25f;
         ALRANOR_eac99c4b07e2bf0ac4f9b4555dea1c2e1d8212be =

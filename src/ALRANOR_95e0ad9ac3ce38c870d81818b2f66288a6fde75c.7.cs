@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
     /// <summary>

@@ -19,7 +19,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
     /// <summary>
     /// The death sequence runs as a coroutine so its waits do not block the frame.
     /// </summary>
-    public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public virtual void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
         StartCoroutine_Auto(ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));
         ALRANOR_806191ab54742dc679166bb678faa590113e01c0 = 80;

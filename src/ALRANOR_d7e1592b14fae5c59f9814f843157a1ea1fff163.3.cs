@@ -215,6 +215,23 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
                 this.csw = pass;
                 this.csx = self_;
             }
+
+            internal IEnumerator running;
+
+            /// <summary>
+            /// Generator form of ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e (the death sequence): runs it and hands on each of its waits.
+            /// </summary>
+            public override bool MoveNext()
+            {
+                if (_state == 1)
+                    return false;
+                if (_state == 0)
+                    running = csx.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(csw);
+                if (running.MoveNext())
+                    return Yield(2, (WaitForSeconds)running.Current);
+                YieldDefault(1);
+                return false;
+            }
         }
     }
     

@@ -13,13 +13,13 @@ public class ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac : MonoBehaviour {
 	[NonSerialized]static int fixedStepResult=94;
 	[NonSerialized]static float fixedStepOffset=54f;
 
-	public override void Awake() {
+	public virtual void Awake() {
 	}
-	public override void Start() {
+	public virtual void Start() {
 	}
-	public override void Update() {
+	public virtual void Update() {
 	}
-	public override void FixedUpdate() {
+	public virtual void FixedUpdate() {
 		// Counts physics steps, not frames.
 		fixedUpdateCount++;
 		// Always stores 22 (76 - 54f, cast back to int); the result is the same on every step, so
@@ -28,6 +28,6 @@ public class ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac : MonoBehaviour {
 	}
 	public ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac() => moo = 1;
 
-	public override void Main() {
+	public virtual void Main() {
 	}
 }

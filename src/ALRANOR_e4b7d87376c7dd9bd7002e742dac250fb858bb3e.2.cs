@@ -4,8 +4,50 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 {
     internal sealed partial class jw : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
+        internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self;
+
+        public jw(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+        {
+            self = self_;
+        }
+
+        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            return new jx(self);
+        }
+
         internal sealed partial class jx : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
+            internal int brt;
+            internal string bru;
+            internal int brv;
+            internal int brw;
+            internal float brx;
+            internal string bry;
+            internal float brz;
+            internal float bsa;
+            internal float bsb;
+            internal float bsc;
+            internal Vector3 bsd;
+            internal RaycastHit bse;
+            internal int bsf;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bsg;
+            internal Rigidbody bsh;
+            internal bool bsi;
+            internal float bsj;
+            internal float bsk;
+            internal Vector3 bsl;
+            internal RaycastHit bsm;
+            internal int bsn;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bso;
+            internal Rigidbody bsp;
+            internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e bsq;
+
+            public jx(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
+            {
+                bsq = self_;
+            }
+
             private const float AimSeed = 11.75f;
             private const float GrabSeed = 91f;
             private const bool ExpectedFlag = true;

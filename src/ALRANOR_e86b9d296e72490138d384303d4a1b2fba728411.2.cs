@@ -51,7 +51,7 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBeha
 		return double.TryParse((string)text, out result);
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 		ALRANOR_7309ced35be8c3ffed9a446c436bf15847ccf79a = 11;
 	}

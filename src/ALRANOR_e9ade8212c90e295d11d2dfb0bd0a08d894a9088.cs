@@ -14,7 +14,7 @@ public class ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 : MonoBehaviour
     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 secondPart;
     ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f thirdPart;
     ALRANOR_70e7810173927cca4b28112355754a621d182903 fourthPart;
-    ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 fifthPart;
+    RiotShieldObjectScript fifthPart;
     ALRANOR_4a1235a16583221940c010916be700a5bf17c281 sixthPart;
     ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 box;
     Collider attachedCollider;
@@ -34,7 +34,7 @@ public class ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 : MonoBehaviour
 
     public virtual ALRANOR_70e7810173927cca4b28112355754a621d182903 ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5() => fourthPart;
 
-    public virtual ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 ALRANOR_6a99d921337fe8813bb46d9eeaf6dc20def6d075() => fifthPart;
+    public virtual RiotShieldObjectScript ALRANOR_6a99d921337fe8813bb46d9eeaf6dc20def6d075() => fifthPart;
 
     public virtual ALRANOR_4a1235a16583221940c010916be700a5bf17c281 ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() => sixthPart;
 
@@ -54,7 +54,7 @@ public class ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 : MonoBehaviour
         secondPart = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         thirdPart = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
         fourthPart = GetComponent<ALRANOR_70e7810173927cca4b28112355754a621d182903>();
-        fifthPart = GetComponent<ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64>();
+        fifthPart = GetComponent<RiotShieldObjectScript>();
         sixthPart = GetComponent<ALRANOR_4a1235a16583221940c010916be700a5bf17c281>();
         attachedCollider = GetComponent<Collider>();
         // The box is taken from the second part only when that part exists, so box stays null

@@ -26,7 +26,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// returns how many it activated. It returns 0 when the build has not finished, when the key is
     /// empty or "none", when the target is already met, or when the pool is empty.
     /// </summary>
-    public override int ALRANOR_4695ce1203a8621bb48a4fa334002df101842088() {
+    public virtual int ALRANOR_4695ce1203a8621bb48a4fa334002df101842088() {
         float e = 126.75f;
         if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e) return 0;
         if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) return 0;
@@ -95,7 +95,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// copies, and after the placement pass, so objects destroyed or instantiated earlier settle
     /// before the next step reads them.
     /// </summary>
-    public override IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042() {
+    public virtual IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042() {
         float a = 44.0f;
         float b = 72.25f;
         string key = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f());
@@ -200,7 +200,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// Destroys every object in the scene that has this box component, not only the boxes this
     /// class placed. The pool and the placed count are left as they are.
     /// </summary>
-    public override void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8() {
+    public virtual void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8() {
         var boxes = (ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87[])FindObjectsOfType(typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
         for (int i = 0; i < boxes.Length; i++) {
             UnityEngine.Object.Destroy(boxes[i].gameObject);
@@ -235,7 +235,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// Returns true when the box lies outside the level bounds on the x or z axis. Height is not
     /// tested, and a position exactly on a bound counts as inside.
     /// </summary>
-    public override bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) {
+    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) {
         var x = box.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         if (!x) x = box.transform.position.x > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
         if (!x) x = box.transform.position.z < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
@@ -252,7 +252,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// Unboxes the first two arguments as Int32 before starting the coroutine. Any other boxed type
     /// makes the unbox throw.
     /// </summary>
-    public override void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object arg2, object arg3, object arg4) {
+    public virtual void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object arg2, object arg3, object arg4) {
         var self = this;
         StartCoroutine_Auto(self.ALRANOR_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(x), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(y), arg2, arg3, arg4));
         ALRANOR_51b38efa76b324775831bea2fa0cf860e2ae3418 = 116.75f;

@@ -109,7 +109,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// Orders by world x only, so two objects with equal x compare as equal whatever their y or z.
     /// Suitable as a sort comparison that runs from left to right along x.
     /// </summary>
-    public override int ALRANOR_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject o1, GameObject o2)
+    public virtual int ALRANOR_18f626d606f54c9f20c3da1009d92c43a1869695(GameObject o1, GameObject o2)
     {
         return o1.transform.position.x.CompareTo(o2.transform.position.x);
     }
@@ -145,7 +145,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// Places the player at position and faces it along angle, then hands it back to physics with
     /// no motion left over. The range argument is not read here.
     /// </summary>
-    public override void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
+    public virtual void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(
         Vector3 position,
         GameObject player,
         float range,
@@ -206,7 +206,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f - ALRANOR_843cbaca68f39719cbe8c73e7d8b529ab19d7264;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
     {
         // Rand(1, 1000) - 500 gives a value from -499 to 499 (or up to 500 if the upper bound is
         // inclusive), and multiplying by range/1000 scales it to about half of range on either
@@ -250,7 +250,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e = 79 + ALRANOR_4ed96e1cdaf74e742f1aa696068a90df1a07a77f;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
     {
         // Same spread as the other overloads: a random offset of up to about half of range on
         // either side of the object.
@@ -279,7 +279,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             (int)seedC;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
@@ -330,7 +330,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_319a166db44c8357196a3493107ddc9d18888e47 = 33f + ALRANOR_4ab7d14617166cc586377ee62298eeb80feb7814;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
@@ -362,7 +362,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 62.5f - ALRANOR_f01047b320d35d35bda95daeb3e8bd2caa686653;
     }
 
-    public override void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
@@ -422,7 +422,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// <summary>
     /// Wraps the aj routine with argument and this instance, for use as a coroutine.
     /// </summary>
-    public override System.Collections.IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object argument)
+    public virtual System.Collections.IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object argument)
     {
         return new aj(
             argument,

@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour {
     /// <summary>
     /// Returns one assembled text value, building it from the shared fragment table on the first

@@ -10,7 +10,7 @@ using UnityScript.Lang;
 /// ring. On death it spawns loot and destroys itself.
 /// </summary>
 [Serializable]
-public class BanditHealth : MonoBehaviour
+public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 {
 	private float currentHP = 20000f;
 
@@ -20,17 +20,17 @@ public class BanditHealth : MonoBehaviour
 	[NonSerialized]
 	public float banditTotalEXP = 200f;
 
-	private BanditAI banditAI;
+	private NPCScript banditAI;
 
-	private CharacterAnimation characterAnimation;
+	private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 characterAnimation;
 
-	private WeaponController weapon;
+	private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
 
-	private CharacterStatus characterStatus;
+	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 characterStatus;
 
-	private CharacterMovement movement;
+	private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movement;
 
-	private CharacterModels models;
+	private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 models;
 
 	private CharacterEffects effects;
 
@@ -87,12 +87,12 @@ public class BanditHealth : MonoBehaviour
 
 	private void Awake()
 	{
-		banditAI = gameObject.GetComponent<BanditAI>();
-		characterAnimation = gameObject.GetComponent<CharacterAnimation>();
-		weapon = gameObject.GetComponent<WeaponController>();
-		characterStatus = gameObject.GetComponent<CharacterStatus>();
-		movement = gameObject.GetComponent<CharacterMovement>();
-		models = gameObject.GetComponent<CharacterModels>();
+		banditAI = gameObject.GetComponent<NPCScript>();
+		characterAnimation = gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+		weapon = gameObject.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+		characterStatus = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+		movement = gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+		models = gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
 		effects = gameObject.GetComponent<CharacterEffects>();
 	}
 

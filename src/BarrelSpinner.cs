@@ -1,7 +1,7 @@
 [System.Serializable]
 public class BarrelSpinner : UnityEngine.MonoBehaviour
 {
-	private GunController gunController;
+	private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 gunController;
 
 	public bool isFiring;
 
@@ -20,7 +20,7 @@ public class BarrelSpinner : UnityEngine.MonoBehaviour
 	private void Awake()
 	{
 		// Firing state is read from the GunController on the root object.
-		gunController = (GunController)transform.root.GetComponent(typeof(GunController));
+		gunController = (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)transform.root.GetComponent(typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
 	}
 
 	public void Update()

@@ -1,31 +1,31 @@
 using UnityEngine;
 using System;
 
-public partial class CloneCharacter {
-	public override void OnDestroy() 
+public partial class CloneCharacter : PlayerAvatar {
+	public virtual void OnDestroy() 
 	{
 	}
 
-	public override void OnDisable() {
+	public virtual void OnDisable() {
 		// Hides all parts whenever the component is disabled.
 		Hide(0, 0);
 	}
 
-	public override void LoadBaseModel()
+	public virtual void LoadBaseModel()
 	{
 		string modelName = CharacterBuilder.GetGenderedName(gender,CharacterBuilder.GetModelName());
 		
 		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(modelName).SetActive(true);
 	}
 	
-	public override void UnloadBaseModel()
+	public virtual void UnloadBaseModel()
 	{
 		string modelName = CharacterBuilder.GetGenderedName(gender, CharacterBuilder.GetModelName());
 		
 		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(modelName).SetActive(false);
 	}
 	
-	public override void UnloadAllParts()
+	public virtual void UnloadAllParts()
 	{
 		foreach (string key in ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.objectVars.Keys)
 		{
@@ -36,7 +36,7 @@ public partial class CloneCharacter {
 		}
 	}
 	
-	public override bool MatchCharacterPart(string key, string search)
+	public virtual bool MatchCharacterPart(string key, string search)
 	{
 		int searchLength = search.Length;
 		int keyLength = key.Length;
@@ -55,7 +55,7 @@ public partial class CloneCharacter {
 		return ((j==searchLength && keyLength>=searchLength) || (i==keyLength && searchLength>=keyLength));
 	}
 	
-	public override void LoadSpecificPart(string modelName)
+	public virtual void LoadSpecificPart(string modelName)
 	{
 		string prefabName = modelName;
 		string budvarName = "";

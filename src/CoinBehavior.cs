@@ -11,7 +11,7 @@ public class CoinBehavior : DynamicObject {
 	public bool cCall;
 	public float aRad = 1.0f;
 	public float vRad = 1.0f;
-	public VacuumBehavior vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject body;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class ControlAccuracyCone : MonoBehaviour {
+public class AccuracyCone : MonoBehaviour {
 
     public LineRenderer accuracyLineRenderer;
     public Color accuracyConeStartColor = new Color(0.5f, 0f, 0f, 0.05f), accuracyConeEndColor = new Color(0.3f, 0f, 0f, 0.08f);

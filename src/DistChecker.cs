@@ -8,7 +8,7 @@ public class DistChecker : MonoBehaviour {
     public bool cCall;
     public float aRad = 1f;
     public float vRad = 1f;
-    public VisBox vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     GameObject[] staticObjects;

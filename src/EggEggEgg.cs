@@ -56,7 +56,7 @@ public partial class EggEggEgg : MonoBehaviour
             // throws.
             PlayerScript playerScript = character[index].GetComponent<PlayerScript>();
             PlayerMovement playerMovement = character[index].GetComponent<PlayerMovement>();
-            GunController gunController = character[index].GetComponent<GunController>();
+            ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 gunController = character[index].GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             HandAndShieldCharacterAutoConfig handAndShieldCharacterAutoConfig = character[index].GetComponent<HandAndShieldCharacterAutoConfig>();
             // The flag is raised for the duration of setup and lowered again at the end of the
             // block.

@@ -2,7 +2,7 @@ using System.Collections;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-public partial class EmpowerEmbersDamageScript
+public partial class EmpowerEmbersDamageScript : MonoBehaviour
 {
 	void ResetElementalEffect()
 	{
@@ -31,7 +31,7 @@ public partial class EmpowerEmbersDamageScript
 	Main Functions
 	*/
 
-	public override void ReceiveDamage(float damage, Vector3 dir, float critBonus, object crit, object skillType, object count, object eleType, object cat, object radius, object source, object owner, object effectData, object effectTarget, Vector3 impactDir, float randomness)
+	public virtual void ReceiveDamage(float damage, Vector3 dir, float critBonus, object crit, object skillType, object count, object eleType, object cat, object radius, object source, object owner, object effectData, object effectTarget, Vector3 impactDir, float randomness)
 	{
 		// Unity refuses to start a coroutine on an inactive GameObject, so damage taken while
 		// inactive applies no effect.

@@ -10,7 +10,7 @@ UnityEngine.MonoBehaviour
 	public bool cCall;
 	public float aRad = 1f;
 	public float vRad = 1f;
-	public DetectionBox vBx
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx
 	;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
@@ -73,7 +73,7 @@ UnityEngine.MonoBehaviour
 	stateFlag13;
 	public static int stateInt27;
 	public static int stateInt28;
-	public static SFSMultiplayer SFSObject; public static SmartFoxHandler smartFoxHandler;
+	public static SFSMultiplayer SFSObject;
 	public static bool stateFlag14; public static bool 
 	stateFlag15;
 	public static float stateFloat9; public static float
@@ -101,7 +101,7 @@ UnityEngine.MonoBehaviour
 	public static int stateInt43; public static int
 	 stateInt44;
 	public static int stateInt45;
-	public static float stateFloat14; public static UnityEngine.GameObject mainPlayer;
+	public static float stateFloat14;
 	public static PlayerController playerController
 	;
 	public static bool stateFlag19; public static bool stateFlag20;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
-[Serializable]
 public partial class GameState : MonoBehaviour
 {
 	/// <summary>

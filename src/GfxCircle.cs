@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 [System.Serializable]
-public class GfxCircle : MonoBehaviour
+public class CircleLineRenderer : MonoBehaviour
 {
     public int segments = 36;
     public float xRadius = 1f;

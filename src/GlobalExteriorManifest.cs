@@ -51,7 +51,7 @@ public class GlobalExteriorManifest : MonoBehaviour
 
     public float vRad = 1f;
 
-    public SanguineProceduralBuildingGenerator vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
     public ParticleEmitter vEm;
 

@@ -10,7 +10,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 	/// Looks up a sound clip stored under a name prefix joined to the given key. Returns null when
 	/// the combined name is absent, or when the stored object is not an AudioClip.
 	/// </summary>
-	public override AudioClip ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(string key)
+	public virtual AudioClip ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(string key)
 	{
 		if (objectVars.ContainsKey(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c293f21b3821c7ea599fd600df2d9c6a8a96c66f(), key)))
 		{
@@ -19,7 +19,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 		return null;
 	}
 
-	public override Material ALRANOR_bff63c34d9b403e91ef589bfe0c3889013b42bda(string key)
+	public virtual Material ALRANOR_bff63c34d9b403e91ef589bfe0c3889013b42bda(string key)
 	{
 		if (objectVars.ContainsKey(key))
 		{
@@ -35,7 +35,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 		return null;
 	}
 
-	public override Texture2D ALRANOR_f95f490e3ff0b29ab016e0df07bda4f42d382c42(string key)
+	public virtual Texture2D ALRANOR_f95f490e3ff0b29ab016e0df07bda4f42d382c42(string key)
 	{
 		if (objectVars.ContainsKey(key))
 		{
@@ -53,7 +53,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 	/// Returns whatever object is stored under the key, untyped, or null when the key is unknown.
 	/// </summary>
 	[DuckTyped]
-	public override object ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f(string key)
+	public virtual object ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f(string key)
 	{
 		if (objectVars.ContainsKey(key))
 		{
@@ -62,7 +62,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 		return null;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -30,7 +30,7 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
     /// component is loaded.
     /// </summary>
     public float vRad = 1f;
-    public PlayerBoundsBox vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     /// <summary>
     /// ParticleEmitter is the legacy Unity particle component type. The field only serializes and
     /// resolves if that type exists in the engine build in use.

@@ -11,7 +11,7 @@ public class GoliathLeaperSacs : MonoBehaviour {
 	private EnemyUnit enemyUnit;
 	private EnemyStats enemyStats;
 	private EnemyBehaviour enemyBehaviour;
-	private EnemyMovement enemyMovement;
+	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f enemyMovement;
 	public Transform goliathLeaperLeftUpperArm;
 	public Transform goliathLeaperRightUpperArm;
 	public Transform goliathLeaperLeftForearm;
@@ -35,7 +35,7 @@ public class GoliathLeaperSacs : MonoBehaviour {
 		enemyUnit = ((Component)this).GetComponent<EnemyUnit>();
 		enemyStats = (EnemyStats)((Component)this).GetComponent(typeof(EnemyStats));
 		enemyBehaviour = (EnemyBehaviour)((Component)this).GetComponent(typeof(EnemyBehaviour));
-		enemyMovement = (EnemyMovement)((Component)this).GetComponent(typeof(EnemyMovement));
+		enemyMovement = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)((Component)this).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
 		Rigidbody body = (Rigidbody)((Component)this).GetComponent(typeof(Rigidbody));
 		float mass = body.mass;
 		baseSlowWalkSpeed = enemyMovement.baseSlowWalkSpeed;

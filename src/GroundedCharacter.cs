@@ -12,7 +12,7 @@ public class GroundedCharacter : MonoBehaviour
 	public bool cCall = false;
 	public float aRad = 1.00f;
 	public float vRad = 1.00f;
-	public ViewBox vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 

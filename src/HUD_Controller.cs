@@ -8,11 +8,11 @@ public class HUD_Controller : MonoBehaviour
     [System.NonSerialized] public static HUD_Controller instance;
 
     //Child UI element class controllers 
-    [System.NonSerialized] public HUD_PlayerStatusBars_UI playerStatusBarsUI;
+    [System.NonSerialized] public CoreGUI_Base playerStatusBarsUI;
     [System.NonSerialized] public HUD_PlayerCharacterInfo_UI playerCharacterInfoUI;
-    [System.NonSerialized] public HUD_PlayerBoosts_UI playerBoostsUI;
-    [System.NonSerialized] public HUD_PlayerWeapon_UI playerWeaponUI;
-    [System.NonSerialized] public HUD_PlayerMinimap_UI playerMinimapUI;
+    [System.NonSerialized] public PowerupDescriptionHandlerScript playerBoostsUI;
+    [System.NonSerialized] public ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c playerWeaponUI;
+    [System.NonSerialized] public MinimapController playerMinimapUI;
     [System.NonSerialized] public HUD_PlayerChat_UI playerChatUI;
 
     public bool displayHUD = true;
@@ -58,11 +58,11 @@ public class HUD_Controller : MonoBehaviour
         }
 
         //Set the UI element class controllers
-        playerStatusBarsUI = (HUD_PlayerStatusBars_UI)GetComponent(typeof(HUD_PlayerStatusBars_UI));
-        playerBoostsUI = (HUD_PlayerBoosts_UI)GetComponent(typeof(HUD_PlayerBoosts_UI));
+        playerStatusBarsUI = (CoreGUI_Base)GetComponent(typeof(CoreGUI_Base));
+        playerBoostsUI = (PowerupDescriptionHandlerScript)GetComponent(typeof(PowerupDescriptionHandlerScript));
         playerCharacterInfoUI = (HUD_PlayerCharacterInfo_UI)GetComponent(typeof(HUD_PlayerCharacterInfo_UI));
-        playerWeaponUI = (HUD_PlayerWeapon_UI)GetComponent(typeof(HUD_PlayerWeapon_UI));
-        playerMinimapUI = (HUD_PlayerMinimap_UI)GetComponent(typeof(HUD_PlayerMinimap_UI));
+        playerWeaponUI = (ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c)GetComponent(typeof(ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c));
+        playerMinimapUI = (MinimapController)GetComponent(typeof(MinimapController));
         playerChatUI = (HUD_PlayerChat_UI)GetComponent(typeof(HUD_PlayerChat_UI));
     }
 

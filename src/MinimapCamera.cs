@@ -4,7 +4,7 @@ using UnityEngine;
 /// Keeps the minimap camera on the target's X and Z each frame, clears only depth, and parks it at
 /// 10000 when the minimap is enlarged or Gate.instance is null.
 /// </summary>
-public class MinimapCamera : MonoBehaviour
+public class MinimapCameraFollow : MonoBehaviour
 {
 	public GameObject target;
 	public Camera myCamera;

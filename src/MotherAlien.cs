@@ -25,7 +25,7 @@ public partial class MotherAlien : MonoBehaviour
         if ((bool) fireEmitter)
             fireEmitter.emit = false;
         fadeComp = GetComponent<EnemyFade>();
-        movementComp = GetComponent<EnemyMovement>();
+        movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
         animComp = GetComponent<EnemyAnimation>();
         aiComp = GetComponent<EnemyAI>();
         body = GetComponent<Rigidbody>();

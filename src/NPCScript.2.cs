@@ -11,7 +11,7 @@ public class NPCScript : MonoBehaviour
     public bool cCall;
     public float aRad;
     public float vRad;
-    public VisionBounds vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     private GameObject sightProbe;

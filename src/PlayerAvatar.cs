@@ -13,7 +13,7 @@ public partial class PlayerAvatar : MonoBehaviour
 
 	public float vRad;
 
-	public AvatarVisibilityBox vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
 	public ParticleEmitter vEm;
 

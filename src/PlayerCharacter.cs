@@ -1,9 +1,7 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class PlayerCharacter : MonoBehaviour
 {
-	public bool wDbg; 			//debug to give us char info
 	public bool cCall; 			//call info
 	/// <summary>
 	/// Both radii start at 1.0 unless set in the Inspector.

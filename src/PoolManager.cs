@@ -19,7 +19,7 @@ public class PoolManager : MonoBehaviour {
     public GameObject pierceProjectilePrefab;
 
 
-	public List<DamageNumber> damageNumberPool = new List<DamageNumber>();
+	public List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu> damageNumberPool = new List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
 	public List<BulletTracer> tracerPool = new List<BulletTracer>();
 	public List<EnemyLootMarker> enemyLootMarkerPool = new List<EnemyLootMarker>();
 	private GameObject root;
@@ -117,8 +117,8 @@ public class PoolManager : MonoBehaviour {
 		return newGo;
 	}
 	
-	public DamageNumber instantiateDamageNumber() {
-		DamageNumber go = new GameObject("Damage_Number").AddComponent<DamageNumber>();
+	public VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu instantiateDamageNumber() {
+		VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu go = new GameObject("Damage_Number").AddComponent<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
 		go.transform.parent = root.transform;
 		go.screenPosition = new Vector3(0,0,0);
 		go.damageValue = 0;
@@ -128,7 +128,7 @@ public class PoolManager : MonoBehaviour {
 		return go;
 	}
 	
-	public DamageNumber getDamageNumber() {
+	public VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu getDamageNumber() {
 		for(int i=0; i<damageNumberPool.Count; i++){
 			if(!damageNumberPool[i].gameObject.activeSelf){
 				return damageNumberPool[i];

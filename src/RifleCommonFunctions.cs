@@ -75,7 +75,7 @@ public partial class RifleCommonFunctions : UnityEngine.MonoBehaviour
 				// The component is looked up on the root transform, not on the collider, so child
 				// colliders of the same target all resolve to one receiver. If the root lacks the
 				// component, the cast yields null and the next call throws.
-				ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64 target = (ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64));
+				RiotShieldObjectScript target = (RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript));
 				target.ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc = 48;
@@ -84,7 +84,7 @@ public partial class RifleCommonFunctions : UnityEngine.MonoBehaviour
 			}
 			else
 			{
-				((ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(ALRANOR_0e4ff9f2c49952dbaf2992b6c5c116d27fe08e64))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
+				((RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
 				// With no elemental split, the full damage is both applied and shown.
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da = 85.75f + ALRANOR_8937f64d4b38f16bc12e2a29b328ae9af5b464ed;

@@ -10,7 +10,7 @@ public class RiotZedArmAttachScript : UnityEngine.MonoBehaviour
 	public UnityEngine.Vector3 forearmPosition;
 	public UnityEngine.Vector3 upperArmRotation;
 	public UnityEngine.Vector3 forearmRotation;
-	private RiotZedScript riotZedScript;
+	private ZedScript riotZedScript;
 	public UnityEngine.BoxCollider riotShieldModelCollider;
 	public RiotShieldObjectScript riotShieldObjectScript;
 
@@ -20,7 +20,7 @@ public class RiotZedArmAttachScript : UnityEngine.MonoBehaviour
 
 	private void Awake()
 	{
-		this.riotZedScript = ((RiotZedScript)this.GetComponent(typeof(RiotZedScript)));
+		this.riotZedScript = ((ZedScript)this.GetComponent(typeof(ZedScript)));
 		this.riotShieldObjectScript = ((RiotShieldObjectScript)this.GetComponent(typeof(RiotShieldObjectScript)));
 	}
 

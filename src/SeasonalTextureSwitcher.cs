@@ -2,7 +2,7 @@ using UnityEngine;
 
 
 [System.Serializable]
-public class SeasonalTextureSwitcher : MonoBehaviour
+public class ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e : MonoBehaviour
 {
 	public Material[] materials;
 	public Texture2D[] defaultTextures;

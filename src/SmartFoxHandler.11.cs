@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography;
 using Sfs2X;
 using Sfs2X.Entities;

@@ -6,7 +6,7 @@ using SmartFoxClientAPI.Data;
 
 public partial class SmartFoxHandler : MonoBehaviour
 {
-	private void HandleConnection(bool success, string error)
+	private void ProcessConnection(bool success, string error)
 	{
 		if (success)
 		{

@@ -24,20 +24,16 @@ public partial class SmartFoxHandler {
 		SystemMessage(user.GetName() + myText.enterRoom);
  	}
 
-	public override void SystemMessage(string message, Color color) {
+	public virtual void SystemMessage(string message, Color color) {
 		chatScript.AddMessage("", message, color);
 	}
 
-	public override void SystemMessage(string message) {
+	public virtual void SystemMessage(string message) {
 		chatScript.AddMessage("", message, Color.yellow);
 	}
 
-	public override void ChatMessage(Hashtable temp) {
+	public virtual void ChatMessage(Hashtable temp) {
 		chatScript.ChatMessage(temp[myText.chatNameKey], temp[myText.chatMessageKey], (Color)temp[myText.chatColorKey]);
-	}
-	
-	public override void ConvertAllToLocal() {
-		sfsMmo.ConvertAllToLocal();
 	}
 
 	void HandleUserKilled(Hashtable data, int uId) {

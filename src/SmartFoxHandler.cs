@@ -4,14 +4,14 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-[System.Serializable] public partial class SmartFoxHandler : MonoBehaviour
+public partial class SmartFoxHandler : MonoBehaviour
 	{
 		[System.Reflection.Obfuscation(Feature = "encryptconstants",
 			ApplyToMembers = true,
 			Exclude = true)] public bool cCall ;
 		public float aRad = 1.0f;
 		public float vRad = 1.0f;
-		public VisualBox vBx ;
+		public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx ;
 		public ParticleEmitter vEm ;
 		public Transform animationTorso = null ;
 		[System.NonSerialized] public UnityScript.Lang.Array sfsPlayers = new UnityScript.Lang.Array();

@@ -20,7 +20,7 @@ public partial class StateManager : MonoBehaviour
 
     public float vRad;
 
-    public VisibilityBox vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
     /// <summary>
     /// ParticleEmitter is the legacy Unity particle component type. The reference must point at a

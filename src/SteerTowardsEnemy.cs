@@ -10,7 +10,7 @@ public class SteerTowardsEnemy:MonoBehaviour {
 	public int steerActorLayer = 12;
 	public float steerSearchRate = 1f;
 	float lastSearchedForEnemyt;
-	Projectile myProj;
+	ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 myProj;
 	Transform targetTransform;
 	int steerMask;
 	public float seekerIgnoreRange=0.5f;
@@ -28,7 +28,7 @@ public class SteerTowardsEnemy:MonoBehaviour {
 	float projectileRaycastRange=1.3f;
 	int wallRedirectStrength=0;
 	void Awake() {
-		myProj = GetComponent<Projectile>();
+		myProj = GetComponent<ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21>();
 		steerMask = (1 << steerActorLayer) | (1 << 17);
 		ignoredTransforms = new List<Transform>();
 		// The masks are inverted once here, so the serialized values list the layers to exclude;

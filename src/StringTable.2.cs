@@ -252,5 +252,5 @@ public partial class StringTable : MonoBehaviour
 	/// does not refresh entries that are already cached.
 	/// </summary>
 	[NonSerialized]
-	public static string[] Fragments;
+	public static string[] Fragments = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42;
 }

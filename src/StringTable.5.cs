@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
 public partial class StringTable : MonoBehaviour {
 	/// <summary>
 	/// Each accessor caches its text in its own field and treats string.Empty as "not built yet".

@@ -4,6 +4,7 @@ using global::System.Collections.Generic;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
+using Array = System.Array;
 
 public partial class TeslaModulator : MonoBehaviour
 {

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class TracerController : MonoBehaviour
+public class BulletTracer : MonoBehaviour
 {
 	public LineRenderer lineRenderer;
 

@@ -226,7 +226,7 @@ public partial class ValueDriver : MonoBehaviour {
     /// <summary>
     /// Hands out the shared state object itself rather than building a new one on each call.
     /// </summary>
-    public override StateData GetState() => stateData;
+    public virtual StateData GetState() => stateData;
 
     private static void MixValues11(object arg0, object arg1, object arg2, object arg3, object arg4) {
         float first = -45.5f;
@@ -263,7 +263,7 @@ public partial class ValueDriver : MonoBehaviour {
     /// Fills the primary pair from the same raw value. The converted result is stored first, and
     /// the value passed to Evaluate is the untouched input, not the converted one.
     /// </summary>
-    public override void ApplyPrimary(float value) {
+    public virtual void ApplyPrimary(float value) {
         float initial = 59.75f;
         ValueDriver self = this;
         // Assigned before Evaluate runs, so the primary pair's converted half is already set when
@@ -298,7 +298,7 @@ public partial class ValueDriver : MonoBehaviour {
     /// This is the same pattern as ApplyPrimary, but it writes the secondary pair. Each entry point
     /// touches only its own pair of results.
     /// </summary>
-    public override void ApplySecondary(float value) {
+    public virtual void ApplySecondary(float value) {
         ValueDriver self = this;
         secondaryConverted = ValueConverter.Convert(value);
         scratch02 = scratch41 - scratch24;

@@ -7,7 +7,7 @@ public partial class VerticalImplosionAbility : MonoBehaviour
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall = false;
     public float aRad = 1f, vRad = 1f;
-    public ElementalWeaponConfig vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
     [System.NonSerialized] public MyWeapon pWeapon;

@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
+using Array = System.Array;
 
 public partial class WeaponRaycastShot : MonoBehaviour 
 {

@@ -84,7 +84,7 @@ public partial class ZedScript : UnityEngine.MonoBehaviour
 
     public float vRad = (1f);
 
-    public ZedHitBox vBx;
+    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
     public UnityEngine.ParticleEmitter vEm;
 
@@ -232,13 +232,13 @@ public partial class ZedScript : UnityEngine.MonoBehaviour
     /// runtime.
     /// </summary>
     [System.NonSerialized]
-    public ZedMovement movementComp;
+    public ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
 
-    private ZedHealth healthComp;
+    private ALRANOR_70e7810173927cca4b28112355754a621d182903 healthComp;
 
-    private ZedAttack attackComp;
+    private ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 attackComp;
 
-    private EnemyComponents enemyComponents;
+    private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 
     // velocity
     private UnityEngine.Vector3 velocity = new UnityEngine.Vector3((float)0, (float)0, (float)0);

@@ -12,7 +12,7 @@ public class ZombieController: MonoBehaviour
   public float aRad = 1.0f;
   public float vRad = 1.0f;
 
-  public ZombieVisionBox vBx;
+  public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
   public ParticleEmitter vEm;
   
   public Transform animationTorso;

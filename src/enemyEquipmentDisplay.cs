@@ -4,9 +4,9 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class enemyEquipmentDisplay : MonoBehaviour
+public class EnemyLootMarker : MonoBehaviour
 {
-	public EnemyRagdoll enemyRagdoll;
+	public ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 enemyRagdoll;
 
 	public GameObject enemyLootMarker;
 
@@ -66,11 +66,11 @@ public class enemyEquipmentDisplay : MonoBehaviour
 		enemyLootMarker.transform.position = new Vector3(markerX, 10000.901f, markerZ);
 		enemyLootMarkerOutline.transform.position = new Vector3(markerX, 10000.701f, markerZ);
 		object ragdollObject = ragdoll;
-		if (!(ragdoll is EnemyRagdoll))
+		if (!(ragdoll is ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251))
 		{
-			ragdollObject = RuntimeServices.Coerce(ragdollObject, typeof(EnemyRagdoll));
+			ragdollObject = RuntimeServices.Coerce(ragdollObject, typeof(ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251));
 		}
-		enemyRagdoll = (EnemyRagdoll)ragdollObject;
+		enemyRagdoll = (ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251)ragdollObject;
 	}
 
 	public virtual void hideLootMarkers()

@@ -7,7 +7,7 @@ public class MineScript : UnityEngine.MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public ViewBox vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
 	private UnityEngine.GameObject gridRoot;
@@ -81,7 +81,7 @@ public class OrbitRotator : UnityEngine.MonoBehaviour {
 	public bool cCall;
 	public float aRad;
 	public float vRad;
-	public ViewBox vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public UnityEngine.ParticleEmitter vEm;
 	public UnityEngine.Transform animationTorso;
 	public OrbitRotator() {

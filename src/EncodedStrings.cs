@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
+/// shared pool that no other accessor reads; no plain text stands here.
+/// </summary>
+[System.Serializable]
+public partial class EncodedStrings : MonoBehaviour
+{
+	const int First = 36201;
+	static string[] texts = new string[7];
+
+	/// <summary>
+	/// Builds named text i once, on first use, by joining the two pool fragments kept for it
+	/// (no other accessor reads them), and returns the stored copy afterwards.
+	/// </summary>
+	static string Text(int i)
+	{
+		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
+	}
+
+	public static string FixedPopupTypeKey() { return Text(0); }
+	public static string IgnoreTag() { return Text(1); }
+	public static string LengthKey() { return Text(2); }
+	public static string MaxTargetKey() { return Text(3); }
+	public static string PlayerTag() { return Text(4); }
+	public static string ReducedTargetKey() { return Text(5); }
+	public static string WidthKey() { return Text(6); }
+}

@@ -1,0 +1,124 @@
+using UnityEngine;
+
+/// <summary>
+/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
+/// shared pool that no other accessor reads; no plain text stands here. The joins put their
+/// parts together in the order given, with no separator.
+/// </summary>
+[System.Serializable]
+public partial class GameStrings : MonoBehaviour
+{
+	const int First = 35275;
+	static string[] texts = new string[96];
+
+	/// <summary>
+	/// Builds named text i once, on first use, by joining the two pool fragments kept for it
+	/// (no other accessor reads them), and returns the stored copy afterwards.
+	/// </summary>
+	static string Text(int i)
+	{
+		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
+	}
+
+	public static string AccuracyKey() { return Text(0); }
+	public static string AccuracyLabel() { return Text(1); }
+	public static string AgilityKey() { return Text(2); }
+	public static string AreaKey() { return Text(3); }
+	public static string AttackState() { return Text(4); }
+	public static string BanditLayerName() { return Text(5); }
+	public static string BanditStatKey1() { return Text(6); }
+	public static string BanditStatKey2() { return Text(7); }
+	public static string BanditStatKey3() { return Text(8); }
+	public static string BanditStatKey4() { return Text(9); }
+	public static string BanditStatKey5() { return Text(10); }
+	public static string BanditStatKey6() { return Text(11); }
+	public static string BarricadeBuiltText() { return Text(12); }
+	public static string BarricadeButton() { return Text(13); }
+	public static string BarricadeLevelKey() { return Text(14); }
+	public static string BarricadeOwnerIdKey() { return Text(15); }
+	public static string BarricadePrompt() { return Text(16); }
+	public static string BarricadeRemovedText() { return Text(17); }
+	public static string BarricadeResetKey() { return Text(18); }
+	public static string BarricadeResetValueKey() { return Text(19); }
+	public static string BarricadeStockKey() { return Text(20); }
+	public static string BarricadesUsedKey() { return Text(21); }
+	public static string BarricadingText() { return Text(22); }
+	public static string BattleAttackAnimation() { return Text(23); }
+	public static string BuildingKey() { return Text(24); }
+	public static string CombatHiddenObjectName() { return Text(25); }
+	public static string CombatHiddenOtherObjectName() { return Text(26); }
+	public static string ComboKey() { return Text(27); }
+	public static string ComboLengthKey() { return Text(28); }
+	public static string ContainerPrompt() { return Text(29); }
+	public static string CooldownLabel() { return Text(30); }
+	public static string CritKey() { return Text(31); }
+	public static string CritLabel() { return Text(32); }
+	public static string CurrentHealthKey() { return Text(33); }
+	public static string DamageMultiplierKey() { return Text(34); }
+	public static string DefaultRarity() { return Text(35); }
+	public static string DodgeKey() { return Text(36); }
+	public static string DodgeLabel() { return Text(37); }
+	public static string EffectKey() { return Text(38); }
+	public static string EmptyValue() { return Text(39); }
+	public static string EnemyTag() { return Text(40); }
+	public static string EnergyPackAnimation() { return Text(41); }
+	public static string EnterPrompt() { return Text(42); }
+	public static string ExplodeAnimation() { return Text(43); }
+	public static string FirstAnimationName() { return Text(44); }
+	public static string FirstIgnoredTag() { return Text(45); }
+	public static string GrabReleaseAnim() { return Text(46); }
+	public static string HealthKey() { return Text(47); }
+	public static string HealthShareLabel() { return Text(48); }
+	public static string HeavyDamageLabel() { return Text(49); }
+	public static string IdleState() { return Text(50); }
+	public static string IgnoreTag() { return Text(51); }
+	public static string ImmunityMessagePrefix() { return Text(52); }
+	public static string ImmunityMessageSuffix() { return Text(53); }
+	public static string InitialTimerValue() { return Text(54); }
+	public static string ItemPrompt() { return Text(55); }
+	public static string KillCountKey() { return Text(56); }
+	public static string KillCountLabel() { return Text(57); }
+	public static string LightDamageLabel() { return Text(58); }
+	public static string LogKeyPart1() { return Text(59); }
+	public static string LogKeyPart2() { return Text(60); }
+	public static string LogKeyPart3() { return Text(61); }
+	public static string MaxHealthKey() { return Text(62); }
+	public static string MaxHealthLabel() { return Text(63); }
+	public static string ObstacleLayer() { return Text(64); }
+	public static string ObstacleTag() { return Text(65); }
+	public static string OverlayHeaderText() { return Text(66); }
+	public static string PassThroughTag() { return Text(67); }
+	public static string PassThroughTagAlt() { return Text(68); }
+	public static string PercentFormat() { return Text(69); }
+	public static string PlayerEffectKey() { return Text(70); }
+	public static string ProtectionKey() { return Text(71); }
+	public static string QuirksKey() { return Text(72); }
+	public static string RecoverAnimation() { return Text(73); }
+	public static string RecoveryLabel() { return Text(74); }
+	public static string RegionKey() { return Text(75); }
+	public static string RemoveBarricadePrompt() { return Text(76); }
+	public static string RemovingBarricadeText() { return Text(77); }
+	public static string ResetErrorMessage() { return Text(78); }
+	public static string SecondAnimationName() { return Text(79); }
+	public static string SecondIgnoredTag() { return Text(80); }
+	public static string SinglePlayerLabel() { return Text(81); }
+	public static string SlotNameSuffix() { return Text(82); }
+	public static string SlotPrefix() { return Text(83); }
+	public static string SlotRaritySuffix() { return Text(84); }
+	public static string SlowAttributeKey() { return Text(85); }
+	public static string SpeedKey() { return Text(86); }
+	public static string StaminaKey() { return Text(87); }
+	public static string StatBonusToken() { return Text(88); }
+	public static string StrengthKey() { return Text(89); }
+	public static string StunnedAnim() { return Text(90); }
+	public static string ThirdAnimationName() { return Text(91); }
+	public static string TimerFormat() { return Text(92); }
+	public static string UniqueAttackCountKey() { return Text(93); }
+	public static string UseButton() { return Text(94); }
+	public static string WeaponLevelKey() { return Text(95); }
+	public static string Concat(object first, object second) { return string.Concat(first, second); }
+	public static string Concat(object first, object second, object third) { return string.Concat(first, second, third); }
+	public static string Concat(object first, object second, object third, object fourth, object fifth, object sixth, object seventh) { return string.Concat(first, second, third, fourth, fifth, sixth, seventh); }
+	public static string SlotKey(object first, object second, object third, object fourth) { return string.Concat(first, second, third, fourth); }
+	public static string StatKey(object first, object second) { return string.Concat(first, second); }
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
+/// shared pool that no other accessor reads; no plain text stands here.
+/// </summary>
+[System.Serializable]
+public partial class SystemInfoC : MonoBehaviour
+{
+	const int First = 36359;
+	static string[] texts = new string[15];
+
+	/// <summary>
+	/// Builds named text i once, on first use, by joining the two pool fragments kept for it
+	/// (no other accessor reads them), and returns the stored copy afterwards.
+	/// </summary>
+	static string Text(int i)
+	{
+		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
+	}
+
+	public static string getDateLabel() { return Text(0); }
+	public static string getDebugLog() { return Text(1); }
+	public static string getError() { return Text(2); }
+	public static string getErrorNotice() { return Text(3); }
+	public static string getExplorer() { return Text(4); }
+	public static string getGraphicsDeviceVersionLabel() { return Text(5); }
+	public static string getProcessorArchitecture() { return Text(6); }
+	public static string getProcessorBits32() { return Text(7); }
+	public static string getProcessorBits64() { return Text(8); }
+	public static string getProcessorType() { return Text(9); }
+	public static string getStackLog() { return Text(10); }
+	public static string getUnityVersionLabel() { return Text(11); }
+	public static string getWarning() { return Text(12); }
+	public static string getWordSize() { return Text(13); }
+	public static string getWordSizeLabel() { return Text(14); }
+}

@@ -82,7 +82,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
         // This runs while the component is being constructed, before Awake or Start. A static call
         // here must not depend on scene objects being ready.
         this.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff();
-        previousState = string.Empty;
+        ALRANOR_7871fc8eecbba32349a59d10979acb9237e6229e = string.Empty;
         ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be = 4;
         ALRANOR_2e5d81c286f6cf28a75272f9b155295b13f1acc1 = 1;
         this.runTransitionSpeedRate = 1;
@@ -131,12 +131,14 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     [System.NonSerialized]
     public static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
     private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
-    private UnityEngine.Transform cachedTransform;
+    [System.NonSerialized]
+    public UnityEngine.Transform ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4;
     private bool isInitialized;
     private UnityEngine.Rigidbody body;
     private ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 pathHelper;
     private UnityEngine.GameObject cachedObject;
-    private UnityEngine.Transform targetTransform;
+    [System.NonSerialized]
+    public UnityEngine.Transform ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097;
     private int targetIndex;
     private UnityEngine.GameObject mathInstance;
     private bool hasTarget;
@@ -145,7 +147,8 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     public int ALRANOR_ad8bcf82139c9578c48cfa3451f04c5b670c201b;
     [System.NonSerialized]
     public string state;
-    private string previousState;
+    [System.NonSerialized]
+    public string ALRANOR_7871fc8eecbba32349a59d10979acb9237e6229e;
     private bool isNetworked;
     [System.NonSerialized]
     public float ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [System.Serializable]
-public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
+public partial class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
 {
     [NonSerialized]
     public static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c instance;

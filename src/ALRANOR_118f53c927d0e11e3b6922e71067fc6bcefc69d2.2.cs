@@ -7,6 +7,8 @@ using UnityScript.Lang;
 [System.Serializable]
 public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
 {
+    public float aRad;
+    public float vRad;
     public GameObject female_HeavyHelmetMain;
     public GameObject female_LightHelmetSet;
     public GameObject female_HeavyHelmetSet;

@@ -90,14 +90,14 @@ public class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBehaviour
     }
     public virtual void Update()
     {
-      // The sound plays only while both shared counters are zero or below, and only when a
-      // barricade object is set.
+      // The looping build sound is stopped while both shared counters are zero or below, and only
+      // when a barricade object is set.
       if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0) && !(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 > 0) && (bool)((UnityEngine.Object)barricadeObject))
       {
         if (!((bool)((UnityEngine.Object)barricadeSoundComp)))
           barricadeSoundComp = barricadeObject.GetComponent<ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
         if ((bool)((UnityEngine.Object)barricadeSoundComp))
-          barricadeSoundComp.ALRANOR_798852012649cf8b0db6249340b978b7abac04a9();
+          barricadeSoundComp.killSounds();
       }
     }
     public virtual void OnTriggerEnter(Collider other)

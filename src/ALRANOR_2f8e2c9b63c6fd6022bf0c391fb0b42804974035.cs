@@ -177,6 +177,12 @@ state23=(int)(state15-state33);
 /// </summary>
 public static string ALRANOR_a629273317750e5e1066a20072fd22221f206aaa(string first,string second)
 =>ALRANOR_56fe5ffd829b0fa69e31a259faded7fd5c065c4f(first,second);
+/// <summary>
+/// The combining routine: the second text is joined after the first, through the same join
+/// helper the save hash uses for its keys and values.
+/// </summary>
+private static string ALRANOR_56fe5ffd829b0fa69e31a259faded7fd5c065c4f(string first,string second)
+=>ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(first,second);
 private static void UpdateStateB(object arg1,object arg2,object arg3,object arg4,object arg5)
 {float _channel_6=92.5f;
 float _channel_7=-4.75f;

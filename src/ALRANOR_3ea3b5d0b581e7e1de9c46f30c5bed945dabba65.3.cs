@@ -133,7 +133,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_c5a95d0ca51d153abebc5604ac98414c9af9be18 = 104;
                 if (self.isHalloweenMother && self.ALRANOR_fe8a27c7185707436cb1c72a2729953d78df37ae != null)
                 {
-                    self.ALRANOR_fe8a27c7185707436cb1c72a2729953d78df37ae.ALRANOR_62e34628bfde6cfc573297839294d75c0afdacae();
+                    self.ALRANOR_fe8a27c7185707436cb1c72a2729953d78df37ae.StartAcidHazardAttack();
                     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_3397cca9f045d614414961c5800bc64ecf4e1867 = -20;
                 }
                 return Yield(2, new WaitForSeconds(0.9f));

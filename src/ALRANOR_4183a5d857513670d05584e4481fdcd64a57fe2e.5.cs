@@ -387,7 +387,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     /// Saves only entries whose value is greater than zero, as a comma-separated list of keys, so
     /// open entries drop out of the saved data.
     /// </summary>
-    static void SaveBarricadeLog()
+    public static void SaveBarricadeLog()
     {
         // Pruning only starts after more than 10 keys. Up to that point, entries from other
         // prefixes are kept as they are.

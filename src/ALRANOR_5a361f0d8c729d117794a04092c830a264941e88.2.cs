@@ -23,7 +23,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         // is switched on further down.
         if (gameObject.activeSelf == expectedActive)
         {
-            self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
+            self.ApplyExplosionDamage();
             ALRANOR_7bc8c1bf85b3ce8044aaf6ae3a36f236be4d9713 = ((int)initialCount);
         }
         // ApplySize runs before the chainsaw flag is unboxed further down, so it reads whatever

@@ -94,7 +94,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 												hitType = 1;
 												ALRANOR_47545cbb5d48fa9df8cfd0287e1c0ba1d23c554d = -37;
 										}
-										this.ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c (this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [closestIndex].transform.forward * -1, hitType);
+										ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c (this.playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [closestIndex].transform.position), this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale, this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [closestIndex].transform.forward * -1, hitType);
 										ALRANOR_5bd16deb8d47391f2b3d121d1fe30dd7fbd6b523 = 83.0f;
 								}
 								// The stored value is first decoded, then compared against real

@@ -40,8 +40,8 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
             // calls run once per activation rather than on every later step.
             if (gameObject.activeSelf == isActive)
             {
-                self.ALRANOR_174a743420aa4ae8b544bfb17838487ce0967039();
-                self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
+                self.ApplySize();
+                self.ApplyExplosionDamage();
             }
 
             gameObject.SetActive(false);
@@ -94,7 +94,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     {
         {
             ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 self = this;
-            self.ALRANOR_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(ALRANOR_d4f555870fd3a0340fdc76c494c98edac925f378, ALRANOR_6d2e0c152248e0a7a9284f677e896007db8842fc, ALRANOR_0b7900254960028700e0b7e4f931907923b6d3d9, ALRANOR_ec6b4c44c96755283d743e5aacb647964497f6cd, ALRANOR_ea504b63ec827239cb732d403648956c2ae95133, ALRANOR_8a71f2a9bc10fe92b124c12b19fc43f2467a3879, pvp, pNum, ALRANOR_7725926d31ecc21da6df0a72b3e7fa9113707b81, ALRANOR_02ff569ce0875b8b1ed1643f44252fd379d622cd, chainsaw, ALRANOR_d579e79b7cfdc67dd0400710b11f7bb2a50cf80e, wsel, ALRANOR_d76675ab28670cab646a0e93b22ba8a977f930db, ALRANOR_040d6492c7b93f205fd6eafce7d7f8f5c420e891, ALRANOR_a2171529a6f9661922e0b5bd4b653861edaf257f);
+            self.Initialize(ALRANOR_d4f555870fd3a0340fdc76c494c98edac925f378, ALRANOR_6d2e0c152248e0a7a9284f677e896007db8842fc, ALRANOR_0b7900254960028700e0b7e4f931907923b6d3d9, ALRANOR_ec6b4c44c96755283d743e5aacb647964497f6cd, ALRANOR_ea504b63ec827239cb732d403648956c2ae95133, ALRANOR_8a71f2a9bc10fe92b124c12b19fc43f2467a3879, pvp, pNum, ALRANOR_7725926d31ecc21da6df0a72b3e7fa9113707b81, ALRANOR_02ff569ce0875b8b1ed1643f44252fd379d622cd, chainsaw, ALRANOR_d579e79b7cfdc67dd0400710b11f7bb2a50cf80e, wsel, ALRANOR_d76675ab28670cab646a0e93b22ba8a977f930db, ALRANOR_040d6492c7b93f205fd6eafce7d7f8f5c420e891, ALRANOR_a2171529a6f9661922e0b5bd4b653861edaf257f);
         }
     }
 }

@@ -1,5 +1,23 @@
 public partial class ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7 : UnityEngine.MonoBehaviour
 {
+    [System.NonSerialized]
+    public static float ALRANOR_0635d77ff33c9e7a563d2bce1c9f75c42131f2a1;
+    [System.NonSerialized]
+    public static int ALRANOR_173ccc9247f55573e1cb1f0823242433fce91a89;
+    [System.NonSerialized]
+    public static int ALRANOR_3f5ad65eb5ae356f15e8c0efb78f96e7196cd36b;
+    [System.NonSerialized]
+    public static int ALRANOR_7e42b2168aafaad8f3b372ac14f735792dae97b5;
+    [System.NonSerialized]
+    public static float ALRANOR_9a184ab7e160fbbd409af6307f36f5fdb98c26ae;
+    [System.NonSerialized]
+    public static float ALRANOR_9bf4e87ffb465f9ca9d43fce9d03e6f3fb5c98f5;
+    [System.NonSerialized]
+    public static float ALRANOR_c2e86616c9867efe2b7e85651d10526e00836efe;
+    [System.NonSerialized]
+    public static float ALRANOR_c975841c5781aa703c4183a7aa54915f99fd3a99;
+    [System.NonSerialized]
+    public static float ALRANOR_ce2e61a9f64e7b0782db253f40f791625186c73e;
     /// <summary>
     /// Runs the position check before updating the counter below, so the counter is updated even
     /// when a gap was reported.

@@ -3,7 +3,7 @@ using UnityEngine;
 
 [System.Serializable]
 [System.Reflection.ObfuscationAttribute(Feature="encryptstrings;encryptconstants", ApplyToMembers=true, Exclude=false)]
-public class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
+public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 	
 	/// <summary>
 	/// When set to 1, all profile saves are refused and return false.

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
+public partial class ALRANOR_691fae3234a772cc84addbce07dc33943c804958 : MonoBehaviour
 {
 	[System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 public bool cCall = false;

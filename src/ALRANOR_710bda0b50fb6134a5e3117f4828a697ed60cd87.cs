@@ -4,7 +4,7 @@ using UnityScript.Lang;
 using System;
 
 [System.Serializable]
-public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
+public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
 {
     [NonSerialized]
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
@@ -157,7 +157,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
         int index = ALRANOR_83f6bfc4a26cdee076a44da8dcff290cb9196ed6++;
         go.name = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, (object)index);
         myBoxCollider = GetComponent<BoxCollider>();
-        ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_1bf759cfa9b6c1d2e63a41a10ed838895d303e0e(this);
+        BoxRegistry.AddPending(this);
     }
     public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e()
     {
@@ -305,8 +305,8 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
             // them.
             if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(loaded, false))
             {
-                if (notifyPrimary) ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_863fa55c937f57fa7f8627bccb88287830a4007b(this);
-                if (notifySecondary) ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_4e6912d4ec19b42c9d28f065896496155ef81f38(this);
+                if (notifyPrimary) BoxRegistry.AddHideable(this);
+                if (notifySecondary) BoxRegistry.AddTracked(this);
             }
             // Registration happens only for spots not already finished above.
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_28f90007c79afaa9269c77274b35ad56adf0e1c2.Add(gameObject);
@@ -407,7 +407,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : MonoBehaviour
         }
         if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 == this) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = null;
         ALRANOR_ce8d98a19be86733b74b68e6abca0f6e0b7da455(transform.parent, new Color(0.588f, 0.588f, 0.588f));
-        ALRANOR_cfaafc1782645920be3ac346cebc39f681a572b3.ALRANOR_7efc5dec1a64f7cec17f2069b1cf5d6afb58ab03(this);
+        BoxRegistry.Unregister(this);
     }
     public virtual void ALRANOR_8982caa74d8b30d5ef2d8cabae5d62c104a56545()
     {

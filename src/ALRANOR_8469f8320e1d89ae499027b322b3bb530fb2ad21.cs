@@ -61,7 +61,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
 
     private float staggerPower;
 
-    public ALRANOR_b0cb462bb5ee29e934571621cde013b1ebdb3fad projectileRendererComponent;
+    public DragonProjectile projectileRendererComponent;
 
     public float totalDistanceTraveled;
 
@@ -91,7 +91,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
     private void Awake()
     {
         projectileCollider = base.gameObject.GetComponent<Collider>();
-        projectileRendererComponent = base.gameObject.GetComponentInChildren<ALRANOR_b0cb462bb5ee29e934571621cde013b1ebdb3fad>();
+        projectileRendererComponent = base.gameObject.GetComponentInChildren<DragonProjectile>();
     }
 
     private void Start()

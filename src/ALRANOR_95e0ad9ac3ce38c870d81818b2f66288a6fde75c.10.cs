@@ -29,7 +29,7 @@ public static void ALRANOR_8ae0d6ec20e65c73be0d6e8ca2255c454f3f37bf()
 		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 		GUI.skin = hudSkin;
 		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
-		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_f55f687fd660c7aae4d79067bacd7f13ef1658cc();
+		ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.UpdateAreaText();
 		// The title is measured first so it can be centred on the screen by its own width.
 		var areaMarginal = GUI.skin.label.CalcSize(new GUIContent(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ead1d6f66132a7b1558c821f92d42add1a661e3f(), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText)));
 		GUI.Label(new Rect(Screen.width/2-areaMarginal.x/2, (Screen.height/2)-290, areaMarginal.x, 16), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaTypeText, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ead1d6f66132a7b1558c821f92d42add1a661e3f(), ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.areaCoordinateText));
@@ -300,7 +300,7 @@ public static void ALRANOR_8ae0d6ec20e65c73be0d6e8ca2255c454f3f37bf()
 					ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589.SetActive(false); //sets to show the over view map
 					ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.enabled = false; //turns off the camera that is displaying the minimap.
 				}
-				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ALRANOR_cbd7f98e56432bc9e0fbd3dc8f95a62932aa84ee();
+				ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.ApplyMapSnippet();
 				// Resets the zoom to 5 so the map opens at a default scale next time.
 				ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 5;
 				ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = true;

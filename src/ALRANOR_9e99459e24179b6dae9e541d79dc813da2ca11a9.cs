@@ -119,7 +119,7 @@ public partial class ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 {
 	/// empty string splits to a single empty part, fails the integer parse and is returned
 	/// unchanged.
 	/// </summary>
-	public static string ALRANOR_4a7ccbe5f602b0f6d7251a6d8ae5f8038f1ffa50(string tStr) {
+	public static string ALRANOR_cdc1b205df3b6ce56ed54dc95a056b0e8a1c8efa(string tStr) {
         string returnStr = "";
 
         // These three keys pass through untouched. They are checked before the bare "g" case and

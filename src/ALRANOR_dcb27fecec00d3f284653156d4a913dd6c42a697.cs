@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : MonoBehaviour {
+public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : PlayerAvatar {
     public void Update() {
         var markerValue = 41.5f;
         if (fadeDirection != 0) {

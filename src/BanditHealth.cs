@@ -32,7 +32,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 
 	private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 models;
 
-	private CharacterEffects effects;
+	private ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 effects;
 
 	private Collider hitCollider;
 
@@ -93,7 +93,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		characterStatus = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 		movement = gameObject.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
 		models = gameObject.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-		effects = gameObject.GetComponent<CharacterEffects>();
+		effects = gameObject.GetComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
 	}
 
 	private void Start()

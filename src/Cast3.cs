@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// Fades this object's AudioSource toward targetVolume * volMulti; nothing runs until init is set
 /// by another script.
 /// </summary>
-public class Cast3 : MonoBehaviour {
+public class MusicFader : MonoBehaviour {
 	public float targetVolume;
 	public bool willDestroy;
 	public bool willPlay = true;

@@ -6,7 +6,7 @@ public class Cloak : MonoBehaviour
     public Renderer cloakerRenderer;
 
     private Material material;
-    private Enemy enemy;
+    private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemy;
     private float nextColor = 0.01f;
     private float changeTime = 0.5f ;
     private Transform target;
@@ -18,7 +18,7 @@ public class Cloak : MonoBehaviour
         // leaves others sharing the asset unchanged.
         material = cloakerRenderer.material;
 
-        enemy = GetComponent<Enemy>();
+        enemy = GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
         if(enemy.GetEnemyData().targetPlayer != null)
             target = enemy.GetEnemyData().targetPlayer.transform;
     }

@@ -93,14 +93,14 @@ public class Dot : MonoBehaviour
 
 	private void UpdateFogOfWar()
 	{
-		if (HudManager.instance.fogOfWarObject == null)
+		if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject == null)
 		{
 			return;
 		}
 		Color color;
 		if (fogOfWarObject == null && (GameState.fogVisible || ServerSettings.gameMode == Strings.FogGameMode()))
 		{
-			fogOfWarObject = (GameObject)UnityEngine.Object.Instantiate(HudManager.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
+			fogOfWarObject = (GameObject)UnityEngine.Object.Instantiate(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.fogOfWarObject, Vector3.zero, Quaternion.identity);
 			fogOfWarObject.transform.parent = transform;
 			fogOfWarObject.transform.position = new Vector3(transform.position.x + 1f, transform.position.y + 1f, transform.position.z + 1f);
 			color = new Color(0f, 0f, 0f, 0.95f);

@@ -1,3 +1,4 @@
+using Prefs = SecureStore;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
@@ -121,7 +122,7 @@ public partial class EscapePanel
                 notice[Strings.KeyType()] = Strings.TypeReward();
                 notice[Strings.KeyText()] = text;
                 notice[Strings.KeyColor()] = UnityEngine.Color.cyan;
-                GameController.instance.cached_sfsHandler.ShowNotice(notice);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ShowNotice(notice);
                 Hud.UpdateCoins();
                 Hud.UpdateGems();
             }
@@ -157,11 +158,11 @@ public partial class EscapePanel
         keys.Add(Strings.KeyDevice());
         values.Add(DeviceInfo.GetId());
         keys.Add(Strings.KeyProgress());
-        values.Add(GameController.instance.cached_mainLoop.GetProgress());
+        values.Add(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.GetProgress());
         keys.Add(Strings.KeyStage());
-        values.Add(GameController.instance.cached_mainLoop.GetStage());
+        values.Add(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.GetStage());
         keys.Add(Strings.KeyCount());
-        values.Add(GameController.instance.cached_mainLoop.GetCount().ToString());
+        values.Add(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainLoop.GetCount().ToString());
         // The sync request passes 0 as context, because it has no claim target.
         WebRequest.Send(url, method, ResponseHandler(0), mode, flags, keys, values, 0);
     }

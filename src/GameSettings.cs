@@ -1,5 +1,5 @@
 [System.Serializable]
-public class GameSettings : UnityEngine.MonoBehaviour {
+public partial class GameSettings : UnityEngine.MonoBehaviour {
 	[System.NonSerialized]
 	public static GameSettings instance;
 	[System.NonSerialized]

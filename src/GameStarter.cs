@@ -1,3 +1,4 @@
+using SaveData = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 using UnityEngine;
 using System.Collections;
 public partial class GameStarter : UnityEngine.MonoBehaviour{

@@ -20,7 +20,7 @@ UnityEngine.MonoBehaviour
 	public static int stateInt3; public static
 	 UnityEngine.GameObject stateObject1;
 	public static
-	SessionInfo 
+	ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 
 	sessionInfo; public static bool 
 	stateFlag2; public static bool 
 	stateFlag3;
@@ -52,8 +52,8 @@ UnityEngine.MonoBehaviour
 	public static int stateInt17; public static
 	 int stateInt18;
 	public static UnityEngine.GameObject stateObject2;
-	public static RemotePlayerInfo localPlayerInfo;
-	public static RemotePlayerInfo
+	public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 localPlayerInfo;
+	public static ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
 	 selectedPlayerInfo; public static float stateFloat5;
 	public static int stateInt19; public static float stateFloat6;
 	public static long stateLong1; public static long
@@ -65,7 +65,7 @@ UnityEngine.MonoBehaviour
 	 int stateInt23; public static int
 	 stateInt24; public static int
 	 stateInt25;
-	public static MatchSettings matchSettings;
+	public static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 matchSettings;
 	public static int
 	 stateInt26; public static float
 	 stateFloat7; public static float 
@@ -150,12 +150,12 @@ UnityEngine.MonoBehaviour
 	/// Players are kept both in this name-keyed dictionary and in playerList. Adding a name that is
 	/// already present with Add throws, while the list accepts duplicates.
 	/// </summary>
-	public static System.Collections.Generic.Dictionary<string, RemotePlayerInfo> playersByName = new
-	 System.Collections.Generic.Dictionary<string, RemotePlayerInfo>
+	public static System.Collections.Generic.Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87> playersByName = new
+	 System.Collections.Generic.Dictionary<string, ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>
 	();
-	public static System.Collections.Generic.List<RemotePlayerInfo>
+	public static System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>
 	 playerList = new
-	 System.Collections.Generic.List<RemotePlayerInfo>();
+	 System.Collections.Generic.List<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
 	public static
 	 float stateFloat16 = 0.3f; public static string 
 	stateString2 = "0"; public static string stateString3 =

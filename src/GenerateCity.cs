@@ -19,7 +19,7 @@ public partial class GenerateCity : MonoBehaviour {
 					UnityScript.Lang.Array dSV = new UnityScript.Lang.Array();
 					int[] blocksB = null;
 					string blocks = "parkBase_";
-					GlobalExteriorManifest globalExteriorManifest = CityManager.instance.cached_globalExteriorManifest;
+					GlobalExteriorManifest globalExteriorManifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
 					int force = 0;
 					int cbc = 0;
 					int cbd = 0;

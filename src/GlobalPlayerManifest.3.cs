@@ -32,12 +32,12 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// by IsTransparentShader. A null shader skips the name checks and reaches the plain opaque
     /// replacement, unless a null field makes one of the Is checks match it.
     /// </summary>
-    public static UnityEngine.Shader GetReplacementShader(UnityEngine.Shader shader) => !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f())) ? !IsDyeShader(shader) ? !IsTransparentShader(shader) ? ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c : ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c : !IsTransparentShader(shader) ? ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e : ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314: shader: shader: shader;
+    public static UnityEngine.Shader GetReplacementShader(UnityEngine.Shader shader) => !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f())) ? !ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(shader) ? !IsTransparentShader(shader) ? ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c : ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c : !IsTransparentShader(shader) ? ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e : ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314: shader: shader: shader;
     /// <summary>
     /// Each test compares by Unity object equality, so a destroyed shader equals null. If any
     /// listed field is unset, a null argument counts as a match.
     /// </summary>
-    public static bool IsDyeShader(UnityEngine.Shader shader) {
+    public static bool ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(UnityEngine.Shader shader) {
         bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
         if (!result) {
             result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
@@ -92,7 +92,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// Same matching as the other checks. This set overlaps both the transparent and the opaque
     /// sets.
     /// </summary>
-    public static bool IsExtendedShader(UnityEngine.Shader shader) {
+    public static bool ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(UnityEngine.Shader shader) {
         bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
         if (!result) {
             result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
@@ -128,7 +128,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// Only four of the shader fields are checked, and the first unsupported one stops the rest
     /// from being read. A null field here throws rather than returning false.
     /// </summary>
-    public static bool AreShadersSupported() {
+    public static bool ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() {
         bool result = ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963.isSupported;
         if (result) {
             result = ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64.isSupported;

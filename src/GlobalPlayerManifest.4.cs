@@ -7,7 +7,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// fallback shader. Any other material gets the unlit transparent shader or its dye version,
     /// with no runtime flag involved.
     /// </summary>
-    public static Shader GetUnlitTransparentShader(Material material)
+    public static Shader ALRANOR_530a3aca7fb9dc0c2712914b513038977c754e76(Material material)
     {
         // The casts to Object make these null checks use Unity's equality, so destroyed materials
         // and shaders count as missing too. Name tests use string.Contains, which is a
@@ -39,7 +39,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// Same three name rules as the unlit lookup, but when no name matches, the runtime flag picks
     /// a variant.
     /// </summary>
-    public static Shader GetReplacementShader(Material material)
+    public static Shader ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(Material material)
     {
         bool expected = true;
         Shader shader;
@@ -86,7 +86,7 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     /// Mirrors GetReplacementShader but returns a different shader set. Unlike it, this method has
     /// no separate fallback branch before the name tests.
     /// </summary>
-    public static Shader GetAlternateReplacementShader(Material material)
+    public static Shader ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(Material material)
     {
         bool expected = true;
         Shader shader;

@@ -42,15 +42,15 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
     /// Each component instance starts with nine new empty lists at runtime, and nothing put in them
     /// outlives the object or shows in the Inspector.
     /// </summary>
-    List<string> entryList1 = new List<string>();
-    List<string> entryList2 = new List<string>();
-    List<string> entryList3 = new List<string>();
-    List<string> entryList4 = new List<string>();
-    List<string> entryList5 = new List<string>();
-    List<string> entryList6 = new List<string>();
-    List<string> entryList7 = new List<string>();
-    List<string> entryList8 = new List<string>();
-    List<string> entryList9 = new List<string>();
+    List<string> ALRANOR_f59cc3f2761864970b262d60ba4f2ffd60e197cb = new List<string>();
+    List<string> ALRANOR_dff998f88c228609f67472c995d34a7695a30b7b = new List<string>();
+    List<string> ALRANOR_bbfc9eb31429df6991d63be712842da88eab2081 = new List<string>();
+    List<string> ALRANOR_8b658f9bf8b672a8ae3e4d4cb13876bf2d7d5b7d = new List<string>();
+    List<string> ALRANOR_0baf20ef9059b97fea5baf0150f861904b0e70b2 = new List<string>();
+    List<string> ALRANOR_d80cba58921dacc6dabcfc00c594d1834097a988 = new List<string>();
+    List<string> ALRANOR_47efc66a9f528818c5267b44d8e09de8972d1c7c = new List<string>();
+    List<string> ALRANOR_f3c6784538aad2fd71fa19ec0b67f59b16425a37 = new List<string>();
+    List<string> ALRANOR_f68373ee15153674a5f9552357e42cadbc47a353 = new List<string>();
     /// <summary>
     /// Unity does not serialize Dictionary, so this map is never shown or saved by the Inspector
     /// even though it is public. It starts empty on every load and holds only entries added at
@@ -64,45 +64,45 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
     /// GlobalPlayerManifest instance and stays set across scene loads until it is reassigned.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra01;
+    public static UnityEngine.Shader ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra02;
+    public static UnityEngine.Shader ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
     [System.NonSerialized]
     public static UnityEngine.Shader shader_unlitTransparentDye;
     [System.NonSerialized]
     public static UnityEngine.Shader shader_unlitTransparent;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra03;
+    public static UnityEngine.Shader ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra04;
+    public static UnityEngine.Shader ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra05;
+    public static UnityEngine.Shader ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra06;
+    public static UnityEngine.Shader ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra07;
+    public static UnityEngine.Shader ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra08;
+    public static UnityEngine.Shader ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
     /// <summary>
     /// Like the other static shader slots, this one is shared by all instances and must be filled
     /// from code before any material uses it.
     /// </summary>
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra09;
+    public static UnityEngine.Shader ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra10;
+    public static UnityEngine.Shader ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra11;
+    public static UnityEngine.Shader ALRANOR_12420c4babfabd591fe0077e5e9e20701c005580;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra12;
+    public static UnityEngine.Shader ALRANOR_476cc77084b8ab2cd26e03fe1dbe28bbfce31f19;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra13;
+    public static UnityEngine.Shader ALRANOR_1d26aec3ae41c3165e0e64305fe9ffc4586a3806;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra14;
+    public static UnityEngine.Shader ALRANOR_92b112195004298426dbedc40ab6eaf4f2209e3d;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra15;
+    public static UnityEngine.Shader ALRANOR_05ffe20b67722c18c64b334ad740fe27fffc6623;
     [System.NonSerialized]
-    public static UnityEngine.Shader shader_extra16;
+    public static UnityEngine.Shader ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428;
     [System.NonSerialized]
     public static UnityEngine.Shader shader_extra17;
     /// <summary>

@@ -138,7 +138,7 @@ public class HUD : MonoBehaviour
                 // The flag is mirrored into HudGlobals, GameController and the multiplayer script
                 // so the three agree before the disconnect.
                 HudGlobals.singlePlayerOn = true;
-                GameController.instance.singlePlayerIsOn =
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.singlePlayerIsOn =
                     HudGlobals.singlePlayerOn;
                 HudGlobals.MPScript.singlePlayerOn = true;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public class LabGraOpts : MonoBehaviour
+public partial class LabGraOpts : MonoBehaviour
 {
     [System.NonSerialized]
     public static   bool 	depthOfField;

@@ -1,3 +1,4 @@
+using Prefs = SecureStore;
 using System;
 using System.Collections;
 using System.Collections.Generic;

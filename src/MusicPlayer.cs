@@ -106,43 +106,43 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
         System.String selectedTrack = ((string)(trackId));
         if ((selectedTrack == StringTable.SirenTrack()))
         {
-            this.audioComponent.clip = GameController.instance.cached_musicAI.sirenClip;
+            this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.sirenClip;
         }
         else
         {
             if ((selectedTrack == StringTable.HalloweenTrack()))
             {
-                this.audioComponent.clip = GameController.instance.cached_musicAI.halloweenClip;
+                this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.halloweenClip;
             }
             else
             {
                 if ((selectedTrack == StringTable.ChristmasTrack()))
                 {
-                    this.audioComponent.clip = GameController.instance.cached_musicAI.christmasClip;
+                    this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.christmasClip;
                 }
                 else
                 {
                     if ((selectedTrack == StringTable.ChristmasTrack2()))
                     {
-                        this.audioComponent.clip = GameController.instance.cached_musicAI.christmasClip2;
+                        this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.christmasClip2;
                     }
                     else
                     {
                         if ((selectedTrack == StringTable.ChristmasTrack3()))
                         {
-                            this.audioComponent.clip = GameController.instance.cached_musicAI.christmasClip3;
+                            this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.christmasClip3;
                         }
                         else
                         {
                             if ((selectedTrack == StringTable.EasterTrack()))
                             {
-                                this.audioComponent.clip = GameController.instance.cached_musicAI.easterClip;
+                                this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.easterClip;
                             }
                             else
                             {
                                 // Any id that matches no event track, null included, falls back to
                                 // the first low-intensity clip.
-                                this.audioComponent.clip = GameController.instance.cached_musicAI.cachedLowClips[0];
+                                this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.cachedLowClips[0];
                             }
 
                         }
@@ -157,7 +157,7 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
 
         // This flag is set here even for the fallback clip. Update clears it again when music is
         // off or fades out.
-        GameController.instance.cached_musicAI.eventMusicIsPlaying = true;
+        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.eventMusicIsPlaying = true;
     }
 
     public virtual System.Collections.IEnumerator FadeIn(System.Object targetVol, System.Object delay)
@@ -176,7 +176,7 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
         {
             this.audioComponent.volume = 0;
             this.audioComponent.Stop();
-            GameController.instance.cached_musicAI.eventMusicIsPlaying = false;
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.eventMusicIsPlaying = false;
         }
         else
         {
@@ -185,7 +185,7 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
             if (((bool)(this.audioComponent.clip) && this.audioComponent.isPlaying == false && this.audioComponent.clip.isReadyToPlay && this.audioComponent.volume > 0))
             {
                 this.audioComponent.Play();
-                GameController.instance.cached_musicAI.eventMusicIsPlaying = true;
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.eventMusicIsPlaying = true;
                 // When cloneTimeAudio is set, the new playback jumps to that source's position, so
                 // the music continues from where that source is.
                 if (RuntimeServices.ToBool(this.cloneTimeAudio))
@@ -221,7 +221,7 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
                     if ((this.audioComponent.volume <= 0))
                     {
                         this.audioComponent.Stop();
-                        GameController.instance.cached_musicAI.eventMusicIsPlaying = false;
+                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.eventMusicIsPlaying = false;
                     }
 
                 }

@@ -1,3 +1,4 @@
+using SaveData = SecureStore;
 using System;
 using UnityEngine;
 using UnityScript.Lang;

@@ -18,11 +18,11 @@ public class NPCScript : MonoBehaviour
 
     [NonSerialized] public int updateCounter;
 
-    [NonSerialized] public NPCMovement movementComponent;
+    [NonSerialized] public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 
     [NonSerialized] public GunScript gun;
 
-    [NonSerialized] public NPCHealth health;
+    [NonSerialized] public ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a health;
 
     [NonSerialized] public int playerNum;
 
@@ -74,7 +74,7 @@ public class NPCScript : MonoBehaviour
 
     private bool isRetreating;
 
-    [NonSerialized] public NPCAppearance appearance;
+    [NonSerialized] public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 appearance;
 
     [NonSerialized] public GunScript cachedGun;
 
@@ -164,7 +164,7 @@ public class NPCScript : MonoBehaviour
         wanderZ = gameObject.transform.position.z;
         homePosition = transform.position;
         cachedGun = GetComponent<GunScript>();
-        appearance = GetComponent<NPCAppearance>();
+        appearance = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
     }
 
     public virtual void Start()
@@ -207,10 +207,10 @@ public class NPCScript : MonoBehaviour
         object typeName = npcType;
         if (!(npcType is string)) typeName = RuntimeServices.Coerce(typeName, typeof(string));
         NPCType = (string) typeName;
-        movementComponent = GetComponent<NPCMovement>();
+        movementComponent = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
         gun = GetComponent<GunScript>();
-        health = GetComponent<NPCHealth>();
-        appearance = GetComponent<NPCAppearance>();
+        health = GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
+        appearance = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         Destroy(appearance.sL);
         Destroy(appearance.mL);
         // Every child moves to layer 0 except objects with the three excluded names.
@@ -669,7 +669,7 @@ public class NPCScript : MonoBehaviour
             isRetreating = true;
             yield return new WaitForSeconds(3);
             gameObject.name = StringPool.RemovedObjectName();
-            gameObject.GetComponent<NPCHealth>().setHealth(0, 0);
+            gameObject.GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>().setHealth(0, 0);
         }
     }
 

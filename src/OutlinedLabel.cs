@@ -3,7 +3,7 @@ using UnityEngine;
 using Object =UnityEngine.Object;
 
 [Serializable]
-public class OutlinedLabel : MonoBehaviour
+public partial class OutlinedLabel : MonoBehaviour
 {
 	public static void Draw(Rect rect, string text, Color outlineColor, Color textColor, float size)
 	{

@@ -134,7 +134,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 		}
 		else
 		{
-			PlayerBattleSprite playerHandler = GlobalVariables.instance.cached_player0Handler;
+			PlayerBattleSprite playerHandler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler;
 			int startHealth = UnityBuiltins.parseInt(SecureValues.GetValue(StatKeys.Health()));
 			int startShield = UnityBuiltins.parseInt(SecureValues.GetValue(StatKeys.Shield()));
 			
@@ -408,16 +408,16 @@ public partial class PlayerBattleAction : MonoBehaviour
 				// above 25% is picked up on the next hit.
 				if (healthRatioAfter < 0.25f)
 				{
-					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
+					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator())
 					{
-						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(true);
+						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator().SetCritical(true);
 					}
 				}
 				else
 				{
-					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
+					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator())
 					{
-						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(false);
+						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator().SetCritical(false);
 					}
 				}
 				

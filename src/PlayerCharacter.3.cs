@@ -249,7 +249,7 @@ public partial class PlayerCharacter : MonoBehaviour
     public GameObject sMB;
     [NonSerialized]
     public bool muzzleBlastVisible;
-    private ShotFlash shotFlash;
+    private DragonBreathFire shotFlash;
     private GameObject[] weaponModels = new GameObject[4];
     private WeaponRenderer[] weaponRenderers = new WeaponRenderer[4];
     private WeaponRenderer activeWeaponRenderer;

@@ -1,5 +1,5 @@
 [System.Serializable]
-public partial class RifleCommonFunctions : UnityEngine.MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEngine.MonoBehaviour
 {
 	/// <summary>
 	/// Scales the incoming force by the distance from the nozzle to the hit point. A falloff amount
@@ -7,7 +7,7 @@ public partial class RifleCommonFunctions : UnityEngine.MonoBehaviour
 	/// </summary>
 	float ApplyDamageFalloff(object force, UnityEngine.RaycastHit hit)
 	{
-		RifleCommonFunctions self = this;
+		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wDamageFalloffAmount) != -1f)
 		{
 			// The falloff amount, start range and steepness are read fresh on each call, so
@@ -134,7 +134,7 @@ public partial class RifleCommonFunctions : UnityEngine.MonoBehaviour
 	/// </summary>
 	bool ApplyEnemyHit(UnityEngine.RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipCritTally, object layerMask)
 	{
-		RifleCommonFunctions self = this;
+		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// Crits are tallied only for player 0, only when crit equals 1, and only when the caller
 		// has not asked to skip the tally. This keeps remote shots and repeated calls for one shot
 		// out of the count.

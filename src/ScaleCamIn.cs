@@ -5,13 +5,13 @@ using System;
 public class ScaleCamIn : MonoBehaviour
 {
 
-    private WeaponBehavior weapon;
+    private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon;
 
     public GameObject[] magazineDisplayItems;
 
     private void Awake ()
     {
-        weapon = (WeaponBehavior) transform.root.GetComponent ( typeof(WeaponBehavior) );
+        weapon = (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18) transform.root.GetComponent ( typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18) );
     }
 
     private void OnEnable ()

@@ -12,7 +12,7 @@ using UnityScript.Lang;
     Feature = "encryptstrings;encryptconstants",
     ApplyToMembers = true,
     Exclude = false)]
-public class SecureStore
+public partial class SecureStore
     : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized] private static int multiplier = 1;
@@ -112,8 +112,8 @@ public class SecureStore
         if (ChecksumChanged() != 0)
         {
             checkCounter = checkCounter+3;
-            ErrorDialog.Err(Strings.TamperDetected(), string.Empty);
-            ErrorDialog.Abort(Strings.AbortReason());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Strings.TamperDetected(), string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.AbortReason());
         }
         else
             checkCounter = checkCounter+3;
@@ -147,7 +147,7 @@ public class SecureStore
         object data = BuildData(true);
         if (!(data is string))
             data = RuntimeServices.Coerce(data, typeof(string));
-        checksum = Hash.Compute((string)data);
+        checksum = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26((string)data);
         System.Collections.Generic.KeyValuePair<string,string> entry = default(System.Collections.Generic.KeyValuePair<string,string>);
         System.Collections.IEnumerator entries = ((System.Collections.IEnumerable)(pendingValues)).GetEnumerator();
         while (entries.MoveNext()) {
@@ -174,7 +174,7 @@ public class SecureStore
         object data = BuildData(false);
         if (!(data is string))
             data = RuntimeServices.Coerce(data, typeof(string));
-        string current = Hash.Compute((string)data);
+        string current = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26((string)data);
         return((current==checksum)?0:1);
     }
     
@@ -189,8 +189,8 @@ public class SecureStore
         // Unity objects convert to false when missing or destroyed.
         if (UnityScript.Lang.UnityBuiltins.parseInt(Get(Strings.IntegrityKey())) != 1 || !((bool)(((UnityEngine.Object)(GameManager.instance.cached_securityChecker)))) || !((bool)(((UnityEngine.Object)(UnityEngine.GameObject.Find(Strings.GuardObjectName()))))))
         {
-            ErrorDialog.Err(Strings.GuardMissing(), string.Empty);
-            ErrorDialog.Abort(Strings.AbortReason());
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Strings.GuardMissing(), string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.AbortReason());
         }
     }
     

@@ -105,13 +105,13 @@ public partial class Shoot : MonoBehaviour
 			
 			internal bool ctq;
 			
-			internal Ammo ctr;
+			internal ALRANOR_70e7810173927cca4b28112355754a621d182903 ctr;
 			
 			internal string cts;
 			
 			internal float ctt;
 			
-			internal Shoot_Special ctu;
+			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ctu;
 			
 			internal float ctv;
 			

@@ -205,12 +205,12 @@ public partial class SmartFoxHandler : MonoBehaviour
 			}
 		}
 
-		// On any mismatch the error is logged, and the report key is added to DebugManager.
+		// On any mismatch the error is logged, and the report key is added to the error reporter.
 		if (count > 0)
 		{
-			DebugManager.Err("SF readValue SmartFoxHandler " + count, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF readValue SmartFoxHandler " + count, string.Empty);
 			startBlob = 58;
-			DebugManager.add(Util.getReportKey());
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Util.getReportKey());
 			debugTrace = -51;
 		}
 	}

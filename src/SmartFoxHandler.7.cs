@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
+using playerData = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e;
 
 public partial class SmartFoxHandler : MonoBehaviour {
 	private void HandleBarricadeUpdate(System.Collections.Hashtable hash,

@@ -36,7 +36,7 @@ ALRANOR_c2754c70efe00995902480d8de8e753da20f08f2[pNum] = string.Empty;
 PlayerReady.requestedPlayers[pNum] = PlayerReady.requestedPlayers[pNum] + 1;
 ALRANOR_9be1b81f70617efe7566d9a1426d5eda9438a612 = (int)slotValue;
 }
-GameObject player = PlayerHandler.players[pNum];
+GameObject player = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[pNum];
 // The cast uses Unity's object truth test, so a missing or already destroyed avatar is not
 // renamed.
 if ((bool)player && !destroyInstance) {
@@ -78,7 +78,7 @@ if (removeAll) lastSlot = 19;
 for (int i = 1; i <= lastSlot; i++) {
 RPCKillPlayer(i, killPlayers);
 // The playerOSV entry for each cleared slot is destroyed whether or not the avatar is kept.
-Destroy(PlayerHandler.playerOSV[i]);
+Destroy(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[i]);
 ALRANOR_9b8673f11b84f9edf1a0d0f38f87acd1ffff154a = (int)stepValue;
 }
 }

@@ -30,7 +30,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             this.GetPlayerCount();
         // A user already on the block list is ignored, so nothing is stored or spawned for them
         // again.
-        if (SystemControl.IndexOfName(this.blockedUsers, (object)userName) > -1)
+        if (Utils.IndexOf(this.blockedUsers, (object)userName) > -1)
         {
             return;
         }
@@ -49,7 +49,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         // Only about one join in ten runs the check, because Rand(1, 10) must return exactly 1.
         // When the check passes, the user is blocked instead of recorded.
         if (
-            SystemControl.Rand(1, 10) == 1
+            Utils.Rand(1, 10) == 1
             && ResourceControl.ArrayClientCheckTest(
                 holder.callbackCheckString,
                 holder.callbackHash
@@ -57,7 +57,7 @@ public partial class SmartFoxHandler : MonoBehaviour
         )
         {
             this.blockedUsers.Push((object)userName);
-            int matchIndex = SystemControl.IndexOfName(this.matchList, userName);
+            int matchIndex = Utils.IndexOf(this.matchList, userName);
             // A match index of 0 is not cancelled here, because the test is "> 0" rather than ">
             // -1".
             if (matchIndex > 0)
@@ -104,7 +104,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             // sync is skipped as well.
                             if (!int.TryParse(playerData[column], out parsedValue))
                             {
-                                int battleIndex = SystemControl.IndexOfName(
+                                int battleIndex = Utils.IndexOf(
                                     this.playerBattleMatchArray,
                                     userName
                                 );
@@ -352,7 +352,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                         && this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText54()) == -1
                         && this.smartfoxClass.GetUserVariableParse(userId, LanguageControl.GetText54()) == -1
                         && this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText55()) > 0
-                        && SystemControl.IndexOfName(this.smartfoxClass.listHideName, userId) == -1
+                        && Utils.IndexOf(this.smartfoxClass.listHideName, userId) == -1
                     )
                     {
                         if (

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 [System.Serializable]
-public class StatusBar : MonoBehaviour
+public class Core_StatusUI : MonoBehaviour
 {
     public Image statusBarIcon;
     public Text statusBarStateText;

@@ -11,7 +11,7 @@ public partial class TheIt : MonoBehaviour {
 	public bool cCall = false;
 	public float aRad = 1;
 	public float vRad=1;
-	public EarthquakeEffect vBx;
+	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject lookNozzle;
@@ -24,7 +24,7 @@ public partial class TheIt : MonoBehaviour {
 	private int speedHash;
 	private int stateHash;
 	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 theVictim;
-	private EarthquakeEffect quakeScript;
+	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 quakeScript;
 	private ParticleEmitter vomitScript;
 	private float quakeStrength=1.0f;
 

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [System.Serializable]
-public class Utils : MonoBehaviour
+public partial class Utils : MonoBehaviour
 {
     public static float Rand(int min, int max)
     {

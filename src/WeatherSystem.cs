@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class WeatherSystem : MonoBehaviour {
+public partial class WeatherSystem : MonoBehaviour {
     [NonSerialized]
     public static GameObject sun;
     

@@ -107,7 +107,7 @@ public IEnumerator ApplyBloodOverlays() {
 /// player, nothing spawns and the bias point is left as it was.
 /// </summary>
 public void SpawnZombie(object state) {
-  if (!mainPlayer) mainPlayer = GameController.instance.cached_player0;
+  if (!mainPlayer) mainPlayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
   if (!mainPlayer) return;
 
   int northWeight = 25;

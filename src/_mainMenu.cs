@@ -285,7 +285,7 @@ public partial class _mainMenu : MonoBehaviour
 				{
 					settingsStore.SavePref(Strings.SinglePlayerKey(), singlePlayerOn);
 					offsetX = (int)single14;
-					NetworkManager.instance.singlePlayerIsOn = singlePlayerOn;
+					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.singlePlayerIsOn = singlePlayerOn;
 					pos_24 = offsetMenuClose - noSkipEvent;
 					// Record when single-player was turned off, using unscaled real time so that
 					// pausing or time scale does not affect it.

@@ -47,6 +47,7 @@ namespace UnityEngine
                 Rect r = rect;
                 return new Rect(r.x * w, r.y * h, r.width * w, r.height * h);
             }
+            set { float w = targetTexture != null ? targetTexture.width : Screen.width, h = targetTexture != null ? targetTexture.height : Screen.height; rect = new Rect(value.x / w, value.y / h, value.width / w, value.height / h); }
         }
 
         float aspect

@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e : MonoBehaviour
+{
+    public float yHeightBonus;
+
+    public virtual void Awake()
+    {
+        ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_3678cfa20b71f61305cf9e7844dca984bcd054af(this);
+    }
+
+    public virtual void OnDestroy()
+    {
+        ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_5bb9b1cbe88a2c16a4dffe888cbd9424c3f8b0f8(this);
+    }
+}

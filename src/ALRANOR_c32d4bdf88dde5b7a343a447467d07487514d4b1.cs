@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// The global enemy manifest: the enemy names by id and the id lists the spawner picks from, all
+/// set in the Inspector of the scene's manifest object.
+/// </summary>
+[Serializable]
+public partial class ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 : MonoBehaviour
+{
+    public string[] ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f = new string[0];
+
+    public int[] basicEnemies = new int[0];
+    public int[] tier1Enemies = new int[0];
+    public int[] tier2Enemies = new int[0];
+    public int[] medTierEnemies = new int[0];
+    public int[] goodEnemies = new int[0];
+    public int[] highLevelEnemies = new int[0];
+    public int[] eliteEnemies = new int[0];
+    public int[] bossEnemies = new int[0];
+    public int[] wildCardEnemies = new int[0];
+    public int[] chaosEnemies = new int[0];
+    public int[] nightEnemies = new int[0];
+    public int[] defaultZoneEnemies = new int[0];
+    public int[] zone2Enemies = new int[0];
+    public int[] zone3Enemies = new int[0];
+    public int[] zone4Enemies = new int[0];
+    public int[] outbreakEnemies = new int[0];
+    public int[] outbreakHighLevelEnemies = new int[0];
+    public int[] rushEnemies = new int[0];
+    public int[] rushFodderEnemies = new int[0];
+    public int[] rushHighLevelEnemies = new int[0];
+    public int[] finalRushEnemies = new int[0];
+}

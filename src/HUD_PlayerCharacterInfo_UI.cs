@@ -1,0 +1,7 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class HUD_PlayerCharacterInfo_UI : MonoBehaviour
+{
+}

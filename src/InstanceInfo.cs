@@ -1,0 +1,5 @@
+/// <summary>The number of users in the current instance.</summary>
+public class InstanceInfo
+{
+	public static int userCount;
+}

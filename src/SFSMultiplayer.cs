@@ -1,0 +1,202 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using SmartFoxClientAPI;
+using SmartFoxClientAPI.Data;
+
+/// <summary>
+/// The game's SmartFox connection: it owns the client (smartFox), the server list and the session
+/// state (logged in, lobby, room, instance), and turns every client event into a CallbackDataHolder
+/// on callbackQueue, which SmartFoxHandler drains each frame.
+/// </summary>
+[Serializable]
+public partial class SFSMultiplayer : MonoBehaviour
+{
+	/// <summary>The key of the packed update text in the objects SendUserUpdate sends.</summary>
+	const string UpdateKey = "u";
+
+	[NonSerialized] public SmartFoxClient smartFox;
+	[NonSerialized] public Queue<CallbackDataHolder> callbackQueue = new Queue<CallbackDataHolder>();
+	// Filled from the game's web configuration (Global.SendMPServers / SendMPPorts / SendCDPorts).
+	public string[] serverIPs = new string[] { "localhost" };
+	public string[] serverPorts = new string[] { "9339" };
+	public string[] cdPorts = new string[] { "843" };
+	public string zone = string.Empty;
+	public string accountName = string.Empty;
+	public string autoJoinRoom = string.Empty;
+	public bool singlePlayerOn;
+	public bool buildToWeb;
+	public bool muteServer;
+	public int areaId;
+	public string[] serverScriptParams = new string[0];
+	public List<InstanceNode> nodes = new List<InstanceNode>();
+	public string privateInstanceKeyword = string.Empty;
+	public string privateInstanceName = string.Empty;
+	public string MPGameName = string.Empty;
+	public string MPFullGameName;
+	[NonSerialized] public bool isConnected;
+	[NonSerialized] public bool isLoggedIn;
+	[NonSerialized] public bool isInLobby;
+	[NonSerialized] public bool isInRoom;
+	[NonSerialized] public bool isTryingConnection;
+	[NonSerialized] public int currentRoom = -1;
+	[NonSerialized] public Room roomObj;
+	[NonSerialized] public Hashtable users = new Hashtable();
+	[NonSerialized] public User mainUserObj;
+	[NonSerialized] public int instanceID;
+	[NonSerialized] public int ping;
+	[NonSerialized] public List<int> UsersInInstance = new List<int>();
+	[NonSerialized] public List<SFSPlayer> sfsPlayers = new List<SFSPlayer>();
+
+	/// <summary>A row of the area/instance table: the room names of one area by key.</summary>
+	[Serializable]
+	public class InstanceNode
+	{
+		public Hashtable values = new Hashtable();
+		public object GetValue(string key) { return values[key]; }
+	}
+
+	/// <summary>A user of the current room, whose properties are its user variables.</summary>
+	public class SFSPlayer
+	{
+		public readonly User user;
+		public SFSPlayer(User user) { this.user = user; }
+		public object GetProperty(string key) { return user.GetVariable(key); }
+	}
+
+	/// <summary>
+	/// Opens a connection to ip on the port listed for server serverIndex. The outcome comes back as a
+	/// Connection callback.
+	/// </summary>
+	public virtual void Connect(string ip, int serverIndex)
+	{
+		if (smartFox == null)
+		{
+			smartFox = new SmartFoxClient();
+			Listen(smartFox);
+		}
+		isTryingConnection = true;
+		smartFox.Connect(ip, UnityScript.Lang.UnityBuiltins.parseInt(serverPorts[serverIndex]));
+	}
+
+	void Listen(SmartFoxClient client)
+	{
+		client.onConnection = (success, error) => { isTryingConnection = false; Queue(CallbackTypes.Connection(), h => { h.callbackSuccess = success; h.callbackError = error; }); };
+		client.onConnectionLost = () => Queue(CallbackTypes.ConnectionLost(), null);
+		client.onLogin = (success, name, error) => Queue(CallbackTypes.Login(), h => { h.callbackSuccess = success; h.callbackName = name; h.callbackError = error; });
+		client.onLogout = () => Queue(CallbackTypes.Logout(), null);
+		client.onRoomListUpdate = rooms => Queue(CallbackTypes.RoomList(), h => h.callbackRoomList = rooms);
+		client.onRoomAdded = room => Queue(CallbackTypes.RoomAdded(), h => h.callbackRoom = room);
+		client.onJoinRoom = room => { RefreshPlayers(room); Queue(CallbackTypes.JoinRoom(), h => h.callbackRoom = room); };
+		client.onJoinRoomError = error => Queue(CallbackTypes.JoinRoomError(), h => h.callbackError = error);
+		client.onCreateRoomError = error => Queue(CallbackTypes.CreateRoomError(), h => h.callbackError = error);
+		client.onRoomLeft = id => Queue(CallbackTypes.RoomLeft(), h => h.callbackRoomId = id);
+		client.onUserVariablesUpdate = (user, changed) => Queue(CallbackTypes.UserVariablesUpdate(), h => h.callbackSender = user);
+		client.onPublicMessage = (message, user, roomId) => Queue(CallbackTypes.PublicMessage(), h => { h.callbackMessage = message; h.callbackSender = user; h.callbackRoomId = roomId; });
+		client.onAdminMessage = message => Queue(CallbackTypes.AdminMessage(), h => h.callbackMessage = message);
+		client.onModeratorMessage = (message, user) => Queue(CallbackTypes.ModeratorMessage(), h => { h.callbackMessage = message; h.callbackSender = user; });
+		client.onObjectReceived = (obj, user) => Queue(CallbackTypes.ObjectReceived(), h => { h.callbackObject = obj; h.callbackMessage = Convert.ToString(obj[UpdateKey]); h.callbackSender = user; });
+		client.onUserEnterRoom = (roomId, user) => { RefreshPlayers(smartFox.GetRoom(roomId)); Queue(CallbackTypes.UserEnterRoom(), h => { h.callbackRoomId = roomId; h.callbackSender = user; }); };
+		client.onUserLeaveRoom = (roomId, userId, name) => { RefreshPlayers(smartFox.GetRoom(roomId)); Queue(CallbackTypes.UserLeaveRoom(), h => { h.callbackRoomId = roomId; h.callbackUserId = userId; h.callbackName = name; }); };
+		client.onRoundTripResponse = ms => ping = ms;
+	}
+
+	void Queue(string type, Action<CallbackDataHolder> fill)
+	{
+		CallbackDataHolder holder = new CallbackDataHolder(type);
+		if (fill != null) fill(holder);
+		callbackQueue.Enqueue(holder);
+	}
+
+	void RefreshPlayers(Room room)
+	{
+		sfsPlayers.Clear();
+		if (room == null) return;
+		foreach (User user in room.GetUserList().Values) sfsPlayers.Add(new SFSPlayer(user));
+	}
+
+	/// <summary>
+	/// Closes the connection and forgets the session; the client is dropped with it. isConnected, the
+	/// online state the handler keeps, is left as it is.
+	/// </summary>
+	public virtual void DisconnectFromMP()
+	{
+		if (smartFox != null)
+		{
+			smartFox.Disconnect();
+			smartFox = null;
+		}
+		isLoggedIn = isInLobby = isInRoom = isTryingConnection = false;
+		currentRoom = -1;
+		roomObj = null;
+		mainUserObj = null;
+		instanceID = 0;
+		UsersInInstance.Clear();
+		sfsPlayers.Clear();
+	}
+
+	/// <summary>Joins the area's room, creating it first when the server has none by that name.</summary>
+	public virtual void JoinArea(string roomName, string group)
+	{
+		JoinNamed(roomName);
+	}
+
+	/// <summary>
+	/// Joins the instance room; once in it, the room becomes this user's instance, published as the
+	/// user's instance-id variable.
+	/// </summary>
+	public virtual void JoinInstance(string roomName, string group)
+	{
+		if (roomObj != null && roomObj.GetName() == roomName) SetInstanceId(roomObj.GetId());
+		else JoinNamed(roomName);
+	}
+
+	void JoinNamed(string roomName)
+	{
+		if (roomObj != null && roomObj.GetName() == roomName) return;
+		if (smartFox.GetRoomByName(roomName) != null) smartFox.JoinRoom(roomName);
+		else
+		{
+			autoJoinRoom = roomName;
+			smartFox.CreateRoom(roomName);
+		}
+	}
+
+	public virtual void SetInstanceId(int id)
+	{
+		instanceID = id;
+		Hashtable vars = new Hashtable();
+		vars[Lang.INSTA_ID] = id.ToString();
+		smartFox.SetUserVariables(vars);
+	}
+
+	public virtual void ClearInstanceList() { UsersInInstance.Clear(); }
+
+	public virtual void AddToInstanceList(int userId)
+	{
+		if (!UsersInInstance.Contains(userId)) UsersInInstance.Add(userId);
+	}
+
+	public virtual void RemoveFromInstanceList(int userId) { UsersInInstance.Remove(userId); }
+
+	public virtual bool IsInInstanceList(User user) { return UsersInInstance.Contains(user.GetId()); }
+
+	/// <summary>Sends the packed user update to the others in the room.</summary>
+	public virtual void SendUserUpdate(string update)
+	{
+		Hashtable obj = new Hashtable();
+		obj[UpdateKey] = update;
+		smartFox.SendObject(obj);
+	}
+
+	public virtual void ChatMessage(string message)
+	{
+		if (smartFox != null) smartFox.SendPublicMessage(message);
+	}
+
+	/// <summary>Looks a key up in the loaded texts; with none loaded, the key stands for itself.</summary>
+	public virtual string text(string key) { return key; }
+
+	public virtual string getZoneForm() { return zone; }
+}

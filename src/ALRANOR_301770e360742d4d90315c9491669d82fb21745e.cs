@@ -1,4 +1,4 @@
-public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEngine.MonoBehaviour {
     private float ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float column) {
         int offset = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         // This is the row offset shifted to start at 1 and scaled by 66. For example, column 5

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 
 [System.Serializable]
-public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
+public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 
 	/// <summary>
 	/// Static fields are never serialized by Unity; the attribute only makes that explicit.
@@ -362,7 +362,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 		newNumber.damageDirection = new Vector3 (0, 0, 0);
 		// Setup runs once while the object is still active, so the component is initialised before
 		// it is hidden in the pool.
-		newNumber.Setup(0);
+		newNumber.CreateText(0);
 		newNumber.gameObject.SetActive(false);
 		return newNumber;
 	}
@@ -392,7 +392,7 @@ public class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBehaviour {
 		BulletTracer newTracer = new GameObject("PooledTracer").AddComponent<BulletTracer>();
 		// The line is set to zero length before it is pooled, so a tracer activated without new
 		// points draws nothing visible.
-		newTracer.SetupLineRenderer (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0);
+		newTracer.Emit (new Vector3 (0, 0, 0), new Vector3 (0, 0, 0), 0);
 		newTracer.transform.parent = tracerHolder.transform;
 		newTracer.gameObject.SetActive(false);
 		return newTracer;

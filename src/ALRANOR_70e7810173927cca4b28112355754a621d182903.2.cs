@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : MonoBehaviour
+public partial class ZedScript : MonoBehaviour
 {
 	/// <summary>
 	/// Puts each listed bone's localScale back to the Vector3 held in its paired field; a bone not

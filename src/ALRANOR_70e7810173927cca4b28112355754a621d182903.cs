@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityScript.Lang;
 using Boo.Lang;
-public partial class ALRANOR_70e7810173927cca4b28112355754a621d182903 : UnityEngine.MonoBehaviour {
+public partial class ZedScript : UnityEngine.MonoBehaviour {
 	/// <summary>
 	/// Returns a pooled enemy to its spawn state. Protected stats, body scales and per-enemy
 	/// attributes are all rewritten here, so every field a spawn depends on must be set before

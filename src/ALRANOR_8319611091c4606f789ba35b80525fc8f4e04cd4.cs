@@ -41,8 +41,8 @@ public class ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 : UnityEngine.Mono
             // Here lockFileStream stays null, so this copy's quit handler leaves the other copy's
             // file alone.
             UnityEngine.Application.LoadLevel(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_112e347602f69bf15ac7361681dd0190fe287473f());
-            CE.ALRANOR_04dd445afae1fdea8972e200acc1c0bc0dc783af=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a8a6c0ce690b84b809d54c94d82bfd41af89463f();
-            CE.ALRANOR_f45efc8aea7287f2b24900af2ee96c0483b61c4f=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8d4ad0aa4e8125d759bdea643b3aedfeae801508f();
+            CE.overrideSceneText=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a8a6c0ce690b84b809d54c94d82bfd41af89463f();
+            CE.overrideSceneAdditionalText=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8d4ad0aa4e8125d759bdea643b3aedfeae801508f();
         }
     }
 

@@ -19,6 +19,9 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
     [System.NonSerialized]
     public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 
+    /// <summary>The seed table its copies of the utility statics draw from: the utility class's own.</summary>
+    private static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 => ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+
     /// <summary>Damage dealt to each new character in the spray.</summary>
     [System.NonSerialized]
     public float ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd;

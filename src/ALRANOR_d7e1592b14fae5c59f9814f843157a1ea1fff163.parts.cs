@@ -42,6 +42,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         return (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(value) - (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 
+    /// <summary>A siren lets this player go: the grab on its status ends.</summary>
+    public virtual void ALRANOR_ba531fa061cc688ce407dd8d57f00130b66ad2f0()
+    {
+        if (ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb()) ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
+    }
+
     /// <summary>Index of a value in a UnityScript array, as the utility class finds it.</summary>
     public static int ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(UnityScript.Lang.Array list, object value)
     {

@@ -1,11 +1,11 @@
 public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEngine.MonoBehaviour
 {
-	// The join helpers that callers reach through this class stand in the classes named here.
-	public static string ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(string first, string second) { return ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(first, second); }
-	public static string ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(string first, string second, string third) { return ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(first, second, third); }
-	public static string ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(string first, string second, string third, string fourth) { return ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(first, second, third, fourth); }
-	public static string ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(string first, string second, string third, string fourth, string fifth) { return ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(first, second, third, fourth, fifth); }
-	public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string first, string second, string third, string fourth, string fifth, string sixth, string seventh) { return ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(first, second, third, fourth, fifth, sixth, seventh); }
+	// The join helpers that callers reach through this class: the pieces end to end, as the other classes' joins give them.
+	public static string ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(string first, string second) { return string.Concat(new string[] { first, second }); }
+	public static string ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(string first, string second, string third) { return string.Concat(new string[] { first, second, third }); }
+	public static string ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(string first, string second, string third, string fourth) { return string.Concat(new string[] { first, second, third, fourth }); }
+	public static string ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(string first, string second, string third, string fourth, string fifth) { return string.Concat(new string[] { first, second, third, fourth, fifth }); }
+	public static string ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(string first, string second, string third, string fourth, string fifth, string sixth, string seventh) { return string.Concat(new string[] { first, second, third, fourth, fifth, sixth, seventh }); }
 	public static string ALRANOR_0081e060f249939d5c44e93077251b43084820f3f()
 	{
 		return ALRANOR_0081e060f249939d5c44e93077251b43084820f3 != string.Empty ? ALRANOR_0081e060f249939d5c44e93077251b43084820f3 : ALRANOR_0081e060f249939d5c44e93077251b43084820f3 = string.Join(string.Empty, new string[] { ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[0], ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[1] });

@@ -1,3 +1,4 @@
+using SaveData = SafeValue;
 using System;
 using System.Collections;
 using UnityEngine;

@@ -7,7 +7,7 @@ using UnityEngine;
 /// class itself only holds references and the seasonal map.
 /// </summary>
 [Serializable]
-public class GlobalExteriorManifest : MonoBehaviour
+public partial class GlobalExteriorManifest : MonoBehaviour
 {
     /// <summary>
     /// Runs before other scripts' Start, so seasonal lookups done from Start or later find the map

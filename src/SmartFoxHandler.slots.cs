@@ -125,4 +125,25 @@ public partial class SmartFoxHandler : MonoBehaviour
 	[NonSerialized] public float fireTarget;
 
 	void SetOnFire(float target) { fireTarget = target; }
+
+	/// <summary>
+	/// The protected per-slot values other scripts read of each remote player (PlayerScript, the
+	/// minimap, the scoreboard, BanditHealth), each through the value protection's reveal.
+	/// </summary>
+	[NonSerialized] public int[] ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005 = new int[20];
+	[NonSerialized] public int[] ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3 = new int[20];
+	[NonSerialized] public float[] ALRANOR_0abc37e6daf875db13192535252fa81486ee7874 = new float[20];
+	[NonSerialized] public float[] ALRANOR_8d4a2e701c59e667d116646965d8e578e61eacad = new float[20];
+	[NonSerialized] public DateTime[] ALRANOR_33b50e62f47c1cf74d241f4d8014e224769cbc47 = new DateTime[20];
+	[NonSerialized] public int[] ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3 = new int[20];
+	[NonSerialized] public string[] ALRANOR_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63 = new string[20];
+	[NonSerialized] public int[] ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6 = new int[20];
+	[NonSerialized] public int[] ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a = new int[20];
+	[NonSerialized] public int[] ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287 = new int[20];
+	[NonSerialized] public int[] ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5 = new int[20];
+	[NonSerialized] public int[] ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a = new int[20];
+	[NonSerialized] public int[] ALRANOR_2cdac72eb58f5256ff6b49ca49929be2171ab0f2 = new int[20];
+	[NonSerialized] public long[] ALRANOR_d36c84f6bc817b46817f8f4808df83d426452356 = new long[20];
+	[NonSerialized] public long[] ALRANOR_621fb1921546f7e73ed9a4197976b974c76435ab = new long[20];
+	[NonSerialized] public string[] reportedBanditHealth = new string[20];
 }

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 public partial class host_to_east
 {
-	private static KeyValuePair<List<string>,List<string>> ParseAndHandleServerResponse(WWW www)
+	internal static KeyValuePair<List<string>,List<string>> ParseAndHandleServerResponse(WWW www)
 	{
 		if (UnityEngine.Application.isEditor)
 		{

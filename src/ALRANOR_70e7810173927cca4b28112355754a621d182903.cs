@@ -29,8 +29,8 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 			startSlowdown = riseSpeed + divekickSlowdownFactor;
 			// Mass is restored only if an original was captured. Otherwise it keeps whatever value
 			// it had before.
-			if(this.originalMass) {
-				this.rigidBody.mass = this.originalMass.value;
+			if(this.originalMass != null) {
+				this.rigidBody.mass = this.originalMass.Value;
 			}
 		}
 		this.explodeForce = new UnityEngine.Vector3((float)0, (float)0, (float)0);
@@ -119,7 +119,7 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 		staggerOffset = (int)(71.75f);
 		// The component is optional and is reset only when present.
 		if((UnityEngine.Object)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript)) != (UnityEngine.Object)null) {
-			((RiotShieldObjectScript)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript))).ResetState();
+			((RiotShieldObjectScript)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript))).ResetArmour();
 			raisedBodySpeed = 2f + facingDirection;
 		}
 		// Any exception while walking the bolts is swallowed and ends the loop early. The list is

@@ -71,7 +71,7 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Color "r,g,b[,a]".</summary>
+        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Color "r,g,b[,a]", scene objects by name.</summary>
         public static void SetField(object target, string field, string value)
         {
             Type t = target.GetType();
@@ -86,6 +86,7 @@ namespace UnityEngine
         {
             CultureInfo inv = CultureInfo.InvariantCulture;
             if (type == typeof(string) || type == typeof(object)) return s;
+            if (typeof(Object).IsAssignableFrom(type)) return Reference(s, type);
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(bool)) return s == "1" || bool.Parse(s);
             float[] n = type == typeof(Vector2) || type == typeof(Vector3) || type == typeof(Color)
@@ -167,7 +168,7 @@ namespace UnityEngine
         static void StartPass()
         {
             foreach (MonoBehaviour mb in Behaviours())
-                if (mb.isOn && !mb.started && !mb.destroyed) { mb.started = true; Call(mb, "Start"); }
+                if (mb.isOn && !mb.started && !mb.destroyed) { mb.started = true; Call(mb, "Main"); Call(mb, "Start"); }
         }
         static void Broadcast(string message)
         {

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine (UnityEngine): what a scene does for a script's object references. Not the engine; see README.
+using System;
+
+namespace UnityEngine
+{
+    public static partial class Driver
+    {
+        /// <summary>A field of an engine object type set from text names a scene object: that GameObject, or its component of the field's type.</summary>
+        static object Reference(string name, Type type)
+        {
+            GameObject go = GameObject.Find(name);
+            if (go == null) throw new ArgumentException("No object named '" + name + "' for a field of type " + type.Name);
+            return type.IsAssignableFrom(typeof(GameObject)) ? go : (object)go.GetComponent(type);
+        }
+    }
+}

@@ -77,7 +77,7 @@ public class MinimapGlobalScript : MonoBehaviour
     {
         cameraFollow.target = minimapMarker;
         // Zoom comes from settings on each refresh, replacing the default size of 30 set at setup.
-        minimapCamera.orthographicSize = GameSettings.instance.minimapOrthagraphicSize;
+        minimapCamera.orthographicSize = MinimapController.instance.minimapOrthagraphicSize;
         // A very large depth makes this camera render after all other cameras.
         minimapCamera.depth = 99999999999999.0f;
     }

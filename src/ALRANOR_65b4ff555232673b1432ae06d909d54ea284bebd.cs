@@ -5,7 +5,7 @@ using System;
 /// same static store as Global, whose Send* members they reach through this type.
 /// </summary>
 [Serializable]
-public class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd : Global
+public partial class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd : Global
 {
     /// <summary>Content version sent with every web request.</summary>
     public static int ALRANOR_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44 { get { return version; } set { version = value; } }

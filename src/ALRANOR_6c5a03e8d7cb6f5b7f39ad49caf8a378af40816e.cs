@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 [System.Serializable]
-public class ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e : MonoBehaviour {
+public partial class ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e : MonoBehaviour {
     [System.NonSerialized]
     public static ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e instance;
     [System.NonSerialized]

@@ -91,7 +91,7 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 		// Protected stats go through valueGuard.Protect, and each gets a matching ghost with the
 		// same starting value. Here that is 0 experience, 150 health, 0 explode damage and 0
 		// damage taken. Change a value and its ghost together.
-		this.totalEnemyExp = this.valueGuard.Protect(0f);
+		this.totalEnemyExp = valueGuard.Protect(0f);
 		riseHeight = knockbackOffset - turnSpeed;
 		health = valueGuard.Protect((float)(150f));
 		knockbackOffset = turnTime - riseOffset;

@@ -153,3 +153,15 @@ public partial class ZedScript
         if (headGone && HeadBone != null) HeadBone.localScale = Vector3.zero;
     }
 }
+
+public partial class ZedScript
+{
+    // Counts each bone or body reference the prefab left unset as a failure of the setup check.
+    public virtual void RunChecks()
+    {
+        Transform[] bones = { torsoBone, LThighBone, RThighBone, LLegBone, RLegBone, LShoulderBone, RShoulderBone, LArmBone, RArmBone, HeadBone };
+        foreach (Transform bone in bones)
+            if (bone == null) SetupCheck.failures++;
+        if (renderBody == null) SetupCheck.failures++;
+    }
+}

@@ -26,8 +26,6 @@ public partial class ZedScript
     [System.NonSerialized]
     public static int oldStaggerOffset;
     [System.NonSerialized]
-    public static int originalLeftThighScale;
-    [System.NonSerialized]
     public static float raiseAngle;
     [System.NonSerialized]
     public static int raiseTimer;

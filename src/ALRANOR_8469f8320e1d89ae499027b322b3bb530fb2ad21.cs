@@ -163,7 +163,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
             // on.
             if (!(selfDestructTimer > projectileSelfDestructTime - 0.25f) && (bool) projectileRendererComponent)
             {
-                projectileRendererComponent.ALRANOR_4cdb2c9e5cd0f53cc98f037f37dfc1624a9a8a5a(false);
+                projectileRendererComponent.SetLightEnabled(false);
             }
             // From 0.5 s after launch the projectile is detached from its parent, so later motion
             // is in world space only.
@@ -303,7 +303,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
         }
         if ((bool) projectileRendererComponent)
         {
-            projectileRendererComponent.ALRANOR_24665a112cdd90f433c1b37cae73de5f08cb3fa0((Dictionary<string, string>)RuntimeServices.Coerce(newProjectileAttributes, typeof(Dictionary<string, string>)), newProjectileWeapon);
+            projectileRendererComponent.ApplyCastMaterials((Dictionary<string, string>)RuntimeServices.Coerce(newProjectileAttributes, typeof(Dictionary<string, string>)), newProjectileWeapon);
             // The visual starts hidden. FixedUpdate shows it again once the projectile is past
             // distanceToNozzle.
             projectileRendererComponent.gameObject.SetActive(false);

@@ -5,7 +5,7 @@ using UnityScript.Lang;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     private static void ALRANOR_ff926fd8937ca6c80f5e6ae096af6cb3f000defe()
     {
@@ -45,7 +45,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
     }
     public static void ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce()
     {
-        ALRANOR_43cc4c9b031ad0dbe6c4aa06af89d9ffad3a6adb();
+        ALRANOR_ff926fd8937ca6c80f5e6ae096af6cb3f000defe();
         ALRANOR_b5402ac6850ee023eac1e822e96bcbb6c33c652d = 145.25f;
     }
     private static void ALRANOR_246b657af86ccbd5593f8fd3547097b39a630da3(System.Object first, System.Object second, System.Object third, System.Object fourth, System.Object fifth)

@@ -1,4 +1,4 @@
-public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : global::UnityEngine.MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : global::UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// Bounds are inclusive on all four sides. For minx=0, maxx=10, miny=0, maxy=5, the points

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     public static void ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4 (float amount, bool enabled,
                     int id, int playerNum, string sceneEvent)
@@ -8,7 +8,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
         float initialValue = 27.75f;
         // The cast after the call truncates 27.75 toward zero, so the shared counter ends up at 27
         // whatever the called routine left in it.
-        ALRANOR_06aafd8acf0f21d4e49ad09800f4b3e98a83c95d(amount, enabled, id, playerNum, sceneEvent);
+        ALRANOR_f6a48e0f26b363fb307731c6852ab08c49bcf31b(amount, enabled, id, playerNum, sceneEvent);
         ALRANOR_bf911ac0988a826e7e4f95f9207e3eeecb8c4e5b = (int)initialValue;
     }
 

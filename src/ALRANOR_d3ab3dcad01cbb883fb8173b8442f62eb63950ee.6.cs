@@ -4,7 +4,7 @@ using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
-public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBehaviour
+public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     /// <summary>
     /// Applies one hit to the character. Order is fixed: combo scaling, modifier, zero-damage flag
@@ -735,7 +735,7 @@ public partial class ALRANOR_d3ab3dcad01cbb883fb8173b8442f62eb63950ee : MonoBeha
                     && ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance != null
                 )
                 {
-                    ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance.ALRANOR_6dc8c5248f01f7dbe75a74b559db7aa5dea801eb(false);
+                    ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.instance.TagCombat(false);
                     ALRANOR_6ce6d4f5fc590a442fe098be5a6166987ef5e31f = 2.25f;
                 }
             }

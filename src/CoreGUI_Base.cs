@@ -5,7 +5,7 @@ using UnityEngine;
 
 
 [System.Serializable]
-public class CoreGUI_Base : MonoBehaviour {
+public partial class CoreGUI_Base : MonoBehaviour {
 
 	 
 	public Core_StatusUI healthStatusUIPrefab;

@@ -248,11 +248,11 @@ UnityEngine.MonoBehaviour
 		// scaledValue is an int, so the ±0.01 band accepts only an integer equal to expectedValue
 		// when expectedValue is whole. A truncated product that lands one below therefore still
 		// counts as a mismatch.
-		if (scaledValue < IntegrityMonitor.expectedValue - 0.01f || !(scaledValue <= IntegrityMonitor.expectedValue + 0.01f))
+		if (scaledValue < ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 - 0.01f || !(scaledValue <= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 + 0.01f))
 		{								
 			// The report payload is the scaled value and the expected value joined by an
 			// underscore, for example "150_120".
-			IntegrityMonitor.Report(StringTable.GetMismatchReportKey(), StringTable.Join(scaledValue.ToString(), "_", IntegrityMonitor.expectedValue.ToString()));
+			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(StringTable.GetMismatchReportKey(), StringTable.Join(scaledValue.ToString(), "_", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28.ToString()));
 			decoyFloat3 = -15;
 		}
 		multiplier /= scaledValue + offset;

@@ -604,7 +604,7 @@ public partial class GameState : MonoBehaviour
     /// </summary>
     public static bool CheckState(int id)
     {
-        return ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id, false);
+        return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id, false);
     }
 
 	/// <summary>

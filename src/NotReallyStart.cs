@@ -39,7 +39,7 @@ public class NotReallyStart : MonoBehaviour
         }
         // Everything from here on runs on all platforms.
         ErrorReporter.Initialize();
-        GameSettings.Load();
+        GameSettings.instance.LoadSettings();
         UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ContentLoader), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{SecureStrings.ContentName(), 1}, typeof(MonoBehaviour));
         ContentLoader.Initialize();
         ExtraContentLoader.Load(SecureStrings.ContentName(), 1, 1);

@@ -25,7 +25,7 @@ public class ObstacleEffectSoon : MonoBehaviour {
     /// when Start runs.
     /// </summary>
     public virtual void Start () {
-        StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe.ALRANOR_fda9624d351e6337fc7617952dfc48b221dd4eac(gameObject, isBig));
+        StartCoroutine(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe.AddObject(gameObject, isBig));
 	}
 	
     public virtual void Main() {

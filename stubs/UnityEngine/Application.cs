@@ -36,7 +36,7 @@ namespace UnityEngine
         public static string unityVersion { get { return "4.7.2f1"; } }
         public static string dataPath { get { return Path.Combine(AppContext.BaseDirectory, "Data"); } }
         /// <summary>The folder PlayerPrefs use (PLAYERPREFS_DIR, else a temporary folder).</summary>
-        public static string persistentDataPath { get { return PlayerPrefs.Folder; } }
+        public static string persistentDataPath { get { return Directory.CreateDirectory(PlayerPrefs.Folder).FullName; } }
         /// <summary>Not in a browser: the address of the player's data folder.</summary>
         public static string absoluteURL { get { return new Uri(dataPath).AbsoluteUri; } }
         public static int targetFrameRate { get; set; } = -1;

@@ -110,7 +110,7 @@ namespace UnityEngine
                 if (shared.Length == 0) shared = new[] { new Material((Shader)null) { name = "Default-Material", owner = this } };
                 return Own(0);
             }
-            set { sharedMaterial = value; if (value != null) value.owner = this; }
+            set { sharedMaterial = value; if (value != null && value.owner == null) value.owner = this; }
         }
 
         public Material[] materials

@@ -130,7 +130,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     public static string[] ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965 = new string[6];
     [System.NonSerialized]
     public static string[] ALRANOR_86d270e7c33390e9d2a6d59ab4cebb52bdd9f14c = new string[7];
-    private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
+    public ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
     [System.NonSerialized]
     public UnityEngine.Transform ALRANOR_896321986f8822397a0b2f4c4786eef009ee20b4;
     private bool isInitialized;

@@ -36,7 +36,8 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 			&& Mathf.Abs(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_6dabbfb4a89d5edc04e9ce0ceeb1ff1d6b555336[index]) - position.z) < 0.01f;
 	}
 
-	[NonSerialized] public static int rushSize;
+	/// <summary>The rush size is the one the rush hooks of ALRANOR_805b70e8 declare and pay out on.</summary>
+	public static int rushSize { get => ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.rushSize; set => ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.rushSize = value; }
 	[NonSerialized] public static int ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d;
 	[NonSerialized] public static int ALRANOR_3304c7effea6b4c1c6ae2630395e4be5ce19892c;
 	[NonSerialized] public static int ALRANOR_c26b58a8c0114121c10394ac74040b1c141470e4;

@@ -1,5 +1,5 @@
 [System.Serializable]
-public class ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 : UnityEngine.MonoBehaviour {
 
     [System.NonSerialized]
     public static ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 Instance;

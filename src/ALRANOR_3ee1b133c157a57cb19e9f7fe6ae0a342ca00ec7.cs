@@ -256,7 +256,7 @@ public partial class ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 : MonoBeha
         cachedVector = new Vector3 (0, 0, 0);
         filler13 = (int)(81.75f);
         // Called after the protected fields are set up and before any component lookups.
-        self.ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed();
+        StartCoroutine(self.ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed());
         filler14 = (int)(25.25f);
         // GetComponent returns null if the component is absent, and the cast lets that null
         // through. Later uses of animationComponent then fail rather than this line.

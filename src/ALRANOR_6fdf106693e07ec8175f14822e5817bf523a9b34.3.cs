@@ -131,7 +131,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         float resetValue = -38.75f;
         // This list is read once at the start. Characters placed after this call are not moved
         // until the next call.
-        System.Collections.Generic.List<ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063> placedCharacters = ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063.ALRANOR_15401df03ed8c3a8d66ceef6951b27497e434f37();
+        System.Collections.Generic.List<ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063> placedCharacters = ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063.GetAll();
         ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063 placed;
         int slot;
         System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(placedCharacters);

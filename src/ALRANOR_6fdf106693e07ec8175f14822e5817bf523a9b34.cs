@@ -253,7 +253,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     /// </summary>
     public static void ALRANOR_279fb7a4f96cf4aec2d5afdc820bb7c4f10fff63()
     {
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_c753508776e0967b0b4d73cb9388850e7ee948b7(true, false);
+        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ClearPlayers(true, false);
         scratchFloat10 = 131f;
     }
 

@@ -141,7 +141,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 						}
 						// This call receives the reduced damage along with memberID and the
 						// shooter's playerNum, so the target knows where the hit came from.
-						UnityScript.Lang.UnityRuntimeServices.Invoke(target, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] {hitDamage * damageFactor, crit, true, memberID, playerNum}, typeof (MonoBehaviour));
+						UnityScript.Lang.UnityRuntimeServices.Invoke(target, "ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e", new object[] {hitDamage * damageFactor, crit, true, memberID, playerNum, false}, typeof (MonoBehaviour));
 						ALRANOR_61c2b2b0f961c1b3123a24f9253478df5db4525b = 93 - ALRANOR_3a3c1fa462c17291ee2d50bc49e0f822a3a55953;
 						ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 						ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7 = 155.5f;

@@ -188,10 +188,10 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
                                 ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_6a2d7cefba40761d1a550c06e2ba7864295c65ce = 33.5f;
                                 // Copies a value from the first member into the second, so the
                                 // calls above must run first.
-                                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetSpeed(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                                 ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_152a0f07519d7f96d940c957131bffce0cdf29af =
                                     (int)(66.75f + ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_2e95f8b403025db5d5b20b6d192d02949d01aad0);
-                                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                                target.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(target.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
                                 ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_152a0f07519d7f96d940c957131bffce0cdf29af =
                                     (int)secondFiller;
                             }

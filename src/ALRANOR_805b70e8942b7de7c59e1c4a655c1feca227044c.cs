@@ -295,8 +295,7 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
 			int score = Mathf.RoundToInt((Scripts.attackItemValue + 10) * (UnityBuiltins.parseFloat(rushSize) * 1f / 6f));
 			Scripts.changeAttackItemValue(score);
 			farInitY = 21.25f + usingState;
-			// The reset goes through Scripts.rushSize, not this class's own rushSize field. If the
-			// two are separate, the guard above keeps reading its own counter.
+			// The reset goes through Scripts.rushSize, which is this class's own rushSize.
 			Scripts.rushSize = 0;
 			hasExplode = (int)limit;
 		}

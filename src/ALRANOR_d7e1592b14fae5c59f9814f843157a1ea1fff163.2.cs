@@ -181,7 +181,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
             ALRANOR_4e5ae2b716da7a726cfaa1785b75759addc20f7e = (int) (ALRANOR_eca43230ff3e9f1119f0aacb1ccc8ef2f16a1849 + ALRANOR_79c8de0d0e7cc7710deef31b8593b6c0ae03ec33);
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b53924263a994bfafdcebb2c4c65acd2f14a018 = 0;
             ALRANOR_443a1990f246d7d520c91e4484ca65738bdcf85a = ALRANOR_3b6bc2eced046c3fe55cde78b58f46036ea4f7df + ALRANOR_76565e841c07b8e1929c1a061f03c8e00efa81f4; }
-        else if (playerNum < 20 && playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_d80aed151a5c44ecac951dcc045757ba04645604(playerNum, true);
+        else if (playerNum < 20 && playerNum > 0) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.RPCKillPlayer(playerNum, true);
     }
 
     private static void ALRANOR_927b60f1db69f8a66b3fbbb4df2175f336a967f0(object first, object second, object third, object fourth, object fifth)

@@ -6,7 +6,7 @@ using Random = UnityEngine.Random;
 using Boo.Lang.Runtime;
 public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : UnityEngine.MonoBehaviour
     {
-        public virtual void ALRANOR_81d6432059bc89707f4622d2b5492da6f96907bd() {
+        public virtual void FixedUpdate() {
 var self = this;
 
 // Counts down only while hits remain; reaching zero starts the coroutine once and further hits do
@@ -19,7 +19,7 @@ doHitTimes = 0;
 StartCoroutine_Auto(self.HitRoutine());}}
 }
         private System.Collections.IEnumerator HitRoutine() { 
-            return new ke(this).GetEnumerator();
+            return new HitTargetsGenerator(this).GetEnumerator();
         }
 
         public virtual void Awake() {

@@ -3,15 +3,9 @@ using UnityEngine;
 // The world-state helpers the area builders and the map call: the scenery spawn (a copy of a prefab
 // at a random spot of the play area, or within a radius of an anchor, armed for the placement check
 // that removes it if it lands on something solid), the landmark spawn from the configured entries,
-// the area name of a map cell, and the distance checker that objects register with.
+// and the area name of a map cell.
 public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416
 {
-    // The distance checker the instance cache found in the scene.
-    public static DistChecker ALRANOR_2d3ae583537997e289375274cc5d2908d134b0fe
-    {
-        get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_distanceChecker; }
-    }
-
     // kind 1 marks the copy as a vehicle for its placement check; a counted copy (placement) adds to
     // the placed count, which the check takes back when it removes the copy.
     public static GameObject ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(GameObject prefab, object kind, object counted, float anchorX = 0, float anchorZ = 0, float radius = 0)

@@ -153,7 +153,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     {
         float seed = 25.25f;
         // The call with 0 here and the matching call at the end bracket the placement.
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 
         ALRANOR_ec5e5a80ddf9291f4a8e560f425c3733b0910619 =
             (int)(65.5f - ALRANOR_98676c17a2306517d30cf2a61ab54ab1e46334b7);
@@ -168,7 +168,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         // goes to both components.
         player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
         ALRANOR_831efc6321184f308a363724abbc3538b645dcce = 68;
-        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().LookAt(UnityBuiltins.parseInt(angle));
         ALRANOR_aa9f1a35e58d9ca81f76c517f6a00a1b1f94a478 = -56;
 
         // The cast throws if the player has no Rigidbody, and if the component is missing the
@@ -188,7 +188,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         body.velocity = new Vector3(0, 0, 0);
         ALRANOR_25b3532bb9eab1ffdfc3b8b3ef91676908d9f4e5 =
             21 + ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f;
-        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e = 22.5f - ALRANOR_a7d3a4af2fbd756871990837f3d8bea5e102c9cf;
     }
 

@@ -92,7 +92,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 {
                     default:
                     {
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_7c5fea1cf7abdb0f70751af54241268358ed72f2 = (int)seedA;
                         caller = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
                         pos = caller.transform.position;
@@ -114,7 +114,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         // matches the parked spot.
                         rb.position = caller.transform.position;
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_84eca53ce0d10db281ef8a0239ee2826172b6db3 = 21.75f;
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_b8450352cb7a8d16b3fb63f491476eef8b5d1d21 = (int)seedB;
                         // The first call runs the default branch, then states 2, 3 and 4 each take
                         // one further resume, so placement happens on the fourth MoveNext after
@@ -260,7 +260,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                                 }
                             }
                         }
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e = 50f;
                         // Fallback when nothing matched. If the flag equals true, use a fixed
                         // spot; otherwise put the player back at the saved spot, with its height
@@ -296,7 +296,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         // from the chosen spot and not the parked one.
                         rb.position = caller.transform.position;
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_25b3532bb9eab1ffdfc3b8b3ef91676908d9f4e5 = (int)(88 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_93a98fd8b719e803301ee3892c95d9ab476875c9);
-                        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+                        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_09654cd51d363599a6da6854f2be4aa960ec9351 = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a7d3a4af2fbd756871990837f3d8bea5e102c9cf + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_bbb1083cdb6ec96ece2dc9f07f31aa58663d5da1;
                         // Move to state 1 and end the enumeration; any later MoveNext goes to case
                         // 1 and returns false.

@@ -33,7 +33,7 @@ public class BlobEffect : MonoBehaviour {
         Renderer blobEffectRenderer = blobEffect.renderer;
         // Only dyes with every channel at most 0.04 switch to the dark-particle shader.
         if(color.r <= DARK_PARTICLE_DYE_COLOR_BOUNDARY && color.g <= DARK_PARTICLE_DYE_COLOR_BOUNDARY && color.b <= DARK_PARTICLE_DYE_COLOR_BOUNDARY && blobEffectRenderer != null && blobEffectRenderer.material != null) {
-            blobEffectRenderer.material.shader = GlobalPlayerManifest.darkParticleShader;
+            blobEffectRenderer.material.shader = GlobalPlayerManifest.ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428;
         }
     }
 }

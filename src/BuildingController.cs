@@ -104,7 +104,7 @@ public partial class BuildingController : MonoBehaviour
 						// the stock to be greater than the number used, so a build of 5 used out
 						// of 5 stock is refused.
 						SaveData.SetValue(GameStrings.BarricadesUsedKey(), UnityBuiltins.parseInt(SaveData.GetString(GameStrings.BarricadesUsedKey())) + 1);
-						PlayerStats.Refresh(false);
+						PlayerStats.Refresh();
 						Hud.ShowMessage(GameStrings.BarricadeBuiltText(), 1.35f);
 						// A nonzero random value in the range 1 to 9999 marks this exit as
 						// barricaded in the log.

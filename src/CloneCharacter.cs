@@ -76,7 +76,7 @@ public partial class CloneCharacter : PlayerAvatar {
 		
 		Renderer partRenderer = genderedPart.GetComponent<Renderer>();
 		Material partMaterial = partRenderer.material;
-		Shader preservedShader = GlobalPlayerManifest.GetMaterialShader(partMaterial);
+		Shader preservedShader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(partMaterial);
 		float preservedAlpha = partMaterial.color.a;
 		
 		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(compoundKey).SetActive(true);
@@ -93,7 +93,7 @@ public partial class CloneCharacter : PlayerAvatar {
 		// Both branches set the alpha to fadeAlpha, which replaces the alpha read from the
 		// material earlier; only the shader differs, chosen by whether the part is still fading.
 		if ( fadeAlpha < 1 ) {
-			preservedShader = GlobalPlayerManifest.GetIrisShaderMaterial(partMaterial);
+			preservedShader = GlobalPlayerManifest.ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(partMaterial);
 			preservedAlpha = fadeAlpha;
 		} else {
 			preservedShader = shaderMain;

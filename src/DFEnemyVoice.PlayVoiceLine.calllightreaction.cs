@@ -13,10 +13,10 @@ public partial class DFEnemyVoice : MonoBehaviour {
 		// Female guards get the first call clip and every other gender gets the second.
 		if (components.enemyMainInformation.gender == DFResourceIO.M_FEMALE) {
 			voiceLine = 
-				_globalPlayerManifest.GetAudio(DFResourceIO.F_GUARD_CALL);
+				_globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFResourceIO.F_GUARD_CALL);
 		} else {
 			voiceLine = 
-				_globalPlayerManifest.GetAudio(DFResourceIO.F_GUARD_CALL2);
+				_globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFResourceIO.F_GUARD_CALL2);
 		}
 		
 		voiceSound.pitch		= voicePitch;

@@ -59,7 +59,7 @@ public partial class DFEnemyVoice : MonoBehaviour {
 		}
 		
 		int variation = (int)DFRandom.Rand(1, variations);
-		voiceLine = _globalPlayerManifest.GetAudio(
+		voiceLine = _globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(
 			DFResourceIO.GetVoiceFileName(components.enemyMainInformation.gender, voiceLineName, variation.ToString()));
 		
 		return voiceLine;

@@ -10,7 +10,7 @@ public partial class DFEnemyVoice : MonoBehaviour {
 		SetVoiceLineDuration(voiceSound);
 		
 		AudioClip voiceLine = null;
-		voiceLine = _globalPlayerManifest.GetAudio(DFResourceIO.F_GUARD_TAUNT);
+		voiceLine = _globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFResourceIO.F_GUARD_TAUNT);
 		
 		// Fixed pitch, and a distance factor of four makes this twice as loud as the other voice
 		// lines.

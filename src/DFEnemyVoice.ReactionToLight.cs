@@ -16,9 +16,9 @@ public partial class DFEnemyVoice : MonoBehaviour {
 			
 			int r = (int)DFRandom.Rand(1, 2);
 			if (r == 1) {
-				footstepSoundClip = _globalPlayerManifest.GetAudio(DFResourceIO.SND_VOICE_REACTION_LIGHT1);
+				footstepSoundClip = _globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFResourceIO.SND_VOICE_REACTION_LIGHT1);
 			} else {
-				footstepSoundClip = _globalPlayerManifest.GetAudio(DFResourceIO.SND_VOICE_REACTION_LIGHT2);
+				footstepSoundClip = _globalPlayerManifest.ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f(DFResourceIO.SND_VOICE_REACTION_LIGHT2);
 			}
 			
 			// Volume is the gait factor times the per-guard multiplier times the distance factor.

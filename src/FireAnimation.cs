@@ -2,13 +2,13 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour {
+public partial class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBehaviour {
 	public bool cCall = false;
 	public float aRad = 1;
 	public float vRad = 1;
 	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 	public ParticleEmitter vEm;
-	private string gender = AnimationsScript.StringMale();
+	public string gender = AnimationsScript.StringMale();
 	public Transform mainMale;
 	public Animation animationMeshMale;
 	public Transform animationTorsoMale;

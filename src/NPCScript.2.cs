@@ -311,7 +311,7 @@ public class NPCScript : MonoBehaviour
         if (!(dx >= -0.25f)) moveX = -1;
         if (!(dz <= 0.25f)) moveZ = 1;
         if (!(dz >= -0.25f)) moveZ = -1;
-        movementComponent.SetMoveDirection(new Vector3(moveX, 0, moveZ), 0, GameTiming.stepTime);
+        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0, moveZ), 0, GameTiming.stepTime);
 
         // lostTargetTime counts how long the NPC has been without an active target; chatter below
         // depends on it.
@@ -347,7 +347,7 @@ public class NPCScript : MonoBehaviour
             // While a chat line is playing near the player, the scan sweep does not steer the look
             // direction; the player is tracked instead.
             if (!nearPlayer || !(EnemyChatter.chatTimers[playerNum] > 0))
-                movementComponent.SetLookAngle(scanAngle, 0);
+                movementComponent.ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d((int)scanAngle);
         }
         else
         {
@@ -361,14 +361,14 @@ public class NPCScript : MonoBehaviour
                         if (!(transform.position.z <= target.transform.position.z - 1f))
                             fireState = 1;
 
-            movementComponent.TrackPosition(target.transform.position, 0);
+            movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0);
         }
 
         SetFireState(fireState);
 
         if (nearPlayer)
         {
-            if (!(EnemyChatter.chatTimers[playerNum] <= 0)) movementComponent.TrackPosition(mainPlayer.transform.position, 0);
+            if (!(EnemyChatter.chatTimers[playerNum] <= 0)) movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(mainPlayer.transform.position, 0);
             bool playedIntro = false;
             if (introClips != null && introClipIndex < introClips.Length && introClips[introClipIndex].Length > 0)
             {
@@ -411,7 +411,7 @@ public class NPCScript : MonoBehaviour
             scanSpeed *= -1;
         }
 
-        movementComponent.SetLookAngle(scanAngle, 0);
+        movementComponent.ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d((int)scanAngle);
     }
 
     private void UpdateBandit()
@@ -426,7 +426,7 @@ public class NPCScript : MonoBehaviour
         if (!(dx >= -0.25f)) moveX = -1;
         if (!(dz <= 0.25f)) moveZ = 1;
         if (!(dz >= -0.25f)) moveZ = -1;
-        movementComponent.SetMoveDirection(new Vector3(moveX, 0, moveZ), 0, GameTiming.stepTime);
+        movementComponent.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(moveX, 0, moveZ), 0, GameTiming.stepTime);
         UpdateWander();
         UpdateGiveUp();
         // Bandit cycle: state 0 scans, 1 chases without firing, 2 chases and fires, then returns
@@ -441,7 +441,7 @@ public class NPCScript : MonoBehaviour
             chaseTimer = UnityEngine.Random.Range(4.5f, 6f);
             if (hasTarget && target && target.gameObject.activeSelf)
             {
-                movementComponent.TrackPosition(target.transform.position, 0, 0, 2.5f);
+                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0, 0, 2.5f);
             }
         }
 
@@ -544,11 +544,11 @@ public class NPCScript : MonoBehaviour
             // of the target itself.
             if (ValueGuard.Decode(gun.wGunType).IndexOf(StringPool.GrenadeGunType(), 0) > -1 && ValueGuard.Decode(gun.wFlamethrower) != 1)
             {
-                movementComponent.TrackPosition(banditGrenadePosition, 0, 0, banditTrackTargetPositionSpeed);
+                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(banditGrenadePosition, 0, 0, banditTrackTargetPositionSpeed);
             }
             else
             {
-                movementComponent.TrackPosition(target.transform.position, 0, 0, banditTrackTargetPositionSpeed);
+                movementComponent.ALRANOR_4455788db1567bee7e2e28c8a039f50dda9ec36b(target.transform.position, 0, 0, banditTrackTargetPositionSpeed);
             }
         }
         else

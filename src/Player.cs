@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using XInputDotNetPure;
-using Prime31;
 
 public partial class Player : EnemyStats
 {

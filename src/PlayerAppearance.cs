@@ -279,10 +279,10 @@ public partial class PlayerAppearance : MonoBehaviour {
 					Destroy (rend.material);
 				rend.material = material;
 				haloIdOffsetIndex = (int)weapOverOne;
-				rend.material.shader = GlobalPlayerManifest.ShaderDinamic (rend.material);
+				rend.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6 (rend.material);
 				haloIdOffsetIndex = (int)weaponOversOf;
 				//if has shiny modify material
-				if (isShiny && GlobalPlayerManifest.CanMakeMaterialShiny (rend.material.shader)) {
+				if (isShiny && GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1 (rend.material.shader)) {
 					// Shininess starts at minus the material's own _Shininess, then adds the flag
 					// value, or the global shiny_Shininess when the flag's fourth entry is 0, and
 					// is clamped to 0..1. With material 0.3 and flag 0.8 the result is 0.5.
@@ -300,7 +300,7 @@ public partial class PlayerAppearance : MonoBehaviour {
 					if (flagColor[3] != 0)
 						shinyness += flagColor[3];
 					else
-						shinyness += GlobalPlayerManifest.shiny_Shininess;
+						shinyness += GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166;
 					//Clamp shininess
 					if(shinyness < 0)
 						shinyness = 0.0f;

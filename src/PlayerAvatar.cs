@@ -245,12 +245,12 @@ public partial class PlayerAvatar : MonoBehaviour
 		// Shaders are read in Awake so that every later material choice finds them already set;
 		// the additive shader is looked up by name and is null if that shader is not included in
 		// the build.
-		shaderMain = GlobalPlayerManifest.MainShader;
-		shaderDetail = GlobalPlayerManifest.DetailShader;
-		shaderTrans = GlobalPlayerManifest.TransparentShader;
+		shaderMain = GlobalPlayerManifest.ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+		shaderDetail = GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
+		shaderTrans = GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
 		shaderAdd = Shader.Find(StringTable.GetAdditiveShaderName());
-		shaderDetailDye = GlobalPlayerManifest.DetailDyeShader;
-		shaderTransDye = GlobalPlayerManifest.TransparentDyeShader;
+		shaderDetailDye = GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+		shaderTransDye = GlobalPlayerManifest.ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
 		// Null when no PlayerCharacter sits on the same GameObject.
 		character = gameObject.GetComponent<PlayerCharacter>();
 	}

@@ -46,7 +46,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 		// scale it.
 		if (inAttackMult > 1 && playerNum == 0)
 		{
-			PlayerStats.AddCriticalHit();
+			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9();
 			scratchIntC = scratchIntD - scratchIntE;
 		}
 		
@@ -357,9 +357,9 @@ public partial class PlayerBattleAction : MonoBehaviour
 				scratchIntM = (int)(scratchFloatA - scratchFloatM);
 				PortraitDisplay.ShowDefeated(0);
 				scratchIntC = (int)(scratchFloatJ - scratchFloatJ);
-				PlayerStats.RefreshHealth();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_840d8897db7fcad56b44bbf58f566ba784dd3bbe();
 				scratchIntA = (int)fillK;
-				PlayerStats.RefreshShield();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d2369f2db804dfd0ade2ce9cae17477906a5ca2c();
 				scratchFloatG = 67.25f - scratchFloatL;
 				
 				if (BattleUI.instance)
@@ -369,7 +369,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 					scratchFloatG = scratchFloatB + scratchFloatT;
 				}
 				
-				PlayerStats.SetAlive(false);
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(false);
 				scratchFloatS = -20.75f;
 				// Setting this marker stops later hits from adding to recordedDamage, which the
 				// check further down makes conditional on recordValue.
@@ -408,16 +408,16 @@ public partial class PlayerBattleAction : MonoBehaviour
 				// above 25% is picked up on the next hit.
 				if (healthRatioAfter < 0.25f)
 				{
-					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator())
+					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
 					{
-						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator().SetCritical(true);
+						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(true);
 					}
 				}
 				else
 				{
-					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator())
+					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
 					{
-						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.GetHealthIndicator().SetCritical(false);
+						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(false);
 					}
 				}
 				
@@ -436,9 +436,9 @@ public partial class PlayerBattleAction : MonoBehaviour
 					scratchFloatM = scratchIntE + scratchIntF;
 				}
 				
-				PlayerStats.RefreshHealth();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_840d8897db7fcad56b44bbf58f566ba784dd3bbe();
 				scratchFloatA = 112f;
-				PlayerStats.RefreshShield();
+				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d2369f2db804dfd0ade2ce9cae17477906a5ca2c();
 				scratchIntM = (int)(scratchFloatJ + scratchFloatJ);
 				
 				if (BattleUI.instance != null)

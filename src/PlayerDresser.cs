@@ -19,7 +19,7 @@ public class PlayerDresser : MonoBehaviour
 
     public virtual void Removal_Processes()
     {
-        if (!GlobalPlayerManifest.Whole_Purge() ||
+        if (!GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() ||
             !PlayerShotSettings.ShotPlayerCheck) { return; }
 
         Renderer[] allObjects = FindObjectsOfType<Renderer>();
@@ -51,11 +51,11 @@ public class PlayerDresser : MonoBehaviour
 
     public virtual void Main_Shader_Apply(Material tmat, float tiling)
     {
-        Shader detailfindshader = GlobalPlayerManifest.Find_Shader_Subset(tmat);
+        Shader detailfindshader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(tmat);
 
-        if (!GlobalPlayerManifest.Shader_Equivalence(detailfindshader) ||
-            !GlobalPlayerManifest.Whole_Purge() ||
-            !GlobalPlayerManifest.Shader_Purge(tmat.shader) ||
+        if (!GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailfindshader) ||
+            !GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() ||
+            !GlobalPlayerManifest.IsOpaqueShader(tmat.shader) ||
             !PlayerShotSettings.ShotPlayerCheck) { return; }
 
         if (tmat.shader && tmat.mainTexture &&
@@ -116,9 +116,9 @@ public class PlayerDresser : MonoBehaviour
 
     public virtual void Main_Shader_Spud_The_Dice_Combiner(Material material)
     {
-        if (GlobalPlayerManifest.Shader_Equivalence(material.shader))
+        if (GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(material.shader))
         {
-            material.shader = GlobalPlayerManifest.Shader_Equivalence_Replace(material.shader);
+            material.shader = GlobalPlayerManifest.GetReplacementShader(material.shader);
         }
     }
 }

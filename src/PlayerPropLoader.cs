@@ -283,9 +283,9 @@ public partial class PlayerPropLoader : MonoBehaviour
                     r.material = mat;
                     // The shader is picked again after assignment because the chosen shader
                     // depends on the new material.
-                    r.material.shader = GlobalPlayerManifest.whichShaderShouldWeSet(r.material);
+                    r.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(r.material);
 
-                    if (usingFXShader && GlobalPlayerManifest.isShaderDynamicHatsBeardType(r.material.shader))
+                    if (usingFXShader && GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(r.material.shader))
                     {
                         float colorAlpha = 0;
                         float ambientReflect = 0;
@@ -313,7 +313,7 @@ public partial class PlayerPropLoader : MonoBehaviour
                         }
                         else
                         {
-                            colorAlpha += GlobalPlayerManifest.defaultTransparencyCutoffFactor;
+                            colorAlpha += GlobalPlayerManifest.ALRANOR_ee28ac2f747a57ea077f7599675636781fd2c166;
                         }
 
                         // The sum is clamped to 0..1. For example, -0.3 + 0.2 gives -0.1, which

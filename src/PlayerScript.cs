@@ -213,7 +213,7 @@ public class PlayerScript : MonoBehaviour {
 				{
 					if (movementComponent.stuckTime > 1)
 					{
-						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
+						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(playerNum);
 						// The position is set one axis at a time and the height is forced to 0.5,
 						// so a jump never carries over the old height.
 						this.gameObject.transform.position = new Vector3(targetX, this.gameObject.transform.position.y, this.gameObject.transform.position.z);
@@ -222,7 +222,7 @@ public class PlayerScript : MonoBehaviour {
 						// MovePosition keeps the rigidbody in step with the transform that was
 						// just set directly.
 						this.gameObject.GetComponent<Rigidbody>().MovePosition(this.gameObject.transform.position);
-						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(playerNum);
+						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(playerNum);
 						// Returning skips the walk step for this tick, since the avatar is already
 						// at the target.
 						return;

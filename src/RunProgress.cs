@@ -42,7 +42,7 @@ public partial class RunProgress : UnityEngine.MonoBehaviour {
         // Either the cached player or its component may be absent; the refresh is then skipped
         // silently.
         if (player != null) component = player.GetComponent<PlayerController>();
-        if (component != null) component.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
+        if (component != null) component.Refresh();
     }
     public static void FinishRun() {
         FinishRun(false, 0, 0, false);

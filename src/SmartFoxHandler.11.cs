@@ -3,14 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using System.Security.Cryptography;
-using Sfs2X;
-using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
-using Sfs2X.Entities.Invitation;
-using Sfs2X.Requests;
-using Sfs2X.Util;
-using Sfs2X.Requests.Game;
-using SimpleJSON;
 
 
 

@@ -1,8 +1,9 @@
 global using ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 = WeatherSystem;
 global using Main_WeatherController = WeatherSystem;
+global using TimeCycle = WeatherSystem;
 using UnityEngine;
 
-// The weather and time-of-day state under the names other scripts use: the hashed ALRANOR_89806c85 and Main_WeatherController.
+// The weather and time-of-day state under the names other scripts use: the hashed ALRANOR_89806c85, Main_WeatherController and TimeCycle.
 public partial class WeatherSystem
 {
     public static string ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c { get { return currentWeather; } set { currentWeather = value; } }
@@ -10,6 +11,11 @@ public partial class WeatherSystem
     public static string ALRANOR_0f2d827a921fa34af7e790d096dece1a8acf6221 { get { return currentTimeOfDay; } set { currentTimeOfDay = value; } }
 
     public static string currentDayTime { get { return currentTimeOfDay; } set { currentTimeOfDay = value; } }
+
+    /// <summary>
+    /// The time of day the interior window lights follow (stored by SetConditions before it refreshes them).
+    /// </summary>
+    public static string currentTimeCycle { get { return interiorTimeOfDay; } set { interiorTimeOfDay = value; } }
 
     public static Color ALRANOR_414d8e0916b57bc0e7e7814b0b075c75b2f04301 { get { return ambientOffset; } set { ambientOffset = value; } }
 

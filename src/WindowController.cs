@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class WindowController : MonoBehaviour {
+public partial class WindowController : MonoBehaviour {
 	public Light windowLight;
 	public string windowLastTimeCycle = string.Empty;
 	public bool lerpingWindowSettings;

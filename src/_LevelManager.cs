@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UnityStandardAssets.ImageEffects;
 using UnityEngine.Rendering;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;

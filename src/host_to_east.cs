@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using SimpleJSON;
-using TinyJSON;
 using System.Text;
 using System.Linq;
 using System.Collections.Generic;

@@ -20,7 +20,7 @@ namespace UnityEngine
     /// A sound source. Playing is measured on game time: a clip plays for its length divided by the pitch
     /// (at least through the frame it started in), or until stopped when it loops.
     /// </summary>
-    public class AudioSource : Behaviour
+    public partial class AudioSource : Behaviour
     {
         bool playing, paused;
         double startedAt;

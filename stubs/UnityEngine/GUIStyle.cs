@@ -52,5 +52,6 @@ namespace UnityEngine
         public GUIStyle textField = new GUIStyle();
         public GUIStyle horizontalScrollbar = new GUIStyle();
         public GUIStyle verticalScrollbar = new GUIStyle();
+        public GUIStyle GetStyle(string styleName) { switch (styleName.ToLowerInvariant()) { case "label": return label; case "textfield": return textField; case "horizontalscrollbar": return horizontalScrollbar; case "verticalscrollbar": return verticalScrollbar; default: return new GUIStyle(); } }
     }
 }

@@ -114,7 +114,7 @@ public class ElementalCone : MonoBehaviour
 		UpdateColliderSize();
 		if (audioSource != null)
 		{
-			audioSource.volume = AudioVolumeHelper.GetVolumeAtPosition(transform.position);
+			audioSource.volume = GameState.GetVolumeAtPosition(transform.position);
 			// Rand(0, 4) is scaled by 0.1 and added to 0.9, so the pitch varies around 0.9 with
 			// each step 0.1.
 			audioSource.pitch = 0.9f + RandomUtil.Rand(0, 4) * 0.1f;
@@ -195,7 +195,7 @@ public class ElementalCone : MonoBehaviour
 
 	public virtual void ApplySlow(Collider col)
 	{
-		EnemyStatus enemy = col.GetComponent<EnemyStatus>();
+		ZedScript enemy = col.GetComponent<ZedScript>();
 		if (enemy == null)
 			return;
 		enemy.elementalEffectActive = true;

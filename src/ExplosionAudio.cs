@@ -27,7 +27,7 @@ public class ExplosionAudio : MonoBehaviour
 
         if (audioComponent)
         {
-            audioComponent.volume = SoundManager.GetVolumeAt(transform.position);
+            audioComponent.volume = GameState.GetVolumeAtPosition(transform.position);
             // Pitch steps in tenths from 0.8, so a roll of 2 gives 1.0.
             audioComponent.pitch = 0.8f + RandomUtil.Rand(0, 4) * 0.1f;
             audioComponent.Play();

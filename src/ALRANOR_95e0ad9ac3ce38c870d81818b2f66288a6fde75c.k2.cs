@@ -135,10 +135,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
 
     /// <summary>Shows text as the timed message for the given seconds; an empty text clears it.</summary>
-    public static void ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string text, float seconds)
+    public static void ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string text, object seconds)
     {
         messageText = text;
-        messageUntil = Time.realtimeSinceStartup + seconds;
+        messageUntil = Time.realtimeSinceStartup + Boo.Lang.Runtime.RuntimeServices.UnboxSingle(seconds);
     }
 
     /// <summary>A search ended without a find: its progress message is cleared.</summary>

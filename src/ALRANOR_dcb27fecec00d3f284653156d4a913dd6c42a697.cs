@@ -175,7 +175,7 @@ public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : PlayerAv
                     if (GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(visibleRenderers[i].material.shader) && GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634 == expectedState) {
                         // The detail component is cached on first use, then reused.
                         if (!Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c)) ALRANOR_64a9190359c0d9eb69016df58fac844fd5954d6c = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail;
-                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ALRANOR_5ba83e7b3b5f701a9022b3055046ee8e494088f9(visibleRenderers[i].material);
+                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.Main_Shader_Apply(visibleRenderers[i].material);
                         ALRANOR_c82747e79db7c435471bf9240020a355561bcd7a = 68;
                     }
                 }

@@ -50,7 +50,7 @@ public class GoliathLeaperSacs : MonoBehaviour {
 		this.goliathLeaperSac2.localScale = Vector3.zero;
 		this.volatileExplosionReady = (false);
 		// The blast sits under sac 1 at a fixed height of 1, whatever the creature's own height.
-		Explosions.CreateExplosion(new Vector3((float)this.goliathLeaperSac1.position.x, (float)1, (float)this.goliathLeaperSac1.position.z), (object)(0), DamageUtility.ToDamage(enemyStats.explodeDamage), (object)(3.5f), (object)(false), enemyUnit);
+		ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3((float)this.goliathLeaperSac1.position.x, (float)1, (float)this.goliathLeaperSac1.position.z), 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyStats.explodeDamage), 3.5f, false, enemyUnit);
 	}
 	private void RegrowSacs(){
 		// Growth continues while a component is at or below full, so each axis stops one frame

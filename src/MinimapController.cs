@@ -48,12 +48,12 @@ public class MinimapController : UnityEngine.MonoBehaviour
         MinimapController typeTextOwner = this;
         // Both area strings start empty, so OnGUI and other readers never see null before
         // UpdateAreaText has run.
-        object typeTextValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof (System.String), "empty");
+        object typeTextValue = string.Empty;
         if (!(typeTextValue is System.String))
             typeTextValue = Boo.Lang.Runtime.RuntimeServices.Coerce(typeTextValue, typeof (System.String));
         typeTextOwner.areaTypeText = (System.String) typeTextValue;
         MinimapController coordinateTextOwner = this;
-        object coordinateTextValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(typeof (System.String), "empty");
+        object coordinateTextValue = string.Empty;
         if (!(coordinateTextValue is System.String))
             coordinateTextValue = Boo.Lang.Runtime.RuntimeServices.Coerce(coordinateTextValue, typeof (System.String));
         coordinateTextOwner.areaCoordinateText = (System.String) coordinateTextValue;
@@ -314,7 +314,7 @@ public class MinimapController : UnityEngine.MonoBehaviour
             // effect within one second.
             if (afkCountdownCancelled)
             {
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dd913992e5ab3098102c5e856d97f5688dbc9226f(), (object) 2);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dd913992e5ab3098102c5e856d97f5688dbc9226f(), 2);
                 afkCountdownCancelled = false;
                 yield break;
             }
@@ -324,12 +324,12 @@ public class MinimapController : UnityEngine.MonoBehaviour
             {
                 countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), (object) secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_059b8221be44cf9b645c8c5b1f174c695c9dcedcf());
             }
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(countdownMessage, (object) 3);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(countdownMessage, 3);
             yield return new UnityEngine.WaitForSeconds((float) 1);
             secondsLeft--;
         }
         // An empty message clears the countdown text before the map opens.
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, (object) 3);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(string.Empty, 3);
         // Runs with enlargeMinimapAFKVersion still set from Update, which selects the idle branch.
         // If it was cleared meanwhile, this takes the plain enlarge path.
         ToggleEnlargedMinimap();

@@ -419,7 +419,7 @@ public partial class _mainMenu : MonoBehaviour
 				MinimapController.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(WriteSlider(rowSize, Strings.MinimapTransparencyLabel(), MinimapController.instance.minimapTransparencyValue, 0.42f, 0.7f));
 				if (single30 != MinimapController.instance.minimapTransparencyValue)
 				{
-					MinimapController.instance.SetTransparency(MinimapController.instance.minimapTransparencyValue);
+					MinimapController.instance.SetMinimapTransparency(MinimapController.instance.minimapTransparencyValue);
 					quoteDamagePercentScale = world_detach_cooldown + fixedUpdateCounter;
 				}
 				float single31 = GameSettings.instance.particleTransparency;

@@ -29,7 +29,7 @@ public class BuildingBarricades : MonoBehaviour
     {
         // Registers for distance-based unloading unless noDist is set; the flag is read once,
         // here.
-        if (!noDist) StartCoroutine_Auto(DContainer.instance.cached_distanceChecker.CheckDistance(gameObject, 1));
+        if (!noDist) StartCoroutine_Auto(DContainer.instance.cached_distanceChecker.AddObject(gameObject, 1));
     }
 
     public virtual void SetBuildingData(object buildingType, object buildingID, object buildingAngle)
@@ -43,7 +43,7 @@ public class BuildingBarricades : MonoBehaviour
         foreach (Transform t in entranceBoxes) if (t)
         {
             // pass through building data to the garbageDetector script
-            structureGarbageDetector box = (structureGarbageDetector)t.GetComponent(typeof(structureGarbageDetector));
+            BuildingEntranceTrigger box = (BuildingEntranceTrigger)t.GetComponent(typeof(BuildingEntranceTrigger));
             // Boxes without a structureGarbageDetector are left untouched.
             if (box)
             {

@@ -9,7 +9,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         int offset = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820;
         return (column - offset + 1) * 66;
     }
-    public virtual void ALRANOR_4b4f81467c60b2e2bc1d4eb6ec28453c9bdbd8f1(UnityEngine.Collider other) {
+    public virtual void OnTriggerEnter(UnityEngine.Collider other) {
         float value = 106.5f;
         ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
         ALRANOR_adcaf94ca14bf4c7caa00356f924aa9e35554c4d = 52.25f;
@@ -27,7 +27,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
             }
         }
     }
-    public virtual void ALRANOR_6638d2e9b171503e656b80ea35b836cfd5825a31(UnityEngine.Collider other) {
+    public virtual void OnTriggerExit(UnityEngine.Collider other) {
         // Resets only when the object leaving is the one currently pointed at. Other objects
         // exiting leave it unchanged.
         if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(other.gameObject.name)) ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d7790f7568f0ca0b005a5888dc2804232f486ed0f());

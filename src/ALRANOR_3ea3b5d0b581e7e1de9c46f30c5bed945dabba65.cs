@@ -65,7 +65,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         // stopped early, for example by throwing. The count was zeroed above, so a stale value
         // from an earlier reset cannot pass this check.
         if (resetStepCount < 6)
-            IntegrityGuard.IE();
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
 
     private void ResetFields()
@@ -143,7 +143,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         animationMesh[GameStrings.ThirdAnimationName()].speed = animationSpeed;
         noise06 = (int)(noise23 + noise20);
         if (resetSubStepCount < 2)
-            IntegrityGuard.IE();
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }
 
     public virtual void Awake()
@@ -174,7 +174,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         // InitComponents has to raise awakeStepCount at least five times, or Awake reports itself
         // as incomplete.
         if (awakeStepCount < 5)
-            IntegrityGuard.ReportAwakeIncomplete();
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
         // The reset timestamp is taken after initialisation, so it also serves as the spawn time.
         lastResetTime = Time.realtimeSinceStartup;
         noise08 = 61;

@@ -209,7 +209,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
                         // stored count is still updated without it.
                         if (ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null)
                         {
-                            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerStatusBarsUI.ALRANOR_91d331d916fd0794ce06509210f8a1d7a2685c63();
+                            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerStatusBarsUI.UpdateHungerUI();
                             ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_eb8a70cadd7fe7d3c77afabb755f342359ef51e5 = 66.75f;
                         }
                     }
@@ -265,7 +265,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
                         // static call below still runs.
                         if (ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance != null)
                         {
-                            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerBoostsUI.ALRANOR_428978886138f4aff1d89b9830a19b63427f8bc1();
+                            ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerBoostsUI.RefreshDescriptions();
                             ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_e8943b5c671f5e11e4153b499cb5db1d25d8c9f4 = ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_590d28f9329091a96fc0c6927b781e5b643eed07 + ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_711bc97cacddd9e1c0295701bd9b3b4b024cb58c;
                             ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerCharacterInfoUI.ALRANOR_d9e513bbe05d449d028d9d5e051eb585785ee890();
                             ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_39d380e44860dd58c7f95e3f430c61ca290d1476 = 15.25f - ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ALRANOR_ebb195e7c1d837146b88eba8a782f97853dbadb4;

@@ -110,7 +110,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Clear();
         ALRANOR_a7b7618619f0c20aa0721029bfe85755d24f8f6e = (int)(ALRANOR_5e0b16adfd389b731dd513494917276de30809a7 - ALRANOR_09654cd51d363599a6da6854f2be4aa960ec9351);
         yield return null;
-        ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911 = -71.0f;
+        ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911 = -71;
         // With no key, or a key equal to the value the same helper treats as "none", the old boxes
         // stay cleared and nothing is built.
         if (string.IsNullOrEmpty(key) || key == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f()) { yield break; }

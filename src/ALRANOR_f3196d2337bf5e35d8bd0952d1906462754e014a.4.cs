@@ -420,11 +420,11 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
 
     /// <summary>
-    /// Wraps the aj routine with argument and this instance, for use as a coroutine.
+    /// Wraps the PlacePlayerRoutine routine with argument and this instance, for use as a coroutine.
     /// </summary>
     public virtual System.Collections.IEnumerator ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f(object argument)
     {
-        return new aj(
+        return new PlacePlayerRoutine(
             argument,
             this).GetEnumerator();
     }

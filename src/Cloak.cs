@@ -19,8 +19,8 @@ public class Cloak : MonoBehaviour
         material = cloakerRenderer.material;
 
         enemy = GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
-        if(enemy.GetEnemyData().targetPlayer != null)
-            target = enemy.GetEnemyData().targetPlayer.transform;
+        if(enemy.ALRANOR_d5ea179a8790a33ddcac3a425aa73a8bb76839d8().targetPlayer != null)
+            target = enemy.ALRANOR_d5ea179a8790a33ddcac3a425aa73a8bb76839d8().targetPlayer.transform;
     }
     // Update is called once per frame
     void Update()
@@ -33,9 +33,9 @@ public class Cloak : MonoBehaviour
         if(changeTime <= 0)
         {
             DecideColor();
-            if (enemy.GetEnemyData().targetPlayer)
+            if (enemy.ALRANOR_d5ea179a8790a33ddcac3a425aa73a8bb76839d8().targetPlayer)
             {
-                target = enemy.GetEnemyData().targetPlayer.transform;
+                target = enemy.ALRANOR_d5ea179a8790a33ddcac3a425aa73a8bb76839d8().targetPlayer.transform;
             }
             // Resetting the timer keeps the distance check at a half-second rhythm instead of
             // every frame.

@@ -1,4 +1,4 @@
-public partial class Default : UnityEngine.MonoBehaviour {
+public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngine.MonoBehaviour {
 	/// <summary>
 	/// Runs forever once started, checking the session every five seconds. The first check comes
 	/// after the first wait, never at start-up, so a stale session can last up to five seconds.
@@ -96,12 +96,12 @@ public partial class Default : UnityEngine.MonoBehaviour {
 	}
 	[System.Serializable]
 	internal sealed partial class bs : Boo.Lang.GenericGenerator<object> {
-		internal Default acz;
-		public bs(Default self_) {
+		internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 acz;
+		public bs(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_) {
 			acz = self_;
 		}
 		public override System.Collections.Generic.IEnumerator<object> GetEnumerator() {
-			return new Default.bs.bt(acz);
+			return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.bs.bt(acz);
 		}
 		[System.Serializable]
 		internal sealed partial class bt : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator {
@@ -110,8 +110,8 @@ public partial class Default : UnityEngine.MonoBehaviour {
 			internal float adc;
 			internal float ade;
 			internal int adf;
-			internal Default adg;
-			public bt(Default self_) {
+			internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 adg;
+			public bt(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_) {
 				adg = self_;
 			}
 		}

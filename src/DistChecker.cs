@@ -74,12 +74,12 @@ public class DistChecker : MonoBehaviour {
                         }
                         else if (!(Mathf.Abs(vec.x - vec0.x) > 46) && !(Mathf.Abs(vec.z - vec0.z) > 36)) {
                             // Lights are reapplied only when an object is reshown, so a change to
-                            // lightLevel reaches already-visible objects once they next hide and
+                            // qualityLevel reaches already-visible objects once they next hide and
                             // reappear.
                             smallObjects[i].SetActive(true);
                             Light[] lights = smallObjects[i].GetComponentsInChildren<Light>();
                             foreach (Light light in lights) {
-                                if (GraphicsOptions.lightLevel <= 1) light.enabled = false;
+                                if (LabGraOpts.qualityLevel <= 1) light.enabled = false;
                                 else light.enabled = true;
                             }
                         }
@@ -98,7 +98,7 @@ public class DistChecker : MonoBehaviour {
                             foreach (Light light in lights) {
                                 // Unlike small objects, big-object lights are also turned off on
                                 // low-end devices.
-                                if (DeviceInfo.IsLowEnd() || GraphicsOptions.lightLevel <= 1) light.enabled = false;
+                                if (LabGraOpts.lowPerformance || LabGraOpts.qualityLevel <= 1) light.enabled = false;
                                 else light.enabled = true;
                             }
                         }
@@ -107,7 +107,7 @@ public class DistChecker : MonoBehaviour {
         }
     }
     /// <summary>
-    /// Registration waits until LevelState.loaded is 1, then rechecks obj since it may have been
+    /// Registration waits until the level-ready flag is 1, then rechecks obj since it may have been
     /// destroyed meanwhile. isBig must be exactly 1 for the big list; any other value counts as
     /// small.
     /// </summary>
@@ -115,7 +115,7 @@ public class DistChecker : MonoBehaviour {
         if (obj) {
             while (true) {
                 yield return null;
-                if (LevelState.loaded == 1) {
+                if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1) {
                     break;
                 }
             }

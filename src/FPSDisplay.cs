@@ -28,7 +28,7 @@ public class FPSDisplay : MonoBehaviour
         {
 			GUI.Label(new Rect(10,55,400,50), string.Format("FPS: {0}", formatted));
 			
-			GUI.color = Utils.instance.PingColor(CurrencyManager.instance.cached_sfsMultiplayer.ping);
+			GUI.color = MinimapController.instance.GetPingColour(CurrencyManager.instance.cached_sfsMultiplayer.ping);
 			GUI.Label(new Rect(110,55,400,50), "ping: " + CurrencyManager.instance.cached_sfsMultiplayer.ping);
 			GUI.color = Color.white;
 			

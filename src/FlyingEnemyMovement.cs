@@ -25,7 +25,7 @@ public class FlyingEnemyMovement : MonoBehaviour
     /// <summary>
     /// The controller on the parent object that holds the target player.
     /// </summary>
-    EnemyAI m_EnemyAI;
+    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 m_EnemyAI;
 
     /// <summary>
     /// The stats component on the parent object.
@@ -36,7 +36,7 @@ public class FlyingEnemyMovement : MonoBehaviour
     {
         // Both components are read from the parent, so this object must have a parent; without
         // one, transform.parent is null and Awake throws.
-        m_EnemyAI = (EnemyAI)transform.parent.GetComponent(typeof(EnemyAI));
+        m_EnemyAI = (ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65)transform.parent.GetComponent(typeof(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65));
         m_EnemyStats = (EnemyStats)transform.parent.GetComponent(typeof(EnemyStats));
     }
 

@@ -62,7 +62,7 @@ public class Global {
         }
         // Connects using _current_server as the index, so serverIPs, serverPorts and cdPorts must
         // be filled in parallel order before this runs.
-        s_multiplayer.Connect(ConnectionUtil.Resolve(Strings.ConnectionTarget()), s_sfsHandler._current_server);
+        s_multiplayer.Connect(s_ip, s_sfsHandler._current_server);
         return false;
     }
 
@@ -174,8 +174,9 @@ public class Global {
     }
 
     public static void StartGame() {
-        // Fails with a null reference if the launcher object or its GameLauncher component is not
+        // Fails with a null reference if the launcher object or its main loop component is not
         // in the scene.
-        GameObject.Find(Strings.LauncherObjectName()).GetComponent<GameLauncher>().StartGame();
+        ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 launcher = GameObject.Find(Strings.LauncherObjectName()).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+        launcher.StartCoroutine(launcher.StartGame());
     }
 }

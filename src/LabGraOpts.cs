@@ -180,7 +180,7 @@ public partial class LabGraOpts : MonoBehaviour
         if (qualityLevel == 0)
         {
             ssao = false;
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.ALRANOR_f17538b00d164dda534f6d74644d7fd01b8bcda9();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_addDetail.Shaders_Clean_Outdated_Files();
 
             amplify = false;
             

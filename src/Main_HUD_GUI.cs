@@ -1,5 +1,5 @@
 using UnityEngine;
-public partial class Main_HUD_GUI : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 	public static void DrawMinimap()
 	{

@@ -76,15 +76,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 				// colliders of the same target all resolve to one receiver. If the root lacks the
 				// component, the cast yields null and the next call throws.
 				RiotShieldObjectScript target = (RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript));
-				target.ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
+				target.TakeArmourDamage(damage);
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc = 48;
-				target.ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a((object)playerNum, (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)), crit, direction, layerMask, force, forceAmount, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), hitZone, (object)this, (object)hit.point, (object)wUniqueAttributes);
+				target.PenetrateShield((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)), (object)playerNum, (object)this, direction, (object)hit.point, force, forceAmount, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), crit, hitZone, (object)hit.point, (object)wUniqueAttributes);
 				ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da = ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2 + ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be;
 			}
 			else
 			{
-				((RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript))).ALRANOR_ff9f66fe03078edd02aa3b368c6fc2db4b9bd724(damage);
+				((RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript))).TakeArmourDamage(damage);
 				// With no elemental split, the full damage is both applied and shown.
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da = 85.75f + ALRANOR_8937f64d4b38f16bc12e2a29b328ae9af5b464ed;
@@ -132,7 +132,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 	/// Applies a hit to an enemy and always returns true. The receiving component is taken from the
 	/// collider's parent when there is one, and otherwise from the collider's own object.
 	/// </summary>
-	bool ApplyEnemyHit(UnityEngine.RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipCritTally, object layerMask)
+	internal bool ApplyEnemyHit(UnityEngine.RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone, object skipCritTally, object layerMask)
 	{
 		ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self = this;
 		// Crits are tallied only for player 0, only when crit equals 1, and only when the caller

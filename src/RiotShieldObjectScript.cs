@@ -116,9 +116,9 @@ public class RiotShieldObjectScript : UnityEngine.MonoBehaviour
 		UnityEngine.RaycastHit hit;
 		// Looks at most 2 units along the shot from penetrationOrigin, so only an enemy just
 		// behind the shield takes the hit.
-		if (UnityEngine.Physics.Raycast((UnityEngine.Vector3)penetrationOrigin, (UnityEngine.Vector3)penetrationDirection, out hit, 2f, ~(1690624)) && hit.collider.CompareTag(TagManager.GetZedTag()))
+		if (UnityEngine.Physics.Raycast((UnityEngine.Vector3)penetrationOrigin, (UnityEngine.Vector3)penetrationDirection, out hit, 2f, ~(1690624)) && hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()))
 		{
-			BulletHitHandler.ProcessHit(hit, penetrationDamage, penetrationShooter, penetrationWeapon, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+			((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)penetrationWeapon).ApplyEnemyHit(hit, penetrationDirection, penetrationDamage, penetrationForce, penetrationGiveXP, penetrationSpecialMulti, penetrationPlayerWeapons, false, (object)~1690624);
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class gui : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 	public static void ClearEntry(int index)
 	{
@@ -18,7 +18,7 @@ public partial class gui : MonoBehaviour
 			DrawMarkers();
 			DrawPlayerNames();
 			ALRANOR_256bf2dc8d54001e97a772ad8f4036b26e83a099();
-			ALRANOR_f4637be0616cad886fa7f391c33a1284005a0f5d();
+			ALRANOR_8da02174217fba1bea53d2f67dd06ee585d2d52a();
 		}
 	}
 

@@ -67,7 +67,7 @@ public partial class host_to_east
 		}
 		postfield = sb.ToString ();
 
-		bool signatureValid = hash.Length > 0 && hash == Hashing.Compute(StringHandler.concat(postfield, ConstantVars.responseSalt()));
+		bool signatureValid = hash.Length > 0 && hash == ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(StringHandler.concat(postfield, ConstantVars.responseSalt()));
 
 		bool isChanged = false;
 		SmartFoxHandler sfsHandler = NetworkController.instance.cached_sfsHandler;
@@ -204,7 +204,7 @@ public partial class host_to_east
 			msg += keyList[i] + "=" + valueList[i] + "&";
 
 		keyList.Add(ConstantVars.requestKeyHash());
-		valueList.Add (Hashing.Compute(StringHandler.concat(msg, ConstantVars.requestSalt())));
+		valueList.Add (ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(StringHandler.concat(msg, ConstantVars.requestSalt())));
 
 		WWWForm form = new WWWForm ();
 		for(int i = 0;i < keyList.Count;i ++)

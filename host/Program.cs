@@ -35,6 +35,7 @@ internal static class Program
         }
 
         var scripts = new List<Component>();
+        var objects = new List<GameObject>();
         if (specs.Count == 0) specs.AddRange(Bootstrap);
         foreach (string spec in specs)
         {
@@ -49,8 +50,11 @@ internal static class Program
                 }
                 types.Add(t);
             }
-            GameObject go = Driver.Create(spec.Split('+')[0], types.ToArray());
-            scripts.AddRange(go.GetComponents<Component>());
+            // As a scene holds them: the scripts' fields are set before Awake, which runs when the object is activated.
+            var go = new GameObject(spec.Split('+')[0]);
+            go.SetActive(false);
+            foreach (Type t in types) scripts.Add(go.AddComponent(t));
+            objects.Add(go);
         }
         foreach (string f in fields)
         {
@@ -64,6 +68,7 @@ internal static class Program
             }
             Driver.SetField(target, member, f.Substring(eq + 1));
         }
+        foreach (GameObject go in objects) go.SetActive(true);
 
         Driver.Run(frames);
 

@@ -118,7 +118,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		{
 			// Health is pushed to the registry every 0.2 s, but only after ApplySettings has set
 			// initialized. Before that, currentHP still holds its field default.
-			syncTimer -= GameTime.deltaTime;
+			syncTimer -= Time.deltaTime;
 			if (syncTimer <= 0)
 			{
 				UpdateHealth(SecureValue.Decode(currentHP));
@@ -182,7 +182,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 					{
 						// The ring eases toward the target at ground height 0.3. Its speed scales
 						// with banditTrackSpeed3 and the frame time.
-						grenadeTarget.transform.position = Vector3.Lerp(grenadeTarget.transform.position, new Vector3(banditAI.target.transform.position.x, 0.3f, banditAI.target.transform.position.z), GameTime.deltaTime * banditAI.banditTrackSpeed3);
+						grenadeTarget.transform.position = Vector3.Lerp(grenadeTarget.transform.position, new Vector3(banditAI.target.transform.position.x, 0.3f, banditAI.target.transform.position.z), Time.deltaTime * banditAI.banditTrackSpeed3);
 						Vector3 a = grenadeTarget.transform.position - weapon.gNozz.transform.position;
 						// Keeps the grenade aim point within a 15-unit radius of the nozzle.
 						grenadeTarget.transform.position = weapon.gNozz.transform.position + Vector3.ClampMagnitude(a, 15f);
@@ -487,8 +487,8 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 			accuracyCone.accuracyConeStartColor = new Color(0.5f, 0f, 0f, 0.12f);
 			accuracyCone.accuracyConeEndColor = new Color(0.3f, 0f, 0f, 0.15f);
 		}
-		leftTracerObject.GetComponent<BulletTracer>().DrawTracer(leftTracerObject.transform.position, quaternion * leftTracerObject.transform.forward, 17f);
-		rightTracerObject.GetComponent<BulletTracer>().DrawTracer(rightTracerObject.transform.position, quaternion2 * rightTracerObject.transform.forward, 17f);
+		leftTracerObject.GetComponent<BulletTracer>().Emit(leftTracerObject.transform.position, quaternion * leftTracerObject.transform.forward, 17f);
+		rightTracerObject.GetComponent<BulletTracer>().Emit(rightTracerObject.transform.position, quaternion2 * rightTracerObject.transform.forward, 17f);
 	}
 
 	private void UpdateParticipation()
@@ -507,7 +507,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 
 	private void OnGUI()
 	{
-		if (HudSettings.hideHud)
+		if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
 		{
 			return;
 		}

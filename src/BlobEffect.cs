@@ -16,7 +16,7 @@ public class BlobEffect : MonoBehaviour {
     }
 
     public virtual void Start () {
-        Color origColor = dyeParentRenderer.material.GetColor(DyeShaderProperties.UniqueParticleColorID());
+        Color origColor = dyeParentRenderer.material.GetColor(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e42226c60726d7fa819a862d6d5f705acdd3f7df());
         // A copy is taken before the brightening below, because the dark-shader check must test
         // the raw dye values.
         Color color = origColor;

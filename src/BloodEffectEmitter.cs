@@ -21,7 +21,7 @@ public class BloodEffectEmitter : MonoBehaviour
     public virtual IEnumerator Emit(bool important) { timer = 0; yield return null;
     // Rand(0, 600) * 0.0005 adds 0 to 0.3, so pitch ranges from 0.7 to about 1.0. Unimportant
     // bursts play at 65% volume with priority 255, the lowest in Unity, so other sounds win.
-    timer = 0; emitter.enabled = true; emitter.ClearParticles(); emitter.emit = true; if (audioComponent) { audioComponent.volume = 1f * SoundUtil.VolumeAtPosition(transform.position); audioComponent.priority = 128; if (!important) { audioComponent.volume = 0.65f * SoundUtil.VolumeAtPosition(transform.position); audioComponent.priority = 255; } audioComponent.pitch = 0.7f + RandomUtil.Rand(0, 600) * 0.0005f; audioComponent.Play(); } yield return null;
+    timer = 0; emitter.enabled = true; emitter.ClearParticles(); emitter.emit = true; if (audioComponent) { audioComponent.volume = 1f * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position); audioComponent.priority = 128; if (!important) { audioComponent.volume = 0.65f * ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position); audioComponent.priority = 255; } audioComponent.pitch = 0.7f + RandomUtil.Rand(0, 600) * 0.0005f; audioComponent.Play(); } yield return null;
     // Emission stays on for about two frames, then stops, leaving existing particles alive.
     yield return null; emitter.emit = false; }
 

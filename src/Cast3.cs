@@ -38,7 +38,7 @@ public class MusicFader : MonoBehaviour {
 	public void Update(){
 		if (!init) return;
 		
-		if (!SettingsGate.timeAudioEnabled) {
+		if (!GameSettings.musicOn) {
 			audioComponent.volume = 0f;
 			audioComponent.Stop();
 		} else {

@@ -109,6 +109,6 @@ public partial class CloneCharacter : PlayerAvatar {
 		partColor.a = preservedAlpha;
 		partRenderer.material.color = partColor;
     
-    CharacterManager.instance.cached_addDetail.AttachDetails(partRenderer.sharedMaterial);
+    CharacterManager.instance.cached_addDetail.Main_Shader_Apply(partRenderer.sharedMaterial);
 	}
 }

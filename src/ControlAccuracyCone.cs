@@ -29,7 +29,7 @@ public class AccuracyCone : MonoBehaviour {
         // World space is needed because positions come from transform.position rather than local
         // offsets.
         accuracyLineRenderer.useWorldSpace = true;
-        accuracyLineRenderer.material = new Material(Shader.Find(ShaderData._Particles_Additive_));
+        accuracyLineRenderer.material = new Material(Shader.Find(StringTable.GetAdditiveShaderName()));
         accuracyLineRenderer.SetPosition(0, transform.position);
         // Start point sits at the weapon and the end 15 world units along its forward axis, so the
         // cone always reaches a fixed distance ahead.

@@ -27,7 +27,7 @@ public partial class MotherAlien : MonoBehaviour
         fadeComp = GetComponent<EnemyFade>();
         movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
         animComp = GetComponent<EnemyAnimation>();
-        aiComp = GetComponent<EnemyAI>();
+        aiComp = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
         body = GetComponent<Rigidbody>();
         if ((bool) animComp)
             animationMesh = animComp.animationMesh;

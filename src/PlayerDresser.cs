@@ -20,7 +20,7 @@ public class PlayerDresser : MonoBehaviour
     public virtual void Removal_Processes()
     {
         if (!GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() ||
-            !PlayerShotSettings.ShotPlayerCheck) { return; }
+            !ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634) { return; }
 
         Renderer[] allObjects = FindObjectsOfType<Renderer>();
 
@@ -56,7 +56,7 @@ public class PlayerDresser : MonoBehaviour
         if (!GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(detailfindshader) ||
             !GlobalPlayerManifest.ALRANOR_f4d23ee84fe17809c4015469a7a00867c402470c() ||
             !GlobalPlayerManifest.IsOpaqueShader(tmat.shader) ||
-            !PlayerShotSettings.ShotPlayerCheck) { return; }
+            !ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_a9101b7a562c40160bfcfb6ca96bb26ab466b634) { return; }
 
         if (tmat.shader && tmat.mainTexture &&
             tmat.shader != emissionShader &&

@@ -123,7 +123,7 @@ public class PoolManager : MonoBehaviour {
 		go.screenPosition = new Vector3(0,0,0);
 		go.damageValue = 0;
 		go.damageDirection = new Vector3(0,0,0);
-		go.setValue(0);
+		go.CreateText(0);
 		go.gameObject.SetActive(false);
 		return go;
 	}
@@ -140,7 +140,7 @@ public class PoolManager : MonoBehaviour {
 	
 	public BulletTracer instantiateBulletTracer() {
 		BulletTracer go = new GameObject("Bullet_Tracer").AddComponent<BulletTracer>();
-		go.setValues(new Vector3(0,0,0),new Vector3(0,0,0),0);
+		go.Emit(new Vector3(0,0,0),new Vector3(0,0,0),0);
 		go.transform.parent = tracerRoot.transform;
 		go.gameObject.SetActive(false);
 		return go;

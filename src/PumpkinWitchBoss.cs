@@ -210,7 +210,7 @@ public class PumpkinWitchBoss : MonoBehaviour
     void ExplodeBomb(GameObject bomb)
     {
         // Damage is centred one unit above the landing point and reaches a radius of 2.5.
-        DamageUtility.ApplyAreaDamage(new Vector3(bomb.transform.position.x, 1, bomb.transform.position.z), 0, 50, 2.5f, false, bossManager);
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(new Vector3(bomb.transform.position.x, 1, bomb.transform.position.z), 0, 50, 2.5f, false, bossManager);
     }
 
     public virtual void ResetAttacks()

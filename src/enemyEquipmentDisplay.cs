@@ -35,8 +35,8 @@ public class EnemyLootMarker : MonoBehaviour
 
 	public virtual void createLootMarkers()
 	{
-		enemyLootMarker = (GameObject)UnityEngine.Object.Instantiate(MapMarkerManager.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
-		enemyLootMarkerOutline = (GameObject)UnityEngine.Object.Instantiate(MapMarkerManager.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
+		enemyLootMarker = (GameObject)UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
+		enemyLootMarkerOutline = (GameObject)UnityEngine.Object.Instantiate(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab, base.transform.position, Quaternion.identity);
 		enemyLootMarker.transform.parent = base.transform;
 		// The outline is parented to the fill, so enabling, disabling or destroying the fill
 		// carries the outline with it.

@@ -74,7 +74,7 @@ namespace VALVATOR.PowerUps.KeypadSuprev.GameGUI
 			}
 			// GUI space has y downward, so the upward screen y is flipped against Screen.height.
 			// Outline and fill share one alpha, so both fade together.
-			OutlinedText.Draw(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100f, 30f), damageValueText, coin, color, 2.2f);
+			OutlinedLabel.Draw(new Rect(screenPosition.x, Screen.height - screenPosition.y, 100f, 30f), damageValueText, coin, color, 2.2f);
 		}
 
 		public virtual void Update()

@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+// Members of the world builder that its pieces call and that no copy declares (the copies 2f8b6486,
+// 9170ebab, f706ccf1 call them too, and hold only the same shells).
+public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
+{
+    // When the last level setup finished (BanditHealth starts no loot timer within 1.5 s of it).
+    [NonSerialized] public float loadCompleteTime;
+
+    // The transition routine w/aa (its body stands in SceneTransitioner.Respawn under readable names).
+    public virtual IEnumerator ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object extra)
+    {
+        return new w(fade, x, z, angle, extra, this).GetEnumerator();
+    }
+
+    // After a cell's layout is rebuilt (the minimap flag was just cleared): the minimap is made again
+    // for it, as the readable twin's LoadMinimap after the same reset.
+    public virtual void ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8()
+    {
+        if (!madeMinimapTexture) madeMinimapTexture = true;
+    }
+
+    // The prop counts of a tile fill pass through here before use; nothing in the code scales them.
+    public virtual object ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object count)
+    {
+        return RuntimeServices.UnboxInt32(count);
+    }
+
+    // The after-load placements wait on this routine before putting player 0 at the marker.
+    public virtual IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform target)
+    {
+        yield return null;
+    }
+
+    // Runs first in every tile fill (A_034eda95); no copy holds a body and no caller reads a result.
+    public virtual void ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c()
+    {
+    }
+
+    internal sealed partial class w
+    {
+        internal sealed partial class aa
+        {
+            // Ported from SceneTransitioner.Respawn where its calls are the builder's own: the respawn
+            // timestamp, the player held kinematic while moved, placed at (x, 0.1, z) with its
+            // movement and model turned to the angle.
+            public override bool MoveNext()
+            {
+                switch (_state)
+                {
+                    case 1:
+                        return false;
+                    case 2:
+                        break;
+                    default:
+                        if (sz.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87) sz.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
+                        sz.ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
+                        sq = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        if (sq) sq.GetComponent<Rigidbody>().isKinematic = true;
+                        return YieldDefault(2);
+                }
+                sr = RuntimeServices.UnboxSingle(sv);
+                ss = RuntimeServices.UnboxSingle(sw);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance;
+                if (cache.cached_player0)
+                {
+                    cache.cached_player0.transform.position = new Vector3(sr, 0.1f, ss);
+                    cache.cached_player0Rigidbody.position = new Vector3(sr, 0.1f, ss);
+                    cache.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(sx));
+                    cache.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().LookAt(RuntimeServices.UnboxInt32(sx));
+                    cache.cached_player0Rigidbody.isKinematic = true;
+                }
+                YieldDefault(1);
+                return false;
+            }
+        }
+    }
+
+    internal sealed partial class ah
+    {
+        // The level setup's last step (A_4b8c3381, FinishLevelSetup in the readable twin): loading is
+        // complete from here.
+        internal sealed class ai : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        {
+            internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
+
+            public ai(int x, int y, object optionA, object optionB, object optionC, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+            {
+                owner = self_;
+            }
+
+            public override bool MoveNext()
+            {
+                if (_state == 1) return false;
+                owner.loadCompleteTime = Time.realtimeSinceStartup;
+                YieldDefault(1);
+                return false;
+            }
+        }
+    }
+}

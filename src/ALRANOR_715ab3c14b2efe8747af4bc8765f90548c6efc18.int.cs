@@ -123,3 +123,25 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         }
     }
 }
+
+// The fire calls an NPC's AI makes on its gun (NPCScript: the same (key, mode) form as the player's
+// fire key calls above): automatic or single fire, firing on and off, and cancelling.
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
+{
+    [NonSerialized] public bool autoFire;
+
+    public virtual void StartFiring(object key, object mode)
+    {
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+    }
+
+    public virtual void StopFiring(object key, object mode)
+    {
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(false);
+    }
+
+    public virtual void CancelAction(object key, object mode)
+    {
+        ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(key, mode);
+    }
+}

@@ -1,4 +1,5 @@
-// The HUD class under the short name host_to_east reads its single-player flag by (DC.singlePlayerOn).
+// The HUD class under the short names other scripts use: DC (host_to_east reads its single-player flag) and Main_HUD_GUI (WeatherSystem picks the icons through it; Main_HUD_GUI.cs is a piece of the class).
+global using Main_HUD_GUI = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 global using DC = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 // Members the minimap frame piece (Main_HUD_GUI.cs) uses and no piece held: its third icon slot (cleared with the other

@@ -61,7 +61,7 @@ public partial class BloodExplosion : MonoBehaviour
         AudioSource audioplayer = ((AudioSource)(gameObject.GetComponent(typeof(AudioSource))));
         if (audioplayer)
         {
-            audioplayer.volume = AudioManager.AS_GetNearerMaxSound(transform.position);
+            audioplayer.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(transform.position);
             // Pitch is 0.8 plus a tenth per random step; for example, 2 gives 1.0.
             audioplayer.pitch = (0.8f + (BMUtils.Rand(0, 4) * 0.1f));
             audioplayer.Play();

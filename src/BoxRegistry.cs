@@ -99,7 +99,7 @@ public class BoxRegistry : MonoBehaviour
         float b = observer.gameObject.transform.position.z - tBox.transform.position.z;
         // Out of range when the viewer is at least 35 units away on x or at least 28 units on z; y
         // is ignored. Example: dx = 10, dz = -30 gives true because |dz| >= 28.
-        return (!(!(Mathf.Abs(a) >= 35f) && !(Mathf.Abs(b) >= 28f)) ? 0 : 1) != 0;
+        return (!(!(Mathf.Abs(a) >= 35f) && !(Mathf.Abs(b) >= 28f)) ? 1 : 0) != 0;
     }
 
     public static void HideBoxes(int maxCount)
@@ -115,7 +115,7 @@ public class BoxRegistry : MonoBehaviour
             if (g == null)
             {
                 continue;
-            } else if (GameManager.instance.cached_player0Handler != null && g == PlayerHandler.CurrentBox)
+            } else if (GameManager.instance.cached_player0Handler != null && g == ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b)
             {
                 continue;
             }

@@ -91,7 +91,7 @@ public partial class Login : MonoBehaviour
 		{
 			text = RuntimeServices.Coerce(text, typeof(string));
 		}
-		var computedHash = HexFormatter.ToHex(HashUtility.Compute((string) text, StorageKeys.HashSalt()));
+		var computedHash = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26(string.Concat((string) text, StorageKeys.HashSalt()));
 		return computedHash;
 	}
 

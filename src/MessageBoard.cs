@@ -30,7 +30,7 @@ public class MessageBoard : MonoBehaviour {
 				ActivateChatbox ();
 			}
 			else {
-				ChatMessage (PlayerData.Instance.PlayerMultiplayerName(),chatBoxInputField.text, null);
+				ChatMessage (sfsMultiplayerScript.accountName,chatBoxInputField.text, null);
 				ClickOnDisableChatbox ();
 			}
 		}

@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class NPCScript : MonoBehaviour
+public partial class NPCScript : MonoBehaviour
 {
     [System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall;
@@ -20,7 +20,7 @@ public class NPCScript : MonoBehaviour
 
     [NonSerialized] public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
 
-    [NonSerialized] public GunScript gun;
+    [NonSerialized] public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 gun;
 
     [NonSerialized] public ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a health;
 
@@ -76,7 +76,7 @@ public class NPCScript : MonoBehaviour
 
     [NonSerialized] public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 appearance;
 
-    [NonSerialized] public GunScript cachedGun;
+    [NonSerialized] public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 cachedGun;
 
     public bool isBandit;
 
@@ -163,7 +163,7 @@ public class NPCScript : MonoBehaviour
         wanderX = gameObject.transform.position.x;
         wanderZ = gameObject.transform.position.z;
         homePosition = transform.position;
-        cachedGun = GetComponent<GunScript>();
+        cachedGun = GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         appearance = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
     }
 
@@ -208,7 +208,7 @@ public class NPCScript : MonoBehaviour
         if (!(npcType is string)) typeName = RuntimeServices.Coerce(typeName, typeof(string));
         NPCType = (string) typeName;
         movementComponent = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
-        gun = GetComponent<GunScript>();
+        gun = GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
         health = GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>();
         appearance = GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
         Destroy(appearance.sL);
@@ -669,7 +669,7 @@ public class NPCScript : MonoBehaviour
             isRetreating = true;
             yield return new WaitForSeconds(3);
             gameObject.name = StringPool.RemovedObjectName();
-            gameObject.GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>().setHealth(0, 0);
+            gameObject.GetComponent<ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a>().SetHealth(0);
         }
     }
 

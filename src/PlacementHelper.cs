@@ -6,6 +6,13 @@ using UnityEngine;
 [System.Serializable]
 public partial class PlacementHelper : MonoBehaviour
 {
+    /// <summary>A flying unit is blocked only by tall objects.</summary>
+    public bool flying;
+
+    /// <summary>The height recorded when a tall object last blocked a flying unit.</summary>
+    [System.NonSerialized]
+    public float lastBlockHeight;
+
     /// <summary>
     /// Returns 1 when a solid collider of another object blocks a sphere resting on the given position, otherwise 0.
     /// Flying units ignore low objects and only get blocked by tall ones.

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class SimpleSmoothMouseLook : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 	/// <summary>
 	/// Rebuilds up to three objective lines of the form "name (progress/goal)" with their colours;
@@ -33,17 +33,17 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
             }
         }
         // With a count of zero no lines are built and every slot stays empty.
-        if((GameData.Get(ObjectiveKey.Count) > 0)) 
+        if((UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.Count)) > 0)) 
         {
             var _i = 0;
             int _deltaAV;
 			int _startAV;
 			// An objective is listed only when it has a name and a positive goal; a zero goal
 			// would otherwise read as done at once.
-			if((GameData.Get(ObjectiveKey.FirstName).Length > 0) && (GameData.Get(ObjectiveKey.FirstGoal) > 0)) 
+			if((GameData.GetString(ObjectiveKey.FirstName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstGoal)) > 0)) 
             {
-				_deltaAV = GameData.Get(ObjectiveKey.FirstGoal);
-				_startAV = GameData.Get(ObjectiveKey.FirstProgress);
+				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstGoal));
+				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstProgress));
                 ALRANOR_92549d84ed567e1f74fddfa246088a471f6f43a5 = (int)(ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07 - ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce);
                 // Progress at or past the goal is clamped to the goal and marked green, so 7 of 5
                 // shows as "(5/5)".
@@ -54,16 +54,16 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
                 }
                 // The closing bracket is a literal here while the opening one comes from
                 // TextUtility, so the two must be kept matching by hand.
-                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.Get(ObjectiveKey.FirstName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
+                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.FirstName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
                 // Only a listed objective advances the slot index, so with the first missing the
                 // second lands in slot 0.
                 _i++;
                 ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc = 178;
             }
-			if((GameData.Get(ObjectiveKey.SecondName).Length > 0) && (GameData.Get(ObjectiveKey.SecondGoal) > 0)) 
+			if((GameData.GetString(ObjectiveKey.SecondName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondGoal)) > 0)) 
             {
-				_deltaAV = GameData.Get(ObjectiveKey.SecondGoal);
-				_startAV = GameData.Get(ObjectiveKey.SecondProgress);
+				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondGoal));
+				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondProgress));
 
                 ALRANOR_015c40732065970f3881cc6facc54e100c6196eb = -55f;
                 if((_startAV >= _deltaAV)) 
@@ -71,14 +71,14 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
                     _startAV = _deltaAV;
                     ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_green;
                 }
-                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.Get(ObjectiveKey.SecondName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
+                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.SecondName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
                 _i++;
                 ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f = (int)(22 + ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);
             }
-			if((GameData.Get(ObjectiveKey.ThirdName).Length > 0) && (GameData.Get(ObjectiveKey.ThirdGoal) > 0)) 
+			if((GameData.GetString(ObjectiveKey.ThirdName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdGoal)) > 0)) 
             {
-				_deltaAV = GameData.Get(ObjectiveKey.ThirdGoal);
-				_startAV = GameData.Get(ObjectiveKey.ThirdProgress);
+				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdGoal));
+				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdProgress));
 
                 ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = 124f;
                 if((_startAV >= _deltaAV)) 
@@ -86,7 +86,7 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
                     _startAV = _deltaAV;
 					ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_green;
 				}
-				ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.Get(ObjectiveKey.ThirdName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
+				ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.ThirdName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
                 _i++;
                 ALRANOR_91fba520dfd844e8a2ed188aec9d0c1305c26b6e = 56.5f;
             }
@@ -156,7 +156,7 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
         ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = (int)(7.5f + ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281);
         GUI.color = nameColor;
         ALRANOR_1ebc5c565aab941d7e4c14c9edfab6ea81cf1ff3 = -64f;
-        BottomRightCorner.GUISHADOWWHITE(new Rect(position.x + 44, position.y - 5, 400f, 50f), label, Color.black, Color.white, 2f);
+        OutlinedLabel.Draw(new Rect(position.x + 44, position.y - 5, 400f, 50f), label, Color.black, Color.white, 2f);
         ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f = (int)_healthValueLenght;
 		// Percent is capped at 100 so the bar never grows past its frame; values below zero are
 		// not clamped.
@@ -170,7 +170,7 @@ public partial class SimpleSmoothMouseLook : MonoBehaviour
         ALRANOR_91fba520dfd844e8a2ed188aec9d0c1305c26b6e = ALRANOR_3d8f5e2909f5b9265891bd15978f50a41a24f8a5 - ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e;
         // Builds text such as "current / maximum (percent)" from the pre-formatted strings, with
         // separator and brackets from TextUtility.
-        BottomRightCorner.GUISHADOWWHITE(new Rect(position.x + 44, position.y + 23, 120f, 20f), TextUtility.Concat(currentText, TextUtility.GetSeparator(), maximumText, TextUtility.GetOpening(), percentText, TextUtility.GetClosing()), Color.black, Color.white, 2f);
+        OutlinedLabel.Draw(new Rect(position.x + 44, position.y + 23, 120f, 20f), TextUtility.Concat(currentText, TextUtility.GetSeparator(), maximumText, TextUtility.GetOpening(), percentText, TextUtility.GetClosing()), Color.black, Color.white, 2f);
         ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 68 - ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe;
     }
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class CloneCharacter : PlayerAvatar {
+public partial class CloneCharacter : ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 {
 	public virtual void OnDestroy() 
 	{
 	}
@@ -15,14 +15,14 @@ public partial class CloneCharacter : PlayerAvatar {
 	{
 		string modelName = CharacterBuilder.GetGenderedName(gender,CharacterBuilder.GetModelName());
 		
-		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(modelName).SetActive(true);
+		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(modelName).SetActive(true);
 	}
 	
 	public virtual void UnloadBaseModel()
 	{
 		string modelName = CharacterBuilder.GetGenderedName(gender, CharacterBuilder.GetModelName());
 		
-		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(modelName).SetActive(false);
+		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(modelName).SetActive(false);
 	}
 	
 	public virtual void UnloadAllParts()
@@ -71,7 +71,7 @@ public partial class CloneCharacter : PlayerAvatar {
 		// cancel if no model is selected
 		if (prefabName == CharacterBuilder.GetEmptyModel()) return;
 		
-		GameObject genderedPart = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(compoundKey);
+		GameObject genderedPart = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(compoundKey);
 		if (genderedPart == null) return;
 		
 		Renderer partRenderer = genderedPart.GetComponent<Renderer>();
@@ -79,7 +79,7 @@ public partial class CloneCharacter : PlayerAvatar {
 		Shader preservedShader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(partMaterial);
 		float preservedAlpha = partMaterial.color.a;
 		
-		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetModelPart(compoundKey).SetActive(true);
+		ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.GetObjectVar(compoundKey).SetActive(true);
 		visibleRenderers.Add(partRenderer);
 		
 		if(budvarName.Length > 0)
@@ -87,7 +87,7 @@ public partial class CloneCharacter : PlayerAvatar {
 			// The material variant is looked up by prefab name plus "_" plus suffix; the suffix is
 			// everything after the first underscore, so "hat_red_2" gives prefab "hat" and suffix
 			// "red_2".
-			partMaterial = globalManifest.GetMaterial(CharacterBuilder.GetGenderedName(prefabName, "_", budvarName));
+			partMaterial = globalManifest.ALRANOR_bff63c34d9b403e91ef589bfe0c3889013b42bda(CharacterBuilder.GetGenderedName(prefabName, "_", budvarName));
 		}
     
 		// Both branches set the alpha to fadeAlpha, which replaces the alpha read from the

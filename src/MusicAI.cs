@@ -118,9 +118,9 @@ public class MusicAI : MonoBehaviour
                     activeSource = (object)lowFader.GetComponent<AudioSource>();
                 }
 
-                if (midFader && midFaderScript) StartCoroutine_Auto(midFaderScript.Fade(0f, 2f));
+                if (midFader && midFaderScript) StartCoroutine_Auto(midFaderScript.SetVolumeAfterDelay(0f, 2f));
 
-                if (highFader && highFaderScript) StartCoroutine_Auto(highFaderScript.Fade(0f, 2f));
+                if (highFader && highFaderScript) StartCoroutine_Auto(highFaderScript.SetVolumeAfterDelay(0f, 2f));
 
                 // Sometimes, when RandomUtil.Rand returns 1, the low layer also fades out on
                 // entering chill, leaving a quiet stretch.
@@ -128,7 +128,7 @@ public class MusicAI : MonoBehaviour
 				{ 
 					if (modeChanged) 
 					{ 
-						StartCoroutine_Auto(lowFaderScript.Fade(0f, 2f)); 
+						StartCoroutine_Auto(lowFaderScript.SetVolumeAfterDelay(0f, 2f)); 
 					}
 				}
 			}
@@ -136,7 +136,7 @@ public class MusicAI : MonoBehaviour
 			{ 
 				if(lowFader && lowFaderScript)
 				{ 
-					StartCoroutine_Auto(lowFaderScript.Fade(0f, 2f));
+					StartCoroutine_Auto(lowFaderScript.SetVolumeAfterDelay(0f, 2f));
 				}
 				if (midFader && midFaderScript)
 				{
@@ -147,18 +147,18 @@ public class MusicAI : MonoBehaviour
 				}
 				if (highFader && highFaderScript) 
 				{ 
-					StartCoroutine_Auto(highFaderScript.Fade(0f, 2f)); 
+					StartCoroutine_Auto(highFaderScript.SetVolumeAfterDelay(0f, 2f)); 
 				}
 			} 
 			if (currentMode == 2)
 			{
 				if (lowFader && lowFaderScript) 
 				{ 
-					StartCoroutine_Auto(lowFaderScript.Fade(0f, 2f));
+					StartCoroutine_Auto(lowFaderScript.SetVolumeAfterDelay(0f, 2f));
 				}
 				if (midFader && midFaderScript)
 				{
-					StartCoroutine_Auto(midFaderScript.Fade(0f, 2f));
+					StartCoroutine_Auto(midFaderScript.SetVolumeAfterDelay(0f, 2f));
 				}
 				if (highFader && highFaderScript)
 				{

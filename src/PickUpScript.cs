@@ -1,19 +1,19 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class PickUpScript : MonoBehaviour {
+public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour {
 
-	// Releases the held box and gives it back its normal mass
+	// Releases the player this siren grabbed (the grab attack pins it at mass 99999) and gives it back its normal mass
 	public virtual void DropBox () {
 		if (ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 != null)
 		{
-			Rigidbody boxBody = ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50.GetRigidbody();
+			Rigidbody boxBody = ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
 			
-			// For player 0 the mass is restored only when training mode is off; every other player
+			// For player 0 the mass is restored only while it is not locked; every other player
 			// always gets it back.
 			if (ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50.playerNum == 0)
 			{
-				if (!_HoJAndTraining_.trainingActive)
+				if (!GameState.massLocked)
 				{
 					if (boxBody != null)
 					{
@@ -29,7 +29,7 @@ public partial class PickUpScript : MonoBehaviour {
 				}
 			}
 			
-			ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50.GetGrabbable().isGrabbed = false;
+			ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = false;
 			 
 			// Cleared last, after the grabbed flag, so repeat calls do nothing.
 			ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = null;

@@ -19,7 +19,7 @@ public partial class PlayerAvatar : MonoBehaviour
 
 	public Transform animationTorso;
 
-	private PlayerCharacter character;
+	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 character;
 
 	private Texture2D primaryTexture;
 
@@ -27,7 +27,7 @@ public partial class PlayerAvatar : MonoBehaviour
 
 	private Material combinedMaterial;
 
-	private string gender;
+	public string gender;
 
 	private object cachedState;
 
@@ -39,7 +39,7 @@ public partial class PlayerAvatar : MonoBehaviour
 
 	private PlayerStats statsData;
 
-	private GlobalPlayerManifest globalManifest;
+	public GlobalPlayerManifest globalManifest;
 
 	public List<Renderer> visibleRenderers;
 
@@ -251,8 +251,8 @@ public partial class PlayerAvatar : MonoBehaviour
 		shaderAdd = Shader.Find(StringTable.GetAdditiveShaderName());
 		shaderDetailDye = GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
 		shaderTransDye = GlobalPlayerManifest.ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
-		// Null when no PlayerCharacter sits on the same GameObject.
-		character = gameObject.GetComponent<PlayerCharacter>();
+		// Null when no player handler sits on the same GameObject.
+		character = gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 	}
 
 	public virtual void OnEnable()

@@ -31,8 +31,8 @@ public class AttachToTargets : UnityEngine.MonoBehaviour {
         // Offsets are captured again on the first LateUpdate after enabling, so any pose set
         // between enable and that frame becomes the held offset.
         if (!initialized) {
-            initialized = true;
             OnEnable();
+            initialized = true;
         } else {
             // Mismatched array lengths mean no offsets were captured, so nothing is moved.
             if (localPositions == null || enableaftertime_objects.Length != enableaftertime_targets.Length) return;

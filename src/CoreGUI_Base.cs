@@ -59,7 +59,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 		// than "Empty" while the player still has health.
 		if(healthPercentageValue < 1 && healthCurrentValue > 0) healthPercentageValue = 1;
 
-		healthStatusUIPrefab.Update_StatusUI(CoreBuiltin_Health_TextType(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(healthPercentageValue));
+		healthStatusUIPrefab.updateStatusBar(CoreBuiltin_Health_TextType(healthPercentageValue), healthCurrentValue, healthMaxValue, healthPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(healthPercentageValue));
 
 	}
 
@@ -80,7 +80,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 		hungerMaxValue = 100;
 		hungerPercentageValue = hungerCurrentValue;
 
-		hungerStatusUIPrefab.Update_StatusUI(CoreBuiltin_Hunger_TextType(hungerPercentageValue), hungerCurrentValue, hungerMaxValue, hungerPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(hungerPercentageValue));
+		hungerStatusUIPrefab.updateStatusBar(CoreBuiltin_Hunger_TextType(hungerPercentageValue), hungerCurrentValue, hungerMaxValue, hungerPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(hungerPercentageValue));
 
 	}
 
@@ -97,7 +97,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 		armourCurrentValue = float.Parse(GameObject.Find("Core_EquipObjectManager").GetComponent<Core_EquipObject>().Armour.text);
 
 		if(armourCurrentValue <= 0) {
-			// -1 marks the case where no armour is worn. The bar is hidden and Update_StatusUI is
+			// -1 marks the case where no armour is worn. The bar is hidden and updateStatusBar is
 			// not called, so the old bar values stay as they were.
 			armourPercentageValue = -1;
 
@@ -120,7 +120,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 			// must have run first, or the texture is null.
 			armourStatusUIPrefab.statusBarIcon.sprite = Sprite.Create(armourIconTexture, new Rect(0, 0, armourIconTexture.width, armourIconTexture.height), Vector2.zero);
 
-			armourStatusUIPrefab.Update_StatusUI(CoreBuiltin_Armour_TextType(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(armourPercentageValue));
+			armourStatusUIPrefab.updateStatusBar(CoreBuiltin_Armour_TextType(armourPercentageValue), armourCurrentValue, armourMaxValue, armourPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(armourPercentageValue));
 
 		}
 
@@ -138,7 +138,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 
 		CoreBuiltin_Backpack_TotalItems();
 
-		backpackStatusUIPrefab.Update_StatusUI(CoreBuiltin_Backpack_TextType(backpackPercentageValue), backpackCurrentValue, backpackMaxValue, backpackPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(backpackPercentageValue));
+		backpackStatusUIPrefab.updateStatusBar(CoreBuiltin_Backpack_TextType(backpackPercentageValue), backpackCurrentValue, backpackMaxValue, backpackPercentageValue, CoreGlobal_Functions.instance.Core_StatusBar(backpackPercentageValue));
 
 	}
 

@@ -193,7 +193,7 @@ public partial class WeatherSystem : MonoBehaviour {
         // Clamping runs after all targets are set and before the stored ambient value is used
         // elsewhere, so RenderSettings.ambientLight reflects the clamped value.
         ClampLighting();
-        Main_HUD_GUI.UpdateIconSet();
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdateIconSet();
         object newTime = timeOfDay;
         if (!(timeOfDay is string)) {
             newTime = Boo.Lang.Runtime.RuntimeServices.Coerce(newTime, typeof(string));

@@ -87,7 +87,7 @@ namespace UnityEngine
             CultureInfo inv = CultureInfo.InvariantCulture;
             if (type == typeof(string) || type == typeof(object)) return s;
             if (typeof(Object).IsAssignableFrom(type)) return Reference(s, type);
-            if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) { Type e = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0]; var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(e)); foreach (string item in s.Split(';')) items.Add(Parse(item, e)); if (!type.IsArray) return items; Array array = Array.CreateInstance(e, items.Count); items.CopyTo(array, 0); return array; }
+            if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) { Type e = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0]; var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(e)); foreach (string item in s.Length == 0 ? new string[0] : s.Split(';')) items.Add(Parse(item, e)); if (!type.IsArray) return items; Array array = Array.CreateInstance(e, items.Count); items.CopyTo(array, 0); return array; }
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(bool)) return s == "1" || bool.Parse(s);
             float[] n = type == typeof(Vector2) || type == typeof(Vector3) || type == typeof(Color)

@@ -1,7 +1,7 @@
 /// <summary>
 /// The current level's difficulty level; windmill_sway keeps still at levels 0 and 1.
 /// </summary>
-public class LevelManager
+public class LevelManager : UnityEngine.MonoBehaviour
 {
 	public static int Difficulty;
 }

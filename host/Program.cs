@@ -39,8 +39,10 @@ internal static class Program
         if (specs.Count == 0) specs.AddRange(Bootstrap);
         foreach (string spec in specs)
         {
+            string[] named = spec.Split(':');
+            string list = named[named.Length - 1];
             var types = new List<Type>();
-            foreach (string name in spec.Split('+'))
+            foreach (string name in list.Split('+', StringSplitOptions.RemoveEmptyEntries))
             {
                 Type t = Driver.FindScript(name);
                 if (t == null)
@@ -51,8 +53,9 @@ internal static class Program
                 types.Add(t);
             }
             // As a scene holds them: the scripts' fields are set before Awake, which runs when the object is activated.
-            var go = new GameObject(spec.Split('+')[0]);
+            var go = new GameObject(named.Length == 1 ? list.Split('+')[0] : ObjectName(named[0]));
             go.SetActive(false);
+            if (named[0].StartsWith("#")) go.tag = go.name;
             foreach (Type t in types) scripts.Add(go.AddComponent(t));
             objects.Add(go);
         }
@@ -81,8 +84,16 @@ internal static class Program
         return 0;
     }
 
-    // The game's first scene is not written; with no script named, the host creates its bootstrap objects.
-    private static readonly string[] Bootstrap = { };
+    // The game's first scene is not written; with no script named, the host creates its start-up objects, as the standalone
+    // player's first scene holds them (the web player's first scene, Preloader, only goes on once the caching licence is granted).
+    // "Name:Scripts" names the object by the game's own accessor Name of its strings class, "#Tag:Scripts" tags it.
+    private static readonly string[] Bootstrap = { "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4" };
+
+    private static string ObjectName(string accessor)
+    {
+        if (accessor.StartsWith("#")) return accessor.Substring(1);
+        return (string)typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor, Type.EmptyTypes).Invoke(null, null);
+    }
 
     private static (string, int) Split(string arg)
     {

@@ -37,7 +37,8 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
 
     /// <summary>
     /// The start the web page gives (through the web bridge's StartGame): runs the request queue
-    /// pump and the four timers (idle message, 120 s countdown, 5 s and 0.3 s panel refreshes).
+    /// pump, the four timers (idle message, 120 s countdown, 5 s and 0.3 s panel refreshes) and the
+    /// session check and refresh loops of Default.cs.
     /// </summary>
     public virtual IEnumerator StartGame()
     {
@@ -47,6 +48,8 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
         StartCoroutine(new cp().GetEnumerator());
         StartCoroutine(new ct().GetEnumerator());
         StartCoroutine(new cv().GetEnumerator());
+        StartCoroutine(CheckConnectionLoop(null, null));
+        StartCoroutine(RefreshLoop(null, null));
         yield break;
     }
 

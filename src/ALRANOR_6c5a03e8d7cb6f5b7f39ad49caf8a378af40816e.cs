@@ -54,7 +54,7 @@ public partial class ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e : MonoBeha
         if (HasCombatTagImmunity()) {
             // The countdown message is refreshed every frame with a 1.35 second duration, so it
             // stays on screen until immunity runs out.
-            if (!isLeaving && GameSettings.showImmunityMessages == 1) GameManager.ShowMessage(GameStrings.Concat(GameStrings.ImmunityMessagePrefix(), combatTagImmunityTimer.ToString(GameStrings.TimerFormat()), GameStrings.ImmunityMessageSuffix()), 1.35f);
+            if (!isLeaving && GameSettings.showImmunityMessages == 1) ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(GameStrings.Concat(GameStrings.ImmunityMessagePrefix(), combatTagImmunityTimer.ToString(GameStrings.TimerFormat()), GameStrings.ImmunityMessageSuffix()), 1.35f);
             combatTagImmunityTimer -= Time.deltaTime;
         }
         else if (IsInCombat()) {

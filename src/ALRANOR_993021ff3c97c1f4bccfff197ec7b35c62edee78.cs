@@ -174,7 +174,7 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 			// in the stale check above.
 			if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ffcf85c127f82c0770f5ee8d0bed29b660b660ff())
 			{
-				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_f4d7165c9d3cd13ae5cd35cf6e143f9e4b94c68f(RuntimeServices.UnboxInt32(context));
+				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.OnSFSReconnectionTryFailed(RuntimeServices.UnboxInt32(context));
 				if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
 				{
 					SmartFoxHandler handler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;

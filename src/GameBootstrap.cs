@@ -48,7 +48,7 @@ public class GameBootstrap : UnityEngine.MonoBehaviour
     {
         // The threaded callback means HandleLog can be invoked from threads other than the main
         // one.
-        UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(LogHandler.HandleLog));
+        UnityEngine.Application.RegisterLogCallbackThreaded(new UnityEngine.Application.LogCallback(IxviNixLog.LogFunc));
         // The culture applies only to the thread running Awake.
         System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(GameConfig.GetCultureName());
         UnityEngine.Application.targetFrameRate = 60;
@@ -60,7 +60,7 @@ public class GameBootstrap : UnityEngine.MonoBehaviour
     public virtual void Update()
     {
         CheckState();
-        if (!PauseState.isPaused)
+        if (!GameState.isPaused)
             GameClock.elapsedTime += UnityEngine.Time.deltaTime;
         GameClock.ProcessTick();
         GameClock.ProcessQueue();

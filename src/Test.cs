@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Test : MonoBehaviour {
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour {
 
     /// <summary>
     /// Draws the first bar only while the guarded object exists, its value is above zero, and the

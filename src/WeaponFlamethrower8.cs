@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class WeaponFlamethrower8 : MonoBehaviour
+public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
     /// <summary>
     /// Called once per frame: the timer is reduced by Time.deltaTime, so the countdown runs in
@@ -8,7 +8,7 @@ public partial class WeaponFlamethrower8 : MonoBehaviour
     /// </summary>
     private void UpdateFlameTimer()
     {
-        WeaponFlamethrower8 weaponFlamethrower = this;
+        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weaponFlamethrower = this;
         // Nothing below runs unless the timer is above zero, so a stopped flamethrower costs no
         // audio work and the end sound cannot fire twice.
         if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(this.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9) <= 0))

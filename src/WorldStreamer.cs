@@ -2,7 +2,7 @@ using UnityEngine;
 
 // Manages which building interiors are loaded in/out
 
-public partial class WorldStreamer : MonoBehaviour {
+public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour {
 	void Awake () {
 		// Runs once on Awake so interiors are set before the first frame, not only after the first
 		// physics step.
@@ -23,7 +23,7 @@ public partial class WorldStreamer : MonoBehaviour {
 			for (i=0; i<interior.inaccesibleBuildings.Length; i++) {
 				// Inaccesible buildings are always unloaded
 				if (interior.inaccesibleBuildings[i])
-					((WorldStreamBuilding)interior.inaccesibleBuildings[i].GetComponent(typeof(WorldStreamBuilding))).UnloadAll();
+					((WorldStreamBuilding)interior.inaccesibleBuildings[i].GetComponent(typeof(WorldStreamBuilding))).Deactivate();
 			}
 		}
 
@@ -55,9 +55,9 @@ public partial class WorldStreamer : MonoBehaviour {
 			}
 			// Load if in list with a positive odd identifier, or if it is one of the special interiors
 			if (included && identifier > 0 && (int)identifier % 2 == 1 || pubOrDodgyPark) {
-				building.LoadIn (buildingName, identifier, buildingRotation);
+				building.SetBuildingData (buildingName, identifier, buildingRotation);
 			} else {
-				building.UnloadAll ();
+				building.Deactivate ();
 			}
 		}
 	}

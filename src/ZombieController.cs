@@ -94,9 +94,9 @@ private void InitGroupCounts() {
 /// </summary>
 public IEnumerator ApplyBloodOverlays() {
   for (int i = 0; i < zombieBloodTextures.Length; i++) {
-    if (zombieBloodTextures[i].width == 128) zombieBloodTextures[i] = TextureBlender.Blend(zombieBloodTextures[i], bloodOverlay, 128);
-    if (zombieBloodTextures[i].width == 256) zombieBloodTextures[i] = TextureBlender.Blend(zombieBloodTextures[i], bloodOverlay256, 256);
-    if (zombieBloodTextures[i].width == 512) zombieBloodTextures[i] = TextureBlender.Blend(zombieBloodTextures[i], bloodOverlay512, 512);
+    if (zombieBloodTextures[i].width == 128) zombieBloodTextures[i] = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(zombieBloodTextures[i], bloodOverlay, 128);
+    if (zombieBloodTextures[i].width == 256) zombieBloodTextures[i] = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(zombieBloodTextures[i], bloodOverlay256, 256);
+    if (zombieBloodTextures[i].width == 512) zombieBloodTextures[i] = ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e(zombieBloodTextures[i], bloodOverlay512, 512);
     // Yields after each texture to spread the blending across frames.
     yield return null;
   }
@@ -195,7 +195,7 @@ public void SpawnZombie(object state) {
     if (!blocked) break;
   }
 
-  ZombieSpawner.Spawn(0, spawnPosition, spawnRotation, state, 0, false);
+  ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302(0, spawnPosition, spawnRotation, (string)Boo.Lang.Runtime.RuntimeServices.Coerce(state, typeof(string)), 0, false, 0, false, false, 0);
 }
 
 private void InitZombieTables() {

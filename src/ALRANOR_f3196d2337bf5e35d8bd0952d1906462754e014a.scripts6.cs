@@ -1,0 +1,14 @@
+global using WorldStreamInterior = BuildingAccess;
+global using WorldStreamBuilding = BuildingBarricades;
+
+// The interior streaming piece of the world builder (WorldStreamer.cs, under its readable name): the
+// lists of buildings that can't be entered (BuildingAccess) and the buildings' entrance holders
+// (BuildingBarricades) under the names it uses, and the interior load it starts, which is the
+// builder's own level-load routine ad.
+public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
+{
+    System.Collections.IEnumerator StreamInteriorRoutine(object x, object y, string interiorName, object rotation)
+    {
+        return new ad(x, y, interiorName, rotation, this).GetEnumerator();
+    }
+}

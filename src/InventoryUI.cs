@@ -9,8 +9,8 @@ public partial class InventoryUI : MonoBehaviour
         return GetComponent<CharacterControlScript>();
     }
 
-    public virtual PlayerCharacter GetCharacterModel()
+    public virtual ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 GetCharacterModel()
     {
-        return GetComponent<PlayerCharacter>();
+        return GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
     }
 }

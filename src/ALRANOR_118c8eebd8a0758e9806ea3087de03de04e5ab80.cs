@@ -14,6 +14,7 @@ public class ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80 : MonoBehaviour
 		// The hit is passed on only when the object behind has the required tag;
 		// penetrationHitPoint and amountOfDamageToReduce are not forwarded here.
 		if (Physics.Raycast((Vector3) penetrationOrigin, (Vector3) penetrationDirection, out hit, 9, ~ignoredLayers)&&hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf ()))
-		PenetrationHit.ApplyPenetrationHit(hit, penetrationHitType, penetrationDamage, penetrationSource, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
+		// The third argument is the shooting weapon, which applies the hit (as RiotShieldObjectScript.PenetrateShield does).
+		((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)penetrationHitType).ApplyEnemyHit(hit, penetrationDirection, penetrationDamage, penetrationForce, penetrationGiveXP, penetrationSpecialMulti, penetrationPlayerWeapons, false, (object)~ignoredLayers);
 	}
 }

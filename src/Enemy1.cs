@@ -1,4 +1,5 @@
 using SaveData = SecureStore;
+using ProgressData = SecureStore;
 using UnityEngine;
 
 [System.Serializable]
@@ -50,8 +51,8 @@ public partial class Enemy1 : MonoBehaviour {
 			UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SaveData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{SaveKeys.MapX(), 0}, typeof(UnityEngine.MonoBehaviour));
 			UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(SaveData), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[]{SaveKeys.MapY(), 0}, typeof(UnityEngine.MonoBehaviour));
 			SaveData.Save();
-			Boo.Lang.Runtime.RuntimeServices.SetProperty((object)typeof(Enemy1), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object)1);
-			ProgressData.SetValue((object)SaveKeys.EncounterSteps(), (object)0);
+			Boo.Lang.Runtime.RuntimeServices.SetProperty((object)typeof(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e), "ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9", (object)1);
+			ProgressData.SetValue(SaveKeys.EncounterSteps(), (object)0);
 		} else {
 			// mx and my are offsets added to the saved map cell, so the target is relative to the
 			// current cell.

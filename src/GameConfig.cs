@@ -4,7 +4,7 @@ using UnityEngine;
 // The start-up settings GameBootstrap reads: the graphics setting the game starts with, the culture
 // its thread formats numbers in (the same on every machine), and the game state it expects.
 [System.Serializable]
-public class GameConfig
+public partial class GameConfig
 {
     public static string GetStartupGraphicsSetting()
     {

@@ -1,5 +1,5 @@
 // The enemy hub's members that other classes call and no piece held: the per-entity tables (the ones this client
-// runs and the ones another player's client runs), the enemy spawn and release, the rush and horde calls, the public
+// runs and the ones another player's client runs), the enemy spawn and release, the horde call, the public
 // entry of the participant loot roll, the corpse pose copy and the encoder it shares with the player roster.
 using System;
 using System.Collections;
@@ -125,36 +125,6 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         localEntries.Clear();
         localShadows.Clear();
         ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d = 0;
-    }
-
-    /// <summary>
-    /// Grows the rush by amount and spawns that many rush enemies at the map's edges, at least 18 units from the
-    /// player; -1 spawns the whole accumulated rush again. The accumulated size stays at 150 or below.
-    /// </summary>
-    public static void ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(int amount)
-    {
-        GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 manifest = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7;
-        if (!(bool)(UnityEngine.Object)player || manifest.rushEnemies.Length == 0) return;
-        int count = amount;
-        if (amount == -1) count = rushSize;
-        else rushSize += count;
-        Vector3 playerPos = player.transform.position;
-        for (int spawned = 1; spawned <= count; spawned++)
-        {
-            Vector3 spawnPos = default(Vector3);
-            for (int attempts = 1; attempts <= 1000; attempts++)
-            {
-                int side = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 4);
-                float along = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(20, 179) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 99) * 0.01f;
-                float edge = (side % 2 == 1 ? ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(170, 179) : ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(20, 30)) + ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 99) * 0.01f;
-                spawnPos = side <= 2 ? new Vector3(along, 0, edge) : new Vector3(edge, 0, along);
-                if (spawnPos.x > playerPos.x + 18 || spawnPos.x < playerPos.x - 18 || spawnPos.z > playerPos.z + 18 || spawnPos.z < playerPos.z - 18) break;
-            }
-            int type = manifest.rushEnemies[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, manifest.rushEnemies.Length - 1)];
-            ALRANOR_870d469c3678452ff98be6edea128a88e5e38302(type, spawnPos, Quaternion.AngleAxis(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 360), Vector3.up), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), 0, false, 0, false, false, 0);
-        }
-        if (rushSize > 150) rushSize = 150;
     }
 
     /// <summary>

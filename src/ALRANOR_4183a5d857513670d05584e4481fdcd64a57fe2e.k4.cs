@@ -90,9 +90,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     }
 
     /// <summary>
-    /// Sends the local player's state to the game server while connected (the readable twin is
-    /// PlayerStateSync.SyncState): whether it acts, two action arguments, and whether it is the
-    /// last message. The short form sends an action with no arguments.
+    /// Sends the local player's state to the game server while connected (the body, A_66fc0743, is
+    /// PlayerStateSync.SyncState's, in the .r4 piece): whether it acts, two action arguments, and
+    /// whether it is the last message. The short form sends an action with no arguments.
     /// </summary>
     public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object hasAction)
     {
@@ -101,15 +101,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
 
     public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object hasAction, object argA, object argB, object isFinal)
     {
-        if (!SFSObject) SFSObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-        if (!ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021) ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
-        if (!SFSObject || !SFSObject.isConnected || !SFSObject.isInRoom || SFSObject.isInLobby || SFSObject.instanceID <= 0) return;
-        Hashtable state = new Hashtable();
-        state[NetKeys.Action()] = Boo.Lang.Runtime.RuntimeServices.ToBool(hasAction) ? 1 : 0;
-        state[NetKeys.ArgA()] = argA;
-        state[NetKeys.ArgB()] = argB;
-        state[NetKeys.Ping()] = SFSObject.ping;
-        UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021, "SendState", new object[] { state, Boo.Lang.Runtime.RuntimeServices.ToBool(isFinal) }, typeof(MonoBehaviour));
+        ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(hasAction, argA, argB, isFinal);
     }
 
     /// <summary>

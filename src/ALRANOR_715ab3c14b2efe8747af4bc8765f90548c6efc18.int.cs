@@ -54,19 +54,6 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         ALRANOR_920d01b89184c5c4086661b89f3d5d5045361718(direction, damage, force, giveXP, crit, range, specialMulti, ALRANOR_878822e188a68df04ebda0cf4fd42b906040dea6());
     }
 
-    // The fire key's call with mode 0 (the burst sends it when the ammo runs out, "the 0 passed with
-    // the call ends it"): firing stops.
-    public virtual void ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(object key, object mode)
-    {
-        if (RuntimeServices.EqualityOperator(mode, 0)) ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(false);
-    }
-
-    // The same call once the first stats have loaded (oa).
-    public virtual void ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a(object key, object mode)
-    {
-        ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(key, mode);
-    }
-
     // Before the shot flash is moved and fired (only when the flash value is -1); nothing says more.
     public virtual void ALRANOR_3f88e2c010042e849ca6374c55f76b8cfa6ce536()
     {

@@ -11,7 +11,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     [NonSerialized]
     public int wShotSize;
     [NonSerialized]
-    public float fAccuracy;
+    public int fAccuracy;
 
     // Shot state others read: firing now, reloading, a grenade readied by a bandit, the aim lock
     // on an enemy (set by the player script each frame).

@@ -6,7 +6,7 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEng
 	/// distinct and stable. It holds no plain text. StringTable, TextTable, Str, Cookbook2 and
 	/// SpectatorGUI read the same pool under their own names.
 	/// </summary>
-	public static string[] ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 = new string[37293];
+	public static string[] ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42 = new string[37393];
 
 	static ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578()
 	{

@@ -7,7 +7,7 @@ using UnityEngine;
 /// (SlamChanging) draws its own from the weapon's unique attributes.
 /// </summary>
 [Serializable]
-public class BaseEffects : MonoBehaviour {
+public partial class BaseEffects : MonoBehaviour {
 	[NonSerialized] public int playerNum;
 	[NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
 

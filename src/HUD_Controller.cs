@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class HUD_Controller : MonoBehaviour
+public partial class HUD_Controller : MonoBehaviour
 {
     [System.NonSerialized] public static HUD_Controller instance;
 

@@ -1,17 +1,161 @@
+using System;
+using System.IO;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
     // Part hashed3 (issue 21). The jobs and the host commands that start them:
+    //  hide by scale:     dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04.enabled=true --frames 1
+    //                     (Awake switches it off; ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25(true) or enabled=true switches it on)
+    //  kill tally:        dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993   (singleton; the tally calls come from gameplay, as the test makes them)
     //  text digest:       static, no engine messages (called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link)
+    //  global state (ALRANOR_4183a5d8, pieces joined from ALRANOR_d3ab3dca): static, started by the HUD's dialog buttons (ALRANOR_95e0ad9a.2/.6: external link, page script,
+    //                     one-time grant) and by the damage entry ALRANOR_cbf1835c (no caller in the code)
+    //  files fingerprint: static, no engine messages and no caller: dotnet run --project host -- ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab, then ALRANOR_7832c36720c16cc12d4fb011bf57fc6b6d11dc55()
     public class Hashed3Tests
     {
+        [Fact]
+        public void HiderForcesScaleToOneHundredthOnlyWhileSwitchedOn()
+        {
+            Driver.Reset();
+            GameObject model = Driver.Create("model", typeof(ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04));
+            var hider = model.GetComponent<ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04>();
+            Driver.Run(1);
+            Assert.Equal(Vector3.one, model.transform.localScale);
+            hider.ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25(true);
+            Driver.Run(1);
+            Assert.Equal(new Vector3(0.01f, 0.01f, 0.01f), model.transform.localScale);
+            hider.ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25(false);
+            model.transform.localScale = Vector3.one;
+            Driver.Run(1);
+            Assert.Equal(Vector3.one, model.transform.localScale);
+        }
+
+        [Fact]
+        public void KillTallyReportsLabelledCountsAndConfirmSubtractsWhatWasSent()
+        {
+            Driver.Reset();
+            var manifest = Driver.Create("manifest").AddComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
+            manifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f = new[] { "", "Walker", "", "Brute" };
+            manifest.bossEnemies = new[] { 3 };
+            var cache = Driver.Create("cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_globalEnemyManifest = manifest;
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5b4d0ea1a373b3799480c593145f16af7c9e8193f(), 2);
+            string tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6bed10b2c593a26d637b4f6743088c03631143aef();
+            ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance = null;
+            var tally = Driver.Create("tally", typeof(ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993)).GetComponent<ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993>();
+            Assert.Same(tally, ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.instance);
+
+            tally.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(3);
+            tally.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319("Bob");
+            tally.ALRANOR_8f04fbee9f1e98093676c09f043be7cc28482286(tag);
+            tally.ALRANOR_8f04fbee9f1e98093676c09f043be7cc28482286("");
+            // The report is shifted by minus the stored setting (2): shifting back by 2 restores it.
+            string report = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f(), 2);
+            string kill = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_375dcabaab7381bde417ce524b7e0ec6267c4bacf();
+            string bossKill = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9caa4415973aeae45f7d7e77851460d2001d3f88f();
+            string named = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91946fed715a67807584b467f890c06344d76d16f();
+            string tagged = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71bcb2fee4c932eea6bb103ae5bb644765549362f();
+            string tagName = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3(tag, true);
+            Assert.Equal(kill + "Walker:2^" + bossKill + "Brute:1^" + named + "Bob:1^" + tagged + tagName + ":1", report);
+
+            // A kill between report and confirm survives the confirm; tags are cleared outright.
+            tally.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(1);
+            tally.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
+            report = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f(), 2);
+            Assert.Equal(kill + "Walker:1", report);
+        }
+
         [Fact]
         public void DigestsAreLowerCaseHexWithEveryByteAsTwoDigits()
         {
             // MD5("abc") holds the byte 0x01, which must come out as "01".
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26("abc"));
             Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610.ALRANOR_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0("abc"));
+        }
+
+        [Fact]
+        public void FingerprintLeavesOutFilesWhoseNameIsNotExpected()
+        {
+            string folder = Path.GetFullPath(Path.Combine(Application.dataPath, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_998b50f0d1e093d850c49a8ff7e08b8c6cad7617f()));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7cc0b3475d2efab140f176c57cfc372055b77a31f()), "renamed");
+            try
+            {
+                ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_7832c36720c16cc12d4fb011bf57fc6b6d11dc55();
+                Assert.True(ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_fb5a6038b4a31340e1ccf41e3d424ae78decb35a());
+                Assert.True(ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_9441e1a2874536522916682aa22ecdc25b900bd8());
+                Assert.Equal(ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_0d7c82ddeef2a8c0efce58fb8d778f79ff491ef9(string.Empty), ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_75b8601bf932c00fa78660941083ea4d074f6b03());
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void FingerprintWithoutItsFolderIsStartedButNeverReady()
+        {
+            string folder = Path.GetFullPath(Path.Combine(Application.dataPath, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_998b50f0d1e093d850c49a8ff7e08b8c6cad7617f()));
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Assert.Throws<DirectoryNotFoundException>(() => ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_7832c36720c16cc12d4fb011bf57fc6b6d11dc55());
+            Assert.True(ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_fb5a6038b4a31340e1ccf41e3d424ae78decb35a());
+            Assert.False(ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab.ALRANOR_9441e1a2874536522916682aa22ecdc25b900bd8());
+        }
+
+        [Fact]
+        public void AreaRectangleIncludesItsEdgesAndAnInvertedOneHoldsNothing()
+        {
+            Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19295bc24fa2dc0d3aa17867e0c2b4894357c34a(0, 10, 0, 5, 10, 5));
+            Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19295bc24fa2dc0d3aa17867e0c2b4894357c34a(0, 10, 0, 5, 0, 0));
+            Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19295bc24fa2dc0d3aa17867e0c2b4894357c34a(0, 10, 0, 5, 11, 5));
+            Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19295bc24fa2dc0d3aa17867e0c2b4894357c34a(10, 0, 0, 5, 5, 2));
+        }
+
+        [Fact]
+        public void ExternalLinkOpensOnlyWhileAllowedLeavingFullScreenAndBlockingTheGrant()
+        {
+            Driver.Reset();
+            Screen.fullScreen = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+            Assert.True(Screen.fullScreen);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
+            Assert.False(Screen.fullScreen);
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+        }
+
+        [Fact]
+        public void PlayerHitComesOffHealthAndCountsAsDamageTakenUnlessThePlayerIsDown()
+        {
+            Driver.Reset();
+            var cache = Driver.Create("cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f(), 1);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf(), 100);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            long takenBefore = ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.damageTaken;
+            // Past the shield (second argument), from no attacker, on the local player.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
+            Assert.Equal("90", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+            Assert.Equal(takenBefore + 10, ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.damageTaken);
+            // A player who is down takes no more hits.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
+            Assert.Equal("90", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
         }
     }
 }

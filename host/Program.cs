@@ -36,7 +36,7 @@ internal static class Program
 
         var scripts = new List<Component>();
         var objects = new List<GameObject>();
-        if (specs.Count == 0) specs.AddRange(Bootstrap);
+        if (specs.Count == 0) foreach (string b in Bootstrap) (b.Contains('=') ? fields : specs).Add(b);
         foreach (string spec in specs)
         {
             string[] named = spec.Split(':');
@@ -84,15 +84,40 @@ internal static class Program
         return 0;
     }
 
-    // The game's first scene is not written; with no script named, the host creates its start-up objects, as the standalone
-    // player's first scene holds them (the web player's first scene, Preloader, only goes on once the caching licence is granted).
-    // "Name:Scripts" names the object by the game's own accessor Name of its strings class, "#Tag:Scripts" tags it.
-    private static readonly string[] Bootstrap = { "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4" };
-
-    private static string ObjectName(string accessor)
+    // The game's first scene is not written; with no script named, the host creates the objects of the standalone player's
+    // first scene (the web player's first scene, Preloader, goes on only once the caching licence is granted): the lock file,
+    // the start-up settings and their log handler, then every object the scene cache (last) finds by name, tag or component.
+    // "Name:Scripts" names the object by the game's own accessor Name of its strings class (else by Name), "#Tag:" tags it too.
+    private static readonly string[] Bootstrap =
     {
-        if (accessor.StartsWith("#")) return accessor.Substring(1);
-        return (string)typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor, Type.EmptyTypes).Invoke(null, null);
+        "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4",
+        "GameBootstrap+IxviNixLog",
+        "enviromentSound:AudioSource+Light",
+        "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera",
+        "MainCamera.enviromentSound=enviromentSound",
+        "ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f:DistChecker",
+        "ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f:PlayerDresser",
+        "ALRANOR_41f600933c69ce22067f1384f539346f8ca65c09f:GlobalPlayerManifest",
+        "ALRANOR_cf6ab7bd845d8910940e0e9913ec9edc60714b91f:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1",
+        "ALRANOR_193e31abba8833a7d1328a26be24fcd58346e005f:GlobalEffectManifest",
+        "ALRANOR_786ddb56ea6dd6ed68cc5113333966ea293286e8f:GlobalExteriorManifest",
+        "ALRANOR_f3807fc84b6f2f1bb69fb8150505a4b8e52f8c8bf:SFSMultiplayer",
+        "ALRANOR_40c1b4c1d0a1601d1d60a2ed97eae990e7f607c4f:SmartFoxHandler+ChatWindow",
+        "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f:ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78",
+        "ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf:ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95",
+        "ALRANOR_8f352f77014a4e831eb95e48ca0098e365e019cff:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a",
+        "ALRANOR_f2a81dfc70408deecdbc122d9f1ed72648f462f4f:HUD",
+        "ALRANOR_65687459b5d524e920adcb63b79ec348fb6b251cf:MusicAI+AudioListener",
+        "ALRANOR_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f:Light",
+        "ALRANOR_70444de1bc6aba94308d2fca0458f4a825d5adabf:",
+        "ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf:ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93",
+        "ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c",
+    };
+
+    private static string ObjectName(string name)
+    {
+        MethodInfo accessor = typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name, Type.EmptyTypes);
+        return accessor == null ? name.TrimStart('#') : (string)accessor.Invoke(null, null);
     }
 
     private static (string, int) Split(string arg)

@@ -54,6 +54,16 @@ public partial class SFSMultiplayer : MonoBehaviour
 	public class InstanceNode
 	{
 		public Hashtable values = new Hashtable();
+		public InstanceNode() { }
+		/// <summary>The row as the scene holds it, written "key:value,key:value".</summary>
+		public InstanceNode(string row)
+		{
+			foreach (string pair in row.Split(','))
+			{
+				int colon = pair.IndexOf(':');
+				if (colon > 0) values[pair.Substring(0, colon)] = pair.Substring(colon + 1);
+			}
+		}
 		public object GetValue(string key) { return values[key]; }
 	}
 
@@ -175,7 +185,9 @@ public partial class SFSMultiplayer : MonoBehaviour
 
 	public virtual void AddToInstanceList(int userId)
 	{
-		if (!UsersInInstance.Contains(userId)) UsersInInstance.Add(userId);
+		if (UsersInInstance.Contains(userId)) return;
+		UsersInInstance.Add(userId);
+		Debug.Log("User " + userId + " is in instance " + instanceID);
 	}
 
 	public virtual void RemoveFromInstanceList(int userId) { UsersInInstance.Remove(userId); }

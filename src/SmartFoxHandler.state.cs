@@ -176,6 +176,15 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	public virtual void ShowNotice(string notice) { SystemMessage(notice); }
 
+	/// <summary>
+	/// Sends the local player's state (built by ALRANOR_4183a5d8's state sync) to the server's extension,
+	/// the last state of a run under its own command.
+	/// </summary>
+	public virtual void SendState(Hashtable state, bool isFinal)
+	{
+		mySmartFox.smartFox.SendXtMessage(SmartStrings.StateExtension, isFinal ? SmartStrings.FinalStateCommand : SmartStrings.StateCommand, state);
+	}
+
 	string getServScriptParamValue(int index)
 	{
 		string[] values = mySmartFox.serverScriptParams;

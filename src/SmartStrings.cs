@@ -8,11 +8,14 @@ using UnityEngine;
 public class SmartStrings
 {
 	const int First = 37087;
-	static string[] texts = new string[21];
+	// Texts 21 and on are built from pool entries 37321 and on.
+	const int More = 37321 - 2 * 21;
+	static string[] texts = new string[24];
 
 	static string Text(int i)
 	{
-		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
+		int at = (i < 21 ? First : More) + 2 * i;
+		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[at], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[at + 1] });
 	}
 
 	public static string ADMIN { get { return Text(0); } }
@@ -37,4 +40,8 @@ public class SmartStrings
 	public static string LeaveKey { get { return Text(18); } }
 	public static string CounterKey { get { return Text(19); } }
 	public static string ReportKey { get { return Text(20); } }
+	// The server extension that takes the player's state, and its commands for a state and for the last one.
+	public static string StateExtension { get { return Text(21); } }
+	public static string StateCommand { get { return Text(22); } }
+	public static string FinalStateCommand { get { return Text(23); } }
 }

@@ -15,6 +15,10 @@ namespace Tests
     //  dotnet run --project host -- SlitherEnemy BoxCollider SphereCollider CapsuleCollider Rigidbody AudioSource "SlitherEnemy.slitherBones=BoxCollider;SphereCollider;CapsuleCollider;Rigidbody;AudioSource" --frames 30
     //  dotnet run --project host -- Core_StatusUI+Image+Text   (updateStatusBar is called by the HUD; the test calls it)
     //  dotnet run --project host -- SkillsTooltip               (tooltip_content_choice is static; the test calls it)
+    //  dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: the object hides)
+    //  dotnet run --project host -- SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy --frames 60
+    //  SecureStore, SecureEventRecord, the season switcher, the HUD objective lines, SlamChanging's effects and the tesla aim assist are called, not
+    //  started by a scene: the tests call them as their callers would.
     public class Scripts5Tests
     {
         [Fact]
@@ -172,6 +176,265 @@ namespace Tests
             Assert.Equal(-20f, SkillsTooltip.increase_to_percentage(0.8f));
             Assert.Equal(20f, SkillsTooltip.increase_to_percentage(0.8f, true));
             Assert.Equal(MathUtil.RoundValue(1100f, 0.25f, 0.5f), SkillsTooltip.increase_to_percentage(12f));
+        }
+            // The store's later commits check the game manager's security checker: a manager must exist (not started).
+        static void Store(string key, object value)
+        {
+            if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance == null)
+            {
+                GameObject hub = new GameObject("Hub");
+                hub.SetActive(false);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            }
+            SecureStore.Set(key, value);
+        }
+
+        [Fact]
+        public void StoreReadsOnlyCommittedValuesAndGivesThemBackUnscaledAndDecoded()
+        {
+            Driver.Reset();
+            Store("s5-ready", 0);
+            SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("s5-count", 41, 0);
+            SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a("s5-name", "north gate", 0);
+            Assert.Equal(Strings.Missing(), SecureStore.Get("s5-count"));
+            SecureStore.Save();
+            Assert.Equal("41", SecureStore.Get("s5-count"));
+            Assert.Equal("north gate", SecureStore.Get("s5-name"));
+            Store("s5-count", 7);
+            Assert.Equal("7", SecureStore.Get("s5-count"));
+        }
+
+        [Fact]
+        public void StoreReportsATamperedEnvironmentOnALaterCommit()
+        {
+            Driver.Reset();
+            Store("s5-first", 1);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports.Clear();
+            // No integrity value, no security checker and no guard object: the commit is reported and aborted.
+            Store("s5-second", 2);
+            Assert.Contains(Strings.AbortReason(), ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports);
+        }
+
+        [Fact]
+        public void SeasonalObjectStaysOnlyInItsSeason()
+        {
+            Driver.Reset();
+            Store(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19960707fcd491d8abd4f35d75be42b0cfcd5d10f(), "winter");
+            GameObject winter = Driver.Create("Snowman");
+            winter.SetActive(false);
+            winter.AddComponent<SeasonalToggle>().seasonToToggleOnFor = "winter";
+            GameObject summer = Driver.Create("Parasol");
+            summer.SetActive(false);
+            summer.AddComponent<SeasonalToggle>().seasonToToggleOnFor = "summer";
+            winter.SetActive(true);
+            summer.SetActive(true);
+            Driver.Run(1);
+            Assert.True(winter.activeSelf);
+            Assert.False(summer.activeSelf);
+        }
+
+        [Fact]
+        public void SeasonTexturesFollowTheStoredSeasonUnlessDefaultsAreForcedAndBiomesWinOverSeasons()
+        {
+            Driver.Reset();
+            GameObject holder = Driver.Create("Seasons", typeof(ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e));
+            var switcher = holder.GetComponent<ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e>();
+            Material road = new Material(Shader.Find("Diffuse"));
+            Texture2D plain = new Texture2D(1, 1), snowy = new Texture2D(1, 1), toxic = new Texture2D(1, 1);
+            switcher.materials = new[] { road };
+            switcher.defaultTextures = new[] { plain };
+            switcher.winterTextures = new[] { snowy };
+            switcher.summerDesertTextures = switcher.scorchingSandsTextures = switcher.halloweenTextures = new Texture2D[1];
+            Store(StringResources.SeasonVariableName(), StringResources.WinterSeason());
+            DistrictManager.biomesEnabled = false;
+            switcher.ApplySeasonTextures(false);
+            Assert.Same(snowy, road.GetTexture(StringResources.MainTextureProperty()));
+            switcher.ApplySeasonTextures(true);
+            Assert.Same(plain, road.GetTexture(StringResources.MainTextureProperty()));
+
+            switcher.biomeMaterials = new[] { road };
+            switcher.toxicBiomeTextures = new[] { toxic };
+            switcher.defaultBiomeTextures = new[] { plain };
+            DistrictManager.biomesEnabled = true;
+            DistrictManager.curDistrict = 3;
+            DistrictManager.biomeByDistrict[3] = 2;
+            switcher.ApplySeasonTextures(false);
+            Assert.Same(toxic, road.GetTexture(StringResources.MainTextureProperty()));
+            DistrictManager.biomesEnabled = false;
+            DistrictManager.biomeByDistrict.Clear();
+        }
+
+        [Fact]
+        public void EventRecordHidesItsPlainFieldsAndGivesTheValuesBack()
+        {
+            SecureEventRecord record = new SecureEventRecord();
+            record.evid = 12; record.nk = 3; record.fn = "raid"; record.rw = true;
+            record.SetText("first blood");
+            record.Protect();
+            Assert.NotEqual(12, record.evid);
+            Assert.Equal(3, record.GetNk());
+            Assert.Equal("raid", record.GetFn());
+            Assert.Equal("first blood", record.GetText());
+            record.Restore();
+            Assert.Equal(12, record.evid);
+            Assert.True(record.rw);
+        }
+
+        [Fact]
+        public void ElectricHitAndTracerComeFromTheLightningPoolsInTheAttributeColours()
+        {
+            Driver.Reset();
+            var pools = Driver.Create("Pools", typeof(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58)).GetComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            GameObject spark = Driver.Create("Spark", typeof(Light));
+            Driver.Create("Sparks", typeof(ParticleSystem)).transform.parent = spark.transform;
+            Driver.Create("Sparks" + Effects.extraHit(), typeof(ParticleSystem)).transform.parent = spark.transform;
+            pools.lightningHitPrefab = spark;
+            pools.lightningHitPool = new System.Collections.Generic.List<GameObject>();
+            pools.lightningHitPoolHolder = Driver.Create("HitHolder");
+            pools.lightningTracerPrefab = Driver.Create("Bolt", typeof(LineController));
+            pools.lightningTracerPool = new System.Collections.Generic.List<GameObject>();
+            pools.lightningTracerPoolHolder = Driver.Create("BoltHolder");
+            SlamChanging effects = Driver.Create("Slam", typeof(SlamChanging)).GetComponent<SlamChanging>();
+
+            // Without an effect type the weapon shows no hit at all.
+            effects.ImpactEffects(new Vector3(5f, 0f, 2f), Vector3.back);
+            Assert.Empty(pools.lightningHitPool);
+
+            effects.wUniqueAttributes[Effects.effectTypeAttr()] = Effects.electricEffect();
+            effects.wUniqueAttributes[Effects.hitStartColorAttrb()] = "1^0^0^1";
+            effects.wUniqueAttributes[Effects.tracerWidthAttr()] = "2";
+            effects.ImpactEffects(new Vector3(5f, 0f, 2f), Vector3.back);
+            GameObject hit = Assert.Single(pools.lightningHitPool);
+            Assert.Equal(new Vector3(5f, 0f, 2f), hit.transform.position);
+            ParticleSystem[] particles = hit.GetComponentsInChildren<ParticleSystem>();
+            Assert.Equal(Color.red, particles.Single(p => !p.gameObject.name.Contains(Effects.extraHit())).startColor);
+            Assert.Equal(effects.HomingTracerEndColor(), particles.Single(p => p.gameObject.name.Contains(Effects.extraHit())).startColor);
+            Assert.Equal(Color.red, hit.GetComponent<Light>().color);
+            Assert.Equal(1.2f, hit.GetComponent<Light>().intensity, 3);
+
+            // A forced electric tracer comes from the lightning tracer pool, placed at its start.
+            effects.TracerEffects(new Vector3(1f, 0f, 1f), new Vector3(0f, 0f, 8f), 8f, null, true);
+            GameObject bolt = Assert.Single(pools.lightningTracerPool);
+            Assert.True(bolt.activeSelf);
+            Assert.Equal(new Vector3(1f, 0f, 1f), bolt.transform.position);
+        }
+
+        // The weapon's tesla chain fired through the aim assist; its first bolt is cut to 2 units by the range
+        // attribute, so it ends in a miss whose impact puff shows where the chain was aimed.
+        static Vector3 TeslaMissPoint(Vector3 targetAt)
+        {
+            Driver.Reset();
+            var pools = Driver.Create("Pools", typeof(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58)).GetComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.InitializePoolHolders();
+            pools.gunSmokePrefab = Driver.Create("Puff");
+            pools.gunSmokePool = new System.Collections.Generic.List<GameObject>();
+            pools.gunSmokePoolHolder = Driver.Create("PuffHolder");
+            pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+            GameObject target = Driver.Create("Target", typeof(BoxCollider));
+            target.layer = 12;
+            target.transform.position = targetAt;
+            var weapon = Driver.Create("Tesla", typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)).GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            weapon.gNozz = Driver.Create("Nozzle");
+            weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = weapon.gNozz;
+            weapon.wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f608528dc4ac75ca6060a3a24312a368d5a55035f()] = "2";
+            weapon.FireWithAimAssist(Vector3.forward, 10f, 1f, 0, 0, 20f, 0, ~0, 0);
+            return Assert.Single(pools.gunSmokePool).transform.position;
+        }
+
+        [Fact]
+        public void TeslaChainIsAimedAtTheNearestVisibleTargetInFrontOnly()
+        {
+            // A target 37 degrees to the right pulls the chain onto it: 2 units along (0.6, 0.8).
+            Vector3 assisted = TeslaMissPoint(new Vector3(3f, 0f, 4f));
+            Assert.InRange(assisted.x, 1.15f, 1.25f);
+            Assert.InRange(assisted.z, 1.55f, 1.65f);
+            // A target behind the nozzle is ignored: the chain goes straight ahead.
+            Vector3 straight = TeslaMissPoint(new Vector3(0f, 0f, -5f));
+            Assert.InRange(straight.x, -0.05f, 0.05f);
+            Assert.InRange(straight.z, 1.95f, 2.05f);
+        }
+
+        [Fact]
+        public void SeekerTurnsItsProjectileTowardsTheNearestVisibleEnemy()
+        {
+            Driver.Reset();
+            GameObject enemy = Driver.Create("Zed", typeof(BoxCollider), typeof(EnemyStats));
+            enemy.layer = 17;
+            enemy.transform.position = new Vector3(3f, 0f, 3f);
+            GameObject seeker = Driver.Create("Seeker", typeof(SphereCollider), typeof(ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21), typeof(SteerTowardsEnemy));
+            var projectile = seeker.GetComponent<ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21>();
+            seeker.GetComponent<SteerTowardsEnemy>().seekerVisualTransform = seeker.transform;
+            // Launched as its weapon launches it (the weapon itself not started).
+            GameObject gun = new GameObject("Gun");
+            gun.SetActive(false);
+            var weapon = gun.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            var none = new System.Collections.Generic.Dictionary<string, string>();
+            projectile.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 20f, Vector3.zero, none, string.Empty, weapon, 0, none, 0f, 0, 0f);
+            Driver.Run(3);
+            Assert.True(projectile.projectileMoveDirection.x > 0.05f);
+            Assert.True(seeker.transform.rotation.eulerAngles.y > 1f);
+        }
+
+        [Fact]
+        public void SeekerLeavesAGhostOnEveryDisableButTheFirst()
+        {
+            Driver.Reset();
+            GameObject seeker = Driver.Create("Seeker", typeof(SphereCollider), typeof(ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21), typeof(SteerTowardsEnemy));
+            seeker.GetComponent<SteerTowardsEnemy>().seekerVisualTransform = seeker.transform;
+            Driver.Run(1);
+            seeker.SetActive(false);
+            Assert.Null(GameObject.Find("Ghost"));
+            seeker.SetActive(true);
+            seeker.SetActive(false);
+            Assert.NotNull(GameObject.Find("Ghost"));
+            Driver.Run(40);
+            Assert.Null(GameObject.Find("Ghost"));
+        }
+
+        [Fact]
+        public void ObjectiveLinesListNamedObjectivesInOrderAndMarkFinishedOnesGreen()
+        {
+            Driver.Reset();
+            Store(ObjectiveKey.Count, 2);
+            Store(ObjectiveKey.FirstName, string.Empty);
+            Store(ObjectiveKey.SecondName, "Barricade");
+            Store(ObjectiveKey.SecondGoal, 5);
+            Store(ObjectiveKey.SecondProgress, 7);
+            Store(ObjectiveKey.ThirdName, "Scavenge");
+            Store(ObjectiveKey.ThirdGoal, 4);
+            Store(ObjectiveKey.ThirdProgress, 1);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdateObjectiveTexts();
+            string[] lines = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de;
+            Color[] colours = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605;
+            Assert.Equal("Barricade" + TextUtility.GetOpening() + "5/5)", lines[0]);
+            Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green, colours[0]);
+            Assert.Equal("Scavenge" + TextUtility.GetOpening() + "1/4)", lines[1]);
+            Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_yellow, colours[1]);
+            Assert.Equal(string.Empty, lines[2]);
+        }
+
+        // Stands for the HUD's OnGUI, from which the panel is drawn.
+        class StatusPanelCaller : MonoBehaviour
+        {
+            public Texture2D icon = new Texture2D(64, 64);
+            void OnGUI()
+            {
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawUnitStatus(new Vector3(10f, 10f, 0f), icon, new Vector2(2f, 2f), Color.cyan, "Sniper Bob", 45, 60, 75f);
+            }
+        }
+
+        [Fact]
+        public void UnitStatusPanelShowsTheNameAndCurrentMaximumAndPercent()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("Hub");
+            hub.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            Driver.Create("Panel", typeof(StatusPanelCaller));
+            Driver.Run(1);
+            string format = TextUtility.GetNumberFormat();
+            Assert.Contains("Sniper Bob", Driver.ScreenText);
+            Assert.Contains(TextUtility.Concat(45.ToString(format), TextUtility.GetSeparator(), 60.ToString(format), TextUtility.GetOpening(), 75f.ToString(format), TextUtility.GetClosing()), Driver.ScreenText);
         }
     }
 }

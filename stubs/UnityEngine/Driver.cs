@@ -71,7 +71,7 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Color "r,g,b[,a]", scene objects by name.</summary>
+        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
         public static void SetField(object target, string field, string value)
         {
             Type t = target.GetType();
@@ -95,6 +95,7 @@ namespace UnityEngine
             if (type == typeof(Vector2)) return new Vector2(n[0], n[1]);
             if (type == typeof(Vector3)) return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
             if (type == typeof(Color)) return new Color(n[0], n[1], n[2], n.Length > 3 ? n[3] : 1f);
+            if (type.GetConstructor(new[] { typeof(string) }) is ConstructorInfo fromText) return fromText.Invoke(new object[] { s });
             return Convert.ChangeType(s, type, inv);
         }
 

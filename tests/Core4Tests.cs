@@ -1,0 +1,353 @@
+using System;
+using System.Collections;
+using System.IO;
+using UnityEngine;
+using Xunit;
+using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+
+namespace Tests
+{
+    // Part core4 (the global state ALRANOR_4183a5d8 and SmartFoxHandler have their own files). Each job and what starts it:
+    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, with its two sound children found by hidden
+    //    names, so the test builds that object (closest host command, without the children:
+    //    dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody)
+    //  profile store ALRANOR_6261e6d1: static; GameStarter.StartGame selects the profile (SetUserKey) first; the test does
+    //  main-loop timers ALRANOR_62751b5b: the web bridge ALRANOR_993021ff's StartGame starts them (a page message), the test
+    //    starts StartGame as it does (the object: dotnet run --project host -- ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)
+    //  roster ALRANOR_6fdf1066: static; the world loader moves the placed NPCs into slots (A_9645de48), the weapons ask the
+    //    PvP rule (A_189903f0), the main loop counts the timers down (A_bd57cb78)
+    //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake, leave it on OnDestroy:
+    //    dotnet run --project host -- ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e --frames 1
+    //  corpse ALRANOR_bc593618: dotnet run --project host -- "#Body:MeshRenderer" "#Bone1:Rigidbody+BoxCollider"
+    //    ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.body=Body
+    //    ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Bone1 --frames 600   (settles, fades, is destroyed)
+    //  exterior catalogue: dotnet run --project host -- "#Box:Transform" GlobalExteriorManifest GlobalExteriorManifest.easter26_seasonalBox=Box
+    //  HUD: dotnet run --project host -- HUD --frames 3 needs the scene cache's connection; the test sets the cache up
+    //    (idle switch after 120 s in a menu, texture download from WWW_ROOT)
+    public class Core4Tests
+    {
+        static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Cache()
+        {
+            GameObject go = new GameObject("cache");
+            go.SetActive(false);
+            var cache = go.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            return cache;
+        }
+
+        static GameObject Child(GameObject parent, string name, params Type[] scripts)
+        {
+            GameObject child = new GameObject(name, scripts);
+            child.transform.parent = parent.transform;
+            return child;
+        }
+
+        [Fact]
+        public void MovementSetUpProtectsTheSpeedsAndItsSelfCheckPassesUntilASpeedIsChanged()
+        {
+            Driver.Reset();
+            Cache();
+            GameObject go = new GameObject("player");
+            go.SetActive(false);
+            Child(go, Names.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), typeof(AudioSource));
+            Child(go, Names.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff(), typeof(AudioSource));
+            Child(go, "Scaler");
+            Child(go.transform.Find("Scaler").gameObject, "Foot", typeof(AudioSource));
+            go.AddComponent<Rigidbody>();
+            go.AddComponent<BoxCollider>();
+            go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            var mover = go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            go.SetActive(true);
+            Driver.Run(1);
+            Assert.Same(go.GetComponent<Rigidbody>(), mover.playerRigidBody);
+            Assert.Same(go.GetComponent<BoxCollider>(), mover.playerCollider);
+            Assert.Equal(3f, mover.ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+            Assert.Equal(5f, mover.ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+            Driver.Run(60 * 5 + 1);
+            Assert.DoesNotContain(Driver.Log, line => line.Contains("SF "));
+            // A speed written around the protection no longer matches its shadow: the next 5 s check reports it.
+            mover.hidden_walkSpeed = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(9f);
+            Driver.Run(60 * 5);
+            Assert.Contains(Driver.Log, line => line.Contains("SF ") && line.EndsWith(" 1"));
+        }
+
+        [Fact]
+        public void ProfileStoreKeepsValuesPerProfileAndWipesAProfileWhoseHashNoLongerMatches()
+        {
+            Driver.Reset();
+            PlayerPrefs.DeleteAll();
+            string counted = Names.ALRANOR_629f149bbce09ef4dd0f0dc7d63c1b24bbe80d90f();
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da("volume", 7);
+            Assert.True(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb(counted, 5, true));
+            Assert.Equal(5, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("bob");
+            Assert.Equal(-1, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
+            // A global setting ignores the profile.
+            Assert.Equal(7, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_6ce581348009f83f90c17c6bbf3848ba931b3c4e("volume"));
+
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
+            PlayerPrefs.SetInt(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0("alice$", counted), 500);
+            Assert.Equal(-1, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
+        }
+
+        [Fact]
+        public void AChangedGameVersionWipesEveryStoredPreference()
+        {
+            Driver.Reset();
+            PlayerPrefs.DeleteAll();
+            PlayerPrefs.SetString(Names.ALRANOR_a3fb602858a173d5d2758fb3254be6aab25ec181f(), "old");
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da("volume", 7);
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
+            Assert.Equal(-1, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_6ce581348009f83f90c17c6bbf3848ba931b3c4e("volume"));
+            Assert.Equal(Names.ALRANOR_b0c902dfc9c9af6b3e156886ba44586887e4c965f(), PlayerPrefs.GetString(Names.ALRANOR_a3fb602858a173d5d2758fb3254be6aab25ec181f()));
+        }
+
+        [Fact]
+        public void TheMainLoopsCountdownLowersTheStoredCountEvery120SecondsAndStopsAtZero()
+        {
+            Driver.Reset();
+            Cache();
+            float frame = Driver.DeltaTime;
+            Driver.DeltaTime = 0.5f;
+            try
+            {
+                string count = Names.ALRANOR_a9becb9b2e93bc547ec559558c2b5717fc5d2d86f();
+                SecureStore.Set(Names.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 0);
+                SecureStore.Set(count, 1);
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+                var loop = Driver.Create("loop", typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+                loop.StartCoroutine(loop.StartGame());
+                Driver.Run(2);
+                Assert.Equal("1", loop.GetStage());
+                Driver.Run(240);
+                Assert.Equal("0", SecureStore.Get(count));
+                Driver.Run(240);
+                Assert.Equal("0", SecureStore.Get(count));
+            }
+            finally { Driver.DeltaTime = frame; }
+        }
+
+        [Fact]
+        public void TheRosterMovesAPlacedNpcIntoTheFirstFreeSlotFromTwenty()
+        {
+            Driver.Reset();
+            var cache = Cache();
+            GameObject manifest = new GameObject("manifest");
+            manifest.SetActive(false);
+            cache.cached_globalPlayerManifest = manifest.AddComponent<GlobalPlayerManifest>();
+            cache.cached_globalPlayerManifest.mainPlayerPrefab = new GameObject("prefab");
+            GameObject[] slots = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
+            Array.Clear(slots, 20, 10);
+            slots[20] = new GameObject("taken");
+            NpcScript.list.Clear();
+            GameObject placed = Driver.Create("npc", typeof(NpcScript));
+            placed.transform.position = new Vector3(40, 3, 60);
+            placed.transform.rotation = Quaternion.AngleAxis(30, Vector3.up);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c();
+            Driver.Run(1);
+            Assert.Equal(new Vector3(40, 0, 60), slots[21].transform.position);
+            Assert.Equal(30f, slots[21].transform.eulerAngles.y, 3);
+            Assert.True(placed == null);
+            Array.Clear(slots, 20, 10);
+        }
+
+        [Fact]
+        public void PvpAllowsAnAttackOnAnAttackerABanditOrAPlayerWhoseSidesBothOptedIn()
+        {
+            Driver.Reset();
+            GameObject go = new GameObject("other");
+            go.SetActive(false);
+            var other = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            other.playerNum = 5;
+            bool[] downed = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b;
+            downed[5] = false;
+            other.pvpStatus = 2;
+            Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(other, 2, 0));
+            Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(other, 1, 0));
+            downed[5] = true;
+            Assert.False(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(other, 2, 0));
+            other.pvpStatus = 1;
+            Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(other, 0, 0));
+            other.pvpStatus = 0;
+            other.isABandit = true;
+            Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(other, 0, 0));
+            downed[5] = false;
+        }
+
+        [Fact]
+        public void RosterTimersCountDownAndDropAtZero()
+        {
+            Hashtable timers = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad;
+            timers.Clear();
+            timers["a"] = 2;
+            timers["b"] = 1;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_bd57cb7872bacc45e48566698d8e6491e5e40d0c();
+            Assert.Equal(1, timers["a"]);
+            Assert.False(timers.ContainsKey("b"));
+            timers.Clear();
+        }
+
+        [Fact]
+        public void PlacedObjectsJoinTheRegistryOnAwakeAndLeaveItWhenDestroyed()
+        {
+            Driver.Reset();
+            var markers = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
+            var exits = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
+            GameObject marker = Driver.Create("marker", typeof(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad));
+            GameObject exit = Driver.Create("exit", typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
+            Assert.Contains(marker.GetComponent<ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad>(), markers);
+            Assert.Contains(exit.GetComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>(), exits);
+            int count = markers.Count;
+            UnityEngine.Object.Destroy(marker);
+            UnityEngine.Object.Destroy(exit);
+            Driver.Run(1);
+            Assert.Equal(count - 1, markers.Count);
+            Assert.DoesNotContain(exits, e => e == null);
+        }
+
+        static ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Corpse(out Rigidbody bone)
+        {
+            Driver.Reset();
+            GameObject body = Driver.Create("body", typeof(MeshRenderer));
+            bone = Driver.Create("bone", typeof(Rigidbody), typeof(BoxCollider)).GetComponent<Rigidbody>();
+            bone.mass = 2;
+            GameObject go = new GameObject("corpse");
+            go.SetActive(false);
+            var corpse = go.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+            corpse.body = body;
+            corpse.bones.Add(bone);
+            go.SetActive(true);
+            return corpse;
+        }
+
+        [Fact]
+        public void AnUnnamedCorpseFallsForOneAndAHalfSecondsThenFreezesFadesAndIsDestroyed()
+        {
+            LabGraOpts.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
+            var corpse = Corpse(out Rigidbody bone);
+            Driver.Run(1);
+            Assert.Equal(10f, bone.mass);
+            Assert.True(bone.useGravity && !bone.isKinematic);
+            Driver.Run(90);
+            Assert.True(bone.isKinematic && bone.GetComponent<Collider>().isTrigger);
+            Driver.Run(600);
+            Assert.True(corpse == null);
+        }
+
+        [Fact]
+        public void TheCorpseCountOfANameDropsOnceAndNeverBelowZero()
+        {
+            var corpse = Corpse(out Rigidbody bone);
+            corpse.ALRANOR_e1474f9b35ad377c4f787314444e50025e2fe386 = "zed";
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4["zed"] = 2;
+            corpse.ALRANOR_96b1d69f403d98b0d1eaef6fb23dc45a580ede57();
+            Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_3f072f0b456d2824e9841fb49f925f9a231482f4["zed"]);
+            corpse.ALRANOR_93bdb494774624749886fddce160c9debbadd104();
+            Assert.Equal(9999f, bone.mass);
+            Assert.False(bone.useGravity);
+        }
+
+        [Fact]
+        public void TheExteriorCatalogueKeysItsSeasonalBoxesByEvent()
+        {
+            Driver.Reset();
+            GameObject box = new GameObject("box");
+            GameObject go = new GameObject("manifest");
+            go.SetActive(false);
+            var manifest = go.AddComponent<GlobalExteriorManifest>();
+            manifest.easter26_seasonalBox = box;
+            go.SetActive(true);
+            Assert.Same(box, manifest.ALRANOR_77fbf362156cf56cf37a106cd3e349108ac869a0[SeasonKeys.Easter26()]);
+            Assert.Equal(14, manifest.prefabs.Count);
+        }
+
+        static SFSMultiplayer OnlineHud(out HUD hud)
+        {
+            Driver.Reset();
+            var cache = Cache();
+            GameObject net = new GameObject("net");
+            net.SetActive(false);
+            SFSMultiplayer mp = net.AddComponent<SFSMultiplayer>();
+            cache.cached_sfsMultiplayer = mp;
+            cache.cached_sfsHandler = net.AddComponent<SmartFoxHandler>();
+            mp.isConnected = true;
+            mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+            hud = Driver.Create("hud", typeof(HUD)).GetComponent<HUD>();
+            return mp;
+        }
+
+        [Fact]
+        public void TwoIdleMinutesInAMenuOnlineSwitchToSinglePlayerAndDisconnect()
+        {
+            PlayerPrefs.DeleteAll();
+            SFSMultiplayer mp = OnlineHud(out HUD hud);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 1;
+            try
+            {
+                Driver.Run(60 * 119);
+                Assert.False(mp.singlePlayerOn);
+                Driver.Run(60 + 2);
+                Assert.True(mp.singlePlayerOn);
+                Assert.True(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.singlePlayerIsOn);
+                Assert.Null(mp.smartFox);
+                Assert.True(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.GetBool(Keys.SinglePlayerKey(), false));
+            }
+            finally { ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 0; }
+        }
+
+        [Fact]
+        public void APrivateInstanceIsNeverSwitchedAndWithNoMenuTheIdleTimeStartsAgain()
+        {
+            SFSMultiplayer mp = OnlineHud(out HUD hud);
+            mp.privateInstanceKeyword = "friends";
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 1;
+            try
+            {
+                Driver.Run(60 * 125);
+                Assert.False(mp.singlePlayerOn);
+                mp.privateInstanceKeyword = string.Empty;
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 0;
+                Driver.Run(60 * 100);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 1;
+                Driver.Run(60 * 100);
+                Assert.False(mp.singlePlayerOn);
+            }
+            finally { ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461 = 0; }
+        }
+
+        [Fact]
+        public void ATextureIsDownloadedIntoTheTextureAndCachedUnderItsKey()
+        {
+            SFSMultiplayer mp = OnlineHud(out HUD hud);
+            string root = Path.Combine(Path.GetTempPath(), "core4-www-" + Guid.NewGuid().ToString("N"));
+            string url = ServerApi.BuildTextureUrl(GameConfig.serverUrl, ServerApi.GetSessionToken(), "face", ServerApi.GetPlatform(), GameConfig.gameVersion.ToString());
+            string file = Path.Combine(root, url.Split('?')[0].TrimStart('/'));
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllBytes(file, new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 8, 0, 0, 0, 4 });
+            string before = Environment.GetEnvironmentVariable("WWW_ROOT");
+            Environment.SetEnvironmentVariable("WWW_ROOT", root);
+            try
+            {
+                Texture2D texture = new Texture2D(1, 1);
+                hud.StartCoroutine(hud.LoadTexture(texture, "face"));
+                Driver.Run(3);
+                Assert.Equal(8, texture.width);
+                Assert.Same(texture, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.textureCache["face"]);
+                Texture2D missing = new Texture2D(1, 1);
+                hud.StartCoroutine(hud.LoadTexture(missing, "gone"));
+                Driver.Run(3);
+                Assert.Equal(1, missing.width);
+                Assert.False(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.textureCache.ContainsKey("gone"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WWW_ROOT", before);
+                Directory.Delete(root, true);
+            }
+        }
+    }
+}

@@ -101,10 +101,10 @@ namespace Tests
             return weapon;
         }
 
-        static ZedScript Enemy(float x, string tag)
+        static ZedScript Enemy(float x)
         {
             GameObject go = Driver.Create("enemy" + x, typeof(BoxCollider), typeof(ZedScript));
-            go.tag = tag;
+            go.tag = Names.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
             go.transform.position = new Vector3(x, 0f, 0f);
             var enemy = go.GetComponent<ZedScript>();
             enemy.health = Guard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100f);
@@ -123,7 +123,7 @@ namespace Tests
         public void ShotGoesOnToTheTaggedEnemyBehindThroughTheWeaponsHit()
         {
             var weapon = Weapon();
-            var enemy = Enemy(5f, Names.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf());
+            var enemy = Enemy(5f);
             Penetrate(weapon);
             Assert.Equal(70f, Health(enemy));
             Assert.Equal(1, weapon.slotHits[weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]);
@@ -133,7 +133,7 @@ namespace Tests
         public void ShotSkipsTheShotLayersButStopsAtAnUntaggedObjectAndAfterNineUnits()
         {
             var weapon = Weapon();
-            var enemy = Enemy(5f, Names.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf());
+            var enemy = Enemy(5f);
             Driver.Create("ignored", typeof(BoxCollider)).transform.position = new Vector3(2f, 0f, 0f);
             GameObject.Find("ignored").layer = 14;
             Penetrate(weapon);
@@ -143,7 +143,7 @@ namespace Tests
             Penetrate(weapon);
             Assert.Equal(70f, Health(enemy));
             UnityEngine.Object.DestroyImmediate(wall);
-            var far = Enemy(9.8f, Names.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf());
+            var far = Enemy(9.8f);
             enemy.transform.position = new Vector3(0f, 50f, 0f);
             Penetrate(weapon);
             Assert.Equal(100f, Health(far));

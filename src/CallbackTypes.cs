@@ -8,11 +8,14 @@ using UnityEngine;
 public class CallbackTypes
 {
 	const int First = 37053;
-	static string[] texts = new string[17];
+	// Texts 17 and on are built from pool entries 37327 and on.
+	const int More = 37327 - 2 * 17;
+	static string[] texts = new string[18];
 
 	static string Text(int i)
 	{
-		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
+		int at = (i < 17 ? First : More) + 2 * i;
+		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[at], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[at + 1] });
 	}
 
 	public static string Connection() { return Text(0); }
@@ -32,4 +35,5 @@ public class CallbackTypes
 	public static string ObjectReceived() { return Text(14); }
 	public static string UserLeaveRoom() { return Text(15); }
 	public static string UserEnterRoom() { return Text(16); }
+	public static string RoomVariablesUpdate() { return Text(17); }
 }

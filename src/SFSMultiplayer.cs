@@ -103,6 +103,7 @@ public partial class SFSMultiplayer : MonoBehaviour
 		client.onCreateRoomError = error => Queue(CallbackTypes.CreateRoomError(), h => h.callbackError = error);
 		client.onRoomLeft = id => Queue(CallbackTypes.RoomLeft(), h => h.callbackRoomId = id);
 		client.onUserVariablesUpdate = (user, changed) => Queue(CallbackTypes.UserVariablesUpdate(), h => h.callbackSender = user);
+		client.onRoomVariablesUpdate = (room, changed) => Queue(CallbackTypes.RoomVariablesUpdate(), h => { h.callbackRoom = room; h.callbackRoomId = room.GetId(); });
 		client.onPublicMessage = (message, user, roomId) => Queue(CallbackTypes.PublicMessage(), h => { h.callbackMessage = message; h.callbackSender = user; h.callbackRoomId = roomId; });
 		client.onAdminMessage = message => Queue(CallbackTypes.AdminMessage(), h => h.callbackMessage = message);
 		client.onModeratorMessage = (message, user) => Queue(CallbackTypes.ModeratorMessage(), h => { h.callbackMessage = message; h.callbackSender = user; });

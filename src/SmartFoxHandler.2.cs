@@ -122,6 +122,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 				{
 					HandleUserEnterRoom (cbData.callbackRoomId, cbData.callbackSender);
 				}
+				else if (callbackType == CallbackTypes.RoomVariablesUpdate ()) 
+				{
+					HandleBarricadeUpdate (cbData.callbackRoom.GetVariables (), cbData.callbackRoomId);
+				}
 			}
 		}
 	}

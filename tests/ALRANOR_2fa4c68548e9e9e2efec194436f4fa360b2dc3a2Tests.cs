@@ -1,5 +1,3 @@
-// PENDING (r3): goes to tests/ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests.cs once the enemy roster and the hub
-// tangle (ALRANOR_061ce231, ALRANOR_c32d4bdf, ALRANOR_805b70e8, ...) are in the build; not compiled yet.
 using System.Linq;
 using UnityEngine;
 using Xunit;

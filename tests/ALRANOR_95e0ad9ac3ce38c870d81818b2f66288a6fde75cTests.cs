@@ -1,0 +1,213 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using Hub = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
+using Roster = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
+using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
+
+namespace Tests
+{
+    // Part core1, the HUD class ALRANOR_95e0ad9a: its screens are drawn by its driver HUD (HUD.OnGUI calls them each
+    // frame), which reads the session from the scene cache ALRANOR_061ce231. The start builds that scene, HUD included:
+    //  dotnet run --project host -- --frames 5
+    // The screens open on buttons named by the strings class (CameraCtrl's menu button, the inventory link of
+    // ALRANOR_993021ff, the pause menu's buttons), so they are opened here as those callers open them; the cache holds only
+    // the camera, the connection and the player the screens read; the store keys come from the strings class.
+    public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
+    {
+        static Hub Scene()
+        {
+            Driver.Reset();
+            Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            GameObject holder = new GameObject("Hub");
+            holder.SetActive(false);
+            Hub hub = holder.AddComponent<Hub>();
+            Hub.instance = hub;
+            hub.cached_sfsMultiplayer = holder.AddComponent<SFSMultiplayer>();
+            hub.cached_mainCamera = new GameObject("Camera", typeof(Camera)).GetComponent<Camera>();
+            hub.cached_player0 = new GameObject("Player", typeof(Rigidbody));
+            return hub;
+        }
+
+        static HUD Driven()
+        {
+            GameObject go = new GameObject("HUD");
+            go.SetActive(false);
+            HUD hud = go.AddComponent<HUD>();
+            hud.mapPrefab = new GameObject("Map", typeof(MeshRenderer));
+            hud.mapMarkerPrefab = new GameObject("Marker", typeof(MeshRenderer));
+            hud.mapMPMarkerPrefab = new GameObject("OtherMarker", typeof(MeshRenderer));
+            go.SetActive(true);
+            return hud;
+        }
+
+        static void Store(string key, object value)
+        {
+            SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, value.ToString(), null);
+        }
+
+        static string Slot(string prefix, int i, string field)
+        {
+            return prefix + i + field;
+        }
+
+        [Fact]
+        public void FreeSlotsAreCountedAndOpeningTheInventoryPinsThePlayerBehindThePopupNotice()
+        {
+            Hub hub = Scene();
+            Driven();
+            string slots = Names.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), id = Names.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af();
+            Store(Names.ALRANOR_a76a30a0e760e47f30bbd357ed8a523a17b27997f(), 4);
+            Store(Slot(slots, 1, id), string.Empty);
+            Store(Slot(slots, 2, id), string.Empty);
+            Store(Slot(slots, 3, id), 7);
+            Store(Names.ALRANOR_bb8269a66fe589f12f951337cf040f6a937d3e69f(), -2);
+            SecureStore.Save();
+            Hud.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9();
+            Assert.Equal(2, Hud.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41);
+            Assert.Equal("4", Hud.ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f);
+            Assert.Equal("50", Hud.ALRANOR_911aed442568982218773dca1ad2b6e1c9f3b6e8);
+
+            Hud.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
+            Hud.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850();
+            Assert.Equal(0, Hud.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b);
+            Assert.Equal(99999f, hub.cached_player0.GetComponent<Rigidbody>().mass);
+            Driver.Run(1);
+            Assert.Contains(Names.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(), string.Join("\n", Driver.ScreenText));
+            Driver.ClickAt(Names.ALRANOR_aed15a67ff0c5b82c5107a72c38046a07f5a0ad6f(), Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.Equal(1, Hud.ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a);
+            Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            Driver.Run(1);
+            Assert.DoesNotContain(Names.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff(), string.Join("\n", Driver.ScreenText));
+        }
+
+        [Fact]
+        public void ASpeechCaptionShowsAboveANearbySpeakerUntilItsTimeRunsOut()
+        {
+            Hub hub = Scene();
+            Driven();
+            GameObject speaker = new GameObject("Speaker");
+            speaker.transform.position = new Vector3(5f, 0f, 5f);
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = speaker;
+            GameObject far = new GameObject("Far");
+            far.transform.position = new Vector3(40f, 0f, 5f);
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = far;
+            // With the HUD hidden (no name tags, which read the players' status) the captions still show.
+            Hud.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(true);
+            Hud.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(2, "come over here!");
+            Hud.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(3, "too far away");
+            Assert.Equal(6f, Hud.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[2]);
+            Driver.Run(1);
+            string screen = string.Join("\n", Driver.ScreenText);
+            Assert.Contains("come over here!", screen);
+            Assert.DoesNotContain("too far away", screen);
+            Driver.Run(350);
+            Assert.Contains("come over here!", string.Join("\n", Driver.ScreenText));
+            Driver.Run(15);
+            Assert.DoesNotContain("come over here!", string.Join("\n", Driver.ScreenText));
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = null;
+            Hud.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(false);
+        }
+
+        [Fact]
+        public void ThePauseMenuOpensTheStatsScreenWhichListsOnlyTheActiveBonuses()
+        {
+            Scene();
+            Driven();
+            Hud.ALRANOR_9ecba94752dd0132dc90a48784e7bdcf4fc88fac();
+            Driver.Run(1);
+            Assert.Contains(Names.ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df(), Driver.ScreenText.Select(l => l.Trim('[', ']')));
+            Hud.ALRANOR_60481378244711afca0021689717891cb8c2a8a9 = 1.5f;
+            Hud.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a = "bonus one";
+            Hud.ALRANOR_2b4015e5301098471270e8ad6dee76ec73593e70 = 1f;
+            Hud.ALRANOR_73b16fe61782324b4b51eb17f61d099c898ca68a = "bonus two";
+            Driver.ClickAt(Names.ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df(), Driver.Frame + 1);
+            Driver.Run(2);
+            Hud.ALRANOR_60481378244711afca0021689717891cb8c2a8a9 = 1f;
+            Assert.Equal(0, Hud.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b);
+            Assert.Equal(1, Hud.ALRANOR_31b3a0afc82633c727d43789d40282828389f461);
+            Assert.Contains("bonus one", Driver.ScreenText);
+            Assert.DoesNotContain("bonus two", Driver.ScreenText);
+            // The menu key closes what is open.
+            Hud.ALRANOR_9ecba94752dd0132dc90a48784e7bdcf4fc88fac();
+            Driver.Run(1);
+            Assert.DoesNotContain("bonus one", Driver.ScreenText);
+        }
+
+        [Fact]
+        public void SettingsAreAppliedAndSavedToTheProfileAndTheRoundEndsOnce()
+        {
+            Hub hub = Scene();
+            hub.cached_mainCameraNoiseEffect = hub.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
+            Hud.SetVSync(true);
+            Hud.SetTargetFrameRate(30);
+            Hud.SetVolume(0f);
+            Hud.SetNoiseEffect(false);
+            LabGraOpts.qualityLevel = 2;
+            Hud.SetBrightness(0.005f);
+            LabGraOpts.qualityLevel = 3;
+            Assert.Equal(1, QualitySettings.vSyncCount);
+            Assert.Equal(30, Application.targetFrameRate);
+            Assert.Equal(0.01f, AudioListener.volume);
+            Assert.False(hub.cached_mainCameraNoiseEffect.enabled);
+            Assert.Equal(new Color(0.05f, 0.05f, 0.05f, 1f), RenderSettings.ambientLight);
+            Assert.Equal(0.01f, Prefs.ALRANOR_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(Names.ALRANOR_4fab5c3acf43a2b0fa74c97a6ca10b34e8c81d05f()));
+            Assert.Equal(30, Prefs.ALRANOR_6ce581348009f83f90c17c6bbf3848ba931b3c4e(Names.ALRANOR_f39fb8d792ed01055268959bc357234e270adc76f()));
+
+            Hud.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+            Hud.Finish();
+            Assert.Equal(99999f, hub.cached_player0.GetComponent<Rigidbody>().mass);
+            Assert.Equal(1, Hud.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e);
+            hub.cached_player0.GetComponent<Rigidbody>().mass = 1f;
+            Hud.Finish();
+            Assert.Equal(1f, hub.cached_player0.GetComponent<Rigidbody>().mass);
+        }
+
+        [Fact]
+        public void TheMinimapIsBuiltAtStartAndEachPlayerGetsOneMarkerThatFollowsIt()
+        {
+            Scene();
+            Driven();
+            Camera map = Hud.ALRANOR_c8536d97353b87bc463b1918a3d5a87f802d2aaf;
+            Assert.True(map.orthographic);
+            Assert.Equal(new Vector3(10000f, 10005f, 10000f), map.transform.position);
+            GameObject other = new GameObject("Other");
+            other.transform.position = new Vector3(50f, 0f, 60f);
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = other;
+            Roster.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
+            Hud.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+            GameObject marker = Roster.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2];
+            Hud.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3(2);
+            Assert.Same(marker, Roster.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2]);
+            Assert.StartsWith("OtherMarker", marker.name);
+            Driver.Run(1);
+            Assert.Equal(9949f, marker.transform.position.x);
+            Assert.Equal(9960f, marker.transform.position.z);
+            UnityEngine.Object.Destroy(other);
+            Driver.Run(2);
+            Roster.ALRANOR_73a94f235fddaec6d7792b590933c152236d81eb[2] = null;
+            Assert.True(marker == null);
+        }
+
+        [Fact]
+        public void HelpersGiveTheChangeItsColourAndSignAndTheCheckboxRowFlipsOnAClick()
+        {
+            Assert.Equal(0f, Hud.GetPercentageChange(0.8f, false));
+            Assert.Equal(-9900f, Hud.GetPercentageChange(100f, true));
+            Assert.Equal(Hud.Colour_status_red, Hud.GetStatusColour(0f));
+            Assert.Equal(Hud.Colour_status_green, Hud.GetStatusColour(0.5f));
+            Assert.Equal("-", Hud.GetSign(0f));
+            Assert.Equal("+", Hud.GetSign(3f));
+            Driver.Reset();
+            Driver.ClickAt("[ ]", 1);
+            Driver.Run(1);
+            Assert.True(Hud.ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(new Vector3(300f, 24f, 0f), "Sound", false));
+            Assert.False(Hud.ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(new Vector3(300f, 24f, 0f), "Sound", false));
+        }
+    }
+}

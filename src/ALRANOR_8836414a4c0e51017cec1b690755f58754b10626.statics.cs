@@ -12,6 +12,6 @@ public partial class ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
     public static int[] ALRANOR_560579669cb9d23b541e1220be531652f273f5c9 { get { return GameUtility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9; } }
     public static int ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 { get { return GameUtility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1; } set { GameUtility.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = value; } }
 
-    // The special enemy's attack script whose per-step flag this clears (set in the scene).
-    public ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
+    // The siren attack script whose per-step flag this clears (set in the scene; its copy ALRANOR_e4b7d873 is left out).
+    public ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72;
 }

@@ -9,6 +9,9 @@ namespace Tests
     // each frame it looks the local player up until it appears. Its scene, as the host sets it up:
     //  dotnet run --project host -- "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera" "#EnvSound:AudioSource+Light" MainCamera.enviromentSound=EnvSound
     //    <Name>:<Component> for each object it finds (see Scene below) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 5
+    // Its rush step, with the player in the scene and the session state and rush size set on the global state and the roster:
+    //    ... "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody" "#State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2"
+    //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=20
     public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406cTests
     {
         static GameObject Named(string name, params Type[] components)
@@ -66,6 +69,39 @@ namespace Tests
             Assert.Same(player, hub.cached_player0);
             Assert.Same(player.GetComponent<Rigidbody>(), hub.cached_player0Rigidbody);
             Assert.Same(player.GetComponent<Collider>(), hub.cached_player0Collider);
+        }
+
+        static int Rushers()
+        {
+            int count = 0;
+            foreach (GameObject go in Driver.Objects) if (go.name == "rusher(Clone)") count++;
+            return count;
+        }
+
+        [Fact]
+        public void EachFrameInASessionABigRushIsSentAtThePlayerUntilTheStateLeavesTheSession()
+        {
+            Driver.Reset();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = null;
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(false);
+            Scene();
+            Named("Cache", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c));
+            foreach (GameObject go in Driver.Objects) go.SetActive(true);
+            var manifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+            GameObject rusher = Named("rusher");
+            manifest.zombiePrefab = new GameObject[] { rusher };
+            manifest.rushEnemies = new int[] { 0 };
+            Driver.Create(Names.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f()).transform.position = new Vector3(100f, 0f, 100f);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 13;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+            Driver.Run(2); // the roster finds the player on the first call, then sends the 13 on each frame
+            Assert.Equal(13, Rushers());
+            Driver.Run(1);
+            Assert.Equal(26, Rushers());
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+            Driver.Run(3);
+            Assert.Equal(26, Rushers());
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
         }
     }
 }

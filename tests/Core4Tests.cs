@@ -8,9 +8,10 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 namespace Tests
 {
     // Part core4 (the global state ALRANOR_4183a5d8 and SmartFoxHandler have their own files). Each job and what starts it:
-    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, with its two sound children found by hidden
-    //    names, so the test builds that object (closest host command, without the children:
-    //    dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody)
+    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, whose two sound children are found by hidden
+    //    names and which needs the scene cache, so the test builds that object; the closest host command
+    //    (dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody)
+    //    stops in Awake at the first missing child, as its comments say it must
     //  profile store ALRANOR_6261e6d1: static; GameStarter.StartGame selects the profile (SetUserKey) first; the test does
     //  main-loop timers ALRANOR_62751b5b: the web bridge ALRANOR_993021ff's StartGame starts them (a page message), the test
     //    starts StartGame as it does (the object: dotnet run --project host -- ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)

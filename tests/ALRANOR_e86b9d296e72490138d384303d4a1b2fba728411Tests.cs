@@ -1,23 +1,37 @@
-// PENDING (x1): goes to tests/ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests.cs once the explosive and the hub
-// tangle (ALRANOR_061ce231, ALRANOR_6fdf1066, ALRANOR_4183a5d8, ALRANOR_70e78101, ...) are in the build; not compiled yet.
 using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
     // The weapon explosive ALRANOR_e86b9d29 (fuse, trigger hook, hit routine). Its prefab carries a trigger sphere, the
-    // Detonator effect and a sound; the shot that leaves it calls Begin (no starter stands in the files):
+    // Detonator effect and a sound; the shot that leaves it calls Begin (no starter stands in the files), and what it
+    // catches carries a Rigidbody (the enemies' and players' bodies), as a trigger needs one side with a body:
     //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource --frames 200
+    // (with no target on the host's scene the fuse, effect and 3 s removal run; the hit step alone, on a window the host
+    // opens: ... ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200)
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
+        static GameObject Body(string tag, Vector3 at, System.Type script)
+        {
+            GameObject go = Driver.Create("body", typeof(BoxCollider), typeof(Rigidbody), script);
+            go.tag = tag;
+            go.transform.position = at;
+            return go;
+        }
+
         static ZedScript Enemy(Vector3 at)
         {
-            GameObject go = Driver.Create("enemy", typeof(BoxCollider), typeof(Rigidbody), typeof(ZedScript));
-            go.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
-            go.transform.position = at;
-            var enemy = go.GetComponent<ZedScript>();
+            var enemy = Body(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf(), at, typeof(ZedScript)).GetComponent<ZedScript>();
             enemy.health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
             return enemy;
+        }
+
+        static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 Player(int number, int pvpStatus, Vector3 at)
+        {
+            var player = Body(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(), at, typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)).GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            player.playerNum = number;
+            player.pvpStatus = pvpStatus;
+            return player;
         }
 
         static float Taken(ZedScript enemy)
@@ -25,25 +39,33 @@ namespace Tests
             return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.damageTaken);
         }
 
-        [Fact]
-        public void AfterItsFuseTheBlastSplitsItsDamageOverTheEnemiesInRangeAndGoes()
+        static ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 Explosive()
         {
-            Driver.Reset();
             GameObject hub = new GameObject("hub");
             hub.SetActive(false);
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera = Driver.Create("camera", typeof(Camera)).GetComponent<Camera>();
-            var near1 = Enemy(new Vector3(1f, 0f, 0f));
-            var near2 = Enemy(new Vector3(0f, 0f, -1.5f));
-            var far = Enemy(new Vector3(10f, 0f, 0f));
             GameObject blast = Driver.Create("blast", typeof(SphereCollider), typeof(Detonator), typeof(AudioSource), typeof(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411));
             blast.GetComponent<SphereCollider>().isTrigger = true;
             var explosive = blast.GetComponent<ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411>();
             explosive.explosionDamage = 20f;
             explosive.explosionRange = 3f;
             explosive.explosionDelayTime = 0.5f;
-            explosive.playerNum = 0;
+            return explosive;
+        }
+
+        [Fact]
+        public void AfterItsFuseTheBlastSplitsItsDamageOverTheEnemiesInRangeAndGoes()
+        {
+            Driver.Reset();
+            var near1 = Enemy(new Vector3(1f, 0f, 0f));
+            var near2 = Enemy(new Vector3(0f, 0f, -1.5f));
+            var far = Enemy(new Vector3(10f, 0f, 0f));
+            var explosive = Explosive();
+            GameObject blast = explosive.gameObject;
             explosive.Begin(null, null);
+            Driver.Run(10);
+            explosive.Begin(null, null); // a newer start inside the fuse: only it goes off
             Driver.Run(20); // still burning: nothing gathered, nothing hit
             Assert.Equal(0, blast.GetComponent<Detonator>().explosions);
             Assert.Equal(0f, Taken(near1));
@@ -52,8 +74,47 @@ namespace Tests
             Assert.Equal(40f, Taken(near1), 3); // 20 x 5 x 0.4, the share of two targets
             Assert.Equal(40f, Taken(near2), 3);
             Assert.Equal(0f, Taken(far));
+            Assert.True(near1.rigidBody.velocity.x > 0f); // pushed away from the blast
             Driver.Run(200); // 3 s later the blast is gone
             Assert.False(blast);
+        }
+
+        [Fact]
+        public void AWeaponsShareListSetsTheWeightAndOneShorterThanTheTargetsSplitsEvenly()
+        {
+            Driver.Reset();
+            string shares = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d3d43d6372c1451f0f4303f37b98103fc7c5cf8f();
+            var one = Enemy(Vector3.zero);
+            var listed = Explosive();
+            listed.wUniqueAttributes[shares] = "0.9:e";
+            listed.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(one.gameObject);
+            listed.doHitTimes = 1;
+            Driver.Run(2);
+            Assert.Equal(90f, Taken(one), 3); // 20 x 5 x 0.9, the list's entry for one target
+            var a = Enemy(Vector3.zero); var b = Enemy(Vector3.zero); var c = Enemy(Vector3.zero);
+            var shortList = Explosive();
+            shortList.wUniqueAttributes[shares] = "1:0.9";
+            shortList.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.AddRange(new[] { a.gameObject, b.gameObject, c.gameObject });
+            shortList.doHitTimes = 1;
+            Driver.Run(2);
+            Assert.Equal(100f / 3f, Taken(c), 3);
+        }
+
+        [Fact]
+        public void PlayersAreCaughtByThePvpRuleAndTheOwnersBlastTalliesThemButNeverHurtsItsOwnNumber()
+        {
+            Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+            var self = Player(0, 1, new Vector3(1f, 0f, 0f));       // an aggressor may always be caught
+            var neutral = Player(2, 3, new Vector3(-1f, 0f, 0f));   // a neutral one is not
+            var explosive = Explosive();
+            explosive.playerNum = 0;
+            explosive.Begin(null, null);
+            Driver.Run(40);
+            Assert.Contains(self.gameObject, explosive.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4);
+            Assert.DoesNotContain(neutral.gameObject, explosive.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4);
+            Assert.Equal(0, self.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // no hit on its own number
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[0]);
         }
     }
 }

@@ -8,9 +8,7 @@ namespace Tests
     // Part hashed4. The jobs in the build and the host commands that start them:
     //  handler scheduler:  dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
     //                      (the second copy destroys its object; nothing in the game registers handlers, the test registers three)
-    //  explosive hit step: dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.explosionDamage=20 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200
-    //                      (the hit pass runs on the physics step that ends the window, the object is gone 3 s later; the test hands
-    //                      it the targets its weapon's blast caught)
+    //  explosive hit step: see tests/ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests.cs
     //  HUD weapon panel:   dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c+HUD_Controller+ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c --frames 2
     //                      (the test gives it the player's weapon component and its text and image widgets)
     public class Hashed4Tests
@@ -46,60 +44,6 @@ namespace Tests
             int before = a2.runs;
             Driver.Run(2);
             Assert.True(a2.runs > before);
-        }
-
-        static ZedScript Enemy(string name)
-        {
-            var enemy = Driver.Create(name, typeof(ZedScript)).GetComponent<ZedScript>();
-            enemy.health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(100f);
-            return enemy;
-        }
-
-        static float Health(ZedScript enemy)
-        {
-            return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemy.health);
-        }
-
-        static ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 Blast(params ZedScript[] targets)
-        {
-            var cache = Driver.Create("Cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
-            cache.cached_mainCamera = Driver.Create("Camera", typeof(Camera)).GetComponent<Camera>();
-            var blast = Driver.Create("Blast", typeof(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411)).GetComponent<ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411>();
-            blast.explosionDamage = 20f;
-            foreach (var target in targets) blast.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(target.gameObject);
-            return blast;
-        }
-
-        [Fact]
-        public void ExplosiveSplitsItsDamageOverTheTargetsThenGoes()
-        {
-            Driver.Reset();
-            ZedScript one = Enemy("Zed1"), two = Enemy("Zed2");
-            var blast = Blast(one, two);
-            Driver.Run(2);
-            Assert.Equal(100f, Health(one));
-            blast.doHitTimes = 2;
-            Driver.Run(3);
-            // 20 damage x 5, two targets take 0.4 each.
-            Assert.Equal(60f, Health(one), 3);
-            Assert.Equal(60f, Health(two), 3);
-            Driver.Run(170);
-            Assert.True(blast != null);
-            Driver.Run(20);
-            Assert.True(blast == null);
-        }
-
-        [Fact]
-        public void AShareListShorterThanTheTargetsSplitsEvenly()
-        {
-            Driver.Reset();
-            ZedScript one = Enemy("Zed1"), two = Enemy("Zed2"), three = Enemy("Zed3");
-            var blast = Blast(one, two, three);
-            blast.wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7d3d43d6372c1451f0f4303f37b98103fc7c5cf8f()] = "1:0.9";
-            blast.doHitTimes = 1;
-            Driver.Run(3);
-            Assert.Equal(100f - 100f / 3f, Health(three), 3);
         }
 
         [Fact]

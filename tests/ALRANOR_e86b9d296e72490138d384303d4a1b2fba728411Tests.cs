@@ -4,11 +4,10 @@ using Xunit;
 namespace Tests
 {
     // The weapon explosive ALRANOR_e86b9d29 (fuse, trigger hook, hit routine). Its prefab carries a trigger sphere, the
-    // Detonator effect and a sound; the shot that leaves it calls Begin (no starter stands in the files), and what it
-    // catches carries a Rigidbody (the enemies' and players' bodies), as a trigger needs one side with a body:
-    //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource --frames 200
-    // (with no target on the host's scene the fuse, effect and 3 s removal run; the hit step alone, on a window the host
-    // opens: ... ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200)
+    // Detonator effect and a sound; the shot that leaves it calls Begin (no starter stands in the files, so the tests call
+    // it), and what it catches carries a Rigidbody (the enemies' and players' bodies), as a trigger needs one side with a body.
+    // The host runs the hit step on a window it opens (the object is gone 3 s later):
+    //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.explosionDamage=20 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

@@ -545,4 +545,35 @@ namespace Tests
             Assert.Same(kept, GlobalPlayerManifest.GetReplacementShader(kept)); // a marked name is kept as it is
         }
     }
+
+    // The music player MusicPlayer (Awake takes its AudioSource, Update fades and restarts), with the scene cache's music
+    // script holding the event clips; PlayMe and FadeIn have no callers in the game, the test calls them as a scene's
+    // script would:  dotnet run --project host -- MusicPlayer+AudioSource --frames 60
+    public class Core3MusicTests
+    {
+        [Fact]
+        public void EventTrackPlaysWhenMusicIsOnAndFadesOutToAStopAtOneSixtyFiveASecond()
+        {
+            Driver.Reset();
+            GameObject cache = new GameObject("hub");
+            cache.SetActive(false);
+            var hub = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            hub.cached_musicAI = cache.AddComponent<MusicAI>();
+            hub.cached_musicAI.sirenClip = new AudioClip();
+            GameSettings.musicOn = true;
+            var player = new GameObject("music", typeof(AudioSource)).AddComponent<MusicPlayer>();
+            AudioSource source = player.GetComponent<AudioSource>();
+            player.PlayMe(StringTable.SirenTrack());
+            Assert.Same(hub.cached_musicAI.sirenClip, source.clip);
+            Assert.True(hub.cached_musicAI.eventMusicIsPlaying);
+            player.StartCoroutine(player.FadeIn(0f, 0.5f));
+            Driver.Run(30);
+            Assert.Equal(1f, source.volume); // the fade waits for its delay
+            Driver.Run(180);
+            Assert.InRange(source.volume, 0.4f, 0.6f); // 0.165 a second
+            Driver.Run(240);
+            Assert.Equal(0f, source.volume);
+            Assert.False(hub.cached_musicAI.eventMusicIsPlaying);
+        }
+    }
 }

@@ -6,13 +6,19 @@ using Xunit;
 namespace Tests
 {
     // Part hashed3 (issue 21). The jobs and the host commands that start them:
-    //  hide by scale:     dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04.enabled=true --frames 1
-    //                     (Awake switches it off; ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25(true) or enabled=true switches it on)
+    //  hide by scale:     dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --frames 1
+    //                     (Awake switches it off, as in a scene; only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it)
     //  kill tally:        dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993   (singleton; the tally calls come from gameplay, as the test makes them)
     //  text digest:       static, no engine messages (called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link)
-    //  global state (ALRANOR_4183a5d8, pieces joined from ALRANOR_d3ab3dca): static, started by the HUD's dialog buttons (ALRANOR_95e0ad9a.2/.6: external link, page script,
-    //                     one-time grant) and by the damage entry ALRANOR_cbf1835c (no caller in the code)
-    //  files fingerprint: static, no engine messages and no caller: dotnet run --project host -- ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab, then ALRANOR_7832c36720c16cc12d4fb011bf57fc6b6d11dc55()
+    //  files fingerprint: static, no engine messages and no caller: dotnet run --project host -- ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab, then ALRANOR_7832c367()
+    //  global state (ALRANOR_4183a5d8; ALRANOR_d3ab3dca's .2/.3/.5/.6 are its pieces, ALRANOR_c0e964bb and d3ab3dca.cs/.4.cs copies):
+    //    the edge travel, sound volume, anti-cheat check and tallies are tested in ALRANOR_4183a5d8…Tests, the connection cache in SmartFoxHandlerTests;
+    //    named-level travel, progress flag, searched-objects restore, level transition: no caller in the code (statics, called here as their twins' callers do);
+    //    one-time grant: CameraCtrl's countdown on its button ends in it (dotnet run --project host -- <the player scene> CameraCtrl --key "~83c4~~7b2a~~72e8~@2" --frames 400);
+    //    external link and page script: the HUD's popup notice buttons (ALRANOR_95e0ad9a.2's Retry/Cancel, drawn by nothing yet);
+    //    player damage: ALRANOR_cbf1835c, called by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208
+    //  siren (ALRANOR_dd565d19, copy of ALRANOR_3ea3b5d0): Core2Tests; melee (ALRANOR_cc915e16, copy of ALRANOR_5d489bed): hashed2;
+    //  explosion damage (ALRANOR_dfe7663d, copy of ALRANOR_e86b9d29): ALRANOR_e86b9d29…Tests
     public class Hashed3Tests
     {
         [Fact]

@@ -244,12 +244,14 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     public virtual IEnumerator ScreamAttack() => new ej(this).GetEnumerator();
 
     /// <summary>
-    /// Picks the attack while the enemy is up and free: the special attack each time its
+    /// Takes the target over and starts the melee/grab attack when it may (UpdateTarget, UpdateAttack); then
+    /// picks the attack while the enemy is up and free: the special attack each time its
     /// cooldown runs out, otherwise the spray while the spray box touches a player, with one
     /// chance in screamRatio of a scream instead.
     /// </summary>
     public virtual void Update()
     {
+        UpdateTarget(); UpdateAttack();
         if (!ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a || ALRANOR_47c56b486515b8a1bade745c301fc79528869549) return;
         if (hasSpecialAttack)
         {

@@ -25,4 +25,27 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
             && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf())
             && !hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f());
     }
+
+    // The hit window, run as the enemy bomb ALRANOR_552704fe runs its own (the same window, list and hit routine shape):
+    // while it is open, the tagged solid colliders the blast touches are gathered once each; when it closes, the hit
+    // routine et runs on them.
+    public virtual void OnTriggerStay(Collider other)
+    {
+        if (doHitTimes == 0) return;
+        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger && !ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Contains(other.gameObject))
+            ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(other.gameObject);
+    }
+
+    public virtual void FixedUpdate()
+    {
+        if (doHitTimes > 0)
+        {
+            doHitTimes--;
+            if (doHitTimes <= 0)
+            {
+                doHitTimes = 0;
+                StartCoroutine(new et(this).GetEnumerator());
+            }
+        }
+    }
 }

@@ -30,7 +30,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     public static SmartFoxHandler MPScript { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler; } }
 
     public static bool isPaused { get { return ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b == 1; } }
-    public static int menuState { get { return ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b; } }
+    public static int menuState { get { return ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b; } set { ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b = value; } }
     public static int menuOpen { get { return ALRANOR_31b3a0afc82633c727d43789d40282828389f461 == 1 || ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e == 1 || ALRANOR_890b8bced3241486a53a84743dffbe82819ca39f == 1 ? 1 : 0; } }
     public static int mapOpen { get { return ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef; } }
     public static bool showBigMap { get { return ALRANOR_c2d0e4eee8610ae4032072c77cb6dd7dd48b40ef == 1; } }

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 [System.Serializable]
-public class Bo3Crosshairs : MonoBehaviour
+public partial class Bo3Crosshairs : MonoBehaviour
 {
 
 	[System.NonSerialized]

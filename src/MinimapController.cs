@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 [System.Serializable]
-public class MinimapController : UnityEngine.MonoBehaviour
+public partial class MinimapController : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized]
     [System.Reflection.ObfuscationAttribute(Feature="encryptconstants", ApplyToMembers=true, Exclude=true)]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-public partial class OptionsOverlayScript : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 public static void DrawOptionsOverlay()
 {

@@ -30,6 +30,7 @@ namespace Tests
             var player = Body(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(), at, typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)).GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             player.playerNum = number;
             player.pvpStatus = pvpStatus;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[number] = player.gameObject; // its roster slot
             return player;
         }
 
@@ -104,9 +105,10 @@ namespace Tests
         {
             Driver.Reset();
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
-            var self = Player(0, 1, new Vector3(1f, 0f, 0f));       // an aggressor may always be caught
-            var neutral = Player(2, 3, new Vector3(-1f, 0f, 0f));   // a neutral one is not
             var explosive = Explosive();
+            explosive.transform.position = new Vector3(50f, 0f, 50f); // players stay inside the map's bounds
+            var self = Player(0, 1, new Vector3(51f, 0f, 50f));       // an aggressor may always be caught
+            var neutral = Player(2, 3, new Vector3(49f, 0f, 50f));    // a neutral one is not
             explosive.playerNum = 0;
             explosive.Begin(null, null);
             Driver.Run(40);

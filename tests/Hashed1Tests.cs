@@ -277,7 +277,7 @@ namespace Tests
             player.transform.position = new Vector3(30f, 0f, 0f);
             GameObject other = Driver.Create("player2", typeof(BoxCollider));
             other.tag = player.tag = Names.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f();
-            siren.targetPlayer = player;
+            siren.targetPlayer = siren.mainPlayer = player; // with no movement component the main player is its target
             Driver.Run(2);
             Assert.Equal(none, siren.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89); // another player inside: no lock
             player.GetComponent<BoxCollider>().isTrigger = true;

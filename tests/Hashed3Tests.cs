@@ -136,6 +136,7 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
             Assert.False(Screen.fullScreen);
             Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         }
 
         [Fact]
@@ -162,6 +163,127 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
             Assert.Equal("90", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+        }
+        [Fact]
+        public void AShieldTakesItsShareOfABigHitAndALethalHitLeavesThePlayerDownCreditingTheTopAttacker()
+        {
+            Driver.Reset();
+            var cache = Driver.Create("cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            string hp = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf();
+            string shield = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f();
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f(), 1);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c2c4bd78f4579595312dc8cafc2099c3b3ed50ff(), 30);
+            SecureStore.Set(hp, 100);
+            SecureStore.Set(shield, 100);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Clear();
+            // 30 % of a 20 hit (6) comes off the shield, the rest off health.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(20f, false, 7, 0, string.Empty);
+            Assert.Equal("94", SecureStore.Get(shield));
+            Assert.Equal("86", SecureStore.Get(hp));
+            // Attacker 7 has dealt 20 (shield included), attacker 9 deals 10 and then the last, lethal blow.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 9, 0, string.Empty);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(5f, true, 7, 0, string.Empty);
+            SecureStore.Set(hp, 3);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(4f, true, 9, 0, string.Empty);
+            Assert.Equal("0", SecureStore.Get(hp));
+            Assert.Equal("9", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_74b2399c0e5d225e9f4a0175d5b5f8e66c3e7be0f()));
+            Assert.Equal("7", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbb596748f0666552ac31295d2abdb9e19ed0ae2f()));
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+        }
+
+        [Fact]
+        public void NamedLevelTravelStoresTheAreaAndEntranceAndTheProgressFlagIsSavedUnderTheLevelsKey()
+        {
+            Driver.Reset();
+            GameObject cacheObject = new GameObject("cache");
+            cacheObject.SetActive(false);
+            var cache = cacheObject.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_player0 = new GameObject("player");
+            cache.cached_player0.transform.position = new Vector3(100f, 2f, 100f);
+            Enemy1.moveRequest = 1;
+            Enemy1.sceneReady = 1;
+            PlayerStatus.isBusy = false;
+            SecureStore.Set(SaveKeys.MapX(), 1000);
+            SecureStore.Set(SaveKeys.MapY(), 1000);
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[1, 20] = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad("bunker", 12, 3, 2);
+            Assert.Equal("bunker", SecureStore.Get(SaveKeys.AreaName()));
+            Assert.Equal("12", SecureStore.Get(SaveKeys.AreaId()));
+            Assert.Equal("3", SecureStore.Get(SaveKeys.AreaType()));
+            Assert.Equal(2, ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.entrance);
+            Assert.Equal(new Vector3(0f, 2f, 0f), cache.cached_player0.transform.position);
+
+            // The flag's key is the level's, read from the settings under the flag's name.
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df(), "level7");
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(true);
+            Assert.Equal("1", SecureStore.Get("level7"));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df(false);
+            Assert.Equal("0", SecureStore.Get("level7"));
+        }
+
+        [Fact]
+        public void SearchedObjectsComeBackFromTheProfileAndALevelTransitionGoesToTheWorldLoader()
+        {
+            Driver.Reset();
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("p1");
+            ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_2469948ef40abdd3d89324440924f9c9dd9a3cd6 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1b6e6a741baae085b8255af90f6aed82df460f06 = new string[200];
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5dd8ca22a81b32ee5f2fc8d0bb0bfc2cb2ecbc18("crate3");
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce();
+            Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.ContainsKey("crate3"));
+            Assert.Single(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.searchedObjects.Keys);
+
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_loadingObject = Driver.Create("loader", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            cache.cached_player0 = Driver.Create("player", typeof(Rigidbody));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(true, 30, 40, 90, 0);
+            // The loader's transition holds the player still while it moves it.
+            Assert.True(cache.cached_player0.GetComponent<Rigidbody>().isKinematic);
+        }
+
+        [Fact]
+        public void TheGrantIsSentOnceAndThePageScriptSwitchesTheExternalLinkOff()
+        {
+            Driver.Reset();
+            var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+            queue.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 0);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb);
+            Assert.Equal("1", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_efed5c198c1e97a1f0bc1cdf0bcf06891d86373ef()));
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9daca798fbdc62f1ebac7c5eb8c642887b7d45def(), Assert.Single(queue).ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+            // Granted in an earlier session (the stored flag): nothing is sent.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 1);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
+            Assert.Single(queue);
+
+            queue.Clear();
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_012456b1066e86ac583981341cb3810b062d42daf(), "cancelled");
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039 = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df();
+            Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039);
+            Assert.Equal(1, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_324f700e29fa8a694180db9db46efd8caa029d57);
+            Assert.Equal("cancelled", Assert.Single(queue).ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+            queue.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
         }
     }
 }

@@ -46,6 +46,126 @@ namespace Tests
             Assert.True(a2.runs > before);
         }
 
+        static T Held<T>() where T : Component
+        {
+            GameObject holder = new GameObject(typeof(T).Name);
+            holder.SetActive(false);
+            return holder.AddComponent<T>();
+        }
+
+        static float DamageTotal()
+        {
+            return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+        }
+
+        /// <summary>
+        /// Player 0 (tagged, in its roster slot, with its status and model parts) at (53, 1.5, 50), out of reach of a siren
+        /// at (50, 0, 50) whose trigger sphere (radius 2) is its reach; the siren's movement has chosen the player.
+        /// </summary>
+        static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 SirenAndPlayer(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
+        {
+            Driver.Reset();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            var cache = Held<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_sfsMultiplayer = Held<SFSMultiplayer>();
+            cache.cached_globalPlayerManifest = Held<GlobalPlayerManifest>();
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
+            GameObject body = new GameObject("player");
+            body.SetActive(false);
+            body.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f();
+            new GameObject("Scaler").transform.parent = body.transform;
+            new GameObject("Foot", typeof(AudioSource)).transform.parent = body.transform.Find("Scaler");
+            new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), typeof(AudioSource)).transform.parent = body.transform;
+            new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff(), typeof(AudioSource)).transform.parent = body.transform;
+            body.AddComponent<Rigidbody>();
+            body.AddComponent<BoxCollider>();
+            var model = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = body.AddComponent<Animation>();
+            model.enabled = false;
+            player = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            body.transform.position = new Vector3(53f, 1.5f, 50f);
+            body.SetActive(true);
+            player.playerNum = 0;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = body;
+            cache.cached_player0 = body;
+
+            GameObject go = new GameObject("siren");
+            go.SetActive(false);
+            go.transform.position = new Vector3(50f, 0f, 50f);
+            go.AddComponent<Rigidbody>().isKinematic = true;
+            go.AddComponent<SphereCollider>().isTrigger = true;
+            go.GetComponent<SphereCollider>().radius = 2f;
+            var siren = go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            var parts = go.AddComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
+            parts.enemyAnimationMesh = go.AddComponent<Animation>();
+            var nozzle = new GameObject("nozzle");
+            nozzle.transform.parent = go.transform;
+            nozzle.transform.localPosition = Vector3.zero;
+            go.SetActive(true);
+            var fade = Held<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            fade.enemyComponents = parts;
+            fade.fadeAlpha = 1f;
+            fade.fadeDirection = 0;
+            fade.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123 = 20f;
+            siren.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = fade;
+            siren.movementComp = Held<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            siren.movementComp.targetPlayer = body;
+            siren.movementComp.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = 0;
+            siren.movementComp.lookNozzle = nozzle;
+            siren.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = Held<ZedScript>();
+            siren.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+            siren.ResetState();
+            siren.screamRatio = 0;
+            return siren;
+        }
+
+        [Fact]
+        public void SirenLocksOnToThePlayerItsMovementChoseOnceInReachAndStrikesItUnlessItIsDown()
+        {
+            var siren = SirenAndPlayer(out var player);
+            Driver.Run(3);
+            Assert.Same(player.gameObject, siren.targetPlayer); // taken over from the movement, not yet in reach
+            Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true; // down
+            player.transform.position = new Vector3(51f, 1.5f, 50f);
+            Driver.Run(30);
+            Assert.Equal(0f, DamageTotal());
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+            Driver.Run(2);
+            Assert.True(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // busy: 0.25 s, then the wind-up
+            Driver.Run(20);
+            Assert.Equal(10f, DamageTotal());
+            Assert.Equal(4, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // the hit went through
+            player.transform.position = new Vector3(60f, 1.5f, 50f); // steps out of reach: the lock goes, no new attack
+            Driver.Run(20);
+            Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        }
+
+        [Fact]
+        public void FrostbiteSirenPinsPlayerZeroForThreeMoreHitsThenLetsGo()
+        {
+            var siren = SirenAndPlayer(out var player);
+            siren.isFrostbiteSiren = true;
+            siren.snowScreamStart = new GameObject("snowStart");
+            siren.snowScreamCurrent = new GameObject("snowCurrent");
+            siren.ResetState();
+            siren.screamRatio = 0;
+            Driver.Run(3);
+            player.transform.position = new Vector3(51f, 1.5f, 50f);
+            Driver.Run(17);
+            Assert.True(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed);
+            Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+            Assert.Equal(99999f, siren.GetComponent<Rigidbody>().mass);
+            Driver.Run(5); // the strike and three more hits, a frame apart, then the release
+            Assert.Equal(4, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // the last of the hits went through
+            Assert.False(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed);
+            Assert.Equal(20f, siren.GetComponent<Rigidbody>().mass); // its own weight back
+            Assert.True(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // half a second before the next
+        }
+
         [Fact]
         public void WeaponPanelShowsAmmoReloadingAndTheCurrentSlot()
         {

@@ -37,6 +37,7 @@ namespace UnityEngine
         public static IEnumerable<GameObject> Objects { get { return objects.ToArray(); } }
         public static int Frame { get { return frame; } }
 
+        /// <summary>A fresh world: no objects, no log or input, time and frame at 0, the random numbers from seed 0 so every run repeats.</summary>
         public static void Reset()
         {
             foreach (GameObject g in objects.ToArray()) if (g.transform.parent == null) DestroyNow(g);
@@ -50,6 +51,7 @@ namespace UnityEngine
             Screen.Reset();
             Application.logCallbacks.Clear();
             Physics.Reset();
+            Random.InitState(0);
         }
 
         public static GameObject Create(string name, params Type[] scripts) { return new GameObject(name, scripts); }

@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+// Scene marker of the play area's minimum corner (x, z); the world builder's bounds refresh reads it.
+[Serializable]
+public partial class AreaStart : MonoBehaviour
+{
+}

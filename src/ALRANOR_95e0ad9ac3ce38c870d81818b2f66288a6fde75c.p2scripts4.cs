@@ -167,7 +167,8 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 
     /// <summary>
     /// One status bar: the icon at its scale, the label beside it in the bar's colour, the value over its maximum,
-    /// and the bar filled to the level (0 to 100) of its length.
+    /// and the bar filled to the level (0 to 100) of its length. The warning threshold and pulse the callers pass
+    /// have no drawing here: nothing in the code says how they show.
     /// </summary>
     public static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, int warnThreshold, float barLength, int level, float pulse)
     {
@@ -187,7 +188,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
         GUI.color = colour;
         GUI.Label(new Rect(position.x + iconWidth + 5f, position.y, 150f, 20f), label);
         GUI.Label(new Rect(position.x + iconWidth + 5f, position.y + 20f, 150f, 20f), value + "/" + max);
-        if (fogScreenOverlay) GUI.DrawTexture(new Rect(position.x + iconWidth + 5f, position.y + 40f, barLength * Mathf.Clamp(level, 0f, 100f) / 100f, 5f), fogScreenOverlay);
+        GUI.Box(new Rect(position.x + iconWidth + 5f, position.y + 40f, barLength * Mathf.Clamp(level, 0f, 100f) / 100f, 5f), string.Empty);
     }
 
     // The bars' layout filler.

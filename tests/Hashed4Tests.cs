@@ -9,8 +9,19 @@ namespace Tests
     //  handler scheduler:  dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
     //                      (the second copy destroys its object; nothing in the game registers handlers, the test registers three)
     //  explosive hit step: see tests/ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests.cs
-    //  HUD weapon panel:   dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c+HUD_Controller+ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c --frames 2
-    //                      (the test gives it the player's weapon component and its text and image widgets)
+    //  siren melee/grab attack (the jobs of the copies ALRANOR_e4b7d873/ALRANOR_fde8f40f, run by the built ALRANOR_3ea3b5d0, whose
+    //  Update takes the target over from its movement and starts the attack once the target is locked in its trigger):
+    //    dotnet run --project host -- <the scene cache's scene, see ALRANOR_061ce231's tests> "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+Rigidbody+SphereCollider+Animation" --frames 60
+    //    (the target player carries the hidden player tag and is chosen by the movement, which the host can't give it: the hits are run here)
+    //  player set down at a marker (the copy ALRANOR_f706ccf1's job, run by the built world builder ALRANOR_f3196d23, whose
+    //  placement routines call it): dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the test hands it the marker)
+    //  HUD weapon panel:   dotnet run --project host -- "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera"
+    //                        "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource" HUD_Controller
+    //                        Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c
+    //                        "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3" ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo
+    //                        ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife"
+    //                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 3
+    //                      (player 0 by its hidden name with its weapon, found by the scene cache; the screen shows the slot names and the ammo)
     public class Hashed4Tests
     {
         sealed class CountingHandler : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
@@ -83,6 +94,7 @@ namespace Tests
             body.AddComponent<BoxCollider>();
             var model = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
             model.animationMeshMale = body.AddComponent<Animation>();
+            model.animationBody = body.transform;
             model.enabled = false;
             player = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
@@ -164,6 +176,29 @@ namespace Tests
             Assert.False(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed);
             Assert.Equal(20f, siren.GetComponent<Rigidbody>().mass); // its own weight back
             Assert.True(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // half a second before the next
+        }
+
+        [Fact]
+        public void TheWorldBuilderSetsThePlayerDownBesideAMarkerAndStill()
+        {
+            var siren = SirenAndPlayer(out var player);
+            Object.Destroy(siren.gameObject);
+            var loader = Driver.Create("loader", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            var spawn = Driver.Create("spawn", typeof(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863)).GetComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
+            spawn.transform.position = new Vector3(60f, 0f, 70f);
+            spawn.transform.eulerAngles = new Vector3(0f, 90f, 0f);
+            spawn.yHeightBonus = 2f;
+            Rigidbody body = player.GetComponent<Rigidbody>();
+            body.isKinematic = true;
+            body.velocity = new Vector3(3f, 0f, 3f);
+            loader.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawn, player.gameObject, 0f);
+            Assert.Equal(new Vector3(60f, 2.1f, 70f), player.transform.position);
+            Assert.Equal(player.transform.position, body.position);
+            Assert.Equal(Vector3.zero, body.velocity);
+            Assert.False(body.isKinematic);
+            loader.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawn, player.gameObject, 10f);
+            Assert.Equal(60f, player.transform.position.x, 3); // the sideways offset runs along the marker's own x, here world -z
+            Assert.InRange(player.transform.position.z, 65f, 75f);
         }
 
         [Fact]

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Tests
@@ -14,6 +16,10 @@ namespace Tests
     //  PlacementCollisionCheck:         dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5
     //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures: it switches itself off)
     //  Preloader (web bootstrap):       dotnet run --project host -- Preloader --frames 1; the page then sends SendUrl/SendVersion/StartLoader
+    //  RadialMenu (damage number):      dotnet run --project host -- RadialMenu --frames 60 (shown by the weapons' hit code through PoolManager.getDamageNumber)
+    //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- PumpkinWitchBoss --frames 150 (the scene gives it its bomb prefab and spawn point)
+    //  RiotShieldObjectScript (armour): dotnet run --project host -- ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript --frames 1 (hits come from the weapons)
+    //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled
     public class Scripts4Tests
     {
         static BoxCollider Box(string name, Vector3 at, Vector3 size, bool trigger)
@@ -189,6 +195,477 @@ namespace Tests
             Driver.Run(2);
             Assert.False(Caching.IsVersionCached("http://localhost/Bundles/bundle_3", 3));
             Assert.DoesNotContain(Driver.ScreenText, line => line.Contains("%"));
+        }
+
+        [Fact]
+        public void DamageNumberDrawsOutlinedFadesAndSwitchesItselfOff()
+        {
+            Driver.Reset();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.allowOffscreen = false;
+            GameObject go = Driver.Create("number", typeof(VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu));
+            var number = go.GetComponent<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+            number.damageValue = 0f;
+            number.screenPosition = new Vector3(Screen.width + 500, 100, 0);
+            number.CreateText(0);
+            Driver.Run(1);
+            Assert.Equal(5, Driver.ScreenText.Count(line => line == "0"));
+            Assert.Equal(Screen.width - 35f, number.screenPosition.x, 3); // type 0 keeps 5 x 7 px from the edge
+            Driver.Run(70); // 0.5 s timeout, then 0.5 s fade
+            Assert.False(go.activeSelf);
+        }
+
+        [Fact]
+        public void PumpkinBossLobsFourBombsEveryTwoSecondsThatLandAndBurst()
+        {
+            Driver.Reset();
+            GameObject bombPrefab = Driver.Create("bomb");
+            GameObject spawn = Driver.Create("spawn");
+            GameObject boss = new GameObject("boss");
+            boss.SetActive(false);
+            PumpkinWitchBoss witch = boss.AddComponent<PumpkinWitchBoss>();
+            witch.pumpkinBombPrefab = bombPrefab;
+            witch.pumpkinBombSpawnPoint = spawn.transform;
+            boss.SetActive(true);
+            Driver.Run(122);
+            Driver.Run(30); // a lob takes 0.45 s
+            List<GameObject> bombs = Driver.Objects.Where(o => o.name.StartsWith("bomb(") && o.activeSelf).ToList();
+            Assert.Equal(4, bombs.Count);
+            foreach (GameObject bomb in bombs)
+            {
+                Assert.Equal(6.5f, new Vector2(bomb.transform.position.x, bomb.transform.position.z).magnitude, 2);
+                Assert.Equal(0f, bomb.transform.position.y, 3);
+            }
+            Driver.Run(50); // 0.75 s after landing they burst and go back to the pool
+            Assert.DoesNotContain(Driver.Objects, o => o.name.StartsWith("bomb(") && o.activeSelf);
+        }
+
+        [Fact]
+        public void RiotShieldBreaksOnAHeavyHitOrWhenWornDownAndComesBackOnReset()
+        {
+            Driver.Reset();
+            GameObject shieldModel = Driver.Create("shield");
+            GameObject zed = new GameObject("riot");
+            zed.SetActive(false);
+            RiotShieldObjectScript shield = zed.AddComponent<RiotShieldObjectScript>();
+            shield.riotShieldGO = shieldModel;
+            shield.extraShieldGOs = new List<GameObject>();
+            zed.SetActive(true);
+
+            shield.TakeArmourDamage(150f); // exactly the limit is subtracted, not a break
+            Assert.False(shield.armourBroken);
+            shield.TakeArmourDamage(151f);
+            Assert.True(shield.armourBroken);
+            Assert.False(shieldModel.activeSelf);
+
+            shield.ResetArmour();
+            Assert.True(shieldModel.activeSelf);
+            for (int i = 0; i < 10; i++) shield.TakeArmourDamage(150f); // 1500 leaves it at 0: still up
+            Assert.False(shield.armourBroken);
+            shield.TakeArmourDamage(1f);
+            Assert.True(shield.armourBroken);
+        }
+
+        [Fact]
+        public void DisabledSirenLetsItsGrabbedPlayerGoWithItsMassBack()
+        {
+            Driver.Reset();
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            Rigidbody body = player.AddComponent<Rigidbody>();
+            var handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            var status = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            handler.playerNum = 1;
+            body.mass = 99999f;
+            status.isGrabbed = true;
+
+            GameObject sirenObject = new GameObject("siren");
+            sirenObject.SetActive(false);
+            var siren = sirenObject.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            siren.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = handler;
+            siren.DropBox();
+            Assert.Equal(20f, body.mass);
+            Assert.False(status.isGrabbed);
+            Assert.Null(siren.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50);
+
+            // Player 0 keeps its mass while it is locked.
+            handler.playerNum = 0;
+            body.mass = 99999f;
+            GameState.massLocked = true;
+            siren.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = handler;
+            siren.DropBox();
+            Assert.Equal(99999f, body.mass);
+            GameState.massLocked = false;
+        }
+    }
+
+    // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
+    // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. Nothing in the game's files calls it, so the
+    // test draws it as a scene script would; the closest host command draws the HUD's own screens:
+    //   dotnet run --project host -- HUD --frames 1
+    public class Scripts4OverlayTests
+    {
+        public class OverlayDrawer : MonoBehaviour
+        {
+            public void OnGUI() { ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawOptionsOverlay(); }
+        }
+
+        static SmartFoxHandler Scene()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            cache.cached_mainCameraNoiseEffect = hub.AddComponent<NoiseEffect>();
+            cache.cached_musicAIAudioListener = hub.AddComponent<AudioListener>();
+            GameObject mp = new GameObject("SFS");
+            mp.SetActive(false);
+            mp.AddComponent<SFSMultiplayer>();
+            cache.cached_sfsHandler = mp.AddComponent<SmartFoxHandler>();
+            GameObject crosshair = new GameObject("crosshair");
+            crosshair.SetActive(false);
+            Bo3Crosshairs.instance = crosshair.AddComponent<Bo3Crosshairs>();
+            Bo3Crosshairs.instance.crosshairImages = new Texture2D[0];
+            Driver.Create("settings", typeof(GameSettings));
+            GameObject minimap = new GameObject("minimap");
+            minimap.SetActive(false);
+            MinimapController.instance = minimap.AddComponent<MinimapController>();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.menuState = 1;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.optionsLocked = 0;
+            Driver.Create("overlay", typeof(OverlayDrawer));
+            return cache.cached_sfsHandler;
+        }
+
+        [Fact]
+        public void OverlayDrawsItsRowsAndBackToMainMenuClosesIt()
+        {
+            Scene();
+            Driver.Run(1);
+            Assert.Contains("Vsync", Driver.ScreenText);
+            Assert.Equal(5, Driver.ScreenText.Count(line => line == "Chapter Mode")); // outlined headline
+            Driver.ClickAt("Back to main menu", Driver.Frame + 1);
+            Driver.Run(2);
+            Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.menuState);
+            Assert.True(Bo3Crosshairs.instance.crosshairMenuOpen);
+            Assert.DoesNotContain("Vsync", Driver.ScreenText);
+        }
+    
+        [Fact]
+        public void TickedSettingsAreSavedSetLeavesMultiplayerForSinglePlayerAndEscapeClosesOncePerPress()
+        {
+            SmartFoxHandler handler = Scene();
+            Driver.Run(1);
+            // The first four unticked boxes: film grain, bonus text off, dash indicator, single player.
+            for (int i = 0; i < 4; i++) Driver.ClickAt("[ ]", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.True(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.GetBool(Keys.SinglePlayerKey(), false));
+            Assert.True(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.singlePlayerIsOn);
+            Assert.True(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraNoiseEffect.enabled); // film grain
+            Assert.True(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.bonusTextDisabled);
+            Driver.Run(1);
+            Assert.DoesNotContain(Driver.ScreenText, line => line.StartsWith("Variation Chance"));
+
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.optionsLocked = 1;
+            Driver.ClickAt("Set", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.False(handler.singlePlayerOn); // locked: the click is ignored
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.optionsLocked = 0;
+            Driver.ClickAt("Set", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.True(handler.singlePlayerOn);
+
+            handler.singlePlayerOn = false;
+            Driver.KeyAt("Escape", Driver.Frame + 1);
+            Driver.KeyAt("Escape", Driver.Frame + 2);
+            Driver.Run(1);
+            Assert.True(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.keyIsUp);
+            Assert.True(handler.singlePlayerOn);
+            handler.singlePlayerOn = false;
+            Driver.Run(1); // still held: latched, nothing more
+            Assert.False(handler.singlePlayerOn);
+            Driver.Run(1);
+            Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.keyIsUp); // released: armed again
+        }
+    }
+
+    // The HUD's status bars (src/PlayerHUD.cs, a piece of the HUD class ALRANOR_95e0ad9a): DrawStatusBars and
+    // DrawRushBar, drawn from an OnGUI (nothing in the game's files calls them; the test draws them as a scene
+    // script would; closest host command: dotnet run --project host -- HUD --frames 1).
+    public class Scripts4StatusBarTests
+    {
+        public class BarsDrawer : MonoBehaviour
+        {
+            public void OnGUI()
+            {
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawStatusBars();
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawRushBar();
+            }
+        }
+
+        [Fact]
+        public void EachBarShowsTheLabelOfTheWorstTierItsLevelPassesAndTheRushBarItsCount()
+        {
+            Driver.Reset();
+            Driver.Create("settings", typeof(GameSettings)).GetComponent<GameSettings>().inventoryCountHUDOn = true;
+            GameObject minimap = new GameObject("minimap");
+            minimap.SetActive(false);
+            MinimapController.instance = minimap.AddComponent<MinimapController>();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthLevel = 20;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthValue = 20;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.foodLevel = 60;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.tempFoodAmount = -1; // no armour: the backpack takes its slot
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424 = 0;
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 30;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.playerRush.pushTimer = 0;
+            GUI.color = Color.white;
+            Driver.Create("bars", typeof(BarsDrawer));
+            Driver.Run(1);
+            Assert.Contains(HudLabels.GetHealthCriticalLabel(), Driver.ScreenText);
+            Assert.DoesNotContain(HudLabels.GetHealthFairLabel(), Driver.ScreenText);
+            Assert.Contains("20/100", Driver.ScreenText);
+            Assert.Contains(HudLabels.GetFoodFairLabel(), Driver.ScreenText);
+            Assert.DoesNotContain(HudLabels.GetPortraitLabel(), Driver.ScreenText);
+            Assert.Contains(HudLabels.GetBackpackFullLabel(), Driver.ScreenText);
+            Assert.Contains("30/150", Driver.ScreenText); // the rush bar
+            Assert.Equal(Color.white, GUI.color);
+
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthLevel = 0;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.playerRush.pushTimer = 1; // a push running hides the rush bar
+            Driver.Run(1);
+            Assert.Contains(HudLabels.GetHealthDepletedLabel(), Driver.ScreenText);
+            Assert.DoesNotContain(HudLabels.GetRushLabel(), Driver.ScreenText);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+        }
+    }
+
+    // Jobs of scripts4 that need their scene set up (the closest host command for each, with the input it takes):
+    //  ObstacleEffectSoon (registers with the distance checker): dotnet run --project host -- ObstacleEffectSoon ObstacleEffectSoon.isBig=1 --frames 70
+    //      (the checker is the scene cache's, found by its hidden name, and registration waits for the level: see the test)
+    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1
+    //  PoolManager (pools):            dotnet run --project host -- MeshRenderer HUD+PoolManager HUD.mapMarkerCirclePrefab=MeshRenderer --frames 2
+    //  PowerupDescriptionHandlerScript: HUD_Controller.instance.playerBoostsUI.RefreshDescriptions() (the session loop, ALRANOR_62751b5b);
+    //      dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript --frames 1 (the labels are the scene's Text objects: see the test)
+    //  ProgressReporter (report text): dotnet run --project host -- ProgressReporter --frames 1; AddCount/GetReport are called by the report code
+    //  RiotZedArmAttachScript:         dotnet run --project host -- ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript+BoxCollider RiotZedArmAttachScript.riotShieldModelCollider=ZedScript RiotZedArmAttachScript.upperArmPosition=0,1,0 --frames 3
+    //  ScaleCamIn (magazine display):  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ScaleCamIn --frames 1
+    //  PlayerAvatar (appearance state): dotnet run --project host -- PlayerAvatar --frames 1 (the player handler beside it needs the game's scene: see the test)
+    public class Scripts4MoreTests
+    {
+        static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Cache()
+        {
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+        }
+
+        [Fact]
+        public void ObstacleEffectRegistersItsObjectOnceTheLevelIsReadyAndBigOnesShowFromFurther()
+        {
+            Driver.Reset();
+            var cache = Cache();
+            cache.cached_player0 = Driver.Create("player");
+            cache.cached_distanceChecker = Driver.Create("checker", typeof(DistChecker)).GetComponent<DistChecker>();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            GameObject big = new GameObject("rock");
+            big.SetActive(false);
+            big.AddComponent<ObstacleEffectSoon>().isBig = 1;
+            big.transform.position = new Vector3(60, 0, 0);
+            big.SetActive(true);
+            GameObject small = Driver.Create("bush", typeof(ObstacleEffectSoon));
+            small.transform.position = new Vector3(60, 0, 0);
+            Driver.Run(70);
+            Assert.True(small.activeSelf); // not registered while the level is loading
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Driver.Run(70);
+            Assert.True(big.activeSelf);   // inside the big box (98 x 86)
+            Assert.False(small.activeSelf); // outside the small box (46 x 36)
+        }
+
+        [Fact]
+        public void ParticleMaterialTakesTheTransparencySettingEachTimeItIsEnabled()
+        {
+            Driver.Reset();
+            GameSettings settings = Driver.Create("settings", typeof(GameSettings)).GetComponent<GameSettings>();
+            settings.particleTransparency = 0.4f;
+            GameObject smoke = new GameObject("smoke");
+            smoke.SetActive(false);
+            Renderer renderer = smoke.AddComponent<MeshRenderer>();
+            smoke.AddComponent<ParticleTransparencyApplier>();
+            smoke.SetActive(true);
+            string colour = ShaderProperties.GetColorPropertyName();
+            Assert.Equal(0.4f, renderer.material.GetColor(colour).a, 3);
+            settings.particleTransparency = 0.2f;
+            smoke.SetActive(false);
+            smoke.SetActive(true);
+            Assert.Equal(0.2f, renderer.material.GetColor(colour).a, 3);
+        }
+
+        [Fact]
+        public void PoolHandsOutInactiveCopiesAndGrowsWithTheKnownPrefabWhenAllAreOut()
+        {
+            Driver.Reset();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = Driver.Create("marker", typeof(MeshRenderer));
+            GameObject bolt = Driver.Create("bolt");
+            GameObject poolObject = new GameObject("PoolManager");
+            poolObject.SetActive(false);
+            PoolManager pool = poolObject.AddComponent<PoolManager>();
+            pool.crossbowBoltPrefab = bolt;
+            pool.prefabDictionary.Add("crossbowBolt", bolt);
+            poolObject.SetActive(true);
+            Driver.Run(1);
+            Assert.Same(pool, PoolManager.instance);
+            Assert.Equal(20, pool.poolDictionary["crossbowBolt"].Count(o => !o.activeSelf));
+            var spawned = new HashSet<GameObject>();
+            for (int i = 0; i < 21; i++) spawned.Add(pool.spawnFromPool("crossbowBolt"));
+            Assert.Equal(21, spawned.Count);
+            Assert.Equal(21, pool.poolDictionary["crossbowBolt"].Count);
+
+            var number = pool.getDamageNumber();
+            Assert.False(number.gameObject.activeSelf);
+            number.gameObject.SetActive(true);
+            Assert.NotSame(number, pool.getDamageNumber());
+            Assert.False(pool.getBulletTracer().gameObject.activeSelf);
+
+            Driver.Create("PoolManager2", typeof(PoolManager));
+            Driver.Run(1);
+            Assert.Null(GameObject.Find("PoolManager2")); // a second pool removes itself
+        }
+
+        [Fact]
+        public void BoostLinesShowTheSignedPercentageAndHideBoostsOfExactlyOne()
+        {
+            Driver.Reset();
+            GameObject hud = new GameObject("HUD");
+            hud.SetActive(false);
+            hud.AddComponent<HUD_Controller>();
+            PowerupDescriptionHandlerScript boosts = hud.AddComponent<PowerupDescriptionHandlerScript>();
+            foreach (var field in typeof(PowerupDescriptionHandlerScript).GetFields().Where(f => f.FieldType == typeof(Text)))
+                field.SetValue(boosts, Driver.Create(field.Name, typeof(Text)).GetComponent<Text>());
+            hud.SetActive(true);
+            SecureStore.Set(TextStrings.SpeedBoostKey(), "1.5");
+            SecureStore.Set(TextStrings.DamageBoostKey(), "1");
+            SecureStore.Set(TextStrings.DamageReductionBoostKey(), "1.2");
+            HUD_Controller.instance.playerBoostsUI.RefreshDescriptions();
+            Assert.Equal(TextStrings.FormatBoostText(TextStrings.PositivePrefix(), "50", TextStrings.SpeedBoostName()), boosts.speedBoostTextPrefab.text);
+            Assert.Equal(HUD_Controller.instance.Colour_status_green, boosts.speedBoostTextPrefab.color);
+            Assert.False(boosts.damageBoostTextPrefab.gameObject.activeSelf);
+            // Damage reduction shows 2 minus its multiplier: 1.2 is a 20% loss, in red.
+            Assert.Equal(TextStrings.FormatBoostText(TextStrings.NegativePrefix(), "-20", TextStrings.DamageReductionBoostName()), boosts.damageReductionBoostTextPrefab.text);
+            Assert.Equal(HUD_Controller.instance.Colour_status_red, boosts.damageReductionBoostTextPrefab.color);
+        }
+
+        [Fact]
+        public void ReportCarriesTheCountAddedSinceTheLastReportAndThePlayersGroundPosition()
+        {
+            Driver.Reset();
+            var cache = Cache();
+            cache.cached_player0 = Driver.Create("player");
+            cache.cached_player0.transform.position = new Vector3(12, 5, 34);
+            ProgressReporter reporter = Driver.Create("reporter", typeof(ProgressReporter)).GetComponent<ProgressReporter>();
+            ProgressReporter.pendingCount = 0;
+            ProgressReporter.AddCount(2);
+            ProgressReporter.AddCount(3);
+            int encoded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(5);
+            Assert.EndsWith(encoded + "^(12,2,34)", reporter.GetReport());
+            Assert.False(reporter.HasPending());
+            Assert.False(ProgressReporter.IsActive()); // nothing assigns the instance
+        }
+
+        [Fact]
+        public void ArmsArePinnedWhileTheShieldHoldsAndItsColliderFollowsTheEnemysDeath()
+        {
+            Driver.Reset();
+            GameObject zed = new GameObject("riot");
+            zed.SetActive(false);
+            ZedScript body = zed.AddComponent<ZedScript>();
+            RiotShieldObjectScript shield = zed.AddComponent<RiotShieldObjectScript>();
+            shield.riotShieldGO = Driver.Create("shield");
+            shield.extraShieldGOs = new List<GameObject>();
+            RiotZedArmAttachScript arms = zed.AddComponent<RiotZedArmAttachScript>();
+            arms.riotZedUpperArmTrans = Driver.Create("upperArm").transform;
+            arms.riotZedForearmTrans = Driver.Create("forearm").transform;
+            arms.upperArmPosition = new Vector3(0, 1, 0);
+            arms.forearmRotation = new Vector3(0, 90, 0);
+            arms.riotShieldModelCollider = shield.riotShieldGO.AddComponent<BoxCollider>();
+            zed.SetActive(true);
+            Driver.Run(1);
+            Assert.Equal(new Vector3(0, 1, 0), arms.riotZedUpperArmTrans.localPosition);
+            Assert.Equal(90f, arms.riotZedForearmTrans.localEulerAngles.y, 2);
+            Assert.True(arms.riotShieldModelCollider.enabled);
+            body.isDead = true;
+            Driver.Run(1);
+            Assert.False(arms.riotShieldModelCollider.enabled);
+            shield.TakeArmourDamage(151f); // broken: the arms are left to the animation
+            arms.riotZedUpperArmTrans.localPosition = Vector3.zero;
+            body.isDead = false;
+            Driver.Run(1);
+            Assert.Equal(Vector3.zero, arms.riotZedUpperArmTrans.localPosition);
+            Assert.False(arms.riotShieldModelCollider.enabled);
+        }
+
+        [Fact]
+        public void MagazineDisplayItemsGoToTheWeaponOnTheRootWhenEnabled()
+        {
+            Driver.Reset();
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            GameObject model = new GameObject("gunModel");
+            model.transform.parent = player.transform;
+            ScaleCamIn display = model.AddComponent<ScaleCamIn>();
+            display.magazineDisplayItems = new[] { Driver.Create("round1"), Driver.Create("round2") };
+            player.SetActive(true);
+            Assert.Same(display.magazineDisplayItems, weapon.magDisplayGOs);
+        }
+
+        [Fact]
+        public void AvatarTakesThePlayerShadersAndItsHandlerAndIsBusyWhileLoadingOrUpdating()
+        {
+            Driver.Reset();
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            var handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            PlayerAvatar avatar = player.AddComponent<PlayerAvatar>();
+            player.SetActive(true);
+            Assert.Same(GlobalPlayerManifest.ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c, avatar.shaderMain);
+            Assert.Same(GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963, avatar.shaderDetail);
+            Assert.False(avatar.IsBusy());
+            avatar.isUpdatingAvatar = true;
+            Assert.True(avatar.IsBusy());
+        }
+    }
+
+    // SceneTransitioner (src/SceneTransitioner.cs, a listed copy): its Respawn is the world builder's transition
+    // routine (ALRANOR_f3196d23's w/aa, started by A_ae25152d), built with the steps that are the builder's own.
+    //   dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 2 (the player is the scene cache's: see the test)
+    public class Scripts4TransitionTests
+    {
+        [Fact]
+        public void TransitionHoldsThePlayerStillAndPutsItAtTheSpotTurnedToTheAngle()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            cache.cached_player0Rigidbody = player.AddComponent<Rigidbody>();
+            cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            var movement = player.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            movement.playerDirectionObject = Driver.Create("direction").transform;
+            var model = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMesh = player.AddComponent<Animation>();
+            model.enabled = false;
+            cache.cached_player0 = player;
+            var loader = Driver.Create("loader", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            loader.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8(false, 30f, 40f, 90, 0);
+            Assert.True(cache.cached_player0Rigidbody.isKinematic);
+            Driver.Run(2);
+            Assert.Equal(new Vector3(30f, 0.1f, 40f), player.transform.position);
+            Assert.Equal(new Vector3(30f, 0.1f, 40f), cache.cached_player0Rigidbody.position);
+            Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 2);
+            Assert.True(cache.cached_player0Rigidbody.isKinematic);
         }
     }
 }

@@ -1,0 +1,212 @@
+using System.Collections;
+using UnityEngine;
+using Xunit;
+using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+
+namespace Tests
+{
+    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call; it has no scene object of its own.
+    //  world-edge travel: CameraCtrl calls A_999bd34b with the player's x, z each frame (dotnet run --project host --
+    //    CameraCtrl ...); the test calls it as CameraCtrl does, with the scene cache's player placed by the warp
+    //  sound volume: called by the weapons and the player handler with the sound's position (A_34903b4c)
+    //  anti-cheat checks: A_649e4ef4 (no caller), A_37266217 (called by the search box ALRANOR_710bda0b)
+    //  tallies: A_92bd2e7e / A_b34478bb (called by the weapons' hits); read by the state sync (SmartFoxHandlerTests)
+    //  barricade log: A_737575ca / A_091096ee restore (SyncBarricadeLog), A_fda373b1 saves into the profile store
+    //  nearest spawn: A_f40fe1cc (no caller) over the registry ALRANOR_7fec0a90, which exits and markers join on Awake:
+    //    dotnet run --project host -- ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad --frames 1
+    //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3)
+    public class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2eTests
+    {
+        static GameObject CachedPlayer()
+        {
+            GameObject cacheObject = new GameObject("cache");
+            cacheObject.SetActive(false);
+            var cache = cacheObject.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_player0 = new GameObject("player");
+            return cache.cached_player0;
+        }
+
+        static void EdgeScene()
+        {
+            Driver.Reset();
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f2f9432486e73d0338e1df176ecfa5263bdbfaab = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = -10f;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.messageText = string.Empty;
+            Enemy1.moveRequest = 1;
+            Enemy1.sceneReady = 1;
+            PlayerStatus.isBusy = false;
+            SecureStore.Set(SaveKeys.MapX(), 1000);
+            SecureStore.Set(SaveKeys.MapY(), 1000);
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2, 20] = 1;
+        }
+
+        [Fact]
+        public void CrossingTheEastEdgeEntersTheNextMapAtTheWestSideInTheSameBand()
+        {
+            EdgeScene();
+            GameObject player = CachedPlayer();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+            Assert.Equal("1001", SecureStore.Get(SaveKeys.MapX()));
+            Assert.Equal(20f, player.transform.position.x);
+            Assert.InRange(player.transform.position.z, 169f, 175f);
+            Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+        }
+
+        [Fact]
+        public void AnEdgeWithItsEventShowsTheEventAndAMoveWithinFiveSecondsDoesNothing()
+        {
+            EdgeScene();
+            GameObject player = CachedPlayer();
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+            Assert.Equal(Names.ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf(), ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.messageText);
+            Assert.Equal("1000", SecureStore.Get(SaveKeys.MapX()));
+
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0 = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = -4f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd(195f, 150f);
+            Assert.Equal(Vector3.zero, player.transform.position);
+        }
+
+        [Fact]
+        public void SoundVolumeFallsLinearlyOverThirtyUnitsOfGroundDistance()
+        {
+            Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+            Assert.Equal(0.3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(Vector3.zero));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = new GameObject("player");
+            Assert.Equal(0.175f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(6, 50, -9)), 4);
+            Assert.Equal(0f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(new Vector3(20, 0, 20)));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = null;
+        }
+
+        [Fact]
+        public void TheLevelScaledCheckReportsAValueOffItsTierAndThePeakCountSkipsExemptObjects()
+        {
+            Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+            string report = Names.ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df();
+            SecureStore.Set(report, "none");
+            // Ceiling 50 + floor(10 * 1.5) = 65: rank 20 is in the 0.9 tier, so a base of 100 expects 90.
+            SecureStore.Set(Names.ALRANOR_87d82ff7e4ec4f3c66b0147a9d4bae4080161193f(), 20);
+            SecureStore.Set(Names.ALRANOR_30f55d4b66678e231d21893f42c32549387c36cef(), 10);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = 90f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(100);
+            Assert.Equal("none", SecureStore.Get(report));
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a8fa35c16aec0324cce1a4d7adcbeabc2076fc28 = 120f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826(100);
+            Assert.Equal("90_120", SecureStore.Get(report));
+
+            // The peak's key, joined from the class's two plain fragments.
+            string peak = "Gamep" + "layStats_ls";
+            SecureStore.Set(peak, 0);
+            for (int i = 0; i < 3; i++)
+                Driver.Create("box" + i, typeof(Rigidbody), typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87)).GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().exemptFromChecks = i == 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3();
+            Assert.Equal("2", SecureStore.Get(peak));
+        }
+
+        [Fact]
+        public void TalliesCountPerPlayerAndPerSource()
+        {
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(4);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(4);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72("gas");
+            Assert.Equal(2, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[4]);
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78["gas"]);
+        }
+
+        [Fact]
+        public void TheBarricadeLogRestoresEntrancesAndIsSavedToTheProfileWithItsBarricadedEntriesOnly()
+        {
+            Driver.Reset();
+            string prefix = SecureStore.Get(Names.ALRANOR_50f11c7a17f7d43c445b72d31fe1c1421d841a30f()) + "_" + SecureStore.Get(Names.ALRANOR_6d649671b60a9c928abdf1c780d1c1c628ee62f9f()) + "_";
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog = new Hashtable { { prefix + "4_2", 1 }, { prefix + "4_3", 0 } };
+            BuildingEntranceTrigger shut = Driver.Create("door", typeof(BuildingEntranceTrigger)).GetComponent<BuildingEntranceTrigger>();
+            BuildingEntranceTrigger open = Driver.Create("door", typeof(BuildingEntranceTrigger)).GetComponent<BuildingEntranceTrigger>();
+            shut.buildingID = open.buildingID = 4;
+            shut.entranceNum = 2;
+            open.entranceNum = 3;
+            open.isBarricaded = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_737575ca0f307a14ea076f65ab23f379bc4d3d25();
+            Assert.True(shut.isBarricaded);
+            Assert.False(open.isBarricaded);
+
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("p1");
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_fda373b14aefcadef5519a686caa673d08ffa1fa();
+            Assert.Equal(prefix + "4_2" + new string(',', 99), ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(Names.ALRANOR_db5713b569b62b46fc0c2f73586ba11ad58d152ef(), true));
+        }
+
+        [Fact]
+        public void TheNearestSpawnIsTheClosestMarkerOrOpenExitToPlayerZero()
+        {
+            Driver.Reset();
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = new GameObject("player");
+            GameObject near = Driver.Create("near", typeof(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad));
+            near.transform.position = new Vector3(3, 0, 4);
+            near.transform.rotation = Quaternion.AngleAxis(45, Vector3.up);
+            Driver.Create("far", typeof(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad)).transform.position = new Vector3(30, 0, 4);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bc7b80930d96a37d06543ad652264c7f0a6b5f85 = -10f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8();
+            Assert.Equal(3f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_59764dac391a5cd2ded0c7eb0196141ec3c541e5);
+            Assert.Equal(4f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a35042263bc2686c0d24b1a86119819f819accc7);
+            Assert.Equal(45f, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4876bc07964b307deabbb365a58103dd4e462b17, 3);
+            Object.DestroyImmediate(near);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+        }
+
+        static void StoreLevel(int level)
+        {
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_87d82ff7e4ec4f3c66b0147a9d4bae4080161193f(), level);
+        }
+
+        [Fact]
+        public void RewardIsScaledByTheStoredLevelAndAddedToTheTotal()
+        {
+            Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c603d2436c786e6ecf35d9a5a5179387efbe351a = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            StoreLevel(60);
+            Assert.Equal(12, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.AddScaledReward(10));
+            StoreLevel(10);
+            Assert.Equal(6, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.AddScaledReward(10));
+            Assert.Equal("18", ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.GetRewardTotalText());
+            // With the checks off nothing is added.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = false;
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.AddScaledReward(10));
+            Assert.Equal("18", ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.GetRewardTotalText());
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4a3c619a53189b3523cbf0c459359742946912ab = true;
+        }
+
+        [Fact]
+        public void StateSyncOfflineStillDropsExpiredEntitiesAndClearsTheTallies()
+        {
+            Driver.Reset();
+            Driver.Create("cache", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c));
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = Driver.Create("mp", typeof(SFSMultiplayer)).GetComponent<SFSMultiplayer>();
+            GameObject body = Driver.Create("enemy");
+            EntityManager.entities.Clear();
+            EntityManager.entities[1] = new Hashtable { { NetKeys.Lifetime(), 0f }, { NetKeys.Body(), body } };
+            EntityManager.entities[2] = new Hashtable { { NetKeys.Lifetime(), 5f }, { NetKeys.Body(), body } };
+            body.SetActive(false);
+            EntityManager.entities[3] = new Hashtable { { NetKeys.Lifetime(), 5f }, { NetKeys.Body(), body }, { NetKeys.Grace(), -1f } };
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(2);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(7);
+
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
+
+            // 1: lifetime out; 3: body inactive and grace below 0; 2: inactive but no grace run out.
+            Assert.Equal(new[] { 2 }, new System.Collections.Generic.List<int>(EntityManager.entities.Keys).ToArray());
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Count);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Count);
+        }
+    }
+}

@@ -386,6 +386,7 @@ namespace Tests
             Assert.False(handler.singlePlayerOn);
             Driver.Run(1);
             Assert.False(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.keyIsUp); // released: armed again
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.menuState = 0;
         }
     }
 
@@ -436,6 +437,8 @@ namespace Tests
             Assert.Contains(HudLabels.GetHealthDepletedLabel(), Driver.ScreenText);
             Assert.DoesNotContain(HudLabels.GetRushLabel(), Driver.ScreenText);
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = 0;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424 = 100;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.playerRush.pushTimer = 0;
         }
     }
 
@@ -466,6 +469,7 @@ namespace Tests
             var cache = Cache();
             cache.cached_player0 = Driver.Create("player");
             cache.cached_distanceChecker = Driver.Create("checker", typeof(DistChecker)).GetComponent<DistChecker>();
+            int levelReady = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             GameObject big = new GameObject("rock");
             big.SetActive(false);
@@ -480,6 +484,7 @@ namespace Tests
             Driver.Run(70);
             Assert.True(big.activeSelf);   // inside the big box (98 x 86)
             Assert.False(small.activeSelf); // outside the small box (46 x 36)
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = levelReady;
         }
 
         [Fact]
@@ -666,6 +671,76 @@ namespace Tests
             Assert.Equal(new Vector3(30f, 0.1f, 40f), cache.cached_player0Rigidbody.position);
             Assert.Equal(90f, movement.playerDirectionObject.eulerAngles.y, 2);
             Assert.True(cache.cached_player0Rigidbody.isKinematic);
+        }
+    }
+
+    // PlayerDresser (the scene cache's cached_addDetail): the graphics options call its shader clean-up (LabGraOpts).
+    //   dotnet run --project host -- PlayerDresser --frames 1 (it waits for that call: see the test)
+    public class Scripts4DresserTests
+    {
+        [Fact]
+        public void OutdatedShadersAreReplacedInTheSceneButNotOnThePlayer()
+        {
+            Driver.Reset();
+            Shader outdated = Shader.Find("outdatedTransparent"), current = Shader.Find("transparent");
+            Shader keptOutdated = GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870, keptCurrent = GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
+            GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870 = outdated;
+            GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c = current;
+            Renderer wall = Driver.Create("wall", typeof(MeshRenderer)).GetComponent<Renderer>();
+            wall.material.shader = outdated;
+            Renderer lamp = Driver.Create("lamp", typeof(MeshRenderer)).GetComponent<Renderer>();
+            lamp.material.shader = Shader.Find("other");
+            GameObject player = Driver.Create(PlayerSeparation.Player_Base_One_Alpha_Shot_Prefix() + "1");
+            GameObject coat = Driver.Create("coat", typeof(MeshRenderer));
+            coat.transform.parent = player.transform;
+            coat.GetComponent<Renderer>().material.shader = outdated;
+            Driver.Create("dresser", typeof(PlayerDresser)).GetComponent<PlayerDresser>().Shaders_Clean_Outdated_Files();
+            Assert.Same(current, wall.material.shader);
+            Assert.Equal("other", lamp.material.shader.name);
+            Assert.Same(outdated, coat.GetComponent<Renderer>().material.shader);
+            GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870 = keptOutdated;
+            GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c = keptCurrent;
+        }
+    }
+
+    // PlayerCyberGuyLookState1 (a listed copy): its walk/run step is the movement component ALRANOR_3ee1b133's A_0f0f69a6,
+    // which the player's input and the synced remote players call each physics step.
+    //   dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1 (its sound children have hidden names: see the test)
+    public class Scripts4MovementTests
+    {
+        [Fact]
+        public void AStepGoesAtWalkSpeedDiagonalsAtSevenTenthsAndNotAtAllWhileStunned()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("cache");
+            hub.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            GameObject go = new GameObject("player");
+            go.SetActive(false);
+            foreach (string sound in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff() })
+                new GameObject(sound, typeof(AudioSource)).transform.parent = go.transform;
+            GameObject scaler = new GameObject("Scaler");
+            scaler.transform.parent = go.transform;
+            new GameObject("Foot", typeof(AudioSource)).transform.parent = scaler.transform;
+            Rigidbody body = go.AddComponent<Rigidbody>();
+            body.isKinematic = true;
+            go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().enabled = false;
+            var model = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = go.AddComponent<Animation>();
+            model.animationBody = go.transform;
+            model.enabled = false;
+            var mover = go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            go.SetActive(true);
+            Driver.Run(1);
+            float walk = mover.ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac();
+            mover.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(5, 0, 0), 0f, 1f); // x is clamped to 1
+            Assert.Equal(walk, body.position.x, 3);
+            mover.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(1, 0, 1), 0f, 1f);
+            Assert.Equal(walk * 1.7f, body.position.x, 3);
+            Assert.Equal(walk * 0.7f, body.position.z, 3);
+            mover.isPlayerStunned = true;
+            mover.ALRANOR_0f0f69a605cf1c53d79b812afba516a17ef0849b(new Vector3(1, 0, 0), 0f, 1f);
+            Assert.Equal(walk * 1.7f, body.position.x, 3);
         }
     }
 }

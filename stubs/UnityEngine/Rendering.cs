@@ -102,12 +102,12 @@ namespace UnityEngine
             set { if (shared.Length == 0) shared = new Material[1]; shared[0] = value; }
         }
 
-        /// <summary>This renderer's own copy of its first material; a renderer with none gets a blank one.</summary>
+        /// <summary>This renderer's own copy of its first material; a renderer with none gets a blank one with the default shader.</summary>
         public Material material
         {
             get
             {
-                if (shared.Length == 0) shared = new[] { new Material((Shader)null) { name = "Default-Material", owner = this } };
+                if (shared.Length == 0) shared = new[] { new Material(Shader.Find("Diffuse")) { name = "Default-Material", owner = this } };
                 return Own(0);
             }
             set { sharedMaterial = value; if (value != null && value.owner == null) value.owner = this; }

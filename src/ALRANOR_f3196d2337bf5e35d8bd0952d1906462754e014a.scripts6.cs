@@ -12,3 +12,12 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
         return new ad(x, y, interiorName, rotation, this).GetEnumerator();
     }
 }
+
+// The weather's time-of-day sounds: the builder holds one daytime clip, which the weather reads by the name of each of
+// its three daytime steps.
+public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
+{
+    public UnityEngine.AudioClip morningAmbient { get { return dayAmbient; } }
+    public UnityEngine.AudioClip afternoonAmbient { get { return dayAmbient; } }
+    public UnityEngine.AudioClip eveningAmbient { get { return dayAmbient; } }
+}

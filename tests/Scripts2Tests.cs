@@ -1,0 +1,895 @@
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    // Part scripts2: small scene components, started by the engine's messages as a scene would start them.
+    //  dotnet run --project host -- Dartboard+AudioSource+BoxCollider --frames 10
+    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5
+    //  dotnet run --project host -- DepthTargetIndicator+MeshRenderer --frames 700
+    //  dotnet run --project host -- DialogueinMissionComplete+CanvasGroup DialogueinMissionComplete.missionCompleteCanvasGroup=DialogueinMissionComplete --frames 60
+    //  dotnet run --project host -- DisableAfterTime --frames 320
+    //  dotnet run --project host -- EntityHealth --frames 1
+    //  dotnet run --project host -- FullScreenKeeper --frames 2 --click @2
+    //  dotnet run --project host -- CircleLineRenderer CircleLineRenderer.owner=CircleLineRenderer --frames 2
+    // FogOfWar needs a material asset (the host can't hand one in): its test gives it one. GameUtility's seeded draws are static.
+    public class Scripts2Tests
+    {
+        static Collider Thrown(string tag, Vector3 at)
+        {
+            GameObject thrown = Driver.Create("Thrown", typeof(BoxCollider), typeof(Rigidbody));
+            thrown.tag = tag;
+            thrown.transform.position = at;
+            return thrown.GetComponent<Collider>();
+        }
+
+        [Fact]
+        public void DartboardSoundsForThrownEquipmentOnlyAfterItsArmingDelay()
+        {
+            Driver.Reset();
+            GameObject board = Driver.Create("Dartboard", typeof(AudioSource), typeof(BoxCollider), typeof(Dartboard));
+            board.GetComponent<BoxCollider>().isTrigger = true;
+            board.GetComponent<AudioSource>().clip = new AudioClip();
+            board.GetComponent<AudioSource>().loop = true;
+            Collider dart = Thrown("EquipmentActivator", Vector3.zero);
+            Driver.Run(2);
+            Assert.False(board.GetComponent<AudioSource>().isPlaying);
+            dart.transform.position = new Vector3(50f, 0f, 0f);
+            Driver.Run(10);
+            dart.transform.position = Vector3.zero;
+            Driver.Run(2);
+            Assert.True(board.GetComponent<AudioSource>().isPlaying);
+
+            board.GetComponent<AudioSource>().Stop();
+            Thrown("Untagged", new Vector3(0f, 0f, 0f));
+            dart.transform.position = new Vector3(50f, 0f, 0f);
+            Driver.Run(2);
+            Assert.False(board.GetComponent<AudioSource>().isPlaying);
+        }
+
+        [Fact]
+        public void PlacementProbeRemovesThePreviewOnABlockerAndItselfOnTheFourthStep()
+        {
+            Driver.Reset();
+            GameObject preview = Driver.Create("Preview");
+            GameObject probe = Driver.Create("Probe", typeof(BoxCollider), typeof(Rigidbody), typeof(DecalPlacementCollider));
+            probe.GetComponent<BoxCollider>().isTrigger = true;
+            probe.transform.parent = preview.transform;
+            Driver.Run(6);
+            Assert.True(preview != null);
+            Assert.True(probe == null);
+
+            GameObject preview2 = Driver.Create("Preview2");
+            GameObject probe2 = Driver.Create("Probe2", typeof(BoxCollider), typeof(Rigidbody), typeof(DecalPlacementCollider));
+            probe2.GetComponent<BoxCollider>().isTrigger = true;
+            probe2.transform.parent = preview2.transform;
+            GameObject wall = Driver.Create("Wall", typeof(BoxCollider));
+            wall.tag = TagStrings.GetBlockingTag();
+            Driver.Run(4);
+            Assert.True(preview2 == null);
+        }
+
+        [Fact]
+        public void DepthMarkerFadesOverItsWindowThenSwitchesOffAndComesBackOpaque()
+        {
+            Driver.Reset();
+            GameObject marker = Driver.Create("Marker", typeof(MeshRenderer));
+            marker.SetActive(false);
+            DepthTargetIndicator indicator = marker.AddComponent<DepthTargetIndicator>();
+            indicator.totalLifetimeSeconds = 1f;
+            indicator.enableMaterialAlphaFade = true;
+            indicator.fadeStartSecondsBeforeDisable = 0.5f;
+            indicator.fadeDurationSeconds = 0.5f;
+            marker.SetActive(true);
+            Material material = marker.GetComponent<Renderer>().material;
+            Driver.Run(45);
+            Assert.InRange(material.color.a, 0.3f, 0.7f);
+            Assert.True(marker.activeSelf);
+            Driver.Run(20);
+            Assert.False(marker.activeSelf);
+            Assert.Equal(1f, material.color.a);
+        }
+
+        [Fact]
+        public void MissionBannerFadesInHoldsAndFadesOutOnce()
+        {
+            Driver.Reset();
+            DialogueinMissionComplete.instance = null;
+            GameObject banner = Driver.Create("Banner", typeof(CanvasGroup));
+            banner.SetActive(false);
+            DialogueinMissionComplete dialogue = banner.AddComponent<DialogueinMissionComplete>();
+            dialogue.missionCompleteCanvasGroup = banner.GetComponent<CanvasGroup>();
+            dialogue.missionCompleteWaitDuration = 1f;
+            banner.SetActive(true);
+            Driver.Run(30);
+            Assert.InRange(banner.GetComponent<CanvasGroup>().alpha, 0.4f, 0.6f);
+            Driver.Run(60);
+            Assert.Equal(1f, banner.GetComponent<CanvasGroup>().alpha);
+            Driver.Run(100);
+            Assert.Equal(0f, banner.GetComponent<CanvasGroup>().alpha);
+            dialogue.ActivateMissionComplete();
+            Driver.Run(5);
+            Assert.Equal(0f, banner.GetComponent<CanvasGroup>().alpha);
+
+            GameObject second = Driver.Create("Second", typeof(CanvasGroup), typeof(DialogueinMissionComplete));
+            Driver.Run(1);
+            Assert.True(second == null);
+            Assert.Same(dialogue, DialogueinMissionComplete.instance);
+        }
+
+        [Fact]
+        public void DisableAfterTimeRestartsItsCountdownOnEachEnable()
+        {
+            Driver.Reset();
+            GameObject go = Driver.Create("Timed");
+            go.SetActive(false);
+            go.AddComponent<DisableAfterTime>().doatDisableAfterTime = 0.5f;
+            go.SetActive(true);
+            Driver.Run(20);
+            Assert.True(go.activeSelf);
+            Driver.Run(15);
+            Assert.False(go.activeSelf);
+            go.SetActive(true);
+            Driver.Run(20);
+            Assert.True(go.activeSelf);
+        }
+
+        [Fact]
+        public void RainSplashFadesOutWhileSinkingAndSwitchesOffBelowMinusTen()
+        {
+            Driver.Reset();
+            GameObject p1 = Driver.Create("Plane1", typeof(MeshRenderer)), p2 = Driver.Create("Plane2", typeof(MeshRenderer));
+            GameObject splash = Driver.Create("Splash");
+            splash.SetActive(false);
+            dl rain = splash.AddComponent<dl>();
+            rain.plane1 = p1.GetComponent<Renderer>();
+            rain.plane2 = p2.GetComponent<Renderer>();
+            rain.originalRainColor = Color.white;
+            splash.SetActive(true);
+            string colour = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_415facef53eca3db3fd8b9082f8d97a693a1dacdf();
+            Driver.Run(1);
+            Assert.InRange(p1.GetComponent<Renderer>().material.GetColor(colour).a, 0.13f, 0.14f);
+            Assert.InRange(splash.transform.position.y, -0.26f, -0.24f);
+            Driver.Run(39);
+            Assert.True(splash.activeSelf);
+            Assert.InRange(p2.GetComponent<Renderer>().material.GetColor(colour).a, 0.03f, 0.05f);
+            Driver.Run(1);
+            Assert.False(splash.activeSelf);
+            Assert.True(p1.activeSelf);
+        }
+
+        [Fact]
+        public void OffHandModelFollowsTheToggleAndHealthStaysWithinItsBounds()
+        {
+            Driver.Reset();
+            GameObject offHand = Driver.Create("OffHand");
+            offHand.SetActive(false);
+            GameObject weapon = Driver.Create("Weapon");
+            weapon.SetActive(false);
+            DualWieldModelToggle toggle = weapon.AddComponent<DualWieldModelToggle>();
+            toggle.dualWieldOtherModel = offHand;
+            weapon.SetActive(true);
+            Assert.True(offHand.activeSelf);
+            toggle.enabled = false;
+            Assert.False(offHand.activeSelf);
+
+            EntityHealth health = Driver.Create("Entity", typeof(EntityHealth)).GetComponent<EntityHealth>();
+            Driver.Run(1);
+            health.TakeDamage(25f);
+            Assert.Equal(75f, health.GetHealthPercent());
+            health.TakeDamage(-50f);
+            Assert.Equal(100f, health.GetHealthPercent());
+            health.TakeDamage(500f);
+            Assert.Equal(0f, health.GetHealthPercent());
+        }
+
+        [Fact]
+        public void FogOfWarHandsThePlayerPositionAndRadiusToItsMaterial()
+        {
+            Driver.Reset();
+            GameObject player = Driver.Create("Player");
+            player.SetActive(false);
+            FogOfWar fog = player.AddComponent<FogOfWar>();
+            fog.fogOfWarMaterial = new Material(Shader.Find("Fog"));
+            fog.fogRadius = 7f;
+            player.SetActive(true);
+            player.transform.position = new Vector3(3f, 0f, 4f);
+            Driver.Run(2);
+            Assert.Equal(7f, fog.fogOfWarMaterial.GetFloat("_Radius"));
+            var shaderValues = (System.Collections.Generic.Dictionary<string, object>)typeof(Material).GetField("properties", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(fog.fogOfWarMaterial);
+            Assert.Equal(new Vector4(3f, 0f, 4f, 0f), shaderValues["_PlayerPosition"]);
+        }
+
+        [Fact]
+        public void FullScreenKeeperRestoresFullScreenWithAClickOnlyAfterADrop()
+        {
+            Driver.Reset();
+            Screen.SetResolution(1280, 720, true);
+            Driver.Create("Keeper", typeof(FullScreenKeeper));
+            Driver.Run(1);
+            Assert.DoesNotContain("[]", Driver.ScreenText);
+            Screen.SetResolution(640, 480, false);
+            Driver.Run(1);
+            Assert.Contains("[]", Driver.ScreenText);
+            Driver.ClickAt("", 3);
+            Driver.Run(1);
+            Assert.True(Screen.fullScreen);
+            Assert.Equal(1280, Screen.width);
+        }
+
+        [Fact]
+        public void GroundRingDrawsAClosedCircleAndGoesWithItsOwner()
+        {
+            Driver.Reset();
+            GameObject owner = Driver.Create("Owner");
+            GameObject ring = Driver.Create("Ring");
+            ring.SetActive(false);
+            CircleLineRenderer circle = ring.AddComponent<CircleLineRenderer>();
+            circle.xRadius = 2f;
+            circle.zRadius = 3f;
+            circle.segments = 4;
+            circle.owner = owner;
+            ring.SetActive(true);
+            Driver.Run(1);
+            Vector3[] points = (Vector3[])typeof(LineRenderer).GetField("positions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ring.GetComponent<LineRenderer>());
+            Assert.Equal(5, points.Length);
+            Assert.Equal(points[0].x, points[4].x, 3);
+            Assert.Equal(3f * Mathf.Cos(20f * Mathf.Deg2Rad), points[0].z, 3);
+            foreach (Transform fill in ring.transform) Assert.Equal(new Vector3(4f, 0.1f, 6f), fill.localScale);
+            Object.Destroy(owner);
+            Driver.Run(2);
+            Assert.True(ring == null);
+        }
+
+        [Fact]
+        public void SeededRangeReplaysTheSameDrawsFromTheSameSeedAndWrapsLargeSeeds()
+        {
+            int[] table = GameUtility.ALRANOR_560579669cb9d23b541e1220be531652f273f5c9;
+            GameUtility.SetSeed(5);
+            int first = GameUtility.SeededRange(1, 6), second = GameUtility.SeededRange(1, 6);
+            Assert.Equal(table[5] % 6 + 1, first);
+            Assert.Equal(table[6] % 6 + 1, second);
+            GameUtility.SetSeed(5 + 2 * table.Length);
+            Assert.Equal(first, GameUtility.SeededRange(1, 6));
+        }
+    }
+
+    // Part scripts2, classes that reach the scene cache (ALRANOR_061ce231, which finds its objects by hidden names the host
+    // can't give, so the tests make it); the closest host commands, with the input each job reacts to:
+    //  dotnet run --project host -- AudioSource+DistanceAudio DistanceAudio.distanceAudioMaxDist=50 --frames 120
+    //  dotnet run --project host -- DistChecker --frames 180          (AddObject is started by the level's pieces)
+    //  dotnet run --project host -- "#Foot:AudioSource" "#Voice:AudioSource" DFEnemyComponents+DFEnemyVoice DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600
+    //  dotnet run --project host -- MeshRenderer+Dot Dot.playerNum=3 --frames 2
+    //  dotnet run --project host -- DragonBreathFire --frames 10
+    //  dotnet run --project host -- "#Dye:MeshRenderer" MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye
+    //  dotnet run --project host -- AudioSource+Detonator+ExplosionAudio      (Explode is called by the bomb that owns it)
+    //  DistanceCuller, GlobalScript8, CoroutineWithData: static helpers / a plain class, called by the game's other scripts.
+    public class Scripts2SceneTests
+    {
+        static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            cache.cached_player0 = new GameObject("player");
+            cache.cached_player0.transform.position = player;
+            GameState.mainPlayer = null;
+            return cache;
+        }
+
+        [Fact]
+        public void AmbientSoundFadesToTheVolumeOfItsDistanceFromThePlayerAndOutBeyondTheMaximum()
+        {
+            var cache = Hub(Vector3.zero);
+            GameObject sound = Driver.Create("Sound", typeof(AudioSource));
+            sound.SetActive(false);
+            AudioSource source = sound.GetComponent<AudioSource>();
+            source.clip = new AudioClip();
+            source.loop = true;
+            sound.AddComponent<DistanceAudio>();
+            sound.transform.position = new Vector3(25f, 0f, 0f);
+            sound.SetActive(true);
+            Driver.Run(120);
+            Assert.True(source.isPlaying);
+            Assert.InRange(source.volume, 0.7f - 24f / 49f - 0.004f, 0.7f - 24f / 49f + 0.004f);
+            cache.cached_player0.transform.position = new Vector3(-60f, 0f, 0f);
+            Driver.Run(90);
+            Assert.InRange(source.volume, -0.004f, 0.004f);
+        }
+
+        [Fact]
+        public void RegisteredObjectsHideBeyondFifteenOnEitherAxisAndComeBackWithinIt()
+        {
+            var cache = Hub(Vector3.zero);
+            DistanceCuller.player = null;
+            DistanceCuller.culledObjects = new UnityScript.Lang.Array();
+            GameObject far = new GameObject("far"), near = new GameObject("near");
+            far.transform.position = new Vector3(3f, 0f, 16f);
+            near.transform.position = new Vector3(-15f, 0f, 15f);
+            near.SetActive(false);
+            DistanceCuller.Register(far);
+            DistanceCuller.Register(near);
+            DistanceCuller.UpdateCulling();
+            Assert.False(far.activeSelf);
+            Assert.True(near.activeSelf);
+            cache.cached_player0.transform.position = new Vector3(0f, 0f, 10f);
+            DistanceCuller.UpdateCulling();
+            Assert.True(far.activeSelf);
+        }
+
+        [Fact]
+        public void LevelObjectsAreCulledOncePerSecondBySizeStaticOnesAreOnlyClearedAndRegistrationWaitsForTheLevel()
+        {
+            var cache = Hub(Vector3.zero);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            DistChecker checker = Driver.Create("dist", typeof(DistChecker)).GetComponent<DistChecker>();
+            GameObject small = new GameObject("small"), big = new GameObject("big"), fixedOne = new GameObject("static", typeof(StaticMarker));
+            GameObject lamp = new GameObject("lamp", typeof(Light));
+            lamp.transform.parent = small.transform;
+            foreach (GameObject o in new[] { small, big, fixedOne }) o.transform.position = new Vector3(60f, 0f, 0f);
+            checker.StartCoroutine(checker.AddObject(small, 0));
+            checker.StartCoroutine(checker.AddObject(big, 1));
+            checker.StartCoroutine(checker.AddObject(fixedOne, 1));
+            Driver.Run(130);
+            Assert.True(small.activeSelf);  // not registered while the level isn't ready
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Driver.Run(60);
+            Assert.False(small.activeSelf);
+            Assert.True(big.activeSelf);
+            Assert.True(fixedOne.activeSelf);
+            LabGraOpts.qualityLevel = 1;
+            cache.cached_player0.transform.position = new Vector3(20f, 0f, 0f);
+            Driver.Run(60);
+            Assert.True(small.activeSelf);
+            Assert.False(lamp.GetComponent<Light>().enabled);
+            checker.ClearAll();
+            Driver.Run(1);
+            Assert.True(small == null && big == null && fixedOne == null);
+            LabGraOpts.qualityLevel = 3;
+        }
+
+        static GlobalPlayerManifest Manifest(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c cache, params string[] clips)
+        {
+            GameObject holder = new GameObject("manifest");
+            holder.SetActive(false);
+            cache.cached_globalPlayerManifest = holder.AddComponent<GlobalPlayerManifest>();
+            foreach (string clip in clips)
+                cache.cached_globalPlayerManifest.objectVars[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c293f21b3821c7ea599fd600df2d9c6a8a96c66f() + clip] = new AudioClip { name = clip };
+            return cache.cached_globalPlayerManifest;
+        }
+
+        [Fact]
+        public void AWalkingGuardStepsWithDistanceScaledReactionSoundsAndItsSquelchLineFollowsItsGender()
+        {
+            var cache = Hub(Vector3.zero);
+            Manifest(cache, "SND_VOICE_REACTION_LIGHT1", "SND_VOICE_REACTION_LIGHT2", "M_MALE2_F_GUARD_MCSQUELCH_1");
+            GameObject foot = Driver.Create("foot", typeof(AudioSource)), voice = Driver.Create("voice", typeof(AudioSource));
+            GameObject guard = Driver.Create("guard", typeof(Animation));
+            guard.SetActive(false);
+            guard.AddComponent<DFEnemyComponents>().enemyMainInformation.gender = "M_MALE2";
+            DFEnemyVoice guardVoice = guard.AddComponent<DFEnemyVoice>();
+            guardVoice.footstepSoundGO = foot;
+            guardVoice.voiceSoundGO = voice;
+            guardVoice.footstepVolumeMulti = 2f;
+            guard.SetActive(true);
+            AudioSource steps = foot.GetComponent<AudioSource>();
+            Driver.Run(600);
+            Assert.Null(steps.clip);  // standing still: no steps
+            UnityEngine.Random.InitState(7);
+            for (int i = 0; i < 1200 && steps.clip == null; i++)
+            {
+                guard.transform.position += new Vector3(0.01f, 0f, 0f);
+                Driver.Run(1);
+            }
+            Assert.StartsWith("SND_VOICE_REACTION_LIGHT", steps.clip.name);
+            Assert.Equal(2f * 0.3f, steps.volume, 3);
+
+            AudioSource line = voice.GetComponent<AudioSource>();
+            line.Stop();
+            guardVoice.PlayVoiceLineFaceSquelchReaction();
+            Assert.Equal("M_MALE2_F_GUARD_MCSQUELCH_1", line.clip.name);
+            Assert.Equal(0.6f, line.volume, 3);
+            line.clip = null;
+            guardVoice.PlayVoiceLineFaceSquelchReaction();
+            Assert.Null(line.clip);  // a line still playing is not cut off
+        }
+
+        [Fact]
+        public void BreathFireStaysOnForItsTimeAndFramesAndItsLightIsOffByDay()
+        {
+            Driver.Reset();
+            GameObject fire = Driver.Create("fire", typeof(DragonBreathFire), typeof(Light));
+            DragonBreathFire breath = fire.GetComponent<DragonBreathFire>();
+            Assert.False(fire.activeSelf);
+            breath.tlight = fire.GetComponent<Light>();
+            LabGraOpts.qualityLevel = 0;
+            breath.Fire(null);
+            fire.SetActive(true);
+            Driver.Run(4);
+            Assert.True(fire.activeSelf);
+            Assert.False(breath.tlight.enabled);
+            Driver.Run(1);
+            Assert.False(fire.activeSelf);
+            LabGraOpts.qualityLevel = 3;
+        }
+
+        [Fact]
+        public void DyeTakesTheParentsColourAtFullStrengthAndNearBlackGetsTheManifestShader()
+        {
+            Driver.Reset();
+            string dye = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e42226c60726d7fa819a862d6d5f705acdd3f7df();
+            string tint = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_415facef53eca3db3fd8b9082f8d97a693a1dacdf();
+            Renderer Dyed(Color parentColour)
+            {
+                GameObject parent = Driver.Create("parent", typeof(MeshRenderer));
+                parent.GetComponent<Renderer>().material.SetColor(dye, parentColour);
+                GameObject child = Driver.Create("child", typeof(MeshRenderer));
+                child.SetActive(false);
+                child.AddComponent<DyeParentController>().dyeParentRenderer = parent.GetComponent<Renderer>();
+                child.SetActive(true);
+                Driver.Run(1);
+                return child.GetComponent<Renderer>();
+            }
+            GlobalPlayerManifest.ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428 = Shader.Find("dark");
+            Renderer bright = Dyed(new Color(0.2f, 0.4f, 0.5f));
+            Color c = bright.material.GetColor(tint);
+            Assert.Equal(0.4f, c.r, 3);
+            Assert.Equal(1f, c.b, 3);
+            Assert.NotSame(GlobalPlayerManifest.ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428, bright.material.shader);
+            Renderer dark = Dyed(new Color(0.04f, 0.02f, 0f));
+            Assert.Same(GlobalPlayerManifest.ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428, dark.material.shader);
+            Assert.Equal(1f, dark.material.GetColor(tint).r, 3);
+        }
+
+        [Fact]
+        public void ExplosionAudioExplodesAndPlaysAtThePositionsVolumeWithAPitchInTenths()
+        {
+            Driver.Reset();
+            GameState.mainPlayer = null;
+            GameObject bomb = Driver.Create("bomb", typeof(AudioSource), typeof(Detonator), typeof(ExplosionAudio));
+            bomb.GetComponent<AudioSource>().clip = new AudioClip();
+            bomb.GetComponent<ExplosionAudio>().Explode();
+            AudioSource sound = bomb.GetComponent<AudioSource>();
+            Assert.Equal(1, bomb.GetComponent<Detonator>().explosions);
+            Assert.True(sound.isPlaying);
+            Assert.Equal(0.3f, sound.volume, 3);
+            Assert.Contains(System.Math.Round(sound.pitch, 2), new[] { 0.8, 0.9, 1.0, 1.1, 1.2 });
+        }
+
+        [Fact]
+        public void CoroutineWithDataRunsItsTargetAndKeepsTheLastValue()
+        {
+            Driver.Reset();
+            System.Collections.IEnumerator Count() { yield return 1; yield return 2; yield return "three"; }
+            MonoBehaviour owner = Driver.Create("owner", typeof(EmptyBehaviour)).GetComponent<EmptyBehaviour>();
+            var run = new CoroutineWithData(owner, Count());
+            Driver.Run(5);
+            Assert.Equal("three", run.res);
+        }
+
+        [Fact]
+        public void MapCellsConvertToOffsetCoordinatesAndBackAndTheFlagPairNeedsBoth()
+        {
+            Assert.Equal(new Vector2(1004f, 990f), GlobalScript8.ToOffsetPosition(5, 10));
+            Assert.Equal(new Vector2(5f, 10f), GlobalScript8.FromOffsetPosition(1004, 990));
+            GlobalScript8.flag06 = true;
+            GlobalScript8.flag07 = false;
+            Assert.False(GlobalScript8.CheckFlagPair());
+            GlobalScript8.flag07 = true;
+            Assert.True(GlobalScript8.CheckFlagPair());
+        }
+    }
+
+    // Part scripts2, enemy, effect and world pieces. Host commands (objects an enemy prefab or the level gives are made here):
+    //  dotnet run --project host -- "#Parent:MeshRenderer" MeshRenderer+Dot Dot.playerNum=0 --frames 2      (a minimap dot)
+    //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70
+    //  dotnet run --project host -- EnemyLootMarker --frames 2        (the marker prefab comes from the HUD's statics)
+    //  dotnet run --project host -- FlyingEnemyMovement --frames 30   (needs its enemy as parent)
+    //  dotnet run --project host -- FPSDisplay --frames 60 --key "Toggle FPS@30"
+    //  dotnet run --project host -- GameSettings --frames 1           (PLAYERPREFS_DIR holds the saved options)
+    //  dotnet run --project host -- GoliathLeaperSacs --frames 60      (needs its sacs and enemy components)
+    //  EnemyDirector.PickCreditsEnemy and GenerateCity.Main are static with no caller in the code: run here as the spawner would.
+    public class Scripts2EnemyTests
+    {
+        static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            GameState.mainPlayer = null;
+            return cache;
+        }
+
+        [Fact]
+        public void ARemoteDotFollowsItsPlayerInMapSpaceTakesItsStatusColourAndGoesWithIt()
+        {
+            Hub();
+            GameObject player = new GameObject("remote");
+            player.SetActive(false);
+            player.AddComponent<PlayerStatus>().colourIndex = 3;
+            player.transform.position = new Vector3(50f, 0f, 60f);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerObjects[3] = player;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[3] = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            GameObject dotObject = Driver.Create("dot", typeof(MeshRenderer), typeof(Dot));
+            dotObject.GetComponent<Dot>().SetPlayer(3);
+            Driver.Run(1);
+            Assert.Equal(new Vector3(9949f, 0f, 9960f), dotObject.transform.position);
+            Assert.Equal(ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red, dotObject.GetComponent<Renderer>().material.color);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerObjects[3] = null;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[3] = null;
+            Object.Destroy(player);
+            Driver.Run(2);
+            Assert.True(dotObject == null);
+        }
+
+        [Fact]
+        public void ConeSlowsEnemiesThatEnterWithFloorsAndFadesOutAtTheEndOfItsLife()
+        {
+            Driver.Reset();
+            GameObject model = Driver.Create("model", typeof(MeshRenderer));
+            GameObject cone = Driver.Create("cone", typeof(SphereCollider));
+            cone.SetActive(false);
+            ElementalCone effect = cone.AddComponent<ElementalCone>();
+            effect.modelGameObject = model;
+            cone.SetActive(true);
+            effect.Setup(1f, 3f, 0.4f, 3f);
+            Assert.Equal(2f, cone.GetComponent<SphereCollider>().radius);
+            GameObject enemyObject = new GameObject("enemy", typeof(BoxCollider));
+            ZedScript enemy = enemyObject.AddComponent<ZedScript>();
+            enemy.movementComp = enemyObject.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            effect.OnTriggerEnter(enemyObject.GetComponent<Collider>());
+            effect.OnTriggerEnter(enemyObject.GetComponent<Collider>());
+            Assert.True(enemy.elementalEffectActive);
+            Assert.Equal(3f, enemy.elementalDurationTimer);
+            Assert.Equal(0.4f, enemy.movementComp.cryoSpeedMulti);
+            Assert.Equal(0.35f, enemy.elementalRegularSlowMulti);
+            Assert.Equal(0.75f, enemy.elementalBossSlowMulti);
+            Driver.Run(45);
+            Assert.InRange(model.GetComponent<Renderer>().material.color.a, 0.3f, 0.8f);
+            Driver.Run(20);
+            Assert.False(cone.activeSelf);
+        }
+
+        [Fact]
+        public void TheDirectorPicksFromTheCreditTierThenTheSectionsListAndAForcedEnemyWins()
+        {
+            var cache = Hub();
+            GameObject holder = new GameObject("enemies");
+            holder.SetActive(false);
+            var manifest = cache.cached_globalEnemyManifest = holder.AddComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
+            manifest.basicEnemies = new[] { 4 };
+            manifest.specialWildCards = new[] { 60 };
+            manifest.highLevelEnemies = new[] { 90 };
+            typeof(EnemyDirector).GetField("enemyManifest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            var pick = typeof(EnemyDirector).GetMethod("PickCreditsEnemy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            EnemyDirector.credit = 0;
+            EnemyDirector.forcedEnemyId = -1;
+            EnemyDirector.currentSection = new EnemyDirector.Section();
+            PrimeAssignment.currentId = -1;
+            Assert.Equal(4, pick.Invoke(null, null));
+            EnemyDirector.currentSection.isWildSection = true;
+            EnemyDirector.currentSection.isBossSection = true;
+            Assert.Equal(60, pick.Invoke(null, null));
+            EnemyDirector.forcedEnemyId = 12;
+            Assert.Equal(12, pick.Invoke(null, null));
+            EnemyDirector.forcedEnemyId = -1;
+        }
+
+        [Fact]
+        public void LootMarkersShowOverTheTargetInMapSpaceAndHideWithTheirObjectWhenTheRagdollIsGone()
+        {
+            Driver.Reset();
+            GameObject prefab = new GameObject("circle", typeof(MeshRenderer));
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = prefab;
+            GameObject markerObject = Driver.Create("loot", typeof(EnemyLootMarker));
+            EnemyLootMarker marker = markerObject.GetComponent<EnemyLootMarker>();
+            GameObject target = new GameObject("target");
+            target.transform.position = new Vector3(30f, 0f, 40f);
+            GameObject body = new GameObject("body");
+            marker.showLootMarkers(target, body.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>());
+            Driver.Run(1);
+            Assert.Equal(new Vector3(9929f, 10000.901f, 9940f), marker.enemyLootMarker.transform.position);
+            Assert.Equal(new Color(1f, 0.7f, 0f, 1f), marker.enemyLootMarker.GetComponent<Renderer>().material.color);
+            Object.Destroy(body);
+            Driver.Run(2);
+            Assert.False(markerObject.activeSelf);
+            Assert.False(marker.enemyLootMarker.activeSelf);
+        }
+
+        [Fact]
+        public void AFlyingEnemyHoversOverItsStartHeightAndDivesToItsAttackHeightNearItsTarget()
+        {
+            Driver.Reset();
+            GameObject enemy = Driver.Create("enemy");
+            GameObject flyer = Driver.Create("flyer");
+            flyer.SetActive(false);
+            flyer.transform.parent = enemy.transform;
+            flyer.transform.position = new Vector3(0f, 5f, 0f);
+            FlyingEnemyMovement movement = flyer.AddComponent<FlyingEnemyMovement>();
+            movement.minFlightHeight = 1f;
+            movement.maxFlightHeight = 3f;
+            flyer.SetActive(true);
+            Driver.Run(30);
+            Assert.Equal(5f + Mathf.Lerp(1f, 3f, Mathf.PingPong(Time.time, 1f)), flyer.transform.position.y, 3);
+        }
+
+        [Fact]
+        public void FpsOverlayShowsRateAndPingAndTheToggleButtonHidesIt()
+        {
+            var cache = Hub();
+            GameObject mp = new GameObject("mp");
+            mp.SetActive(false);
+            cache.cached_sfsMultiplayer = mp.AddComponent<SFSMultiplayer>();
+            cache.cached_sfsMultiplayer.ping = 120;
+            GameObject map = new GameObject("map");
+            map.SetActive(false);
+            MinimapController.instance = map.AddComponent<MinimapController>();
+            Driver.Create("fps", typeof(FPSDisplay));
+            Driver.KeyAt("Toggle FPS", 40);
+            Driver.Run(35);
+            Assert.Contains("FPS: 60.00", Driver.ScreenText);
+            Assert.Contains("ping: 120", Driver.ScreenText);
+            Driver.Run(10);
+            Assert.DoesNotContain("ping: 120", Driver.ScreenText);
+            MinimapController.instance = null;
+        }
+
+        [Fact]
+        public void OptionsComeFromPlayerPrefsWithTheirDefaults()
+        {
+            Driver.Reset();
+            GameSettings.instance = null;
+            PlayerPrefs.DeleteKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2575426f9c54badeb31c8093b002fb75291c195f());
+            PlayerPrefs.DeleteKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36a51951def9fae7596c6050e7a7028c98c865a0f());
+            PlayerPrefs.SetInt(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ce6ab8c2ad05cbe52b7936b2047aca39939992ff(), 0);
+            PlayerPrefs.SetFloat(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9ecd0bbf9568d62abf8dbf1309cd2ef2d44dc354f(), 0.25f);
+            GameSettings settings = Driver.Create("settings", typeof(GameSettings)).GetComponent<GameSettings>();
+            Driver.Run(1);
+            Assert.Same(settings, GameSettings.instance);
+            Assert.False(settings.damageNumbersOn);
+            Assert.True(settings.tracersOn);
+            Assert.False(settings.filmGrainOn);
+            Assert.Equal(0.25f, settings.particleTransparency);
+            GameObject second = Driver.Create("second", typeof(GameSettings));
+            Driver.Run(1);
+            Assert.True(second == null);
+            GameSettings.instance = null;
+        }
+
+        [Fact]
+        public void AFreeParcelGetsBlocksThatFillItsFourSlotsAndALabelByTheirCount()
+        {
+            var cache = Hub();
+            GameObject holder = new GameObject("exterior");
+            holder.SetActive(false);
+            var exterior = cache.cached_globalExteriorManifest = holder.AddComponent<GlobalExteriorManifest>();
+            exterior.miscBlocksSize = new[] { 1, 1 };
+            System.Array.Clear(GenerateCity.blockExists, 0, GenerateCity.blockExists.Length);
+            GenerateCity.noParks = true;
+            GenerateCity.blockExists[10, 45] = 1;
+            GenerateCity.buildingType[10, 45] = " ";
+            GenerateCity.Main();
+            Assert.Equal("CBD 1", GenerateCity.buildingType[10, 45]);
+            for (int k = 0; k < 2; k++)
+                for (int q = 0; q < 2; q++)
+                    Assert.Equal("0_parkBase_", GenerateCity.parcelBlocks[10, 45, k, q]);
+            GenerateCity.noParks = false;
+        }
+
+        [Fact]
+        public void SacsDetonateToNothingHurtingPlayersNearbyAndRegrowUntilReady()
+        {
+            Driver.Reset();
+            GameObject leaper = new GameObject("leaper", typeof(Rigidbody), typeof(EnemyUnit), typeof(EnemyStats), typeof(EnemyBehaviour), typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+            leaper.SetActive(false);
+            Transform sac1 = new GameObject("sac1").transform, sac2 = new GameObject("sac2").transform;
+            sac1.parent = sac2.parent = leaper.transform;
+            GoliathLeaperSacs sacs = leaper.AddComponent<GoliathLeaperSacs>();
+            sacs.goliathLeaperSac1 = sac1;
+            sacs.goliathLeaperSac2 = sac2;
+            leaper.SetActive(true);
+            sacs.DetonateSacs();
+            Assert.Equal(Vector3.zero, sac1.localScale);
+            Assert.False(sacs.volatileExplosionReady);
+            Driver.Run(2);
+            Assert.False(sacs.volatileExplosionReady);
+            Driver.Run(3);
+            Assert.True(sacs.volatileExplosionReady);
+        }
+    }
+
+    // Part scripts2, the player's pieces and the session: host commands (the scene cache the session loops read is made here):
+    //  dotnet run --project host -- Animation+InventoryUI+CharacterControlScript+AudioSource+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 --frames 120
+    //  dotnet run --project host -- "#Parent:" FlameParticle --frames 10          (a pooled child of its emitter)
+    //  dotnet run --project host -- DragonProjectile                              (a child of the dragon; its cast calls ApplyCastMaterials)
+    //  the main loop's session loops (Default.cs) start with the page's StartGame:
+    //  dotnet run --project host -- SFSMultiplayer+SmartFoxHandler+ChatWindow ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 --frames 600
+    //  Enemy1.Warp: the map warp of the global state calls it (static).
+    public class Scripts2PlayerTests
+    {
+        static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            GameObject manifest = new GameObject("manifest");
+            manifest.SetActive(false);
+            cache.cached_globalPlayerManifest = manifest.AddComponent<GlobalPlayerManifest>();
+            return cache;
+        }
+
+        [Fact]
+        public void ThirdPersonModelTurnsTheWayItIsToldAndStepsAtItsGaitsInterval()
+        {
+            var cache = Hub();
+            cache.cached_globalPlayerManifest.sound_footstep1 = new AudioClip { name = "step1" };
+            GameObject player = Driver.Create("player", typeof(Animation), typeof(AudioSource), typeof(InventoryUI), typeof(CharacterControlScript));
+            player.SetActive(false);
+            var model = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = player.GetComponent<Animation>();
+            model.animationBody = new GameObject("body").transform;
+            player.SetActive(true);
+            model.PlayAnimation(AnimationsScript.AnimWalk());
+            model.LookAt(90);
+            Assert.Equal(270f, model.GetLookRot(new Vector3(-1f, 0f, 0f)));
+            Driver.Run(59);
+            var shots = (System.Collections.Generic.List<AudioClip>)typeof(AudioSource).GetField("oneShots", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(player.GetComponent<AudioSource>());
+            Assert.Empty(shots);
+            Driver.Run(2);
+            Assert.Equal("step1", Assert.Single(shots).name);
+            Driver.Run(60);
+            Assert.Equal(270f, model.animationBody.eulerAngles.y, 0);
+            int steps = shots.Count;
+            model.LookAt(Vector3.zero);
+            Driver.Run(120);
+            Assert.Equal(steps, shots.Count);  // standing: no more steps
+        }
+
+        [Fact]
+        public void PooledFlameStartsAtItsEmitterDriftsAndIsHiddenWithoutParticleTransparency()
+        {
+            var cache = Hub();
+            cache.cached_mainCamera = Driver.Create("camera", typeof(Camera)).GetComponent<Camera>();
+            cache.cached_mainCamera.transform.position = new Vector3(0f, 0f, -10f);
+            GameObject settingsObject = new GameObject("settings");
+            settingsObject.SetActive(false);
+            GameSettings.instance = settingsObject.AddComponent<GameSettings>();
+            GameSettings.instance.particleTransparency = 0f;
+            GameObject emitter = Driver.Create("emitter");
+            emitter.transform.position = new Vector3(1f, 2f, 3f);
+            GameObject flame = Driver.Create("flame", typeof(MeshRenderer));
+            flame.SetActive(false);
+            flame.transform.parent = emitter.transform;
+            FlameParticle particle = flame.AddComponent<FlameParticle>();
+            particle.flameParticleRenderer = new Renderer[] { flame.GetComponent<Renderer>() };
+            particle.flameParticleMinMaxMoveSpeed = new Vector2(2f, 2f);
+            particle.flameParticleMinRandomMovement = particle.flameParticleMaxRandomMovement = new Vector3(0f, 1f, 0f);
+            flame.SetActive(true);
+            Assert.Equal(emitter.transform.position, flame.transform.position);
+            Assert.False(flame.GetComponent<Renderer>().enabled);
+            Driver.Run(30);
+            Assert.Equal(3f, flame.transform.position.y, 2);
+            GameSettings.instance = null;
+        }
+
+        [Fact]
+        public void DragonProjectileTakesTheFrostLookForAFrostCastAndTheFlameLookOtherwise()
+        {
+            Hub();
+            GameObject settingsObject = new GameObject("settings");
+            settingsObject.SetActive(false);
+            GameSettings.instance = settingsObject.AddComponent<GameSettings>();
+            GameSettings.instance.particleTransparency = 0.5f;
+            string tint = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_415facef53eca3db3fd8b9082f8d97a693a1dacdf();
+            GameObject dragon = Driver.Create("dragon");
+            GameObject shot = Driver.Create("shot", typeof(MeshRenderer), typeof(Light));
+            shot.transform.parent = dragon.transform;
+            shot.SetActive(false);
+            DragonProjectile projectile = shot.AddComponent<DragonProjectile>();
+            projectile.projectileRenderers = new Renderer[] { shot.GetComponent<Renderer>() };
+            projectile.projectileSmokeRenderers = new Renderer[0];
+            projectile.frostMaterial = new Material(Shader.Find("frost"));
+            projectile.frostMaterial.SetColor(tint, Color.white);
+            projectile.flameMaterial = new Material(Shader.Find("flame"));
+            projectile.frostColor = new Color(0f, 0.5f, 1f);
+            projectile.flameColor = new Color(1f, 0.4f, 0f);
+            shot.SetActive(true);
+            Assert.False(shot.activeSelf);  // pooled: off until cast
+            var tags = new System.Collections.Generic.Dictionary<string, string> { { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df(), "" } };
+            projectile.ApplyCastMaterials(tags, null);
+            Assert.Equal(new Color(0f, 0.5f, 1f, 0.5f), shot.GetComponent<Renderer>().material.GetColor(tint));
+            Assert.Equal(new Color(0f, 0.5f, 1f), shot.GetComponent<Light>().color);
+
+            GameObject weaponObject = new GameObject("weapon");
+            weaponObject.SetActive(false);
+            var cast = weaponObject.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            cast.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b = new string[] { "plain" };
+            cast.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 0;
+            projectile.flameMaterial.SetColor(tint, Color.white);
+            projectile.ApplyCastMaterials(new System.Collections.Generic.Dictionary<string, string>(), cast);
+            Assert.Equal(new Color(1f, 0.4f, 0f, 0.5f), shot.GetComponent<Renderer>().material.GetColor(tint));
+            GameSettings.instance = null;
+        }
+
+        [Fact]
+        public void AWarpFromTheNewGameCellStartsAFreshGameAtTheStartPosition()
+        {
+            Hub();
+            Enemy1.moveRequest = 1;
+            Enemy1.sceneReady = 1;
+            Enemy1.message = "old";
+            PlayerStatus.isBusy = false;
+            SecureStore.Set(SaveKeys.MapX(), 1000);
+            SecureStore.Set(SaveKeys.MapY(), 1000);
+            SecureStore.Set(SaveKeys.EncounterSteps(), 9);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9 = 0;
+            Enemy1.Warp(-1, 0, 0, 0, 0, string.Empty, 0, 0, 0);
+            Assert.Equal("0", SecureStore.Get(SaveKeys.MapX()));
+            Assert.Equal("0", SecureStore.Get(SaveKeys.MapY()));
+            Assert.Equal("0", SecureStore.Get(SaveKeys.EncounterSteps()));
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9);
+            Assert.Equal(0, Enemy1.moveRequest);
+            Assert.Equal(string.Empty, Enemy1.message);
+            SecureStore.Set(SaveKeys.EncounterSteps(), 9);
+            Enemy1.Warp(-1, 0, 0, 0, 0, string.Empty, 0, 0, 0);
+            Assert.Equal("9", SecureStore.Get(SaveKeys.EncounterSteps()));  // no move asked for: nothing happens
+        }
+
+        static SFSMultiplayer Session(string signedIn, int levelReady, bool handlerConnects)
+        {
+            var cache = Hub();
+            GameObject sfs = new GameObject("SFS");
+            sfs.SetActive(false);
+            SFSMultiplayer mp = cache.cached_sfsMultiplayer = sfs.AddComponent<SFSMultiplayer>();
+            cache.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
+            sfs.AddComponent<ChatWindow>();
+            mp.accountName = "tester";
+            mp.singlePlayerOn = !handlerConnects;
+            mp.nodes.Add(new SFSMultiplayer.InstanceNode("arealab:Area 1,instaname:Area 1 #1"));
+            Global._requested_version = Global.cdServers = false;
+            Global.SendMPServers("localhost");
+            Global.SendMPServers("ignored");
+            Global.SendMPPorts("9339");
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), signedIn);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = levelReady;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;  // no state sync on quit
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180 = false;
+            var loop = Driver.Create("loop", typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+            sfs.SetActive(true);
+            loop.StartCoroutine(loop.StartGame());
+            return mp;
+        }
+
+        [Fact]
+        public void TheSessionLoopConnectsToThePagesServerOnceTheLevelIsReadyAndQuitClosesTheConnection()
+        {
+            SFSMultiplayer mp = Session("tester", 1, false);
+            Assert.Equal(new[] { "localhost" }, mp.serverIPs);  // the page's first list is kept
+            Driver.Run(290);
+            Assert.Null(mp.smartFox);
+            Driver.Run(20);
+            Assert.True(mp.isConnected && mp.isLoggedIn);
+            Application.Quit();
+            Driver.Run(1);
+            Assert.Null(mp.smartFox);
+        }
+
+        [Fact]
+        public void TheSessionLoopDropsTheConnectionWhenAnotherAccountIsSignedIn()
+        {
+            SFSMultiplayer mp = Session("someone else", 0, true);
+            Driver.Run(10);
+            SmartFoxClientAPI.SmartFoxClient first = mp.smartFox;
+            Assert.True(first.IsConnected());
+            Driver.Run(300);
+            Assert.False(first.IsConnected());
+        }
+    }
+}

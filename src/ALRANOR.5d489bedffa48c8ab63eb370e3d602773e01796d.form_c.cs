@@ -145,7 +145,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 	public virtual void ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(object arg0, object arg1, object arg2, object arg3, object arg4, object arg5, object pvp, object pNum, object arg8, object arg9, object chainsaw, object arg11, object wsel, object arg13, object arg14, object arg15) {
 		float baseValue = (float)(158.25f - 0.25f);
 		ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d self = this;
-		self.Setup(arg0, arg1, arg2, arg3, arg4, arg5, pvp, pNum, arg8, arg9, chainsaw, arg11, wsel, arg13, arg14, arg15);
+		self.ALRANOR_75d58bd9c51dd0f8fac24166f4ef3ef694b2af57(arg0, arg1, arg2, arg3, arg4, arg5, pvp, pNum, arg8, arg9, chainsaw, arg11, wsel, arg13, arg14, arg15);
 		ALRANOR_3d86610982664318988768c654017b1e2de68b0b = (int)(baseValue + 0.25f);
 	}
 }

@@ -64,7 +64,7 @@ public partial class ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb : MonoBeha
     private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 telekinGO;
     private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 abilityHandler;
     private ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 playerTK;
-    private PlayerController projectileGO;
+    private ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 projectileGO;
     private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 shooterGO;
     /// <summary>
     /// Starts at 1, not the int default of 0.

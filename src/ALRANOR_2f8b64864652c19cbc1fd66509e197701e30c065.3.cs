@@ -22,7 +22,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// were shown by this call; 0 when the scene is not ready, the exterior key is empty or the
     /// none value, the target is already met, or the pool is empty.
     /// </summary>
-    public virtual int ALRANOR_4695ce1203a8621bb48a4fa334002df101842088()
+    override public int ALRANOR_4695ce1203a8621bb48a4fa334002df101842088()
     {
         float negativeOffset = -15f;
         int result;
@@ -123,7 +123,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// instances of the exterior template, shows a random subset up to the stored count and keeps
     /// at most 41 hidden spares.
     /// </summary>
-    public virtual IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042()
+    override public IEnumerator ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042()
     {
         float restoreValue = 44.5f;
         var exteriorKey = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f());
@@ -253,7 +253,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// here. Neither the tracked list nor the spare pool is cleared, so they may hold destroyed
     /// references afterwards; the spare pool's null checks skip those.
     /// </summary>
-    public virtual void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
+    override public void ALRANOR_0590e907b892edf9d3874413379bcaae493966c8()
     {
         var events = FindObjectsOfType<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
         for (int index = 0; index < events.Length; index++)
@@ -279,7 +279,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// An event is outside when its x or z position lies beyond the stored bounds. Points exactly
     /// on a bound count as inside; y is ignored.
     /// </summary>
-    public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 eventObject)
+    override public bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 eventObject)
     {
         var outside = eventObject.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
         if (!outside)
@@ -319,7 +319,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : MonoBeha
     /// Starts the coroutine with x and y unboxed to int. Unboxing fails if either argument is not a
     /// boxed int.
     /// </summary>
-    public virtual void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object firstArgument, object secondArgument, object thirdArgument)
+    override public void ALRANOR_4b8c33811259571b294b437b59b0b4a7c830a921(object x, object y, object firstArgument, object secondArgument, object thirdArgument)
     {
         var self = this;
         self.StartCoroutine_Auto(self.ALRANOR_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(RuntimeServices.UnboxInt32(x), RuntimeServices.UnboxInt32(y), firstArgument, secondArgument, thirdArgument));

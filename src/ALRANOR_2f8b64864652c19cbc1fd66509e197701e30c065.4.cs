@@ -15,12 +15,12 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
     public virtual void ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(UnityEngine.Vector3 position, UnityEngine.GameObject player, float range, float angle) {
         // This call and the one at the end of the method both take 0 and wrap the whole move. Keep
         // them paired and in this order.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
         player.transform.position = position;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_6eaf17e1c4b8e2a86d998e767b9f96759ac8c933 = false;
         // The angle is passed on as a whole number, so any fraction of a degree is lost.
         player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
-        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().LookAt(UnityScript.Lang.UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityScript.Lang.UnityBuiltins.parseInt(angle));
         UnityEngine.Rigidbody body = ((UnityEngine.Rigidbody) player.GetComponent(typeof(UnityEngine.Rigidbody)));
         // The physics body is moved to the new transform position as well. Otherwise the next
         // physics step could put the player back where it was.
@@ -29,7 +29,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
         // Clearing the velocity stops any motion from before the move from carrying over to the
         // spawn point.
         body.velocity = new UnityEngine.Vector3(0.0f, 0.0f, 0.0f);
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
     }
     
     public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, UnityEngine.GameObject player, float range) {

@@ -57,7 +57,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 					case 0:
 					default:
 					{
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_694ef85e57ab74c7aa6999a24007294957ad3a0b = 87 - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_032857409db4d8fe8e90fc1c47520c56dd0c7170;
 						player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
 						savedPosition = player.transform.position;
@@ -78,7 +78,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 						// would stay at the old spot while the transform moves.
 						playerBody.position = player.transform.position;
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_b9f121458d3b0215db6fb555c249060ef89172ec = ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_032857409db4d8fe8e90fc1c47520c56dd0c7170 + ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_55d92083e865a34340e10af8226bbfbd64de1b12;
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_dabbc9f10a342757748281918b802222f5022fb5 = ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_45f7292c601b3eed4867120b0cd258f360e6e97e - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_48e02e535b0b15900b282b192cdf59762cb1a13e;
 						// The generator yields in states 2, 3 and 4 before placing anything, so
 						// exits, entrances and spawn points are looked up a few frames after the
@@ -200,7 +200,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 								}
 							}
 						}
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_45f7292c601b3eed4867120b0cd258f360e6e97e = (int) ((float) 98 + (float) ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_2299e8924f4145debf2202036730f2ba43d36626);
 						// Fallback when nothing matched. If the flag is set, use a fixed default
 						// spot; otherwise restore the position saved before parking at y=999.
@@ -236,7 +236,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
 						// spot at y=999.
 						playerBody.position = player.transform.position;
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_ae78227fbc2261258d4b2e33add8f445c3ef6523 = (int) ((float) 38 - ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_694ef85e57ab74c7aa6999a24007294957ad3a0b);
-						ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+						ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 						ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065.ALRANOR_f43efa57bb2e52301c79885e2c77ef814e532098 = (int) -53;
 						// Sets state 1 but returns false, so the coroutine finishes now. Any later
 						// MoveNext reaches case 1 and keeps returning false.

@@ -7,47 +7,9 @@ public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBeha
     #region Nested Types
     internal sealed partial class hj : GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 self;
-
-        public hj(ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 self_)
-        {
-            self = self_;
-        }
-
-        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
-        {
-            return new hk(self);
-        }
-
         #region Nested Types
         internal sealed partial class hk : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal float bdl;
-            internal int bdm;
-            internal int bdn;
-            internal string[] bdo;
-            internal string bdp;
-            internal int bdq;
-            internal int bdr;
-            internal Vector3 bds;
-            internal float bdt;
-            internal float bdu;
-            internal float bdv;
-            internal Vector3 bdw;
-            internal int bdx;
-            internal bool bdy;
-            internal ALRANOR_70e7810173927cca4b28112355754a621d182903 bdz;
-            internal string bea;
-            internal float beb;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bec;
-            internal float bed;
-            internal ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 bee;
-
-            public hk(ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 self_)
-            {
-                bee = self_;
-            }
-
             /// <summary>
             /// The first call runs the blast and leaves the state at 2. State 2 then waits three
             /// seconds, and state 3 clears the hit counter, destroys the blast object and finishes.

@@ -11,7 +11,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
     /// of sight, applies damage, then deactivates this object. Only one path runs: the single
     /// target at the last in-range index, or the gathered multi-target list.
     /// </summary>
-    protected void ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea()
+    private void ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea()
     {
         bool expectedFlag = true;
         float resetValue = -29.25f;

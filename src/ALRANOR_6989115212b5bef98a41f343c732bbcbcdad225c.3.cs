@@ -120,7 +120,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEng
             text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
         return double.TryParse((string) text, out parsed);
     }
-    public virtual void Main()
+    public override void Main()
     {
         ALRANOR_b06bc179979c3543f2814692389cb2039029be94 = 111;
     }
@@ -158,23 +158,6 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEng
             {
                 bey = pass;
                 bez = self_;
-            }
-
-            internal System.Collections.IEnumerator running;
-
-            /// <summary>
-            /// Generator form of ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e (the death sequence): runs it and hands on each of its waits.
-            /// </summary>
-            public override bool MoveNext()
-            {
-                if (_state == 1)
-                    return false;
-                if (_state == 0)
-                    running = bez.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(bey);
-                if (running.MoveNext())
-                    return Yield(2, (UnityEngine.WaitForSeconds)running.Current);
-                YieldDefault(1);
-                return false;
             }
         }
     }

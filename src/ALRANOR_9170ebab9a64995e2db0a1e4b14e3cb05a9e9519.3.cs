@@ -17,7 +17,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
 	{
 		var resetValue = -1.25f;
 		var finalValue = 90 - 11.25f;
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 		ALRANOR_04892aa45574ccd4e7fe8a5e447a01b3f20fc488 = 61;
 		player.transform.position = position;
 		ALRANOR_f6205d613aa850d55bfeb57c9a920bf8613c4c70 = 31.75f + ALRANOR_d61cc23d16c42e29ddf529d40aed49d0fc52ca00;
@@ -26,7 +26,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
 		// 179.8 becomes 179.
 		player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
 		ALRANOR_04892aa45574ccd4e7fe8a5e447a01b3f20fc488 = 13;
-		player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().LookAt(UnityBuiltins.parseInt(angle));
+		player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
 		ALRANOR_3c7f0376d5b952a59e42d4c92f0e05c73f1619c2 = 54 - ALRANOR_04892aa45574ccd4e7fe8a5e447a01b3f20fc488;
 		var body = (Rigidbody)player.GetComponent(typeof(Rigidbody));
 		ALRANOR_c5fbcf26413ecc9f0dccf839d24852ec72774b19 = 13.25f + ALRANOR_168100373b2240b6868172653a4256aef4f1b664;
@@ -41,7 +41,7 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : MonoBeha
 		// This discards any speed carried over from before the move.
 		body.velocity = new Vector3(0, 0, 0);
 		ALRANOR_d61cc23d16c42e29ddf529d40aed49d0fc52ca00 = (int)resetValue;
-		ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+		ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 		ALRANOR_d61cc23d16c42e29ddf529d40aed49d0fc52ca00 = (int)finalValue;
 	}
 	public virtual void ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632()

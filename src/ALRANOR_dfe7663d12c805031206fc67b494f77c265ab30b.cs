@@ -8,46 +8,8 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
 {
 	internal sealed partial class ou : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b self;
-
-		public ou(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b self_)
-		{
-			self = self_;
-		}
-
-		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
-		{
-			return new ov(self);
-		}
-
 		internal sealed partial class ov : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
 		{
-			internal float ctd;
-			internal int cte;
-			internal int ctf;
-			internal string[] ctg;
-			internal string cth;
-			internal int cti;
-			internal int ctj;
-			internal Vector3 ctk;
-			internal float ctl;
-			internal float ctm;
-			internal float ctn;
-			internal Vector3 cto;
-			internal int ctp;
-			internal bool ctq;
-			internal ALRANOR_70e7810173927cca4b28112355754a621d182903 ctr;
-			internal string cts;
-			internal float ctt;
-			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ctu;
-			internal float ctv;
-			internal ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b ctw;
-
-			public ov(ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b self_)
-			{
-				ctw = self_;
-			}
-
 			/// <summary>
 			/// Runs as a three-step state machine. The first call applies every hit and yields once
 			/// with state 2. The next call starts the three-second wait with state 3. The last call

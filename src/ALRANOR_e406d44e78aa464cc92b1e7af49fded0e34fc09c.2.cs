@@ -7,46 +7,8 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBeha
 {
 	internal sealed partial class js : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self;
-
-		public js(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_)
-		{
-			self = self_;
-		}
-
-		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
-		{
-			return new jt(self);
-		}
-
 		internal sealed partial class jt : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
-			internal float bqu;
-			internal int bqv;
-			internal int bqw;
-			internal string[] bqx;
-			internal string bqy;
-			internal int bqz;
-			internal int bra;
-			internal Vector3 brb;
-			internal float brc;
-			internal float brd;
-			internal float bre;
-			internal Vector3 brf;
-			internal int brg;
-			internal bool brh;
-			internal ALRANOR_70e7810173927cca4b28112355754a621d182903 bri;
-			internal string brj;
-			internal float brk;
-			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 brl;
-			internal float brm;
-			internal ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c brn;
-
-			public jt(ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c self_)
-			{
-				brn = self_;
-			}
-
 			/// <summary>
 			/// Resumable explosion step: first call applies all hits and yields one frame, the next
 			/// waits 3 seconds, the one after destroys the shot and ends; the 1 state always

@@ -4,50 +4,8 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
 {
     internal sealed partial class jw : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
-        internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self;
-
-        public jw(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
-        {
-            self = self_;
-        }
-
-        public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
-        {
-            return new jx(self);
-        }
-
         internal sealed partial class jx : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
-            internal int brt;
-            internal string bru;
-            internal int brv;
-            internal int brw;
-            internal float brx;
-            internal string bry;
-            internal float brz;
-            internal float bsa;
-            internal float bsb;
-            internal float bsc;
-            internal Vector3 bsd;
-            internal RaycastHit bse;
-            internal int bsf;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bsg;
-            internal Rigidbody bsh;
-            internal bool bsi;
-            internal float bsj;
-            internal float bsk;
-            internal Vector3 bsl;
-            internal RaycastHit bsm;
-            internal int bsn;
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 bso;
-            internal Rigidbody bsp;
-            internal ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e bsq;
-
-            public jx(ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e self_)
-            {
-                bsq = self_;
-            }
-
             private const float AimSeed = 11.75f;
             private const float GrabSeed = 91f;
             private const bool ExpectedFlag = true;
@@ -499,9 +457,9 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
                         bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bsq.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
                         bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bsq.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
                         ALRANOR_d30cf77a5042d3d7bbc984b1813d97ba1b182808 = ALRANOR_15e047c1a5f3e52b7656d4e43a42421207d5f8cb + ALRANOR_736941f0b63d7105747c71ba0ce2da8a4e909234;
-                        bso.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetSpeed(bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        bso.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_249a84a71416bdc701871df3c2687d271006a32b(bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
                         ALRANOR_6476f425b219f9491423b7bed7601ddb7674f387 = -18;
-                        bso.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        bso.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().ALRANOR_6f840e8e27f10c3f83f01d88b5cee95fecd79246(bso.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
                         ALRANOR_789322eeaf9acd6f39f550a7545edf8100f4d77a = 87.5f - ALRANOR_789322eeaf9acd6f39f550a7545edf8100f4d77a;
                     }
                 }

@@ -53,7 +53,7 @@ public partial class ALRANOR_f2d0a12d55e5111179a73d761ed31d160f803e50 : MonoBeha
 	private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 inventory;
 	private ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 equipment;
 	private ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 networkSync;
-	private PlayerController playerAnimation;
+	private ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 playerAnimation;
 	private ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 playerCamera;
 	private ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 interaction;
 	private Rigidbody playerRigidbody;

@@ -16,7 +16,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
     {
         // This call on the shared object is made with 0 before the move, and the matching call at
         // the end runs after the motion is cleared. The whole respawn happens between the two.
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
         ALRANOR_6b46a99633593d0e846ff6b54b6f9e5b14258f75 = 74.25f + ALRANOR_784aa7354c88838fc6ffe6775837f32965ac17dd;
         // The transform is moved first, so that the Rigidbody sync further down copies the new
         // position and not the old one.
@@ -29,7 +29,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         // on the vehicle's facing.
         player.GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
         ALRANOR_da85b189b139bc2b4da42c104cfbfece56834ebc = (int)(ALRANOR_839edccf11c917467ce83a42a1ca7049cb70b790 + ALRANOR_5bdd7560c7ac435adbb1dd3befe4be8a5580eae3);
-        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().LookAt(UnityBuiltins.parseInt(angle));
+        player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(UnityBuiltins.parseInt(angle));
         ALRANOR_6b46a99633593d0e846ff6b54b6f9e5b14258f75 = ALRANOR_ce265b7f96cd7fda8aed1ecf9b405c6fd2dd0146 - ALRANOR_a8f6d833fc83ffcfbf5919fda283ba2098d2ca5b;
         Rigidbody rigidbody = (Rigidbody)player.GetComponent(typeof(Rigidbody));
         ALRANOR_6aa9d2446c32edd3ad215730151333261c92739c = 3;
@@ -44,7 +44,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         // Angular velocity is not touched here.
         rigidbody.velocity = new Vector3(0, 0, 0);
         ALRANOR_3895d34bc130b9b079cb6afa380395c3cdaf90b8 = 120;
-        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+        ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
         ALRANOR_3895d34bc130b9b079cb6afa380395c3cdaf90b8 = 81 + ALRANOR_f1ee1c57ebd9b48b7ef9a78234b8c4a5387a5176;
     }
 

@@ -105,7 +105,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 				switch (_state)
 				{
 					default:
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34
 						.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
 						.ALRANOR_8b58d8564630448fd4c646ccb18b01569c0107ab = (int)initialCode;
@@ -137,7 +137,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
 						.
 			ALRANOR_da85b189b139bc2b4da42c104cfbfece56834ebc = (int)offsetCode;
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34
 						.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
 						.
@@ -275,7 +275,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						}
 						}
 					}
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
+					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42(0);
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_b0d97bec503a5e176219721a1354f1948e9a8b4d = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_68eb19c9756f8b917d5e27ca12a3fdccb8df5724 - ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d.ALRANOR_ae4b5c767177235e9d75a48d86a794e237bce58d;
 					if (!placed)
 					{
@@ -328,7 +328,7 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
 						.
 			ALRANOR_4827b5a3c927fce9b7b8159f24892da97cbb7841 = (int)finalCode;
-					ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
+					ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca(0);
 						ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d
 						.
 			ALRANOR_4ba8d419bd5bfb6db90439d7eef29e4e5943c8af = ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d

@@ -308,7 +308,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                         if (player)
                         {
                             var playerBody =
-                                player.GetRigidbody();
+                                player.GetBody();
                             // Only player 0 can be grabbed. The grab sets both bodies to a very
                             // large mass so that physics does not push them apart. The enemy mass
                             // is restored from gameController after the attack.
@@ -393,7 +393,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                         (PlayerController) targetPlayer.GetComponent(
                             typeof(PlayerController));
                     var playerRigidbody =
-                        playerScript.GetRigidbody();
+                        playerScript.GetBody();
                     playerScript.hitCount = 0;
                     padY = padX + padL;
                     if (playerScript.playerNum == 0)
@@ -422,7 +422,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                                 Strings.ChillKey()))
                         {
                             playerScript.GetStatus()
-                                .ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(
+                                .ApplyChill(
                                     UnityScript.Lang.UnityBuiltins.parseFloat(
                                         stats.eUniqueAttributes[
                                             Strings.ChillKey()]));
@@ -435,24 +435,24 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                                   encFreezeAmount) <= 0))
                         {
                             playerScript.GetStatus()
-                                .ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(
+                                .ApplyFreeze(
                                     SecureValues.Decrypt(
                                         encFreezeAmount),
                                     0f);
                             playerScript.GetStatus()
-                                .ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(
+                                .ApplySlow(
                                     SecureValues.Decrypt(
                                         encSlowAmount), 1f);
                             padL = (int) col;
                             playerScript.GetHud()
-                                .SetSpeed(
+                                .ShowFreeze(
                                     playerScript.GetStatus()
-                                        .ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                                        .GetFreeze());
                             padAi = (int) cxm;
                             playerScript.GetHud()
-                                .SetRunSpeed(
+                                .ShowSlow(
                                     playerScript.GetStatus()
-                                        .ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                                        .GetSlow());
                             padU = padD + padAb;
                         }
                     }

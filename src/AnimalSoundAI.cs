@@ -1,4 +1,3 @@
-using SaveData = SafeValue;
 using System;
 using System.Collections;
 using UnityEngine;

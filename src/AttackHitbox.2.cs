@@ -99,7 +99,7 @@ public partial class AttackHitbox : MonoBehaviour
                 {
                     int popupType = damageType;
                     if (wUniqueAttributes.ContainsKey(EncodedStrings.FixedPopupTypeKey())) popupType = 1;
-                    DamagePopup.Show(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(targets[targetIndex].transform.position), damage * damageRate, targets[targetIndex].transform.forward * -1f, popupType);
+                    DamagePopup.Show(playerNum, GameController.instance.cached_mainCamera.WorldToScreenPoint(targets[targetIndex].transform.position), damage * damageRate, targets[targetIndex].transform.forward * -1f, popupType);
                 }
                 // Hits on player 0 from another player add hit-stun of half the damage.
                 // nextHitTime is checked against the current time before it is refreshed.
@@ -136,7 +136,7 @@ public partial class AttackHitbox : MonoBehaviour
                         {
                             SecureValues.comboCount = SecureValues.Encode(SecureValues.Decode(SecureValues.comboCount) + 1);
                         }
-                        ((EnemyHealth) inRange[i].GetComponent(typeof(EnemyHealth))).TakeDamage(damage * damageRate, direction, (float) willGrantExp, (object) damageType, (object) attackFlag, (object) 1, (object) knockback, (object) true, (object) true, (object) string.Empty, (object) (float) 0, (object) (float) 0, (object) wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(inRange[i].transform.position), extraValue);
+                        ((EnemyHealth) inRange[i].GetComponent(typeof(EnemyHealth))).TakeDamage(damage * damageRate, direction, (float) willGrantExp, (object) damageType, (object) attackFlag, (object) 1, (object) knockback, (object) true, (object) true, (object) string.Empty, (object) (float) 0, (object) (float) 0, (object) wUniqueAttributes, GameController.instance.cached_mainCamera.WorldToScreenPoint(inRange[i].transform.position), extraValue);
                         if (playerNum == 0) { BattleStats.RecordEnemyHit((object) inRange[i].GetComponent<EnemyReward>().experience); }
                         // Weapon use is counted once per swing, only when the first target takes
                         // damage.

@@ -1,16 +1,7 @@
 /// <summary>
-/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// Readable-name accessor of hidden text: the dye colour property, the one the dyer sets and DyeParentController reads.
 /// </summary>
 public class DyeShaderProperties
 {
-	const int First = 37193;
-	static string[] texts = new string[1];
-
-	static string Text(int i)
-	{
-		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
-	}
-
-	public static string GetColorName() { return Text(0); }
+	public static string GetColorName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e42226c60726d7fa819a862d6d5f705acdd3f7df(); }
 }

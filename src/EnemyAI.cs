@@ -306,7 +306,7 @@ public partial class EnemyAI : MonoBehaviour
                 Rigidbody victimBody = victim.GetRigidbody();
                 // The counter is cleared before each TakeDamage so the value read afterwards
                 // reflects that call alone.
-                victim.hitCount = 0;
+                victim.damageCallCount = 0;
                 scratch11 = (int)(scratch12 + scratch01);
                 if (victim.playerNum == 0)
                 {
@@ -321,19 +321,19 @@ public partial class EnemyAI : MonoBehaviour
                     }
                     if (enemyStats.eUniqueAttributes.ContainsKey(GameStrings.EffectKey()))
                     {
-                        victim.GetStatus().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[GameStrings.EffectKey()]));
+                        victim.GetStatus().ApplyAttributeEffect(UnityScript.Lang.UnityBuiltins.parseFloat(enemyStats.eUniqueAttributes[GameStrings.EffectKey()]));
                         scratch06 = 84 + scratch23;
                     }
                     // Chill is applied only for a positive amount. The HUD is refreshed from the
                     // status values after they are set, not from the raw amounts.
                     if (!(SafeValues.Decode(chillAmount) <= 0))
                     {
-                        victim.GetStatus().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(SafeValues.Decode(chillAmount), 0f);
-                        victim.GetStatus().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(SafeValues.Decode(chillDuration), 1f);
+                        victim.GetStatus().SetChill(SafeValues.Decode(chillAmount), 0f);
+                        victim.GetStatus().SetChillTime(SafeValues.Decode(chillDuration), 1f);
                         scratch29 = (int)pad7;
-                        victim.GetHud().SetSpeed(victim.GetStatus().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+                        victim.GetHud().ShowChill(victim.GetStatus().GetChill());
                         scratch18 = (int)pad8;
-                        victim.GetHud().SetRunSpeed(victim.GetStatus().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+                        victim.GetHud().ShowChillTime(victim.GetStatus().GetChillTime());
                         scratch02 = scratch06 - scratch35;
                     }
                 }
@@ -351,7 +351,7 @@ public partial class EnemyAI : MonoBehaviour
                     // rechecked here.
                     if (targetName == SafeValues.Encode(targetPlayer.name) && isAlive == expectedAlive && gameObject.activeSelf && !(fade < 1f))
                     {
-                        victim.hitCount = 0;
+                        victim.damageCallCount = 0;
                         scratch11 = (int)pad9;
                         victim.TakeDamage(SafeValues.Decode(attackDamage), 1, true, 0, -1, false);
                         scratch31 = scratch23 + scratch37;
@@ -360,7 +360,7 @@ public partial class EnemyAI : MonoBehaviour
                     scratch03 = (int)pad10;
                     if (targetName == SafeValues.Encode(targetPlayer.name) && isAlive == expectedAlive && gameObject.activeSelf && !(fade < 1f))
                     {
-                        victim.hitCount = 0;
+                        victim.damageCallCount = 0;
                         scratch14 = -66.25f;
                         victim.TakeDamage(SafeValues.Decode(attackDamage), 1, true, 0, -1, false);
                         scratch26 = scratch25 + scratch02;
@@ -369,7 +369,7 @@ public partial class EnemyAI : MonoBehaviour
                     scratch39 = scratch40 - scratch10;
                     if (targetName == SafeValues.Encode(targetPlayer.name) && isAlive == expectedAlive && gameObject.activeSelf && !(fade < 1f))
                     {
-                        victim.hitCount = 0;
+                        victim.damageCallCount = 0;
                         scratch40 = 105.75f;
                         victim.TakeDamage(SafeValues.Decode(attackDamage), 1, true, 0, -1, false);
                         scratch25 = 10.75f - scratch35;
@@ -377,7 +377,7 @@ public partial class EnemyAI : MonoBehaviour
                 }
                 // IntegrityGuard.Verify runs whenever the victim's count after the hits is below
                 // 4.
-                if (victim.hitCount < 4)
+                if (victim.damageCallCount < 4)
                 {
                     IntegrityGuard.Verify();
                 }

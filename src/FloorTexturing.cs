@@ -8,7 +8,7 @@ public partial class FloorTexturing : MonoBehaviour {
 	/// Waits for PrepareLocation to finish before reading the cached player, so the move happens
 	/// only after the location is set up.
 	/// </summary>
-	private IEnumerator PlacePlayerAt ( ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target  )  {
+	private IEnumerator PlacePlayerAt ( DoorPoint target  )  {
 		yield return StartCoroutine(PrepareLocation(target.transform));
 		GameObject player = PlayerCache.instance.cached_player0;
 		if (player) {
@@ -19,7 +19,7 @@ public partial class FloorTexturing : MonoBehaviour {
 		StartCoroutine(ReleasePlayer(player));
 	}
 
-	private IEnumerator PlacePlayerAt ( ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target  )  {
+	private IEnumerator PlacePlayerAt ( SpawnPoint target  )  {
 		yield return StartCoroutine(PrepareLocation(target.transform));
 		GameObject player = PlayerCache.instance.cached_player0;
 		if (player) {
@@ -28,7 +28,7 @@ public partial class FloorTexturing : MonoBehaviour {
 		StartCoroutine(ReleasePlayer(player));
 	}
 
-	private IEnumerator PlacePlayerAt ( ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target  )  {
+	private IEnumerator PlacePlayerAt ( TeleportPoint target  )  {
 		yield return StartCoroutine(PrepareLocation(target.transform));
 		GameObject player = PlayerCache.instance.cached_player0;
 		if (player) {

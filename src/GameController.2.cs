@@ -101,7 +101,7 @@ public partial class GameController : UnityEngine.MonoBehaviour {
         // Spawning is skipped while paused, after game over, or until more than 5 seconds of real
         // time have passed since Spawner.lastSpawnTime. Real time keeps counting while timeScale
         // is zero.
-        if (GameState.isPaused || GameState.isGameOver || !(Spawner.lastSpawnTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
+        if (GameState.paused || GameState.gameOver || !(Spawner.lastSpawnTime + 5f < UnityEngine.Time.realtimeSinceStartup)) return;
         // The edge tests run in a fixed order: x > 189, then x < 13, then z > 189, then z < 13. A
         // point past both an x edge and a z edge is therefore handled by the x branch.
         if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {

@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class InteriorManager : MonoBehaviour
 {
-	private System.Collections.IEnumerator UseObject(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj)
+	private System.Collections.IEnumerator UseObject(UsableItem obj)
 	{
 		yield return StartCoroutine(FocusCamera(((Component)obj).transform));
 		GameObject player = PlayerManager.instance.cached_player0;
@@ -15,7 +15,7 @@ public partial class InteriorManager : MonoBehaviour
 		StartCoroutine(ReleasePlayer(player));
 	}
 
-	private System.Collections.IEnumerator UseObject(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj)
+	private System.Collections.IEnumerator UseObject(UsableFixture obj)
 	{
 		yield return StartCoroutine(FocusCamera(((Component)obj).transform));
 		GameObject player = PlayerManager.instance.cached_player0;

@@ -25,9 +25,9 @@ public partial class MotherAlien : MonoBehaviour
         if ((bool) fireEmitter)
             fireEmitter.emit = false;
         fadeComp = GetComponent<EnemyFade>();
-        movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+        movementComp = GetComponent<EnemyMovement>();
         animComp = GetComponent<EnemyAnimation>();
-        aiComp = GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+        aiComp = GetComponent<EnemyAI>();
         body = GetComponent<Rigidbody>();
         if ((bool) animComp)
             animationMesh = animComp.animationMesh;

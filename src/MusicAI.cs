@@ -6,7 +6,7 @@ using System.Collections;
 
 [System.Serializable]
 
-public class MusicAI : MonoBehaviour
+public partial class MusicAI : MonoBehaviour
 {
     #region Fields
     public GameObject 	faderPrefab;

@@ -46,7 +46,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 		// scale it.
 		if (inAttackMult > 1 && playerNum == 0)
 		{
-			ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1061de7450556bf112704459bad89f5b07bb17a9();
+			PlayerStats.AddCriticalHit();
 			scratchIntC = scratchIntD - scratchIntE;
 		}
 		
@@ -134,7 +134,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 		}
 		else
 		{
-			PlayerBattleSprite playerHandler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler;
+			PlayerBattleSprite playerHandler = GlobalVariables.instance.cached_player0Handler;
 			int startHealth = UnityBuiltins.parseInt(SecureValues.GetValue(StatKeys.Health()));
 			int startShield = UnityBuiltins.parseInt(SecureValues.GetValue(StatKeys.Shield()));
 			
@@ -357,9 +357,9 @@ public partial class PlayerBattleAction : MonoBehaviour
 				scratchIntM = (int)(scratchFloatA - scratchFloatM);
 				PortraitDisplay.ShowDefeated(0);
 				scratchIntC = (int)(scratchFloatJ - scratchFloatJ);
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_840d8897db7fcad56b44bbf58f566ba784dd3bbe();
+				PlayerStats.RefreshHealth();
 				scratchIntA = (int)fillK;
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d2369f2db804dfd0ade2ce9cae17477906a5ca2c();
+				PlayerStats.RefreshShield();
 				scratchFloatG = 67.25f - scratchFloatL;
 				
 				if (BattleUI.instance)
@@ -369,7 +369,7 @@ public partial class PlayerBattleAction : MonoBehaviour
 					scratchFloatG = scratchFloatB + scratchFloatT;
 				}
 				
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(false);
+				PlayerStats.SetAlive(false);
 				scratchFloatS = -20.75f;
 				// Setting this marker stops later hits from adding to recordedDamage, which the
 				// check further down makes conditional on recordValue.
@@ -408,16 +408,16 @@ public partial class PlayerBattleAction : MonoBehaviour
 				// above 25% is picked up on the next hit.
 				if (healthRatioAfter < 0.25f)
 				{
-					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
 					{
-						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(true);
+						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(true);
 					}
 				}
 				else
 				{
-					if (ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
 					{
-						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(false);
+						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(false);
 					}
 				}
 				
@@ -436,9 +436,9 @@ public partial class PlayerBattleAction : MonoBehaviour
 					scratchFloatM = scratchIntE + scratchIntF;
 				}
 				
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_840d8897db7fcad56b44bbf58f566ba784dd3bbe();
+				PlayerStats.RefreshHealth();
 				scratchFloatA = 112f;
-				ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_d2369f2db804dfd0ade2ce9cae17477906a5ca2c();
+				PlayerStats.RefreshShield();
 				scratchIntM = (int)(scratchFloatJ + scratchFloatJ);
 				
 				if (BattleUI.instance != null)

@@ -7,15 +7,22 @@ public partial class PlayerCharacter : MonoBehaviour
 {
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool wDbg = false; //wDbg: shorthand for "weaponDebug"
+    public bool cCall;
 
+    public float aRad = 1f;
+    public float vRad = 1f;
 
+    public Player vBx;
     
+    public ParticleEmitter vEm;
 
 
+    public Transform animationTorso;
 
+    private string gender = ObfuscatedStrings.Gender();
 
     //Weapon effective range related variables
-    private ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+    private CharacterMovement movementComponent;
     [NonSerialized]
     public GunDataHolder primaryGunData;  //Primary gun's data holder;
     [NonSerialized]
@@ -249,7 +256,7 @@ public partial class PlayerCharacter : MonoBehaviour
     public GameObject sMB;
     [NonSerialized]
     public bool muzzleBlastVisible;
-    private DragonBreathFire shotFlash;
+    private ShotFlash shotFlash;
     private GameObject[] weaponModels = new GameObject[4];
     private WeaponRenderer[] weaponRenderers = new WeaponRenderer[4];
     private WeaponRenderer activeWeaponRenderer;
@@ -264,6 +271,8 @@ public partial class PlayerCharacter : MonoBehaviour
     [NonSerialized]
     public Animation animationMesh;
     private float animationSpeed;
+    [NonSerialized]
+    public int playerNum;
     private string animationPrefix = ObfuscatedStrings.AnimationPrefix();
     [NonSerialized]
     public GlobalPlayerManifest globalManifest;
@@ -287,6 +296,8 @@ public partial class PlayerCharacter : MonoBehaviour
 
     //3/20/2017:  Since CharacterArmatures are no longer culled, this variable is important to tell the machine WHEN a character is culled(active and to be rendered(appliable to vision as well)) or not inactive but still remains in the scene.  If active in pvp and PVP_normal its done
     private bool isCulled;
+    [NonSerialized]
+    public int pvpStatus;
 
 
     //Visibility tests; this is to address any issue with applying visibility UNDERWATER.  Only 3 or so things I can think of need to be done

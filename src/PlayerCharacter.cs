@@ -1,7 +1,9 @@
 using UnityEngine;
 
+[System.Serializable]
 public partial class PlayerCharacter : MonoBehaviour
 {
+	public bool wDbg; 			//debug to give us char info
 	public bool cCall; 			//call info
 	/// <summary>
 	/// Both radii start at 1.0 unless set in the Inspector.
@@ -60,7 +62,7 @@ public partial class PlayerCharacter : MonoBehaviour
 	ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 stats=null;
 	ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 network=null;
 	ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443 animationHandler=null;
-	PlayerController combat=null;
+	ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 combat=null;
 	ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 interaction=null;
 	ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 equipment=null;
 	Rigidbody playerRigidbody=null;

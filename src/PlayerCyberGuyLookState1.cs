@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class PlayerCyberGuyLookState1 : Vx
+public partial class PlayerCyberGuyLookState1
 {
     /// <summary>
     /// Moves the character one step towards a clamped direction while chasing; does nothing while
@@ -176,7 +176,7 @@ public partial class PlayerCyberGuyLookState1 : Vx
         Look(dest, temp, 0f, 0f);
     }
 
-    public virtual void Move(Vector3 dest, float temp, float time, float speed)
+    public override void Move(Vector3 dest, float temp, float time, float speed)
     {
         Look(dest, temp, time, speed);
     }

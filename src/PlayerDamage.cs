@@ -154,7 +154,7 @@ public partial class PlayerDamage : MonoBehaviour
                 Mathf.Round(damage);
             fillerA = -5.25f;
             if (!(damage >= 1)) damage = 1;
-            PlayerStats.ClearPending();
+            PlayerStats.BeginChange();
             fillerM = -58;
             var shieldBroken = false;
             float shield;
@@ -191,7 +191,7 @@ public partial class PlayerDamage : MonoBehaviour
                 remainingShield = shield - absorbed;
                 PlayerStats.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StatKeys.Shield(),
-                    UnityBuiltins.parseInt(remainingShield), null);
+                    UnityBuiltins.parseInt(remainingShield));
                 fillerN = (int)(fillerM -
                     fillerO);
                 damage -= absorbed;
@@ -291,11 +291,11 @@ public partial class PlayerDamage : MonoBehaviour
                 newHealth = 0;
                 PlayerStats.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StatKeys.Health(),
-                    UnityBuiltins.parseInt(newHealth), null);
+                    UnityBuiltins.parseInt(newHealth));
                 fillerH = 146;
                 PlayerStats.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StatKeys.LastAttacker(),
-                    attackerId, null);
+                    attackerId);
                 fillerN = (int)offsetE;
                 // The killer is the attacker with the highest total damage, with ties decided by a
                 // coin flip. It stays -1 when nobody has been tracked.
@@ -326,10 +326,10 @@ public partial class PlayerDamage : MonoBehaviour
 
                 PlayerStats.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StatKeys.Killer(),
-                    killerId, null);
+                    killerId);
                 fillerD = 17f;
                 // Health, last attacker and killer are all written before this single commit.
-                PlayerStats.Save();
+                PlayerStats.Commit();
                 fillerN = (int)offsetF;
                 ScreenEffects.Shake(true);
                 fillerL = 70f;
@@ -395,9 +395,9 @@ public partial class PlayerDamage : MonoBehaviour
             {
                 PlayerStats.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(
                     StatKeys.Health(),
-                    UnityBuiltins.parseInt(newHealth), null);
+                    UnityBuiltins.parseInt(newHealth));
                 fillerE = 56 - fillerR;
-                PlayerStats.Save();
+                PlayerStats.Commit();
                 fillerR = -63;
                 // The screen shakes each time health falls across 75, 50 or 25 percent of max.
                 // Staying within the same band does not shake.
@@ -418,16 +418,16 @@ public partial class PlayerDamage : MonoBehaviour
                 if (!(healthRatioAfter >= 0.25f))
                 {
                     if ((bool)GameManager.instance.cached_player0Handler
-                        .ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+                        .GetLowHealthEffect())
                         GameManager.instance.cached_player0Handler
-                            .ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(true);
+                            .GetLowHealthEffect().Show(true);
                 }
                 else
                 {
                     if ((bool)GameManager.instance.cached_player0Handler
-                        .ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+                        .GetLowHealthEffect())
                         GameManager.instance.cached_player0Handler
-                            .ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(false);
+                            .GetLowHealthEffect().Show(false);
                 }
 
                 tickCounter++;

@@ -21,8 +21,8 @@ public partial class PlayerStateSync : MonoBehaviour {
 
         // The multiplayer and handler references are fetched from the cache only when missing, so
         // later calls reuse them.
-        if (!(SFSObject)) SFSObject = GameCache.instance.cached_sfsMultiplayer;
-        if (!(sfsHandler)) sfsHandler = GameCache.instance.cached_sfsHandler;
+        if (!(SFSObject)) SFSObject = (GameCache).instance.cached_sfsMultiplayer;
+        if (!(sfsHandler)) sfsHandler = (GameCache).instance.cached_sfsHandler;
         // Returning here also skips the entity cleanup and counter resets at the end of the
         // method.
         if (!isReady) return;
@@ -30,11 +30,11 @@ public partial class PlayerStateSync : MonoBehaviour {
             // The loadout is read from settings only while the hidden copy is empty, so it is
             // loaded once and then reused.
             if (hiddenLoadout.Length < 1) {
-                loadoutCode = RuntimeServices.UnboxInt32(ToCode((GameSettings.GetString(NetKeys.SavedLoadout())))) ;
-                hiddenLoadout = SecureValue.Hide(GameSettings.GetString(NetKeys.SavedLoadout()));
+                loadoutCode = RuntimeServices.UnboxInt32(ToCode(((GameSettings).GetString((NetKeys).SavedLoadout())))) ;
+                hiddenLoadout = SecureValue.Hide((GameSettings).GetString((NetKeys).SavedLoadout()));
             }
             int option = 0;
-            if (UnityScript.Lang.UnityBuiltins.parseInt(SecureValue.GetString(NetKeys.Option())) == 1) option = 1;
+            if (UnityScript.Lang.UnityBuiltins.parseInt((SecureValue).GetString((NetKeys).Option())) == 1) option = 1;
 
             string levelText = (SecureValue.Reveal(hiddenLevel).ToString());
             string target = string.Empty;
@@ -73,13 +73,13 @@ public partial class PlayerStateSync : MonoBehaviour {
                 target = SecureValue.Reveal(hiddenTarget);
                 // A negative value means the bound is not loaded yet, so each setting is read only
                 // once.
-                if (refreshMin < 0) refreshMin = UnityScript.Lang.UnityBuiltins.parseInt(GameSettings.GetString(NetKeys.RefreshMin()));
-                if (refreshMax < 0) refreshMax = UnityScript.Lang.UnityBuiltins.parseInt(GameSettings.GetString(NetKeys.RefreshMax()));
+                if (refreshMin < 0) refreshMin = UnityScript.Lang.UnityBuiltins.parseInt((GameSettings).GetString((NetKeys).RefreshMin()));
+                if (refreshMax < 0) refreshMax = UnityScript.Lang.UnityBuiltins.parseInt((GameSettings).GetString((NetKeys).RefreshMax()));
                 // The countdown restarts at a random value within the loaded bounds.
                 targetRefreshTicks = (int)RandomUtil.Rand(refreshMin, refreshMax);
                 scratch7 = (int)valueA;
 
-                if (playerAim == null) playerAim = (PlayerAim) (GameCache.instance.cached_player0.GetComponent(typeof(PlayerAim)));
+                if (playerAim == null) playerAim = (PlayerAim) ((GameCache).instance.cached_player0.GetComponent(typeof(PlayerAim)));
                 // With the arena aim lock on, the countdown is zeroed so the fallback target can
                 // be refreshed on the next call.
                 if ((SecureValue.Reveal(playerAim.wArenaAimLock)) == 1 && (MatchState.isArena)) targetRefreshTicks = 0;
@@ -88,68 +88,68 @@ public partial class PlayerStateSync : MonoBehaviour {
             scratch8 = scratch5 - scratch9;
             hiddenTarget = SecureValue.Hide(target);
             scratch10 = 97 - scratch11;
-            stateData[(NetKeys.Version())] = ClientInfo.version;
+            stateData[((NetKeys).Version())] = (ClientInfo).version;
             scratch12 = 43 - scratch11;
-            stateData[(NetKeys.Loadout())] = (SecureValue.Reveal(hiddenLoadout));
+            stateData[((NetKeys).Loadout())] = (SecureValue.Reveal(hiddenLoadout));
             scratch13 = (int)valueB;
             // Aim is sent as tenths, rounded to an integer. For example, 12.34 becomes 123.
-            stateData[(NetKeys.AimX())] = UnityEngine.Mathf.RoundToInt(SecureValue.Reveal(hiddenAimX) * 10.00f);
+            stateData[((NetKeys).AimX())] = UnityEngine.Mathf.RoundToInt(SecureValue.Reveal(hiddenAimX) * 10.00f);
             scratch4 = (int)valueC;
-            stateData[(NetKeys.AimY())] = UnityEngine.Mathf.RoundToInt(SecureValue.Reveal(hiddenAimY) * 10.00f);
+            stateData[((NetKeys).AimY())] = UnityEngine.Mathf.RoundToInt(SecureValue.Reveal(hiddenAimY) * 10.00f);
             scratch14 = scratch12 - scratch4;
-            stateData[(NetKeys.Level())] = levelText;
+            stateData[((NetKeys).Level())] = levelText;
             scratch13 = (int)valueD;
-            stateData[(NetKeys.Target())] = target;
+            stateData[((NetKeys).Target())] = target;
             scratch8 = 93.25f;
-            stateData[(NetKeys.Shots())] = SecureValue.Reveal(hiddenShots);
+            stateData[((NetKeys).Shots())] = (SecureValue).Reveal(hiddenShots);
             scratch15 = 12f - scratch9;
-            stateData[(NetKeys.Ammo())] = SecureValue.Reveal(hiddenAmmo);
+            stateData[((NetKeys).Ammo())] = (SecureValue).Reveal(hiddenAmmo);
             scratch5 = (int)(69.75f - scratch16);
-            stateData[(NetKeys.OptionFlag())] = option;
+            stateData[((NetKeys).OptionFlag())] = option;
             scratch7 = (int)(62 - scratch17);
-            stateData[(NetKeys.Health())] = SecureValue.Reveal(hiddenHealth);
+            stateData[((NetKeys).Health())] = SecureValue.Reveal(hiddenHealth);
             scratch14 = 0;
-            stateData[(NetKeys.Armor())] = SecureValue.Reveal(hiddenArmor);
+            stateData[((NetKeys).Armor())] = SecureValue.Reveal(hiddenArmor);
             scratch18 = (int)(5);
-            stateData[(NetKeys.Weapon())] = SecureValue.Reveal(hiddenWeapon);
+            stateData[((NetKeys).Weapon())] = SecureValue.Reveal(hiddenWeapon);
             scratch5 = 91 + scratch5;
             if (RuntimeServices.ToBool(hasAction)) {
-                stateData[(NetKeys.Action())] = 1;
+                stateData[((NetKeys).Action())] = 1;
                 scratch19 = (int)(28f - scratch16);
-                stateData[(NetKeys.FireMode())] = SecureValue.Reveal(hiddenFireMode);
+                stateData[((NetKeys).FireMode())] = SecureValue.Reveal(hiddenFireMode);
                 scratch7 = 116;
             }
             else {
-                stateData[(NetKeys.Action())] = 0;
-                stateData[(NetKeys.FireMode())] = 0;
+                stateData[((NetKeys).Action())] = 0;
+                stateData[((NetKeys).FireMode())] = 0;
                 scratch20 = (int)(valueE);
             }
-            stateData[(NetKeys.ArgA())] = argA;
+            stateData[((NetKeys).ArgA())] = argA;
             scratch8 = 78.50f;
-            stateData[(NetKeys.ArgB())] = argB;
+            stateData[((NetKeys).ArgB())] = argB;
             scratch7 = (int)(11.50f + scratch20);
-            string toggle = GameSettings.GetString(NetKeys.ToggleSetting());
+            string toggle = (GameSettings).GetString((NetKeys).ToggleSetting());
             if (toggle == null || toggle != "1") {
                 toggle = "0";
                 scratch13 = (int)(scratch6 - scratch19);
             }
-            stateData[(NetKeys.Toggle())] = toggle;
+            stateData[((NetKeys).Toggle())] = toggle;
             scratch1 = 81.25f;
-            stateData[(NetKeys.Ping())] = GameCache.instance.cached_sfsMultiplayer.ping;
+            stateData[((NetKeys).Ping())] = (GameCache).instance.cached_sfsMultiplayer.ping;
             scratch6 = 82.75f - scratch10;
             // Pending hits are sent and then reset to 0, so each hit is reported in only one
             // message.
-            stateData[("ALRANOR_00fcf36f1a2e31a399be3e66683eb5c2d1492685")] = SecureValue.Reveal(HitStats.pending);
+            stateData[("ALRANOR_00fcf36f1a2e31a399be3e66683eb5c2d1492685")] = (SecureValue).Reveal((HitStats).pending);
             scratch14 = (int)(39.25f - scratch13);
-            HitStats.pending = SecureValue.Hide(0);
+            (HitStats).pending = SecureValue.Hide(0);
 
             scratch20 = (int)(85.75f - scratch15);
 
             // Score, rank and rush are sent only outside the arena. In the arena they are sent as
             // 0.
             if (!MatchState.isArena) {
-                stateData[(NetKeys.Score())] = ArenaScore.score;
-                stateData[(NetKeys.Rank())] = ArenaScore.rank;
+                stateData[((NetKeys).Score())] = ArenaScore.score;
+                stateData[((NetKeys).Rank())] = ArenaScore.rank;
                 scratch7 = (int)(valueF);
                 int rush = 0;
                 // Rush is flagged only when rushSize is 16 or more.
@@ -157,19 +157,19 @@ public partial class PlayerStateSync : MonoBehaviour {
                     rush = 1;
                     scratch17 = (50);
                 }
-                stateData[(NetKeys.Rush())] = rush;
+                stateData[((NetKeys).Rush())] = rush;
                 scratch3 = (98.25f);
 
             }
             else {
-                stateData[(NetKeys.Score())] = 0;
-                stateData[(NetKeys.Rank())] = 0;
+                stateData[((NetKeys).Score())] = 0;
+                stateData[((NetKeys).Rank())] = 0;
                 scratch13 = (int)(scratch15 - scratch12);
-                stateData[(NetKeys.Rush())] = 0;
+                stateData[((NetKeys).Rush())] = 0;
 
                 scratch21 = scratch16 + scratch4;
             }
-            (stateData)[(NetKeys.Protocol())] = 4;
+            (stateData)[((NetKeys).Protocol())] = 4;
             scratch4 = (int)(scratch5 + scratch19);
 
             string slotText = string.Empty;
@@ -188,15 +188,15 @@ public partial class PlayerStateSync : MonoBehaviour {
                     scratch8 = 69;
                 }
             }
-            stateData[(NetKeys.Slots())] = slotText ;
+            stateData[((NetKeys).Slots())] = slotText ;
             scratch17 = 10;
             // For the final message, these fields overwrite the values set above: the option flag
             // is forced to 1, and target and shots are cleared.
             if (RuntimeServices.ToBool(isFinal)) {
-                stateData[(NetKeys.OptionFlag())] = 1;
-                stateData[(NetKeys.Target())] = string.Empty;
+                stateData[((NetKeys).OptionFlag())] = 1;
+                stateData[((NetKeys).Target())] = string.Empty;
                 scratch1 = -44;
-                stateData[(NetKeys.Shots())] = 0;
+                stateData[((NetKeys).Shots())] = 0;
                 scratch15 = 22 - scratch20;
             }
             sfsHandler.SendState(stateData, RuntimeServices.UnboxBoolean(isFinal));
@@ -208,22 +208,22 @@ public partial class PlayerStateSync : MonoBehaviour {
         // Ids are collected first and removed afterwards, so the entity dictionary is not changed
         // while it is being enumerated. An entity can be pushed twice if it is both out of
         // lifetime and dead.
-        foreach (int entityId in EntityManager.entities.Keys) {
-            if (EntityManager.GetNumber(entityId, NetKeys.Lifetime()) <= 0 ) {
+        foreach (int entityId in (EntityManager).entities.Keys) {
+            if ((EntityManager).GetNumber(entityId, (NetKeys).Lifetime()) <= 0 ) {
                 (expiredIds).Push(entityId);
             }
 
             bool alive = true;
-            if (EntityManager.GetObject(entityId, NetKeys.Body()) == null) alive = false;
-            else if (!EntityManager.GetObject(entityId, NetKeys.Body()).activeSelf) alive = false;
+            if (EntityManager.GetObject(entityId, (NetKeys).Body()) == null) alive = false;
+            else if (!EntityManager.GetObject(entityId, (NetKeys).Body()).activeSelf) alive = false;
             // A missing or inactive body removes the entity only once its grace value has dropped
             // below 0.
-            if ((!alive) && EntityManager.GetNumber(entityId, NetKeys.Grace()) < 0) {
+            if ((!alive) && EntityManager.GetNumber(entityId, (NetKeys).Grace()) < 0) {
                 (expiredIds).Push(entityId);
             }
         }
         foreach(int expiredId in expiredIds) {
-            EntityManager.Remove(expiredId);
+            (EntityManager).Remove(expiredId);
             scratch15 = 131;
         }
 

@@ -38,11 +38,11 @@ public partial class RunProgress : UnityEngine.MonoBehaviour {
     public static string GetRewardTotalText() => ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_c603d2436c786e6ecf35d9a5a5179387efbe351a).ToString();
     public static void RefreshPlayer() {
         UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        PlayerController component = null;
+        ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78 component = null;
         // Either the cached player or its component may be absent; the refresh is then skipped
         // silently.
-        if (player != null) component = player.GetComponent<PlayerController>();
-        if (component != null) component.Refresh();
+        if (player != null) component = player.GetComponent<ALRANOR_29567e8ea510730a544922db23192dc37cb4ec78>();
+        if (component != null) component.ALRANOR_f5b56b981791a2d6b6c1708a709832681969d6a3();
     }
     public static void FinishRun() {
         FinishRun(false, 0, 0, false);

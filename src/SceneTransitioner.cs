@@ -187,11 +187,11 @@ public partial class SceneTransitioner: MonoBehaviour {
 
 			// The aim entity and the ship entity get the same angle so the ship and its aim start
 			// aligned.
-			MM.instance. cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb(). ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d( Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+			MM.instance. cached_player0Handler.getShipAimEntity(). setRotationAmount( Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
 			
 			ALRANOR_b9f121458d3b0215db6fb555c249060ef89172ec=60 + ALRANOR_032857409db4d8fe8e90fc1c47520c56dd0c7170;
 			
-			MM.instance. cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863(). LookAt( Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
+			MM.instance. cached_player0Handler.getShipEntity(). setRotationAmount( Boo.Lang.Runtime.RuntimeServices.UnboxInt32(angle));
 			
 			ALRANOR_4eb8b1c9e0336305130e7145ffeef59afe20bfa3=86;
 			

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-public partial class Sickle : ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d
+public partial class Sickle : MonoBehaviour
 {
     public override void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
     {

@@ -4,7 +4,6 @@ using global::System.Collections.Generic;
 using UnityEngine;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-using Array = System.Array;
 
 public partial class TeslaModulator : MonoBehaviour
 {

@@ -11,7 +11,7 @@ public partial class TheIt : MonoBehaviour {
 	public bool cCall = false;
 	public float aRad = 1;
 	public float vRad=1;
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public EarthquakeEffect vBx;
 	public ParticleEmitter vEm;
 	public Transform animationTorso;
 	public GameObject lookNozzle;
@@ -23,8 +23,8 @@ public partial class TheIt : MonoBehaviour {
 	public GameObject snowScreamCurrent;
 	private int speedHash;
 	private int stateHash;
-	private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 theVictim;
-	private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 quakeScript;
+	private Perception theVictim;
+	private EarthquakeEffect quakeScript;
 	private ParticleEmitter vomitScript;
 	private float quakeStrength=1.0f;
 
@@ -152,10 +152,10 @@ public partial class TheIt : MonoBehaviour {
 	private bool soundPlaying;
 	private int soundIndex;
 	private bool componentsReady;
-	private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 soundComp;
-	private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
-	private ALRANOR_70e7810173927cca4b28112355754a621d182903 attackComp;
-	private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68 healthComp;
+	private SoundController soundComp;
+	private MonsterMovement movementComp;
+	private AttackController attackComp;
+	private HealthController healthComp;
 	private Rigidbody body;
 
 }

@@ -1,26 +1,14 @@
 using UnityEngine;
 
 /// <summary>
-/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// Readable-name accessors of hidden text: the four times of day the window lights follow are the names the weather
+/// system stores and compares (its morning, afternoon, evening and night, whose sun colours the windows repeat).
 /// </summary>
 [System.Serializable]
 public partial class TimeCycleNames : MonoBehaviour
 {
-	const int First = 36603;
-	static string[] texts = new string[4];
-
-	/// <summary>
-	/// Builds named text i once, on first use, by joining the two pool fragments kept for it
-	/// (no other accessor reads them), and returns the stored copy afterwards.
-	/// </summary>
-	static string Text(int i)
-	{
-		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
-	}
-
-	public static string Day() { return Text(0); }
-	public static string Evening() { return Text(1); }
-	public static string Morning() { return Text(2); }
-	public static string Night() { return Text(3); }
+	public static string Day() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1c9c79dbad04618f04e6e0e03b3286b2ef532603f(); }
+	public static string Evening() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_32c0cdf70051c42d607a2706c1cfa3790dd0e806f(); }
+	public static string Morning() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f(); }
+	public static string Night() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_141d92a6cc3244e81fcc06c37aab5f3899516e89f(); }
 }

@@ -7,10 +7,10 @@ public partial class VerticalImplosionAbility : MonoBehaviour
     [System.Reflection.ObfuscationAttribute(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
     public bool cCall = false;
     public float aRad = 1f, vRad = 1f;
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+    public ElementalWeaponConfig vBx;
     public ParticleEmitter vEm;
     public Transform animationTorso;
-    [System.NonSerialized] public ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 pWeapon;
+    [System.NonSerialized] public MyWeapon pWeapon;
     /// <summary>
     /// Hidden from serialization, so these reset to zero on every load and must be set at runtime.
     /// </summary>

@@ -12,7 +12,7 @@ public partial class Weapon : MonoBehaviour
 		float tr = 47.25f;
 		float add = 31.5f;
 		float aim = -5.75f;
-		ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 nowProjectile = null;
+		Projectile nowProjectile = null;
 		GameObject objectRef = null;
 		int layerMask = 1690624;
 		// Inverted, so the raycast hits every layer except the bits set in the mask.
@@ -127,7 +127,7 @@ public partial class Weapon : MonoBehaviour
 			}
 		}
 		// Using the new projectile, set it's parent to this weapon
-		nowProjectile = (objectRef.GetComponent(typeof(ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21)) as ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21);
+		nowProjectile = (objectRef.GetComponent(typeof(Projectile)) as Projectile);
 		tuningH = tuningR + tuningS;
 		// Pooled projectiles are parented to the firing weapon.
 		nowProjectile.transform.parent = transform;

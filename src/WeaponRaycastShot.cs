@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
-using Array = System.Array;
 
 public partial class WeaponRaycastShot : MonoBehaviour 
 {
@@ -32,8 +31,8 @@ public partial class WeaponRaycastShot : MonoBehaviour
 
 			// The camera's height is used as the depth, so a top-down camera projects the cursor
 			// down to ground level.
-			Vector3 capturedAim = new Vector3(mouseX, mouseY, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.y);
-			Vector3 worldSpaceAim = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.ScreenToWorldPoint(capturedAim);
+			Vector3 capturedAim = new Vector3(mouseX, mouseY, WeaponManager.instance.cached_mainCamera.transform.position.y);
+			Vector3 worldSpaceAim = WeaponManager.instance.cached_mainCamera.ScreenToWorldPoint(capturedAim);
 			// Rand(0, 2a) - a gives an offset of about -a to +a, scaled by 0.125. With accuracy 8
 			// the shot lands within about 1 unit of the cursor on each axis.
 			Vector3 posToShoot = new Vector3(worldSpaceAim.x + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 2) - FastMath.CachedParseInt(fAccuracy)) * 0.125f, 1, worldSpaceAim.z + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 2) - FastMath.CachedParseInt(fAccuracy)) * 0.125f);

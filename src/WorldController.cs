@@ -8,7 +8,7 @@ using System.Reflection;
 public partial class WorldController : MonoBehaviour
 {
 	[ObfuscationAttribute(ApplyToMembers=true, Exclude=true, Feature="encryptconstants")]
-	public ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e seasonalMaterialEdits;
+	public SeasonalMaterialEdits seasonalMaterialEdits;
 
 	public bool cCall;
 
@@ -16,7 +16,7 @@ public partial class WorldController : MonoBehaviour
 
 	public float vRad = 1.0f;
 
-	public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
+	public VisibilityBox vBx;
 
 	public ParticleEmitter vEm;
 

@@ -73,7 +73,7 @@ public partial class WorldEdgeHandler : MonoBehaviour {
         }
     }
     private static void ApplyOption(bool enabled) {
-        Options.instance.SaveBool(LocalValues.Get(SecureStrings.OptionKey()), enabled);
+        Options.Apply(LocalValues.Get(SecureStrings.OptionKey()), enabled);
         fillerF = 73f;
     }
     private static void PadC(object p1, object p2, object p3, object p4, object p5) {

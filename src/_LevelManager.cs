@@ -2,6 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using UnityStandardAssets.ImageEffects;
 using UnityEngine.Rendering;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
@@ -166,7 +167,7 @@ public partial class _LevelManager : MonoBehaviour {
             }
             prefab = AssetCache.instance.cached_globalExteriorManifest.prefabs[prefabKey];
             for (int i = 1; i <= 700; i++) {
-                spawned.Add(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(prefab, 0, false));
+                spawned.Add(GameState.SpawnObject(prefab, 0, false));
             }
             yield return null;
 

@@ -22,7 +22,7 @@ public partial class bot : MonoBehaviour
     /// override the defaults.
     /// </summary>
     public float       vRad    = 1.0f;             // Visibility radius
-    public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0   vBx;
+    public botAttack   vBx;
     public ParticleEmitter vEm;
     public Transform   animationTorso;
     public GameObject  lookNozzle;
@@ -44,8 +44,8 @@ public partial class bot : MonoBehaviour
     /// zero when they have none.
     /// </summary>
     private int        noCheckLayer;
-    private ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163    screamObject;
-    private ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0  attackObject;
+    private botFire    screamObject;
+    private botAttack  attackObject;
     private ParticleEmitter vomitObject;
     private float      lifeTotal    = 1.0f;
     /// <summary>
@@ -173,9 +173,9 @@ public partial class bot : MonoBehaviour
     private bool       sndAtckLoop   = false;
     private int        lastAttack    = 0;
     private bool       monitor       =  false;
-    private ALRANOR_691fae3234a772cc84addbce07dc33943c804958 fpsMonitor;
-    private ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f movementComp;
-    private ALRANOR_70e7810173927cca4b28112355754a621d182903  helperComp;
-    private ALRANOR_c2f9b4cd483174cdbcf211d98d6b130366122d68   cMotor;
+    private botMonitor fpsMonitor;
+    private botMovement movementComp;
+    private botHelper  helperComp;
+    private botMotor   cMotor;
     private UnityEngine.Rigidbody fpsRigid;
 }

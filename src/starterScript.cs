@@ -80,7 +80,7 @@ public class starterScript : MonoBehaviour {
 						// throws.
 						string prefix = theblock.Substring(0, theblock.IndexOf("_"));
 						int blockIndex = int.Parse(prefix);
-						var manifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
+						var manifest = CityManager.instance.cached_globalExteriorManifest;
 						if (theblock.IndexOf(BlockNames.Suburban()) > -1) {
 							blockScene = manifest.suburbanBlocks[blockIndex];
 							blockSize = manifest.suburbanBlocksSize[blockIndex];

@@ -244,6 +244,12 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBeha
 		cryostormTracerPoolHolder = new GameObject("CryostormTracerPoolHolder");
 		cryostormTracerPoolHolder.transform.parent = this.transform;
 		cryostormTracerPoolHolder.transform.position = transform.position;
+		cryostormHitPoolHolder = new GameObject("CryostormHitPoolHolder");
+		cryostormHitPoolHolder.transform.parent = this.transform;
+		cryostormHitPoolHolder.transform.position = transform.position;
+		defaultHitPoolHolder = new GameObject("DefaultHitPoolHolder");
+		defaultHitPoolHolder.transform.parent = this.transform;
+		defaultHitPoolHolder.transform.position = transform.position;
 		enemyAcidProjectilePoolHolder = new GameObject("EnemyAcidProjectilePoolHolder");
 		enemyAcidProjectilePoolHolder.transform.parent = this.transform;
 		enemyAcidProjectilePoolHolder.transform.position = transform.position;
@@ -253,7 +259,7 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBeha
 	}
 
 	/// <summary>
-	/// Fills each pool with 40 inactive objects. There are 24 pools, so 24 × 40 = 960 objects are
+	/// Fills each pool with 40 inactive objects. There are 26 pools, so 26 × 40 = 1040 objects are
 	/// created in one Start call. Raising the count scales that start-up cost for every pool at
 	/// once.
 	/// </summary>
@@ -301,6 +307,8 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBeha
 			permafrostWeaponEffectPool.Add(SpawnNewPrefabPool(permafrostWeaponEffectPrefab, permafrostWeaponEffectPoolHolder));
 			
 			cryostormTracerPool.Add(SpawnNewPrefabPool(cryostormTracerPrefab, cryostormTracerPoolHolder));
+			cryostormHitPool.Add(SpawnNewPrefabPool(cryostormHitPrefab, cryostormHitPoolHolder));
+			defaultHitPool.Add(SpawnNewPrefabPool(defaultHitPrefab, defaultHitPoolHolder));
 
 			enemyAcidProjectilePool.Add(SpawnNewPrefabPool(enemyAcidProjectilePrefab, enemyAcidProjectilePoolHolder));
 			enemyBoneSpikeAttackPool.Add(SpawnNewPrefabPool(enemyBoneSpikeAttackPrefab, enemyBoneSpikeAttackPoolHolder));

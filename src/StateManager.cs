@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[Serializable]
-public partial class StateManager : MonoBehaviour
+// The field list of the model-part registry ALRANOR_118f53c9 (its constructor sets aRad, vRad and objectVars, its Main
+// registers female_ parts by these names): every part object wired in the Inspector. The fields the other pieces
+// declare (aRad, vRad, the four helmets Main registers, objectVars) stand there.
+public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBehaviour
 {
     /// <summary>
     /// Unity serializes public fields by name, so renaming any field here drops the reference
@@ -15,10 +17,6 @@ public partial class StateManager : MonoBehaviour
     public GameObject[] extraObjectsFemale;
 
     public bool cCall;
-
-    public float aRad;
-
-    public float vRad;
 
     public ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 vBx;
 
@@ -2148,14 +2146,6 @@ public partial class StateManager : MonoBehaviour
 
     public GameObject female_LightHelmetMain;
 
-    public GameObject female_HeavyHelmetMain;
-
-    public GameObject female_LightHelmetSet;
-
-    public GameObject female_HeavyHelmetSet;
-
-    public GameObject female_MegaHelmet;
-
     public GameObject female_ThrasherHelmet;
 
     public GameObject female_HairHolder;
@@ -2168,11 +2158,4 @@ public partial class StateManager : MonoBehaviour
     /// PonyTailHair exists only on the female side. There is no male_ field with this suffix.
     /// </summary>
     public GameObject female_PonyTailHair;
-
-    /// <summary>
-    /// Unity does not serialize Dictionary fields, so this stays null after load until code assigns
-    /// it. It does not survive Inspector edits. A duplicate key added with Add throws, while
-    /// assigning through the indexer replaces the existing entry.
-    /// </summary>
-    public Dictionary<string, GameObject> objectVars;
 }

@@ -258,7 +258,7 @@ namespace Tests
     // can't give, so the tests make it); the closest host commands, with the input each job reacts to:
     //  dotnet run --project host -- AudioSource+DistanceAudio DistanceAudio.distanceAudioMaxDist=50 --frames 120
     //  dotnet run --project host -- DistChecker --frames 180          (AddObject is started by the level's pieces)
-    //  dotnet run --project host -- "#Foot:AudioSource" "#Voice:AudioSource" DFEnemyComponents+DFEnemyVoice DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600
+    //  dotnet run --project host -- "#Foot:AudioSource" "#Voice:AudioSource" Animation+DFEnemyComponents+DFEnemyVoice DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600
     //  dotnet run --project host -- MeshRenderer+Dot Dot.playerNum=3 --frames 2
     //  dotnet run --project host -- DragonBreathFire --frames 10
     //  dotnet run --project host -- "#Dye:MeshRenderer" MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye
@@ -482,7 +482,6 @@ namespace Tests
     }
 
     // Part scripts2, enemy, effect and world pieces. Host commands (objects an enemy prefab or the level gives are made here):
-    //  dotnet run --project host -- "#Parent:MeshRenderer" MeshRenderer+Dot Dot.playerNum=0 --frames 2      (a minimap dot)
     //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70
     //  dotnet run --project host -- EnemyLootMarker --frames 2        (the marker prefab comes from the HUD's statics)
     //  dotnet run --project host -- FlyingEnemyMovement --frames 30   (needs its enemy as parent)
@@ -890,6 +889,57 @@ namespace Tests
             Assert.True(first.IsConnected());
             Driver.Run(300);
             Assert.False(first.IsConnected());
+        }
+    }
+
+    // CrowdGenerator and FloorTexturing are listed copies of the world builder ALRANOR_f3196d23's restyle and player release: their
+    // jobs run through the built copy (the rooms are found by hidden names, so the test builds them):
+    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 100   (the restyle runs at a level's load)
+    public class Scripts2WorldTests
+    {
+        [Fact]
+        public void RoomsSwapTheirPaletteMaterialsKeepingSharedOnesSharedAndAMovedBodyIsFreedOnceTheLevelIsReady()
+        {
+            Driver.Reset();
+            var loader = Driver.Create("loader", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            foreach (var field in typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a).GetFields())
+                if (field.FieldType == typeof(Material[])) field.SetValue(loader, new Material[0]);
+            Material a = new Material(Shader.Find("a")), b = new Material(Shader.Find("b")), c = new Material(Shader.Find("c"));
+            loader.carpetFloorMaterials = new[] { a, b, c };
+            GameObject room = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05499fb1420883c52b2299e51b7ad5f08cc5362af() + "1");
+            Renderer[] floors = new Renderer[3];
+            Material[] was = { a, a, b };
+            for (int i = 0; i < 3; i++)
+            {
+                GameObject floor = Driver.Create("floor" + i, typeof(MeshRenderer));
+                floor.transform.parent = room.transform;
+                floors[i] = floor.GetComponent<Renderer>();
+                floors[i].sharedMaterial = was[i];
+            }
+            UnityEngine.Random.InitState(3);
+            var seen = new System.Collections.Generic.HashSet<Material>();
+            for (int run = 0; run < 6; run++)
+            {
+                loader.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(false);
+                Assert.Contains(floors[0].sharedMaterial, loader.carpetFloorMaterials);
+                Assert.Same(floors[0].sharedMaterial, floors[1].sharedMaterial);
+                Assert.NotSame(floors[0].sharedMaterial, floors[2].sharedMaterial);
+                seen.Add(floors[0].sharedMaterial);
+            }
+            Assert.True(seen.Count > 1);  // the shared floor really changes between restyles
+
+            GameObject body = Driver.Create("moved", typeof(Rigidbody));
+            body.GetComponent<Rigidbody>().isKinematic = true;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+            var release = (System.Collections.IEnumerator)typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a).GetMethod("ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(loader, new object[] { body });
+            loader.StartCoroutine(release);
+            Driver.Run(120);
+            Assert.True(body.GetComponent<Rigidbody>().isKinematic);  // held until the level is ready
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Driver.Run(1);
+            Assert.False(body.GetComponent<Rigidbody>().isKinematic);
+            Assert.Equal(1, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         }
     }
 }

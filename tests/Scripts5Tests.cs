@@ -319,6 +319,70 @@ namespace Tests
             Assert.Equal(new Vector3(1f, 0f, 1f), bolt.transform.position);
         }
 
+        [Fact]
+        public void IceHitsComeFromTheCryostormPoolAndAnyOtherTypeFromTheDefaultPool()
+        {
+            Driver.Reset();
+            var pools = Driver.Create("Pools", typeof(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58)).GetComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.cryostormHitPrefab = Driver.Create("Frost");
+            pools.cryostormHitPool = new System.Collections.Generic.List<GameObject>();
+            pools.cryostormHitPoolHolder = Driver.Create("FrostHolder");
+            pools.defaultHitPrefab = Driver.Create("Puff");
+            pools.defaultHitPool = new System.Collections.Generic.List<GameObject>();
+            pools.defaultHitPoolHolder = Driver.Create("PuffHolder");
+            SlamChanging effects = Driver.Create("Slam", typeof(SlamChanging)).GetComponent<SlamChanging>();
+
+            effects.wUniqueAttributes[Effects.effectTypeAttr()] = Effects.iceEffect();
+            effects.ImpactEffects(new Vector3(1f, 2f, 3f), Vector3.up);
+            Assert.Equal(new Vector3(1f, 2f, 3f), Assert.Single(pools.cryostormHitPool).transform.position);
+            Assert.Empty(pools.defaultHitPool);
+
+            effects.wUniqueAttributes[Effects.effectTypeAttr()] = "sparkle";
+            effects.ImpactEffects(new Vector3(4f, 0f, 0f), Vector3.up);
+            Assert.Equal(new Vector3(4f, 0f, 0f), Assert.Single(pools.defaultHitPool).transform.position);
+            Assert.Single(pools.cryostormHitPool);
+        }
+
+        [Fact]
+        public void NetworkSetupClaimsTheServerSeatOrTakesTheSeatWaitingForThePlayerInHisSlot()
+        {
+            Driver.Reset();
+            GameObject seat = Driver.Create("Seat", typeof(SeatSync));
+            ScriptSpawner.AddMonoScript(31, PlayerDatabase.ServerKey(), seat);
+            ScriptSpawner.Spawn_NetworkSetup(31);
+            Assert.True(seat.GetComponent<SeatSync>().inUse);
+            Assert.Equal(31, seat.GetComponent<SeatSync>().player);
+            Assert.Equal(1, ScriptSpawner.GetNetworkResult(31, PlayerDatabase.WheelKey()));
+
+            // No server seat: the wheel comes only with a seat waiting in the player's own UI slot, which is then given up.
+            ScriptSpawner.AddMonoScript(32, PlayerDatabase.UIKey(), 7);
+            ScriptSpawner.foundPlayer[7] = 33;
+            ScriptSpawner.playerFoundSeat[7] = true;
+            ScriptSpawner.foundServer[7] = false;
+            ScriptSpawner.Spawn_NetworkSetup(32);
+            Assert.Null(ScriptSpawner.GetNetworkResult(32, PlayerDatabase.WheelKey()));
+            Assert.False(ScriptSpawner.foundServer[7]);
+            ScriptSpawner.foundPlayer[7] = 32;
+            ScriptSpawner.Spawn_NetworkSetup(32);
+            Assert.Equal(1, ScriptSpawner.GetNetworkResult(32, PlayerDatabase.WheelKey()));
+            Assert.True(ScriptSpawner.foundServer[7]);
+            Assert.False(ScriptSpawner.playerFoundSeat[7]);
+        }
+
+        [Fact]
+        public void PlayerAndHostNumberLogsWrapAfterFiftyAndAHundredEntries()
+        {
+            int playerStart = ScriptSpawner.allocatedIndex, hostStart = ScriptSpawner.hostIndex;
+            for (int i = 0; i < 50; i++) ScriptSpawner.DestroyHeadAndReset(i);
+            for (int i = 0; i < 100; i++) ScriptSpawner.Spawn_Wheel(i);
+            Assert.Equal(playerStart, ScriptSpawner.allocatedIndex);
+            Assert.Equal(hostStart, ScriptSpawner.hostIndex);
+            ScriptSpawner.DestroyHeadAndReset(77);
+            ScriptSpawner.Spawn_Wheel(88);
+            Assert.Equal(77, ScriptSpawner.mnsAllocated[playerStart]);
+            Assert.Equal(88, ScriptSpawner.hostAllocated[hostStart]);
+        }
+
         // The weapon's tesla chain fired through the aim assist; its first bolt is cut to 2 units by the range
         // attribute, so it ends in a miss whose impact puff shows where the chain was aimed.
         static Vector3 TeslaMissPoint(Vector3 targetAt)

@@ -26,6 +26,8 @@ public partial class ZedScript : MonoBehaviour
 	/// </summary>
 	public void Awake()
 	{
+		// The movement every slow and the end of an elemental effect act on.
+		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
 		this.ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c();
 	}
 }

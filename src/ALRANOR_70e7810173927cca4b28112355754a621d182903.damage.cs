@@ -10,6 +10,8 @@ public partial class ZedScript
     /// </summary>
     public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 knockback, object grantExp, object crit, object arg5, object arg6, object arg7, object arg8, object arg9, object elementalType, object elementalDuration, object elementalAmount, object uniqueAttributes, Vector3 screenPosition, float staggerPower)
     {
+        // As the readable piece EmpowerEmbersDamageScript.ReceiveDamage has it: an inactive enemy takes no hit.
+        if (!gameObject.activeSelf) return;
         if (isDead) return;
         float left = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(health) - damage;
         health = valueGuard.Protect(left);

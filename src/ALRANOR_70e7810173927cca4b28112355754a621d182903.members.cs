@@ -137,14 +137,13 @@ public partial class ZedScript
         elementalDurationTimer = 0;
     }
 
-    // An elemental effect lasts its duration in physics time; then the enemy moves at full speed again.
+    // An elemental effect lasts its duration in physics time; then it ends (EndElementalEffect).
     public virtual void FixedTick()
     {
         if (!elementalEffectActive) return;
         elementalDurationTimer -= Time.fixedDeltaTime;
         if (elementalDurationTimer > 0) return;
-        elementalEffectActive = false;
-        if (movementComp != null) movementComp.cryoSpeedMulti = 1;
+        EndElementalEffect();
     }
 
     // After the animation has posed the bones, a lost head stays gone.

@@ -337,6 +337,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
             hiddenMarker = other.gameObject;
             hiddenMarker.SetActive(false);
         }
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.RefreshSelection();
     }
     public virtual void OnTriggerExit(Collider other)
     {
@@ -350,6 +351,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
         {
             hiddenMarker.SetActive(true);
         }
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.RefreshSelection();
     }
     /// <summary>
     /// Colours the root renderer and recurses into children, skipping any child whose name contains

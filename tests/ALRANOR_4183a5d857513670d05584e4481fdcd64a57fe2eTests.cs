@@ -208,5 +208,44 @@ namespace Tests
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Count);
             Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78.Count);
         }
+        // The search spot's selection (RefreshSelection, LoadLevelButton's SelectDefault): the spot the player stands in is
+        // selected at its trigger step, so it can be searched; a spot whose search has begun keeps the selection over the
+        // first one entered while the player is still in it; leaving the last spot clears it.
+        //   dotnet run --project host -- <a scene with a search spot> (the player's hidden name can't be given to the host)
+        [Fact]
+        public void StandingInASearchSpotSelectsItTheOneBeingSearchedWinsAndLeavingClearsIt()
+        {
+            Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8.Clear();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+            ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 Spot(float x)
+            {
+                GameObject spotObject = Driver.Create("spot", typeof(Rigidbody), typeof(BoxCollider), typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+                spotObject.GetComponent<BoxCollider>().isTrigger = true;
+                spotObject.transform.position = new Vector3(x, 1f, 0f);
+                return spotObject.GetComponent<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();
+            }
+            var first = Spot(0f);
+            var second = Spot(0.5f);
+            GameObject searcher = Driver.Create(Names.ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f(), typeof(BoxCollider), typeof(Rigidbody));
+            searcher.transform.position = new Vector3(0.25f, 1f, 0f);
+            Driver.Run(2);
+            var selected = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b;
+            Assert.Same(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_72e27650594dd381ae68781eb7ab0a0b22bdd0e8[0], selected);
+            Assert.True(selected.ALRANOR_2a3ed1243c4cc8735eab1b258002b98d41c4c31a());
+            var other = selected == first ? second : first;
+            Assert.False(other.ALRANOR_2a3ed1243c4cc8735eab1b258002b98d41c4c31a());
+
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = other;
+            Driver.Run(1);
+            Assert.Same(other, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b);
+
+            searcher.transform.position = new Vector3(50f, 1f, 0f);
+            Driver.Run(2);
+            Assert.Null(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b);
+            Assert.False(first.isCollidingWithPlayer || second.isCollidingWithPlayer);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+        }
     }
 }

@@ -17,8 +17,16 @@ namespace Tests
     //  dotnet run --project host -- SkillsTooltip               (tooltip_content_choice is static; the test calls it)
     //  dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: the object hides)
     //  dotnet run --project host -- SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy --frames 60
-    //  SecureStore, SecureEventRecord, the season switcher, the HUD objective lines, SlamChanging's effects and the tesla aim assist are called, not
+    //  dotnet run --project host -- ScriptSpawner+SeatSync --frames 1   (its set-up steps are static, for vehicle code no file holds; the test calls them)
+    //  StringPieces, SecureStore, SecureEventRecord, the season switcher, the HUD objective lines, SlamChanging's effects and the tesla aim assist are called, not
     //  started by a scene: the tests call them as their callers would.
+    // Listed copies run through their built copies: starterScript's GoLevel and StormGasGunScript's per-hit damage as the world builder's
+    // cell load and the weapon's hit-scan shot (private, started by nothing; the tiles and blocks have hidden names, so the tests build
+    // them: dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 10); TeslaModulator as the weapon's
+    // aim assist (here); Sickle as the hit zone ALRANOR_5a361f0d (Core3HitZoneTests); SirenAI/SirenAttack/SpecialZombie/SirenScript as the
+    // siren ALRANOR_3ea3b5d0 (Core2Tests, Hashed4Tests); StairDoor as Player_ClimbStairs (Scripts4Tests); Shoot and SubsceneChangeTrigger
+    // as GameUtility (Hashed1Tests, Hashed2Tests) and the explosive's hit routine (ALRANOR_e86b9d29…Tests). StateManager is the field list
+    // of the part registry ALRANOR_118f53c9 (Hashed1Tests).
     public class Scripts5Tests
     {
         [Fact]
@@ -416,6 +424,111 @@ namespace Tests
             Vector3 straight = TeslaMissPoint(new Vector3(0f, 0f, -5f));
             Assert.InRange(straight.x, -0.05f, 0.05f);
             Assert.InRange(straight.z, 1.95f, 2.05f);
+        }
+
+        // starterScript's GoLevel, as its built copy (the world builder's cell load, private, started by nothing) runs it.
+        [Fact]
+        public void CityCellTurnsItsTileLoadsABlockSharedByThreeCellsTurnedOnceAndGroupsTheRoads()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("Hub");
+            hub.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest = hub.AddComponent<GlobalExteriorManifest>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0 = Driver.Create("Player");
+            var world = Driver.Create("World", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_327be0154a18ed9bf3bf6aa0bf20ae7aa5fdf60e = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_28c8b7ff8b9a8f17f528a5aca2f5739875723709 = false;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false;
+            string[,,,] blocks = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa;
+            string key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3c5168e4849691de672d760e7558188e799a6e3af();
+            blocks[58, 38, 0, 0] = blocks[58, 38, 1, 0] = blocks[58, 38, 0, 1] = key;
+            blocks[58, 38, 1, 1] = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9df19642339514676a2fc14fb294e295747374aff();
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[58, 38] = "road";
+            // What the additive loads bring in (no scene is written): the area's tile, the block and a road piece.
+            GameObject tile = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf());
+            tile.transform.position = new Vector3(100.6f, 0f, 110.1f);
+            GameObject block = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bc4258d768905c94dad6f9c1fef5f755112f8b8f());
+            GameObject road = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf());
+
+            var load = (System.Collections.IEnumerator)typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a).GetMethod("ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(world, new object[] { 58, 38, "area", 90f });
+            world.StartCoroutine(load);
+            // The city is then shown by the tile fill, which needs a full exterior manifest: it stops early here.
+            Driver.Run(10);
+            blocks[58, 38, 0, 0] = blocks[58, 38, 1, 0] = blocks[58, 38, 0, 1] = blocks[58, 38, 1, 1] = null;
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9[58, 38] = null;
+
+            Assert.InRange(tile.transform.position.x, 110.59f, 110.61f);  // turned 90 degrees about (100.6, 0, 100.1)
+            Assert.InRange(tile.transform.position.z, 100.09f, 100.11f);
+            // One load for the three cells: the first cell's corner, turned 270 about the shared pivot (the last shared side wins).
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2d8f864cc31e924c8d52fe31794f7829bec3db9f(), block.name);
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf(), block.tag);
+            Assert.InRange(block.transform.position.x, 179.3f, 179.35f);
+            Assert.InRange(block.transform.position.z, -25.05f, -24.95f);
+            Assert.Equal(270f, block.transform.rotation.eulerAngles.y, 2);
+            GameObject grouped = road.transform.parent.gameObject;
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_938015ee4862a5767e22311e11d2ca17b48d36aaf(), grouped.name);
+            Assert.NotNull(grouped.GetComponent<CombineChildren>());
+        }
+
+        // StormGasGunScript's per-hit damage, as its built copy (the weapon's hit-scan shot, private, started by nothing) runs it.
+        static float Taken(ZedScript zed) => (float)System.Math.Round(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.damageTaken), 3);
+
+        [Fact]
+        public void HitScanSplitsItsDamageOverThePiercedTargetsOrScalesItsFirstHitByTheHitMultiplier()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("Hub", typeof(Camera));
+            hub.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera = hub.GetComponent<Camera>();
+            GameObject poolObject = new GameObject("Pools");
+            poolObject.SetActive(false);
+            var pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = poolObject.AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.damageNumberPool = new System.Collections.Generic.List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+            pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+            pools.gunSmokePool = new System.Collections.Generic.List<GameObject>();
+            pools.gunSmokePrefab = Driver.Create("Puff");
+            pools.InitializePoolHolders();
+            pools.gunSmokePoolHolder = Driver.Create("PuffHolder");
+            GameObject player = Driver.Create("Player");
+            player.transform.position = new Vector3(0f, 1f, 0f);
+            var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            weapon.gNozz = weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = Driver.Create("Nozzle");
+            weapon.gNozz.transform.position = new Vector3(0f, 1f, 0f);
+            weapon.playerNum = 1;
+            weapon.weaponHitAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
+            weapon.wDamageFalloffAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            ZedScript[] line = new ZedScript[2];
+            for (int i = 0; i < 2; i++)
+            {
+                GameObject go = Driver.Create("Zed" + i, typeof(BoxCollider), typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f), typeof(ZedScript));
+                go.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
+                go.layer = 17;
+                go.transform.position = new Vector3(0f, 1f, 3f + 3f * i);
+                line[i] = go.GetComponent<ZedScript>();
+                line[i].health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
+            }
+            System.Reflection.MethodInfo shot = typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod("FireHitscan", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            // A piercing shot in split mode: 100 over the two targets it passes through.
+            weapon.wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_00ce54a0ef3e9fd98209630909630a2299e781e1f()] = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0b4208dc1b1fb2330ec9010acfa88adf07957e60f();
+            shot.Invoke(weapon, new object[] { Vector3.forward, 100f, Vector3.zero, 1, 0, 20f, null, ~0, null, true });
+            Assert.Equal(new[] { 50f, 50f }, System.Array.ConvertAll(line, Taken));
+
+            // A plain shot stops at the nearest target, its damage scaled by the first hit's multiplier.
+            weapon.wUniqueAttributes.Clear();
+            weapon.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed = new[] { 0.25f };
+            shot.Invoke(weapon, new object[] { Vector3.forward, 100f, Vector3.zero, 1, 0, 20f, null, ~0, null, false });
+            Assert.Equal(new[] { 75f, 50f }, System.Array.ConvertAll(line, Taken));
+        }
+
+        [Fact]
+        public void FragmentJoinersKeepThePartsInOrderAndJoinAMissingPartAsNothing()
+        {
+            Assert.Equal("abcdef", StringPieces.JoinSix("a", "b", "c", "d", "e", "f"));
+            Assert.Equal("abdefg", StringPieces.JoinSeven("a", "b", null, "d", "e", "f", "g"));
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace Tests
     //  see-through fader:  dotnet run --project host -- MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=MeshRenderer BoxCollider.isTrigger=true Rigidbody+BoxCollider --frames 30
     //                      (the player's collider carries one of FadeStrings' two tags, which the host can't set: the test tags it)
     //  text table:         static, no engine messages: dotnet run --project host -- TextTable (the test builds its texts)
-    public class Scripts6Tests
+    public partial class Scripts6Tests
     {
         [Fact]
         public void LightTakesTheDyeColourOfItsParentRendererAtStart()
@@ -152,141 +152,153 @@ namespace Tests
     //  sun light, camera audio source, music object, world builder (its ambient clips) and HUD.
     // Window lights indoors (graphics level 2 or more):
     //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light --frames 1
-    public class Scripts6WeatherTests
+    public partial class Scripts6Tests
     {
-        const string Morning = "ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f", Afternoon = "ALRANOR_1c9c79dbad04618f04e6e0e03b3286b2ef532603f",
-            Night = "ALRANOR_141d92a6cc3244e81fcc06c37aab5f3899516e89f", Rain = "ALRANOR_0f22e28266ae6da7d44632c73f705fcb9ebadf1bf",
-            Fog = "ALRANOR_f6a69fc8495fdc6129275d312e7cc0a4b5a9581ff", Clear = "-";
-
-        static string Name(string accessor)
+        public class Weather : System.IDisposable
         {
-            var m = typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor, System.Type.EmptyTypes);
-            return m == null ? accessor : (string)m.Invoke(null, null);
-        }
+            // The game's statics the tests set go back to their defaults for the tests that follow.
+            public void Dispose()
+            {
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+                LabGraOpts.qualityLevel = 3;
+                WeatherSystem.isTransitioning = false;
+            }
 
-        static GameObject Inactive(string name, params System.Type[] scripts)
-        {
-            GameObject go = new GameObject(name);
-            go.SetActive(false);
-            foreach (System.Type t in scripts) go.AddComponent(t);
-            return go;
-        }
+            const string Morning = "ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f", Afternoon = "ALRANOR_1c9c79dbad04618f04e6e0e03b3286b2ef532603f",
+                Night = "ALRANOR_141d92a6cc3244e81fcc06c37aab5f3899516e89f", Rain = "ALRANOR_0f22e28266ae6da7d44632c73f705fcb9ebadf1bf",
+                Fog = "ALRANOR_f6a69fc8495fdc6129275d312e7cc0a4b5a9581ff", Clear = "-";
 
-        // The scene cache's objects the weather reads, outdoors, online, at graphics level 2, nothing applied yet.
-        static ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a Scene()
-        {
-            Driver.Reset();
-            WeatherSystem.currentWeather = WeatherSystem.currentTimeOfDay = "-1";
-            WeatherSystem.lastBlackout = WeatherSystem.isTransitioning = false;
-            WeatherSystem.sun = null;
-            WeatherSystem.musicAI = WeatherSystem.loadingObject = null;
-            WeatherSystem.ambientOffset = Color.black;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
-            LabGraOpts.qualityLevel = 2;
-            var cache = Inactive("hub", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c)).GetComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
-            cache.cached_sun = Driver.Create("sun", typeof(Light));
-            cache.cached_sunLight = cache.cached_sun.GetComponent<Light>();
-            cache.cached_mainCameraAudioSource = Driver.Create("camera", typeof(AudioSource)).GetComponent<AudioSource>();
-            cache.cached_musicAI = Inactive("music", typeof(MusicAI)).GetComponent<MusicAI>();
-            cache.cached_hud = Inactive("hud", typeof(HUD)).GetComponent<HUD>();
-            var world = Inactive("world", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
-            world.dayAmbient = new AudioClip();
-            world.rainAmbient = new AudioClip();
-            world.nightAmbient = new AudioClip();
-            cache.cached_loadingObject = world;
-            return world;
-        }
+            static string Name(string accessor)
+            {
+                var m = typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(accessor, System.Type.EmptyTypes);
+                return m == null ? accessor : (string)m.Invoke(null, null);
+            }
 
-        [Fact]
-        public void RainyMorningSetsThickerFogADimmerWarmSunAndPlaysTheRainSound()
-        {
-            var world = Scene();
-            WeatherSystem.SetConditions(Name(Morning), Name(Rain), false);
-            Assert.Equal(FogMode.Exponential, RenderSettings.fogMode);
-            Assert.Equal(0.008f, WeatherSystem.targetFogDensity, 5);          // morning 0.001 + rain 0.007
-            Assert.Equal(0.7f, WeatherSystem.targetSunIntensity, 5);          // 0.9 - 0.2
-            Assert.Equal(new Color(1f, 0.79f, 0.1f, 1f), WeatherSystem.targetSunColor);
-            AudioSource ambient = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource;
-            Assert.Same(world.rainAmbient, ambient.clip);
-            Assert.True(ambient.isPlaying && WeatherSystem.isTransitioning && WeatherSystem.IsDaytime());
-            Assert.Same(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.rainWeatherIcon, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
+            static GameObject Inactive(string name, params System.Type[] scripts)
+            {
+                GameObject go = new GameObject(name);
+                go.SetActive(false);
+                foreach (System.Type t in scripts) go.AddComponent(t);
+                return go;
+            }
 
-            WeatherSystem.SetConditions(Name(Afternoon), Name(Clear), false);   // a daytime step plays the builder's day clip
-            Assert.Same(world.dayAmbient, ambient.clip);
-        }
+            // The scene cache's objects the weather reads, outdoors, online, at graphics level 2, nothing applied yet.
+            static ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a Scene()
+            {
+                Driver.Reset();
+                WeatherSystem.currentWeather = WeatherSystem.currentTimeOfDay = "-1";
+                WeatherSystem.lastBlackout = WeatherSystem.isTransitioning = false;
+                WeatherSystem.sun = null;
+                WeatherSystem.musicAI = WeatherSystem.loadingObject = null;
+                WeatherSystem.ambientOffset = Color.black;
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+                LabGraOpts.qualityLevel = 2;
+                var cache = Inactive("hub", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c)).GetComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+                cache.cached_sun = Driver.Create("sun", typeof(Light));
+                cache.cached_sunLight = cache.cached_sun.GetComponent<Light>();
+                cache.cached_mainCameraAudioSource = Driver.Create("camera", typeof(AudioSource)).GetComponent<AudioSource>();
+                cache.cached_musicAI = Inactive("music", typeof(MusicAI)).GetComponent<MusicAI>();
+                cache.cached_hud = Inactive("hud", typeof(HUD)).GetComponent<HUD>();
+                var world = Inactive("world", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+                world.dayAmbient = new AudioClip();
+                world.rainAmbient = new AudioClip();
+                world.nightAmbient = new AudioClip();
+                cache.cached_loadingObject = world;
+                return world;
+            }
 
-        [Fact]
-        public void TheSameConditionsAgainChangeNothingAndABlackoutZeroesTheTargetsOnlyAsItStarts()
-        {
-            Scene();
-            WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
-            Assert.Equal(FogMode.ExponentialSquared, RenderSettings.fogMode);
-            Assert.Equal(0.065f, WeatherSystem.targetFogDensity, 5);          // night 0.05 + fog 0.015
-            WeatherSystem.targetFogDensity = 1f;
-            WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
-            Assert.Equal(1f, WeatherSystem.targetFogDensity);
-            WeatherSystem.SetConditions(Name(Night), Name(Fog), true);
-            Assert.Equal(0f, WeatherSystem.targetFogDensity);
-            Assert.Equal(new Color(0f, 0f, 0f, 1f), WeatherSystem.targetSunColor);
-            WeatherSystem.SetConditions(Name(Morning), Name(Fog), true);      // blackout still on: normal targets again
-            Assert.Equal(0.016f, WeatherSystem.targetFogDensity, 5);
-        }
+            [Fact]
+            public void RainyMorningSetsThickerFogADimmerWarmSunAndPlaysTheRainSound()
+            {
+                var world = Scene();
+                WeatherSystem.SetConditions(Name(Morning), Name(Rain), false);
+                Assert.Equal(FogMode.Exponential, RenderSettings.fogMode);
+                Assert.Equal(0.008f, WeatherSystem.targetFogDensity, 5);          // morning 0.001 + rain 0.007
+                Assert.Equal(0.7f, WeatherSystem.targetSunIntensity, 5);          // 0.9 - 0.2
+                Assert.Equal(new Color(1f, 0.79f, 0.1f, 1f), WeatherSystem.targetSunColor);
+                AudioSource ambient = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCameraAudioSource;
+                Assert.Same(world.rainAmbient, ambient.clip);
+                Assert.True(ambient.isPlaying && WeatherSystem.isTransitioning && WeatherSystem.IsDaytime());
+                Assert.Same(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_hud.rainWeatherIcon, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
 
-        [Fact]
-        public void TheLightingEasesAFixedFractionEachFrameOnlineAndSnapsOffline()
-        {
-            Scene();
-            WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
-            RenderSettings.fogDensity = 0f;
-            WeatherSystem.UpdateTransition();
-            Assert.Equal(0.065f * 0.002f, RenderSettings.fogDensity, 6);
-            Assert.True(WeatherSystem.isTransitioning);
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
-            WeatherSystem.UpdateTransition();
-            Assert.Equal(0.065f, RenderSettings.fogDensity, 6);
-            Assert.Equal(new Color(0.1f, 0.1f, 0.4f, 1f), WeatherSystem.ambientOffset);
-            Assert.False(WeatherSystem.isTransitioning);
-        }
+                WeatherSystem.SetConditions(Name(Afternoon), Name(Clear), false);   // a daytime step plays the builder's day clip
+                Assert.Same(world.dayAmbient, ambient.clip);
+            }
 
-        [Fact]
-        public void DescriptionsFollowTheTimeAndWeatherAndSoftenIndoors()
-        {
-            Scene();
-            WeatherSystem.SetConditions(Name(Night), Name(Rain), false);
-            Assert.StartsWith("Night:", WeatherSystem.GetTimeOfDayDescription());
-            Assert.Equal("Rain:\nDecreases Infected hearing range by -25%", WeatherSystem.GetWeatherDescription());
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
-            Assert.EndsWith("(Inside Building Debuff)", WeatherSystem.GetWeatherDescription());
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
-            WeatherSystem.currentTimeOfDay = "dusk";
-            Assert.Equal(string.Empty, WeatherSystem.GetTimeOfDayDescription());
-        }
+            [Fact]
+            public void TheSameConditionsAgainChangeNothingAndABlackoutZeroesTheTargetsOnlyAsItStarts()
+            {
+                Scene();
+                WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
+                Assert.Equal(FogMode.ExponentialSquared, RenderSettings.fogMode);
+                Assert.Equal(0.065f, WeatherSystem.targetFogDensity, 5);          // night 0.05 + fog 0.015
+                WeatherSystem.targetFogDensity = 1f;
+                WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
+                Assert.Equal(1f, WeatherSystem.targetFogDensity);
+                WeatherSystem.SetConditions(Name(Night), Name(Fog), true);
+                Assert.Equal(0f, WeatherSystem.targetFogDensity);
+                Assert.Equal(new Color(0f, 0f, 0f, 1f), WeatherSystem.targetSunColor);
+                WeatherSystem.SetConditions(Name(Morning), Name(Fog), true);      // blackout still on: normal targets again
+                Assert.Equal(0.016f, WeatherSystem.targetFogDensity, 5);
+            }
 
-        [Fact]
-        public void IndoorWindowsTakeTheNightLightTheWeatherSetsAndFadeToIt()
-        {
-            Scene();
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
-            GameObject window = Inactive("window", typeof(MeshRenderer), typeof(WindowController));
-            var controller = window.GetComponent<WindowController>();
-            controller.windowLight = Driver.Create("glow", typeof(Light)).GetComponent<Light>();
-            GameObject dark = Inactive("dark window", typeof(MeshRenderer), typeof(WindowController));
-            window.SetActive(true);
-            dark.SetActive(true);
-            WeatherSystem.SetConditions(Name(Night), Name(Clear), false);
-            Assert.Equal(new Color(0.2f, 0.5f, 0.77f, 1f), controller.windowLightColor);
-            Assert.Equal(10f, controller.windowLightRange);
-            Light glow = controller.windowLight;
-            glow.range = 25f;
-            Driver.Run(1);
-            Assert.Equal(25f - 15f * 0.0006f, glow.range, 4);
-            Driver.Run(20000);
-            Assert.False(controller.lerpingWindowSettings);
-            Assert.Equal(Name(Night), controller.windowLastTimeCycle);
-            Assert.Equal(new Color(0.78f, 0.78f, 1f, 1f), dark.GetComponent<WindowController>().windowMaterialColor);
-            Assert.True(dark.GetComponent<WindowController>().lerpingWindowSettings); // with no light nothing fades, so it never settles
+            [Fact]
+            public void TheLightingEasesAFixedFractionEachFrameOnlineAndSnapsOffline()
+            {
+                Scene();
+                WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
+                RenderSettings.fogDensity = 0f;
+                WeatherSystem.UpdateTransition();
+                Assert.Equal(0.065f * 0.002f, RenderSettings.fogDensity, 6);
+                Assert.True(WeatherSystem.isTransitioning);
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+                WeatherSystem.UpdateTransition();
+                Assert.Equal(0.065f, RenderSettings.fogDensity, 6);
+                Assert.Equal(new Color(0.1f, 0.1f, 0.4f, 1f), WeatherSystem.ambientOffset);
+                Assert.False(WeatherSystem.isTransitioning);
+            }
+
+            [Fact]
+            public void DescriptionsFollowTheTimeAndWeatherAndSoftenIndoors()
+            {
+                Scene();
+                WeatherSystem.SetConditions(Name(Night), Name(Rain), false);
+                Assert.StartsWith("Night:", WeatherSystem.GetTimeOfDayDescription());
+                Assert.Equal("Rain:\nDecreases Infected hearing range by -25%", WeatherSystem.GetWeatherDescription());
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+                Assert.EndsWith("(Inside Building Debuff)", WeatherSystem.GetWeatherDescription());
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+                WeatherSystem.currentTimeOfDay = "dusk";
+                Assert.Equal(string.Empty, WeatherSystem.GetTimeOfDayDescription());
+            }
+
+            [Fact]
+            public void IndoorWindowsTakeTheNightLightTheWeatherSetsAndFadeToIt()
+            {
+                Scene();
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
+                GameObject window = Inactive("window", typeof(MeshRenderer), typeof(WindowController));
+                var controller = window.GetComponent<WindowController>();
+                controller.windowLight = Driver.Create("glow", typeof(Light)).GetComponent<Light>();
+                GameObject dark = Inactive("dark window", typeof(MeshRenderer), typeof(WindowController));
+                window.SetActive(true);
+                dark.SetActive(true);
+                WeatherSystem.SetConditions(Name(Night), Name(Clear), false);
+                Assert.Equal(new Color(0.2f, 0.5f, 0.77f, 1f), controller.windowLightColor);
+                Assert.Equal(10f, controller.windowLightRange);
+                Light glow = controller.windowLight;
+                glow.range = 25f;
+                Driver.Run(1);
+                Assert.Equal(25f - 15f * 0.0006f, glow.range, 4);
+                Driver.Run(20000);
+                Assert.False(controller.lerpingWindowSettings);
+                Assert.Equal(Name(Night), controller.windowLastTimeCycle);
+                Assert.Equal(new Color(0.78f, 0.78f, 1f, 1f), dark.GetComponent<WindowController>().windowMaterialColor);
+                Assert.True(dark.GetComponent<WindowController>().lerpingWindowSettings); // with no light nothing fades, so it never settles
+            }
         }
     }
 }
@@ -297,121 +309,141 @@ namespace Tests
     //  value store stamps:  dotnet run --project host -- Tracker   (Tracker.Track(id), static: the test calls it)
     //  stat pair:           dotnet run --project host -- ValueDriver   (ApplyPrimary/ApplySecondary: the test calls them)
     //  zombie set-up check: dotnet run --project host -- ZedScript --frames 1   (CheckSetup: the test calls it on a wired body)
+    //  HUD message box:     dotnet run --project host -- --frames 2   (the first scene's HUD draws the piece Test.cs of the HUD
+    //                       globals in its OnGUI while the message flag is 1; the flag and text are statics: the test sets them)
     //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
     //  zombie near player:  the same object with the scene cache's player and enemy manifest (see the roster's tests);
     //                       SpawnZombie(state) is called by the game's spawner: the test calls it
-    public class Scripts6ScriptTests
+    public partial class Scripts6Tests
     {
-        [Fact]
-        public void TrackingStampsAnIdsTimeAndDateAndReportsARepeatButNothingWhileSuppressed()
+        public class Scripts
         {
-            Driver.Reset();
-            SecureStore.Set(Keys.SuppressKey(), "0");
-            Tracker.Initialize();
-            Tracker.Track(4711);
-            Assert.True(float.Parse(SecureStore.GetValue(Keys.TimePrefix() + "4711"), System.Globalization.CultureInfo.InvariantCulture) >= 0f);
-            Assert.NotEqual(Strings.Missing(), SecureStore.GetValue(Keys.DatePrefix() + "4711"));
-            Assert.DoesNotContain(Driver.Log, line => line.Contains("4711"));
-            Tracker.Track(4711);
-            Assert.Contains(Driver.Log, line => line.Contains("4711"));
-            Assert.Contains(Keys.RepeatMessage(), ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports);
-            SecureStore.Set(Keys.SuppressKey(), "1");
-            Tracker.Track(4712);
-            Assert.Equal(Strings.Missing(), SecureStore.GetValue(Keys.TimePrefix() + "4712"));
-            SecureStore.Set(Keys.SuppressKey(), "0");
-        }
-
-        [Fact]
-        public void EachStatValueIsKeptProtectedAndEvaluatedRawOnTheStatCurveInItsOwnPair()
-        {
-            Driver.Reset();
-            var driver = Driver.Create("stats", typeof(ValueDriver)).GetComponent<ValueDriver>();
-            driver.statSource = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(10f, 100f));
-            driver.ApplyPrimary(2.5f);
-            Assert.Equal(2.5f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(driver.primaryConverted));
-            Assert.NotEqual(2.5f, driver.primaryConverted);
-            Assert.Equal(25f, driver.primaryEvaluated);
-            driver.ApplySecondary(8f);
-            Assert.Equal((2.5f, 25f, 80f), (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(driver.primaryConverted), driver.primaryEvaluated, driver.secondaryEvaluated));
-        }
-
-        [Fact]
-        public void TheSetupCheckReportsOnlyABodyWithEveryBoneAndItsRenderBodyWired()
-        {
-            Driver.Reset();
-            GameObject body = new GameObject("zed");
-            body.SetActive(false);
-            var zed = body.AddComponent<ZedScript>();
-            Transform bone = Driver.Create("bone").transform;
-            zed.torsoBone = zed.LThighBone = zed.RThighBone = zed.LLegBone = zed.RLegBone = bone;
-            zed.LShoulderBone = zed.RShoulderBone = zed.LArmBone = zed.RArmBone = bone;
-            zed.renderBody = bone.gameObject;
-            zed.CheckSetup();
-            Assert.DoesNotContain(StringTable.SetupMessage(), Driver.Log);   // no head bone
-            zed.HeadBone = bone;
-            zed.CheckSetup();
-            Assert.Contains(StringTable.SetupMessage(), Driver.Log);
-        }
-
-        static ZombieController Zombies()
-        {
-            GameObject go = new GameObject("zombies");
-            go.SetActive(false);
-            var zombies = go.AddComponent<ZombieController>();
-            zombies.zombieBloodTextures = new Texture2D[0];
-            go.SetActive(true);
-            return zombies;
-        }
-
-        [Fact]
-        public void AwakeBuildsOneTagPerEncodedNameAndWeightedGroupsOfThoseTags()
-        {
-            Driver.Reset();
-            ZombieController zombies = Zombies();
-            Assert.Equal(170, zombies.zombieTags.Length);
-            Assert.Equal(zombies.zombieTags[0], zombies.zombieTags[6]);       // the same encoded name
-            Assert.NotEqual(zombies.zombieTags[6], zombies.zombieTags[7]);
-            Assert.Equal(new[] { 22, 22, 23, 23, 24, 25, 62, 62 }, zombies.zombieGroup02);
-            Assert.Equal(61, zombies.zombieGroup01[24]);
-            Assert.Null(zombies.zombieGroup08);
-            Assert.Equal(4, zombies.enemyGroupCounts[162]);
-            Assert.Equal(5, zombies.enemyGroupCounts.Count);
-        }
-
-        [Fact]
-        public void AZombieSpawnsOnTheRingEightUnitsFromThePlayerInTheGivenStateOnAFreeSpot()
-        {
-            Driver.Reset();
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(false);
-            GameObject hub = new GameObject("hub");
-            hub.SetActive(false);
-            var cache = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
-            cache.cached_player0 = Driver.Create("player");
-            cache.cached_player0.transform.position = new Vector3(100f, 0f, 100f);
-            var manifest = Driver.Create("manifest", typeof(ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1)).GetComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
-            GameObject prefab = new GameObject("walker");
-            prefab.SetActive(false);
-            prefab.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-            manifest.zombiePrefab = new GameObject[] { prefab };
-            cache.cached_globalEnemyManifest = manifest;
-            // Solid walls on the north and east sides of the ring leave its south and west sides free.
-            GameObject north = Driver.Create("wall", typeof(BoxCollider)), east = Driver.Create("wall", typeof(BoxCollider));
-            north.transform.position = new Vector3(100f, 1f, 108f);
-            north.transform.localScale = new Vector3(19f, 2f, 1f);
-            east.transform.position = new Vector3(108f, 1f, 100f);
-            east.transform.localScale = new Vector3(1f, 2f, 19f);
-            ZombieController zombies = Zombies();
-            string state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff();
-            for (int i = 0; i < 5; i++) zombies.SpawnZombie(state);
-            var walkers = Driver.Objects.Where(o => o.name.StartsWith("walker(")).ToArray();
-            Assert.Equal(5, walkers.Length);
-            foreach (GameObject walker in walkers)
+            [Fact]
+            public void TrackingStampsAnIdsTimeAndDateAndReportsARepeatButNothingWhileSuppressed()
             {
-                Vector3 at = walker.transform.position;
-                Assert.True((at.x == 92f && at.z < 107f || at.z == 92f && at.x < 107f) && at.y == 0.3f, at.ToString());
-                Assert.Equal(state, walker.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().state);
-                Assert.Equal(0f, walker.transform.eulerAngles.x);
+                Driver.Reset();
+                SecureStore.Set(Keys.SuppressKey(), "0");
+                Tracker.Initialize();
+                Tracker.Track(4711);
+                Assert.True(float.Parse(SecureStore.GetValue(Keys.TimePrefix() + "4711"), System.Globalization.CultureInfo.InvariantCulture) >= 0f);
+                Assert.NotEqual(Strings.Missing(), SecureStore.GetValue(Keys.DatePrefix() + "4711"));
+                Assert.DoesNotContain(Driver.Log, line => line.Contains("4711"));
+                Tracker.Track(4711);
+                Assert.Contains(Driver.Log, line => line.Contains("4711"));
+                Assert.Contains(Keys.RepeatMessage(), ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports);
+                SecureStore.Set(Keys.SuppressKey(), "1");
+                Tracker.Track(4712);
+                Assert.Equal(Strings.Missing(), SecureStore.GetValue(Keys.TimePrefix() + "4712"));
+                SecureStore.Set(Keys.SuppressKey(), "0");
+            }
+
+            [Fact]
+            public void EachStatValueIsKeptProtectedAndEvaluatedRawOnTheStatCurveInItsOwnPair()
+            {
+                Driver.Reset();
+                var driver = Driver.Create("stats", typeof(ValueDriver)).GetComponent<ValueDriver>();
+                driver.statSource = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(10f, 100f));
+                driver.ApplyPrimary(2.5f);
+                Assert.Equal(2.5f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(driver.primaryConverted));
+                Assert.NotEqual(2.5f, driver.primaryConverted);
+                Assert.Equal(25f, driver.primaryEvaluated);
+                driver.ApplySecondary(8f);
+                Assert.Equal((2.5f, 25f, 80f), (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(driver.primaryConverted), driver.primaryEvaluated, driver.secondaryEvaluated));
+            }
+
+            [Fact]
+            public void TheSetupCheckReportsOnlyABodyWithEveryBoneAndItsRenderBodyWired()
+            {
+                Driver.Reset();
+                GameObject body = new GameObject("zed");
+                body.SetActive(false);
+                var zed = body.AddComponent<ZedScript>();
+                Transform bone = Driver.Create("bone").transform;
+                zed.torsoBone = zed.LThighBone = zed.RThighBone = zed.LLegBone = zed.RLegBone = bone;
+                zed.LShoulderBone = zed.RShoulderBone = zed.LArmBone = zed.RArmBone = bone;
+                zed.renderBody = bone.gameObject;
+                zed.CheckSetup();
+                Assert.DoesNotContain(StringTable.SetupMessage(), Driver.Log);   // no head bone
+                zed.HeadBone = bone;
+                zed.CheckSetup();
+                Assert.Contains(StringTable.SetupMessage(), Driver.Log);
+            }
+
+            [Fact]
+            public void TheHudShowsTheMessageBoxOnlyWhileTheMessageFlagIsOne()
+            {
+                Driver.Reset();
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11 = "take cover";
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66 = 1;
+                Driver.Create("hud", typeof(HUD));
+                Driver.Run(1);
+                Assert.Contains("take cover", Driver.ScreenText);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66 = 2;
+                Driver.Run(1);
+                Assert.DoesNotContain("take cover", Driver.ScreenText);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66 = 0;
+            }
+
+            static ZombieController Zombies()
+            {
+                GameObject go = new GameObject("zombies");
+                go.SetActive(false);
+                var zombies = go.AddComponent<ZombieController>();
+                zombies.zombieBloodTextures = new Texture2D[0];
+                go.SetActive(true);
+                return zombies;
+            }
+
+            [Fact]
+            public void AwakeBuildsOneTagPerEncodedNameAndWeightedGroupsOfThoseTags()
+            {
+                Driver.Reset();
+                ZombieController zombies = Zombies();
+                Assert.Equal(170, zombies.zombieTags.Length);
+                Assert.Equal(zombies.zombieTags[0], zombies.zombieTags[6]);       // the same encoded name
+                Assert.NotEqual(zombies.zombieTags[6], zombies.zombieTags[7]);
+                Assert.Equal(new[] { 22, 22, 23, 23, 24, 25, 62, 62 }, zombies.zombieGroup02);
+                Assert.Equal(61, zombies.zombieGroup01[24]);
+                Assert.Null(zombies.zombieGroup08);
+                Assert.Equal(4, zombies.enemyGroupCounts[162]);
+                Assert.Equal(5, zombies.enemyGroupCounts.Count);
+            }
+
+            [Fact]
+            public void AZombieSpawnsOnTheRingEightUnitsFromThePlayerInTheGivenStateOnAFreeSpot()
+            {
+                Driver.Reset();
+                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(false);
+                GameObject hub = new GameObject("hub");
+                hub.SetActive(false);
+                var cache = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+                cache.cached_player0 = Driver.Create("player");
+                cache.cached_player0.transform.position = new Vector3(100f, 0f, 100f);
+                var manifest = Driver.Create("manifest", typeof(ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1)).GetComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
+                GameObject prefab = new GameObject("walker");
+                prefab.SetActive(false);
+                prefab.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+                manifest.zombiePrefab = new GameObject[] { prefab };
+                cache.cached_globalEnemyManifest = manifest;
+                // Solid walls on the north and east sides of the ring leave its south and west sides free.
+                GameObject north = Driver.Create("wall", typeof(BoxCollider)), east = Driver.Create("wall", typeof(BoxCollider));
+                north.transform.position = new Vector3(100f, 1f, 108f);
+                north.transform.localScale = new Vector3(19f, 2f, 1f);
+                east.transform.position = new Vector3(108f, 1f, 100f);
+                east.transform.localScale = new Vector3(1f, 2f, 19f);
+                ZombieController zombies = Zombies();
+                string state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff();
+                for (int i = 0; i < 5; i++) zombies.SpawnZombie(state);
+                var walkers = Driver.Objects.Where(o => o.name.StartsWith("walker(")).ToArray();
+                Assert.Equal(5, walkers.Length);
+                foreach (GameObject walker in walkers)
+                {
+                    Vector3 at = walker.transform.position;
+                    Assert.True((at.x == 92f && at.z < 107f || at.z == 92f && at.x < 107f) && at.y == 0.3f, at.ToString());
+                    Assert.Equal(state, walker.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().state);
+                    Assert.Equal(0f, walker.transform.eulerAngles.x);
+                }
             }
         }
     }
@@ -422,42 +454,197 @@ namespace Tests
     // The world builder's interior streaming (piece WorldStreamer.cs): on Awake and every physics step it opens the
     // entrances of buildings whose interior is complete and whose position key (x*1000+z, rounded) is positive and odd,
     // or which are one of the always-open interiors, and closes the rest and every building on an inaccessible list:
-    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a BuildingBarricades BuildingBarricades.noDist=true --frames 2
-    //  (the buildings' names and positions come from the city scene; the test places them)
-    public class Scripts6StreamingTests
+    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a shop:BuildingBarricades
+    //    ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true BuildingBarricades.entranceBoxes=
+    //    BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
+    //  (at the origin its key is 0, so it is closed; the city scene gives the positions: the test places them)
+    public partial class Scripts6Tests
     {
-        static BuildingEntranceTrigger Building(string name, float x, float z)
+        public class Streaming
         {
-            GameObject house = new GameObject(name);
-            house.SetActive(false);
-            house.transform.position = new Vector3(x, 0f, z);
-            var barricades = house.AddComponent<BuildingBarricades>();
-            barricades.noDist = true;
-            GameObject door = Driver.Create("door", typeof(BuildingEntranceTrigger));
-            door.transform.parent = house.transform;
-            barricades.entranceBoxes = new[] { door.transform };
-            barricades.entranceBarricades = new Transform[0];
-            barricades.miscBarricades = new Transform[0];
-            house.SetActive(true);
-            return door.GetComponent<BuildingEntranceTrigger>();
-        }
+            static BuildingEntranceTrigger Building(string name, float x, float z)
+            {
+                GameObject house = new GameObject(name);
+                house.SetActive(false);
+                house.transform.position = new Vector3(x, 0f, z);
+                var barricades = house.AddComponent<BuildingBarricades>();
+                barricades.noDist = true;
+                GameObject door = Driver.Create("door", typeof(BuildingEntranceTrigger));
+                door.transform.parent = house.transform;
+                barricades.entranceBoxes = new[] { door.transform };
+                barricades.entranceBarricades = new Transform[0];
+                barricades.miscBarricades = new Transform[0];
+                house.SetActive(true);
+                return door.GetComponent<BuildingEntranceTrigger>();
+            }
 
-        [Fact]
-        public void InteriorsOpenByCompletionAndOddPositionKeyOrByNameAndListedBuildingsStayShut()
+            [Fact]
+            public void InteriorsOpenByCompletionAndOddPositionKeyOrByNameAndListedBuildingsStayShut()
+            {
+                Driver.Reset();
+                BuildingEntranceTrigger odd = Building("shop", 1f, 1.2f), even = Building("shop", 2f, 2f), museum = Building("WorldInteriorContent_Museum", 2f, 4f);
+                BuildingEntranceTrigger unfinished = Building("bank", 3f, 3f), listed = Building("shop", 5f, 5f);
+                GameObject access = Driver.Create("access", typeof(BuildingAccess));
+                access.GetComponent<BuildingAccess>().inaccesibleBuildings = new[] { listed.transform.parent.gameObject };
+                GameObject builder = new GameObject("world");
+                builder.SetActive(false);
+                builder.AddComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>().interiorsComplete = new[] { "shop" };
+                builder.SetActive(true);
+                Driver.Run(2);
+                Assert.Equal(("shop", 1001), (odd.buildingType, odd.buildingID));
+                Assert.Equal(("WorldInteriorContent_Museum", 2004), (museum.buildingType, museum.buildingID));
+                Assert.True(even == null && unfinished == null && listed == null);
+            }
+        }
+    }
+}
+
+namespace Tests
+{
+    // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls them
+    // (the weapon's firing routine has no body anywhere, and the weapon has no per-frame message): the tests call them
+    // as that routine and the frame would, on a player's weapon before enemies. Host of the weapon itself:
+    //  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource --frames 5
+    public partial class Scripts6Tests
+    {
+        public class WeaponShots
         {
-            Driver.Reset();
-            BuildingEntranceTrigger odd = Building("shop", 1f, 1.2f), even = Building("shop", 2f, 2f), museum = Building("WorldInteriorContent_Museum", 2f, 4f);
-            BuildingEntranceTrigger unfinished = Building("bank", 3f, 3f), listed = Building("shop", 5f, 5f);
-            GameObject access = Driver.Create("access", typeof(BuildingAccess));
-            access.GetComponent<BuildingAccess>().inaccesibleBuildings = new[] { listed.transform.parent.gameObject };
-            GameObject builder = new GameObject("world");
-            builder.SetActive(false);
-            builder.AddComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>().interiorsComplete = new[] { "shop" };
-            builder.SetActive(true);
-            Driver.Run(2);
-            Assert.Equal(("shop", 1001), (odd.buildingType, odd.buildingID));
-            Assert.Equal(("WorldInteriorContent_Museum", 2004), (museum.buildingType, museum.buildingID));
-            Assert.True(even == null && unfinished == null && listed == null);
+            static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
+            {
+                Driver.Reset();
+                GameObject hub = new GameObject("hub", typeof(Camera));
+                hub.SetActive(false);
+                var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                cache.cached_mainCamera = hub.GetComponent<Camera>();
+                GameObject poolObject = new GameObject("pools");
+                poolObject.SetActive(false);
+                var pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = poolObject.AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+                pools.damageNumberPool = new System.Collections.Generic.List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+                pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+                pools.gunSmokePool = new System.Collections.Generic.List<GameObject>();
+                pools.InitializePoolHolders();
+                GameObject player = new GameObject("player", typeof(AudioSource));
+                var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+                GameObject owner = new GameObject("owner");
+                owner.SetActive(false);
+                weapon.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = owner.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                weapon.gNozz = weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("nozzle");
+                weapon.gNozz.transform.position = new Vector3(0, 1, 0);
+                weapon.gNozzAudioSource = player.GetComponent<AudioSource>();
+                weapon.playerNum = 1;
+                weapon.wDamageFalloffAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f); // no distance falloff
+                return weapon;
+            }
+
+            static ZedScript Enemy(float z)
+            {
+                GameObject go = new GameObject("enemy", typeof(BoxCollider));
+                go.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
+                go.transform.position = new Vector3(0, 1, z);
+                go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+                var zed = go.AddComponent<ZedScript>();
+                zed.health = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1000f);
+                return zed;
+            }
+
+            static float Taken(ZedScript zed) => (float)System.Math.Round(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zed.damageTaken), 3);
+
+            static void Call(object weapon, string method, params object[] args) =>
+                typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(weapon, args);
+
+            [Fact]
+            public void OneRayHitsTheNearestEnemyAndAPiercingRayHitsAsManyAsTheWeaponAllowsScaledPerHit()
+            {
+                var weapon = Weapon();
+                ZedScript[] line = { Enemy(7), Enemy(3), Enemy(5) };
+                Call(weapon, "Pump", Vector3.forward, 40f, Vector3.zero, 1, 0, 20f, null, ~0, null);
+                Assert.Equal(new[] { 0f, 40f, 0f }, System.Array.ConvertAll(line, Taken));
+                weapon.weaponHitAmount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
+                weapon.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed = new float[] { 1f, 0.5f };
+                Call(weapon, "Shotgun", Vector3.forward, 40f, Vector3.zero, 1, 0, 20f, null, ~0, null);
+                Assert.Equal(new[] { 0f, 80f, 20f }, System.Array.ConvertAll(line, Taken));
+                Assert.Equal(0, weapon.currentWeaponHitCount);
+            }
+
+            [Fact]
+            public void TheFlameTimerKeepsTheFiringLoopAndFlameSoundUntilItRunsOutThenStopsThemWithTheEndClip()
+            {
+                var weapon = Weapon();
+                var manifest = new GameObject("manifest").AddComponent<GlobalPlayerManifest>();
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest = manifest;
+                AudioClip firing = new AudioClip(), flame = new AudioClip(), end = new AudioClip();
+                string sound = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c293f21b3821c7ea599fd600df2d9c6a8a96c66f();
+                manifest.objectVars[sound + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7c3b00c726a243f5def15a7095204ce90a2ab15af()] = firing;
+                manifest.objectVars[sound + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd9eca799b73d53f097a779d547481e2180e0f2cf()] = flame;
+                manifest.objectVars[sound + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_22c57ef0727fe0ef8a262bdbb240e200463e1644f()] = end;
+                AudioSource flameSource = weapon.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046 = Driver.Create("flame", typeof(AudioSource)).GetComponent<AudioSource>();
+                weapon.playerNum = 0;
+                weapon.isFiring = true;
+                weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+                weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
+                Driver.Run(1);
+                Call(weapon, "UpdateFlameTimer");
+                Assert.Same(firing, weapon.gNozzAudioSource.clip);
+                Assert.True(flameSource.isPlaying && flameSource.clip == flame && flameSource.loop);
+                for (int frame = 0; frame < 10; frame++) { Driver.Run(1); Call(weapon, "UpdateFlameTimer"); }
+                Assert.Same(end, weapon.gNozzAudioSource.clip);
+                Assert.False(flameSource.isPlaying);
+                Assert.Equal(0f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9));
+                Assert.DoesNotContain(Driver.Log, line => line.StartsWith("SF ")); // the timer kept its ghost copy
+            }
+        }
+    }
+}
+
+namespace Tests
+{
+    // Vx.cs (a listed copy): its stamina refill, speed-modifier countdown and synced step are the movement component
+    // ALRANOR_3ee1b133's Update and A_1e92f62c (the remote-player sync calls the step). On the player object, whose sound
+    // children have hidden names (the test gives them):
+    //  dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody --frames 60
+    public partial class Scripts6Tests
+    {
+        public class Movement
+        {
+            [Fact]
+            public void RunEnergyRefillsToItsCapASlowWearsOffAndASyncedStepWalksOrSnapsOntoAFarTarget()
+            {
+                Driver.Reset();
+                GameObject hub = new GameObject("cache");
+                hub.SetActive(false);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                GameObject go = new GameObject("player");
+                go.SetActive(false);
+                foreach (string sound in new[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff() })
+                    new GameObject(sound, typeof(AudioSource)).transform.parent = go.transform;
+                Rigidbody body = go.AddComponent<Rigidbody>();
+                body.isKinematic = true;
+                var handler = go.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                handler.enabled = false;
+                var model = go.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+                model.animationMeshMale = go.AddComponent<Animation>();
+                model.animationBody = go.transform;
+                model.enabled = false;
+                var mover = go.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+                go.SetActive(true);
+                Driver.Run(1);
+                handler.playerNum = 0;                                               // the local player
+                mover.runEnergy = 10f;
+                mover.ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(0.4f, 0f);   // walk 40 % slower
+                mover.ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(0.1f, 0f);   // for a tenth of a second
+                Assert.Equal(1.8f, mover.ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac(), 3);
+                Driver.Run(60);
+                Assert.Equal(11.5f, mover.runEnergy, 2);                            // 1.5 a second
+                Assert.Equal(3f, mover.ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac(), 3);
+                Driver.Run(1200);
+                Assert.Equal(mover.maxRunEnergy, mover.runEnergy);
+
+                mover.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.right, 1f, 0f, 0f);
+                Assert.Equal(3f / 60f, body.position.x, 3);                          // one walking step toward it
+                mover.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.right, 10f, 0f, 0f);
+                Assert.Equal(10f, body.position.x, 3);                               // more than 3 away: put on it
+            }
         }
     }
 }

@@ -313,7 +313,7 @@ namespace Tests
     //                       globals in its OnGUI while the message flag is 1; the flag and text are statics: the test sets them)
     //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
     //  zombie near player:  the same object with the scene cache's player and enemy manifest (see the roster's tests);
-    //                       SpawnZombie(state) is called by the game's spawner: the test calls it
+    //                       nothing in the game calls SpawnZombie(state): the test calls it
     public partial class Scripts6Tests
     {
         public class Scripts

@@ -1,0 +1,242 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    // Part hashed4. The jobs in the build and the host commands that start them:
+    //  handler scheduler:  dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
+    //                      (the second copy destroys its object; nothing in the game registers handlers, the test registers three)
+    //  explosive hit step: see tests/ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests.cs
+    //  siren melee/grab attack (the jobs of the copies ALRANOR_e4b7d873/ALRANOR_fde8f40f, run by the built ALRANOR_3ea3b5d0, whose
+    //  Update takes the target over from its movement and starts the attack once the target is locked in its trigger):
+    //    dotnet run --project host -- <the scene cache's scene, see ALRANOR_061ce231's tests> "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+Rigidbody+SphereCollider+Animation" --frames 60
+    //    (the target player carries the hidden player tag and is chosen by the movement, which the host can't give it: the hits are run here)
+    //  player set down at a marker (the copy ALRANOR_f706ccf1's job, run by the built world builder ALRANOR_f3196d23, whose
+    //  placement routines call it): dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the test hands it the marker)
+    //  HUD weapon panel:   dotnet run --project host -- "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera"
+    //                        "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource" HUD_Controller
+    //                        Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c
+    //                        "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3" ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo
+    //                        ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife"
+    //                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 3
+    //                      (player 0 by its hidden name with its weapon, found by the scene cache; the screen shows the slot names and the ammo)
+    public class Hashed4Tests
+    {
+        sealed class CountingHandler : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f
+        {
+            public int runs;
+            public CountingHandler(string type) { hType = type; }
+            public override void ALRANOR_658386c30c4ba86babfb68796d5c0c74b0261278() { runs++; }
+        }
+
+        [Fact]
+        public void SchedulerKeepsOneCopyAndRunsTheFirstHandlerOfEachType()
+        {
+            Driver.Reset();
+            ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance = null;
+            GameObject first = Driver.Create("Scheduler", typeof(ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a));
+            GameObject second = Driver.Create("Scheduler2", typeof(ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a));
+            var scheduler = ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a.instance;
+            var a1 = new CountingHandler("a");
+            var a2 = new CountingHandler("a");
+            var b = new CountingHandler("b");
+            scheduler.AddHandler(a1);
+            scheduler.AddHandler(a2);
+            scheduler.AddHandler(b);
+            Driver.Run(4);
+            Assert.True(first != null);
+            Assert.True(second == null);
+            Assert.True(a1.runs >= 2);
+            Assert.Equal(a1.runs, b.runs);
+            Assert.Equal(0, a2.runs);
+            scheduler.RemoveHandler(a1);
+            int before = a2.runs;
+            Driver.Run(2);
+            Assert.True(a2.runs > before);
+        }
+
+        static T Held<T>() where T : Component
+        {
+            GameObject holder = new GameObject(typeof(T).Name);
+            holder.SetActive(false);
+            return holder.AddComponent<T>();
+        }
+
+        static float DamageTotal()
+        {
+            return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad);
+        }
+
+        /// <summary>
+        /// Player 0 (tagged, in its roster slot, with its status and model parts) at (53, 1.5, 50), out of reach of a siren
+        /// at (50, 0, 50) whose trigger sphere (radius 2) is its reach; the siren's movement has chosen the player.
+        /// </summary>
+        static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 SirenAndPlayer(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
+        {
+            Driver.Reset();
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
+            var cache = Held<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            cache.cached_sfsMultiplayer = Held<SFSMultiplayer>();
+            cache.cached_globalPlayerManifest = Held<GlobalPlayerManifest>();
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
+            GameObject body = new GameObject("player");
+            body.SetActive(false);
+            body.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f();
+            new GameObject("Scaler").transform.parent = body.transform;
+            new GameObject("Foot", typeof(AudioSource)).transform.parent = body.transform.Find("Scaler");
+            new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), typeof(AudioSource)).transform.parent = body.transform;
+            new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff(), typeof(AudioSource)).transform.parent = body.transform;
+            body.AddComponent<Rigidbody>();
+            body.AddComponent<BoxCollider>();
+            var model = body.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = body.AddComponent<Animation>();
+            model.animationBody = body.transform;
+            model.enabled = false;
+            player = body.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            body.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+            body.transform.position = new Vector3(53f, 1.5f, 50f);
+            body.SetActive(true);
+            player.playerNum = 0;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = body;
+            cache.cached_player0 = body;
+
+            GameObject go = new GameObject("siren");
+            go.SetActive(false);
+            go.transform.position = new Vector3(50f, 0f, 50f);
+            go.AddComponent<Rigidbody>().isKinematic = true;
+            go.AddComponent<SphereCollider>().isTrigger = true;
+            go.GetComponent<SphereCollider>().radius = 2f;
+            var siren = go.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            var parts = go.AddComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
+            parts.enemyAnimationMesh = go.AddComponent<Animation>();
+            var nozzle = new GameObject("nozzle");
+            nozzle.transform.parent = go.transform;
+            nozzle.transform.localPosition = Vector3.zero;
+            go.SetActive(true);
+            var fade = Held<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            fade.enemyComponents = parts;
+            fade.fadeAlpha = 1f;
+            fade.fadeDirection = 0;
+            fade.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123 = 20f;
+            siren.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = fade;
+            siren.movementComp = Held<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            siren.movementComp.targetPlayer = body;
+            siren.movementComp.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = 0;
+            siren.movementComp.lookNozzle = nozzle;
+            siren.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 = Held<ZedScript>();
+            siren.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+            siren.ResetState();
+            siren.screamRatio = 0;
+            return siren;
+        }
+
+        [Fact]
+        public void SirenLocksOnToThePlayerItsMovementChoseOnceInReachAndStrikesItUnlessItIsDown()
+        {
+            var siren = SirenAndPlayer(out var player);
+            Driver.Run(3);
+            Assert.Same(player.gameObject, siren.targetPlayer); // taken over from the movement, not yet in reach
+            Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = true; // down
+            player.transform.position = new Vector3(51f, 1.5f, 50f);
+            Driver.Run(30);
+            Assert.Equal(0f, DamageTotal());
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+            Driver.Run(2);
+            Assert.True(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // busy: 0.25 s, then the wind-up
+            Driver.Run(20);
+            Assert.Equal(10f, DamageTotal());
+            Assert.Equal(4, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // the hit went through
+            player.transform.position = new Vector3(60f, 1.5f, 50f); // steps out of reach: the lock goes, no new attack
+            Driver.Run(20);
+            Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        }
+
+        [Fact]
+        public void FrostbiteSirenPinsPlayerZeroForThreeMoreHitsThenLetsGo()
+        {
+            var siren = SirenAndPlayer(out var player);
+            siren.isFrostbiteSiren = true;
+            siren.snowScreamStart = new GameObject("snowStart");
+            siren.snowScreamCurrent = new GameObject("snowCurrent");
+            siren.ResetState();
+            siren.screamRatio = 0;
+            Driver.Run(3);
+            player.transform.position = new Vector3(51f, 1.5f, 50f);
+            Driver.Run(17);
+            Assert.True(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed);
+            Assert.Equal(99999f, player.GetComponent<Rigidbody>().mass);
+            Assert.Equal(99999f, siren.GetComponent<Rigidbody>().mass);
+            Driver.Run(5); // the strike and three more hits, a frame apart, then the release
+            Assert.Equal(4, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // the last of the hits went through
+            Assert.False(player.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed);
+            Assert.Equal(20f, siren.GetComponent<Rigidbody>().mass); // its own weight back
+            Assert.True(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // half a second before the next
+        }
+
+        [Fact]
+        public void TheWorldBuilderSetsThePlayerDownBesideAMarkerAndStill()
+        {
+            var siren = SirenAndPlayer(out var player);
+            Object.Destroy(siren.gameObject);
+            var loader = Driver.Create("loader", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            var spawn = Driver.Create("spawn", typeof(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863)).GetComponent<ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863>();
+            spawn.transform.position = new Vector3(60f, 0f, 70f);
+            spawn.transform.eulerAngles = new Vector3(0f, 90f, 0f);
+            spawn.yHeightBonus = 2f;
+            Rigidbody body = player.GetComponent<Rigidbody>();
+            body.isKinematic = true;
+            body.velocity = new Vector3(3f, 0f, 3f);
+            loader.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawn, player.gameObject, 0f);
+            Assert.Equal(new Vector3(60f, 2.1f, 70f), player.transform.position);
+            Assert.Equal(player.transform.position, body.position);
+            Assert.Equal(Vector3.zero, body.velocity);
+            Assert.False(body.isKinematic);
+            loader.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(spawn, player.gameObject, 10f);
+            Assert.Equal(60f, player.transform.position.x, 3); // the sideways offset runs along the marker's own x, here world -z
+            Assert.InRange(player.transform.position.z, 65f, 75f);
+        }
+
+        [Fact]
+        public void WeaponPanelShowsAmmoReloadingAndTheCurrentSlot()
+        {
+            Driver.Reset();
+            var cache = Driver.Create("Cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            GameObject hud = Driver.Create("HUD", typeof(HUD_Controller));
+            HUD_Controller.instance = hud.GetComponent<HUD_Controller>();
+            cache.cached_player0 = Driver.Create("Player0", typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
+            var weapon = cache.cached_player0.GetComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
+            weapon.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246 = new[] { "", "Rifle", "", "Knife" };
+            weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = 3;
+
+            var panel = Driver.Create("WeaponPanel", typeof(ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c)).GetComponent<ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c>();
+            for (int i = 0; i < 3; i++) panel.weaponNameTexts[i] = Driver.Create("Slot" + (i + 1), typeof(Text)).GetComponent<Text>();
+            panel.weaponAmmoCountText = Driver.Create("Ammo", typeof(Text)).GetComponent<Text>();
+            panel.weaponImage = Driver.Create("Picture", typeof(Image)).GetComponent<Image>();
+            panel.SetAmmunition(30, 90, 0);
+            Driver.Run(2);
+
+            string slash = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2be66008874a6ef54fc430033f60288645cb50cef();
+            string format = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c81db514b99147fb8b371e88ccea9f4fc20b08c7f();
+            Assert.Equal(30.ToString(format) + slash + 60.ToString(format), panel.weaponAmmoCountText.text);
+            Assert.True(panel.weaponNameTexts[0].gameObject.activeSelf);
+            Assert.False(panel.weaponNameTexts[1].gameObject.activeSelf);
+            Assert.Equal(HUD_Controller.instance.Colour_white100, panel.weaponNameTexts[0].color);
+            Assert.Equal(HUD_Controller.instance.Colour_red100, panel.weaponNameTexts[2].color);
+            Assert.NotNull(panel.weaponImage.sprite);
+
+            weapon.weaponIsReloading = true;
+            Driver.Run(1);
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a7db59396e4b7106c7ec4adaaebed41e276a1af3f(), panel.weaponAmmoCountText.text);
+            weapon.wMeleeWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
+            Driver.Run(1);
+            Assert.Equal(string.Empty, panel.weaponAmmoCountText.text);
+        }
+    }
+}

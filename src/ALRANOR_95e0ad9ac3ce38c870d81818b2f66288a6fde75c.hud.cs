@@ -49,12 +49,12 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     public static void DrawGameHud() { DrawPlayerNames(); }
     public static void DrawMap() { ALRANOR_8ae0d6ec20e65c73be0d6e8ca2255c454f3f37bf(); ALRANOR_bf73b88a684c988fa62c72bbdb59fbf34b6b5a48(); }
     public static void UpdateMiniMap() { DrawMinimap(); }
-    public static void DrawChat() { ALRANOR_256bf2dc8d54001e97a772ad8f4036b26e83a099(); }
+    public static void DrawChat() { ALRANOR_256bf2dc8d54001e97a772ad8f4036b26e83a099(); DrawChatLine(); }
     public static void DrawStatus() { ALRANOR_8da02174217fba1bea53d2f67dd06ee585d2d52a(); }
     public static void DrawWeatherInfo() { ALRANOR_a2ffca9dd4a4e86c4432ba7e822411cca601f4e3(); }
     public static void DrawMessages() { ALRANOR_d2acfef21a06646b36cec5fdd13d9c3a4b657eec(); }
     public static void DrawDialogs() { ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60(); }
-    public static void DrawMenus() { ALRANOR_15744231b8179978d97642dee9da9cdce144daac(); }
+    public static void DrawMenus() { ALRANOR_15744231b8179978d97642dee9da9cdce144daac(); Main_Method(); }
     public static void DrawInstructions() { ALRANOR_14bae1d9a2f6aa312f98f9c71be9779706243111(); }
     public static void DrawWindows() { DrawMessageBox(); }
 

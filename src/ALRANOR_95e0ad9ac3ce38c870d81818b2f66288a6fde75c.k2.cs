@@ -48,10 +48,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         else ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
     }
 
-    /// <summary>The menu button while the typing lock is set: the lock is released.</summary>
+    /// <summary>Closes the chat line (ChatBox.CloseChat): outside the menu the player is freed and the cursor locked.</summary>
     public static void ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113()
     {
         ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+        if (!ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98)
+        {
+            GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+            if (player && player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().mass = 20f;
+            LockCursor();
+        }
     }
 
     /// <summary>Opens the full map with its overview plane and camera.</summary>
@@ -121,11 +127,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         hideHud = true;
     }
 
-    /// <summary>The player is pinned: its body stops.</summary>
+    /// <summary>Frees the cursor (ChatBox.UnlockCursor).</summary>
     public static void ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6()
     {
-        GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        if ((bool)player && (bool)player.GetComponent<Rigidbody>()) player.GetComponent<Rigidbody>().velocity = Vector3.zero;
+        Screen.showCursor = true;
+        cursorLocked = false;
     }
 
     /// <summary>A style of the current skin by name.</summary>

@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public class ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c : MonoBehaviour {
+public partial class ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c : MonoBehaviour {
 	public AudioClip sound_barricadeBuild;
 	public AudioClip sound_barricadeFinish;
 	public AudioClip sound_barricadeHit;

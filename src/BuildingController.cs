@@ -1,4 +1,6 @@
-using SaveData = SecureStore;
+using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using PlayerLook = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7;
+using SaveData = SafeValue;
 using UnityEngine;
 using UnityScript.Lang;
 

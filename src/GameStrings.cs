@@ -23,7 +23,7 @@ public partial class GameStrings : MonoBehaviour
 	public static string AccuracyKey() { return Text(0); }
 	public static string AccuracyLabel() { return Text(1); }
 	public static string AgilityKey() { return Text(2); }
-	public static string AreaKey() { return Text(3); }
+	public static string AreaKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d649671b60a9c928abdf1c780d1c1c628ee62f9f(); } // a barricade log key part, as the log's restore reads it
 	public static string AttackState() { return Text(4); }
 	public static string BanditLayerName() { return Text(5); }
 	public static string BanditStatKey1() { return Text(6); }
@@ -44,7 +44,7 @@ public partial class GameStrings : MonoBehaviour
 	public static string BarricadesUsedKey() { return Text(21); }
 	public static string BarricadingText() { return Text(22); }
 	public static string BattleAttackAnimation() { return Text(23); }
-	public static string BuildingKey() { return Text(24); }
+	public static string BuildingKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5c05ab8a62ab4d996160b009f7b9ae039b8a8b9f(); } // a barricade log key part, as the log's restore reads it
 	public static string CombatHiddenObjectName() { return Text(25); }
 	public static string CombatHiddenOtherObjectName() { return Text(26); }
 	public static string ComboKey() { return Text(27); }
@@ -95,7 +95,7 @@ public partial class GameStrings : MonoBehaviour
 	public static string QuirksKey() { return Text(72); }
 	public static string RecoverAnimation() { return Text(73); }
 	public static string RecoveryLabel() { return Text(74); }
-	public static string RegionKey() { return Text(75); }
+	public static string RegionKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50f11c7a17f7d43c445b72d31fe1c1421d841a30f(); } // a barricade log key part, as the log's restore reads it
 	public static string RemoveBarricadePrompt() { return Text(76); }
 	public static string RemovingBarricadeText() { return Text(77); }
 	public static string ResetErrorMessage() { return Text(78); }

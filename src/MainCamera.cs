@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 [Serializable]
-public class MainCamera : MonoBehaviour
+public partial class MainCamera : MonoBehaviour
 {
     [Obfuscation(Feature = "encryptconstants", Exclude = true, ApplyToMembers = true)]
     public float camHeight = 11f; // height for camera.

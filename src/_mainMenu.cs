@@ -1,8 +1,10 @@
 using System;
 using UnityEngine;
 using UnityScript.Lang;
+using GPUcontrol = ALRANOR_a0d8f286421ecaf7d34c681011a5857ccc020c7b;
+using HudManager = Bo3Crosshairs;
 
-public partial class _mainMenu : MonoBehaviour
+public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBehaviour
 {
 	public static void Main_Method()
 	{

@@ -209,5 +209,130 @@ namespace Tests
             Assert.True(Hud.ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(new Vector3(300f, 24f, 0f), "Sound", false));
             Assert.False(Hud.ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(new Vector3(300f, 24f, 0f), "Sound", false));
         }
+    
+
+        // The options screen (src/_mainMenu.cs, a piece of this class) is opened by the pause menu's options button and
+        // drawn by HUD.OnGUI with the pause menu; from the host, with the options flag set:
+        //  dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
+        static Hub OptionsScene()
+        {
+            Hub hub = Scene();
+            hub.cached_mainCameraNoiseEffect = hub.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
+            GameObject mp = new GameObject("SFS");
+            mp.SetActive(false);
+            hub.cached_sfsMultiplayer = mp.AddComponent<SFSMultiplayer>();
+            hub.cached_sfsHandler = mp.AddComponent<SmartFoxHandler>();
+            GameObject crosshair = new GameObject("Crosshair");
+            crosshair.SetActive(false);
+            Bo3Crosshairs.instance = crosshair.AddComponent<Bo3Crosshairs>();
+            Bo3Crosshairs.instance.crosshairImages = new Texture2D[0];
+            Driver.Create("Settings", typeof(GameSettings));
+            GameObject minimap = new GameObject("Minimap");
+            minimap.SetActive(false);
+            MinimapController.instance = minimap.AddComponent<MinimapController>();
+            Hud.singlePlayerOn = false;
+            Hud.hideBackpack = false;
+            Hud.privateInstanceKeywordInput = string.Empty;
+            GameState.inGame = false;
+            LabGraOpts.qualityLevel = 3;
+            LabGraOpts.isCustom = false;
+            Driven();
+            return hub;
+        }
+
+        [Fact]
+        public void ThePauseMenusOptionsButtonOpensTheOptionsWhoseChangesAreSavedAndBackReturnsToThePauseMenu()
+        {
+            Hub hub = OptionsScene();
+            Hud.ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
+            Driver.Run(1);
+            Driver.ClickAt(Names.ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf(), Driver.Frame + 1);
+            Driver.Run(2);
+            Assert.Equal(1, Hud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+            Assert.Contains(Strings.OptionsTitle(), Driver.ScreenText);
+            Driver.ClickAt(Strings.QualityHigh(), Driver.Frame + 1);
+            Driver.ClickAt("[ ]", Driver.Frame + 1); // hide backpack
+            Driver.Run(1);
+            Assert.Equal(2, LabGraOpts.qualityLevel);
+            Assert.True(Prefs.GetBool(Enumerators.HideBackpack, false));
+            // A new private keyword (cut to 3 letters) replaces the old one at the head of the game name on Back.
+            Hud.privateInstanceKeywordInput = "abcd";
+            hub.cached_sfsMultiplayer.MPGameName = "World_1";
+            Driver.Run(1);
+            Driver.ClickAt(Strings.BackLabel(), Driver.Frame + 1);
+            Driver.Run(2);
+            Assert.Equal(0, Hud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+            Assert.Equal(1, Hud.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b);
+            Assert.Equal("abc", hub.cached_sfsMultiplayer.privateInstanceKeyword);
+            Assert.Equal("abcWorld_1", hub.cached_sfsMultiplayer.MPGameName);
+            Assert.Equal("abc", Prefs.GetString(Strings.PrivateInstanceKey(), string.Empty));
+            hub.cached_sfsMultiplayer.privateInstanceKeyword = string.Empty;
+            Hud.SaveHideBackpack(false);
+            LabGraOpts.qualityLevel = 3;
+            Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        }
+
+        [Fact]
+        public void InAGameTheKeywordIsKeptTheFrameRateShowsOnlyWithoutVsyncAndEscapeClosesOncePerPress()
+        {
+            Hub hub = OptionsScene();
+            GameState.inGame = true;
+            Hud.ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = true;
+            Hud.ALRANOR_6d93fcd20d291115ac8865f18d0f51d93bcba609();
+            Driver.Run(1);
+            Assert.DoesNotContain(Driver.ScreenText, line => line.StartsWith(Strings.FrameRateLabel()));
+            Hud.ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = false;
+            Driver.Run(1);
+            Assert.Contains(Driver.ScreenText, line => line.StartsWith(Strings.FrameRateLabel()));
+            Hud.privateInstanceKeywordInput = "xyz";
+            Hud.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 1; // typing: Escape closes the chat line, not the options
+            Driver.KeyAt("Escape", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.Equal(1, Hud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+            Driver.Run(1);
+            Driver.KeyAt("Escape", Driver.Frame + 1);
+            Driver.KeyAt("Escape", Driver.Frame + 2);
+            Driver.Run(2);
+            Assert.Equal(0, Hud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+            Assert.Equal(1, Hud.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b); // held Escape did not close the pause menu too
+            Assert.Equal(string.Empty, hub.cached_sfsMultiplayer.privateInstanceKeyword);
+            GameState.inGame = false;
+            Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
+        }
+
+        // The chat line (ChatBox.cs's bodies, ported into this class): opened by OpenChat, drawn by HUD.OnGUI with the
+        // speech captions, closed by Return/Escape or the menu button (A_0381cdb4). Closest host command:
+        //  dotnet run --project host -- HUD ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 --frames 1
+        [Fact]
+        public void TheChatLinePinsThePlayerStripsPipesAndClosingItFreesThePlayerAndLocksTheCursorOutsideTheMenu()
+        {
+            Hub hub = Scene();
+            hub.cached_player0.AddComponent<PlayerController>();
+            Rigidbody body = hub.cached_player0.GetComponent<Rigidbody>();
+            Driven();
+            Hud.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+            Hud.OpenChat();
+            Assert.Equal(99999f, body.mass);
+            Assert.True(Screen.showCursor);
+            Hud.chatText = "hi|there";
+            Driver.Run(2);
+            Assert.Equal("hithere", Hud.chatText);
+            Assert.Contains("hithere", Driver.ScreenText);
+            Driver.KeyAt("Return", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.Equal(0, Hud.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0);
+            Assert.Equal(20f, body.mass);
+            Assert.False(Screen.showCursor);
+            Driver.Run(1);
+            Assert.DoesNotContain("hithere", Driver.ScreenText);
+            // In the menu the player stays pinned and the cursor free when the line closes.
+            Hud.Finish();
+            Hud.OpenChat();
+            Hud.ALRANOR_0381cdb46b1fc1c78c8157f536cf1a4ca0e0d113();
+            Assert.Equal(99999f, body.mass);
+            Assert.True(Screen.showCursor);
+            Hud.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+        }
     }
 }

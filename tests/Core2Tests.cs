@@ -22,6 +22,7 @@ namespace Tests
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
         {
             Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; // the world not yet loaded: a hit on player 0 is counted but takes no health
             Guard.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = Guard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
             Guard.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Guard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
             GameObject hub = new GameObject("hub");
@@ -314,6 +315,13 @@ namespace Tests
             Handler player = Player();
             cache.cached_sfsHandler = null;
             ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+            // Nothing stands in the way of a search (the spot's own checks): no grant pending, no window, panel or other search open.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 = 0;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e618edb62b4d29db138475f6329ca5760ab7c740 = string.Empty;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_703af94f0a56caca523c904ce15de4a7ade02218 = 0;
             var bridge = Driver.Create("bridge", typeof(ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78)).GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
             cache.cached_dfServerObject = bridge;
             Driver.Create(Names.ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf(), typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93));

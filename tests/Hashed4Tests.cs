@@ -76,6 +76,7 @@ namespace Tests
         static ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 SirenAndPlayer(out ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 player)
         {
             Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0; // the world not yet loaded: a hit on player 0 is counted but takes no health
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(-1f);
             ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
             var cache = Held<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();

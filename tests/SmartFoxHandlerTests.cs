@@ -116,6 +116,7 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.spawnState = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = 1;
             // Player slot 3 did the most damage: it is the state's target.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = new GameObject("other");
             PlayerList.infos[3].id = 77;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(5);

@@ -9,13 +9,21 @@ namespace Tests
 {
     // The start (issue 8): dotnet run --project host -- --frames 300
     // (no script named: the host creates the first scene's objects, host/Program.cs Bootstrap; the same objects here).
-    public class StartTests
+    public class StartTests : IDisposable
     {
+        // A first start: no PlayerPrefs yet, in a folder of its own that the tests after it don't keep.
+        readonly string prefsFolder = Environment.GetEnvironmentVariable("PLAYERPREFS_DIR"), startFolder = Directory.CreateTempSubdirectory("start-").FullName;
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", prefsFolder);
+            Directory.Delete(startFolder, true);
+        }
+
         [Fact]
         public void TheSceneCacheFindsTheFirstSceneAndTheFirstScreenIsDrawn()
         {
             Driver.Reset();
-            Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", Directory.CreateTempSubdirectory("start-").FullName);
+            Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", startFolder);
             ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4.ALRANOR_5fe35f513afe67df1f666be52d37f402657a3950 = null;
             var scene = new List<GameObject>();
             GameObject Add(string name, params Type[] scripts)

@@ -13,13 +13,20 @@ namespace UnityEngine
         static Dictionary<string, string[]> store;
         static string loadedFrom;
 
-        /// <summary>PLAYERPREFS_DIR, else "unity-playerprefs" in the temporary folder.</summary>
+        static string runFolder;
+        /// <summary>PLAYERPREFS_DIR, else a new temporary folder of this run, deleted when the process exits, so no run reads another's.</summary>
         internal static string Folder
         {
             get
             {
                 string dir = Environment.GetEnvironmentVariable("PLAYERPREFS_DIR");
-                return string.IsNullOrEmpty(dir) ? Path.Combine(Path.GetTempPath(), "unity-playerprefs") : dir;
+                if (!string.IsNullOrEmpty(dir)) return dir;
+                if (runFolder == null)
+                {
+                    runFolder = Directory.CreateTempSubdirectory("unity-playerprefs-").FullName;
+                    AppDomain.CurrentDomain.ProcessExit += (sender, e) => { try { Directory.Delete(runFolder, true); } catch (IOException) { } };
+                }
+                return runFolder;
             }
         }
         static string FilePath { get { return Path.Combine(Folder, "playerprefs.json"); } }

@@ -8,7 +8,8 @@ namespace UnityEngine
         static uint s0, s1, s2, s3;
         static int lastSeed;
 
-        static Random() { InitState(Environment.TickCount); }
+        // Seeded with 0 from the start, as Driver.Reset seeds it, so what is drawn before the first Reset repeats too.
+        static Random() { InitState(0); }
 
         // Seeds the four words of state from one number, as a linear congruential sequence.
         public static void InitState(int seed)

@@ -79,9 +79,9 @@ public partial class GameStrings : MonoBehaviour
 	public static string KillCountKey() { return Text(56); }
 	public static string KillCountLabel() { return Text(57); }
 	public static string LightDamageLabel() { return Text(58); }
-	public static string LogKeyPart1() { return Text(59); }
-	public static string LogKeyPart2() { return Text(60); }
-	public static string LogKeyPart3() { return Text(61); }
+	public static string LogKeyPart1() { return RegionKey(); } // the barricade log key parts, as the log's restore reads them
+	public static string LogKeyPart2() { return AreaKey(); }
+	public static string LogKeyPart3() { return BuildingKey(); }
 	public static string MaxHealthKey() { return Text(62); }
 	public static string MaxHealthLabel() { return Text(63); }
 	public static string ObstacleLayer() { return Text(64); }

@@ -30,12 +30,6 @@ public partial class SecureStore
         ClearPending();
     }
 
-    // Anything not equal to false is 1.
-    public static int BoolToInt(object value)
-    {
-        return Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, false) ? 0 : 1;
-    }
-
     public static float ScaleGet(float value) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value); }
     public static float BaseDamageGet(float value) { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
 

@@ -297,6 +297,7 @@ namespace Tests
             Assert.Equal(1, Hud.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b); // held Escape did not close the pause menu too
             Assert.Equal(string.Empty, hub.cached_sfsMultiplayer.privateInstanceKeyword);
             GameState.inGame = false;
+            Hud.ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = true;
             Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }

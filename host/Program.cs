@@ -77,6 +77,7 @@ internal static class Program
 
         Console.WriteLine("== log ==");
         foreach (string line in Driver.Log) Console.WriteLine(line);
+        if (Driver.Level != "") Console.WriteLine("== level ==\n" + Driver.Level);
         Console.WriteLine("== screen ==");
         foreach (string line in Driver.ScreenText) Console.WriteLine(line);
         Console.WriteLine("== objects ==");

@@ -197,6 +197,49 @@ namespace Tests
             Assert.DoesNotContain(Driver.ScreenText, line => line.Contains("%"));
         }
 
+        // Behind the caching licence (which stays in force), as the page's StartLoader would go on once it is granted:
+        // the bundle named by the url and version is read from WWW_ROOT, loaded, and the level "preload" follows; with
+        // the bundle missing, the download's error path runs and nothing is loaded.
+        [Fact]
+        public void BehindTheLicenceTheBundleLoadsAndPreloadFollowsOrTheDownloadsErrorIsShown()
+        {
+            string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "preloader-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(root, "Bundles"));
+            string saved = System.Environment.GetEnvironmentVariable("WWW_ROOT");
+            System.Environment.SetEnvironmentVariable("WWW_ROOT", root);
+            try
+            {
+                foreach (bool present in new[] { false, true })
+                {
+                    if (present) System.IO.File.WriteAllBytes(System.IO.Path.Combine(root, "Bundles", "bundle_3"), new byte[] { 1, 2, 3 });
+                    Driver.Reset();
+                    GameObject go = Driver.Create("Preloader", typeof(Preloader));
+                    Preloader loader = go.GetComponent<Preloader>();
+                    loader.logoImage = new Texture2D(4, 4);
+                    loader.SendUrl("http://localhost/Bundles/");
+                    loader.SendVersion("3");
+                    loader.StartCoroutine(loader.StartLoad());
+                    Driver.Run(5);
+                    if (present)
+                    {
+                        Assert.Equal("preload", Driver.Level);
+                        Assert.False(go);
+                    }
+                    else
+                    {
+                        Assert.Equal("", Driver.Level);
+                        Assert.True(go);
+                        Assert.Contains(Driver.ScreenText, line => line.StartsWith("Loading Game Data"));
+                    }
+                }
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("WWW_ROOT", saved);
+                System.IO.Directory.Delete(root, true);
+            }
+        }
+
         [Fact]
         public void DamageNumberDrawsOutlinedFadesAndSwitchesItselfOff()
         {

@@ -36,6 +36,8 @@ namespace UnityEngine
         public static IList<string> ScreenText { get { return screen; } }
         public static IEnumerable<GameObject> Objects { get { return objects.ToArray(); } }
         public static int Frame { get { return frame; } }
+        /// <summary>The name of the level last loaded (not additively); "" before any.</summary>
+        public static string Level { get; private set; } = "";
 
         /// <summary>A fresh world: no objects, no log or input, time and frame at 0, the random numbers from seed 0 so every run repeats.</summary>
         public static void Reset()
@@ -52,6 +54,7 @@ namespace UnityEngine
             Application.logCallbacks.Clear();
             Physics.Reset();
             Random.InitState(0);
+            Level = "";
         }
 
         public static GameObject Create(string name, params Type[] scripts) { return new GameObject(name, scripts); }
@@ -383,6 +386,7 @@ namespace UnityEngine
             {
                 levelsPending.Remove(level);
                 if (level.Value) continue;
+                Level = levelNames[level.Key];
                 foreach (GameObject g in objects.ToArray())
                     if (!g.destroyed && g.transform.parent == null && !g.keepOnLoad) DestroyNow(g);
                 foreach (MonoBehaviour mb in Behaviours()) if (mb.awoken && !mb.destroyed) Call(mb, "OnLevelWasLoaded", level.Key);

@@ -53,9 +53,10 @@ internal static class Program
                 types.Add(t);
             }
             // As a scene holds them: the scripts' fields are set before Awake, which runs when the object is activated.
-            var go = new GameObject(named.Length == 1 ? list.Split('+')[0] : ObjectName(named[0]));
+            string[] nameAndTag = named.Length == 1 ? new[] { list.Split('+')[0] } : named[0].Split('#');
+            var go = new GameObject(ObjectName(nameAndTag[0] != "" ? nameAndTag[0] : nameAndTag[1]));
             go.SetActive(false);
-            if (named[0].StartsWith("#")) go.tag = go.name;
+            if (nameAndTag.Length > 1) go.tag = ObjectName(nameAndTag[1]);
             foreach (Type t in types) scripts.Add(go.AddComponent(t));
             objects.Add(go);
         }
@@ -88,7 +89,8 @@ internal static class Program
     // The game's first scene is not written; with no script named, the host creates the objects of the standalone player's
     // first scene (the web player's first scene, Preloader, goes on only once the caching licence is granted): the lock file,
     // the start-up settings and their log handler, then every object the scene cache (last) finds by name, tag or component.
-    // "Name:Scripts" names the object by the game's own accessor Name of its strings class (else by Name), "#Tag:" tags it too.
+    // "Name:Scripts" names the object by the game's own accessor Name of its strings class (else by Name); "Name#Tag:Scripts"
+    // also tags it with Tag (an accessor or plain), "#Tag:Scripts" names and tags it with Tag.
     private static readonly string[] Bootstrap =
     {
         "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4",
@@ -118,7 +120,7 @@ internal static class Program
     private static string ObjectName(string name)
     {
         MethodInfo accessor = typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name, Type.EmptyTypes);
-        return accessor == null ? name.TrimStart('#') : (string)accessor.Invoke(null, null);
+        return accessor == null ? name : (string)accessor.Invoke(null, null);
     }
 
     private static (string, int) Split(string arg)

@@ -217,6 +217,7 @@ namespace Tests
         static Hub OptionsScene()
         {
             Hub hub = Scene();
+            WeatherSystem.lastBlackout = false; // no blackout so far
             hub.cached_mainCameraNoiseEffect = hub.cached_mainCamera.gameObject.AddComponent<NoiseEffect>();
             GameObject mp = new GameObject("SFS");
             mp.SetActive(false);

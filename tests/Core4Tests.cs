@@ -268,6 +268,7 @@ namespace Tests
         static SFSMultiplayer OnlineHud(out HUD hud)
         {
             Driver.Reset();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b = 0; // no menu open
             var cache = Cache();
             GameObject net = new GameObject("net");
             net.SetActive(false);

@@ -398,6 +398,7 @@ namespace Tests
         public void TickedSettingsAreSavedSetLeavesMultiplayerForSinglePlayerAndEscapeClosesOncePerPress()
         {
             SmartFoxHandler handler = Scene();
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = true; // vsync on, as at start: its box is ticked
             Driver.Run(1);
             // The first four unticked boxes: film grain, bonus text off, dash indicator, single player.
             for (int i = 0; i < 4; i++) Driver.ClickAt("[ ]", Driver.Frame + 1);

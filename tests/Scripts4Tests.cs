@@ -186,6 +186,7 @@ namespace Tests
         public void PreloaderStartsNoDownloadWhileTheCacheRefusesAuthorization()
         {
             Driver.Reset();
+            Caching.CleanCache(); // nothing downloaded before
             GameObject go = Driver.Create("Preloader", typeof(Preloader));
             go.GetComponent<Preloader>().logoImage = new Texture2D(4, 4);
             Preloader loader = go.GetComponent<Preloader>();

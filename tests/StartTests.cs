@@ -11,19 +11,20 @@ namespace Tests
     // (no script named: the host creates the first scene's objects, host/Program.cs Bootstrap; the same objects here).
     public class StartTests : IDisposable
     {
-        // A first start: no PlayerPrefs yet, in a folder of its own that the tests after it don't keep.
-        readonly string prefsFolder = Environment.GetEnvironmentVariable("PLAYERPREFS_DIR"), startFolder = Directory.CreateTempSubdirectory("start-").FullName;
+        // A first start: no PlayerPrefs yet, in a folder of its own that the tests after it don't keep (within one more
+        // folder, which also takes the log the game writes beside it).
+        readonly string prefsFolder = Environment.GetEnvironmentVariable("PLAYERPREFS_DIR"), startRoot = Directory.CreateTempSubdirectory("start-").FullName;
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", prefsFolder);
-            Directory.Delete(startFolder, true);
+            Directory.Delete(startRoot, true);
         }
 
         [Fact]
         public void TheSceneCacheFindsTheFirstSceneAndTheFirstScreenIsDrawn()
         {
             Driver.Reset();
-            Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", startFolder);
+            Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", Path.Combine(startRoot, "prefs"));
             ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4.ALRANOR_5fe35f513afe67df1f666be52d37f402657a3950 = null;
             var scene = new List<GameObject>();
             GameObject Add(string name, params Type[] scripts)

@@ -14,7 +14,8 @@ namespace UnityEngine
         static string loadedFrom;
 
         static string runFolder;
-        /// <summary>PLAYERPREFS_DIR, else a new temporary folder of this run, deleted when the process exits, so no run reads another's.</summary>
+        /// <summary>PLAYERPREFS_DIR, else a new temporary folder of this run, deleted when the process exits, so no run reads another's
+        /// (it stands in a folder of its own, which also takes the files the game writes beside it).</summary>
         internal static string Folder
         {
             get
@@ -23,8 +24,9 @@ namespace UnityEngine
                 if (!string.IsNullOrEmpty(dir)) return dir;
                 if (runFolder == null)
                 {
-                    runFolder = Directory.CreateTempSubdirectory("unity-playerprefs-").FullName;
-                    AppDomain.CurrentDomain.ProcessExit += (sender, e) => { try { Directory.Delete(runFolder, true); } catch (IOException) { } };
+                    string run = Directory.CreateTempSubdirectory("unity-run-").FullName;
+                    runFolder = Directory.CreateDirectory(Path.Combine(run, "playerprefs")).FullName;
+                    AppDomain.CurrentDomain.ProcessExit += (sender, e) => { try { Directory.Delete(run, true); } catch (IOException) { } };
                 }
                 return runFolder;
             }

@@ -54,8 +54,10 @@ internal static class Program
             }
             // As a scene holds them: the scripts' fields are set before Awake, which runs when the object is activated.
             string[] nameAndTag = named.Length == 1 ? new[] { list.Split('+')[0] } : named[0].Split('#');
-            var go = new GameObject(ObjectName(nameAndTag[0] != "" ? nameAndTag[0] : nameAndTag[1]));
+            string[] path = (nameAndTag[0] != "" ? nameAndTag[0] : nameAndTag[1]).Split('/');
+            var go = new GameObject(ObjectName(path[path.Length - 1]));
             go.SetActive(false);
+            if (path.Length > 1) go.transform.parent = objects.Last(o => o.name == ObjectName(path[path.Length - 2])).transform;
             if (nameAndTag.Length > 1) go.tag = ObjectName(nameAndTag[1]);
             foreach (Type t in types) scripts.Add(go.AddComponent(t));
             objects.Add(go);
@@ -90,7 +92,8 @@ internal static class Program
     // first scene (the web player's first scene, Preloader, goes on only once the caching licence is granted): the lock file,
     // the start-up settings and their log handler, then every object the scene cache (last) finds by name, tag or component.
     // "Name:Scripts" names the object by the game's own accessor Name of its strings class (else by Name); "Name#Tag:Scripts"
-    // also tags it with Tag (an accessor or plain), "#Tag:Scripts" names and tags it with Tag.
+    // also tags it with Tag (an accessor or plain), "#Tag:Scripts" names and tags it with Tag; "Parent/Name:Scripts" makes it a
+    // child of the object last made with the name Parent.
     private static readonly string[] Bootstrap =
     {
         "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4",

@@ -3,11 +3,11 @@ using Xunit;
 
 namespace Tests
 {
-    // The weapon explosive ALRANOR_e86b9d29 (fuse, trigger hook, hit routine). Its prefab carries a trigger sphere, the
-    // Detonator effect and a sound; the shot that leaves it calls Begin (no starter stands in the files, so the tests call
-    // it), and what it catches carries a Rigidbody (the enemies' and players' bodies), as a trigger needs one side with a body.
-    // The host runs the hit step on a window it opens (the object is gone 3 s later):
+    // The weapon explosive ALRANOR_e86b9d29 (fuse, trigger hook, hit routine; its copies 52f21efc.2, e406d44e.2, dfe7663d). Its prefab
+    // carries a trigger sphere, the Detonator effect and a sound, and what it catches carries a Rigidbody (the enemies' and players'
+    // bodies), as a trigger needs one side with a body. The hit step on a window the host opens (the object is printed gone 3 s later):
     //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.explosionDamage=20 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200
+    // The fuse can't run from the host: its Begin is called by the shot that leaves it, which no file holds (the tests call it).
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

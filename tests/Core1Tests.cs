@@ -16,18 +16,32 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 
 namespace Tests
 {
-    // Part core1, the jobs and what starts them (the hidden names of tags, objects and store keys come from the strings
-    // class, which the host can't name, so those scenes are built here; the host command is the closest one):
-    //  exit trigger (ALRANOR_11e35f9e): a scene object; the player (named and tagged by the strings class) walks in:
-    //    dotnet run --project host -- "#Bar:BoxCollider" ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Bar --frames 3
-    //  loot roll and body snapshot (ALRANOR_2fa4c685, static): the player handler's death sequence and the world builder's
-    //    player placement call them: dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
-    //  enemy setup (ALRANOR_691fae32): the spawner calls its stats load after Instantiate (no caller in the code), then
-    //    Update fades the body in: dotnet run --project host -- "#Body:MeshRenderer" Rigidbody+ZedScript+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_691fae3234a772cc84addbce07dc33943c804958 ZedScript.renderBody=Body
-    //  event counters (ALRANOR_805b70e8.2, static): saved by Default's quit: dotnet run --project host -- ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93
-    //  rush hooks (ALRANOR_805b70e8.cs, static, no caller): dotnet run --project host -- ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c
-    //  character fade (ALRANOR_dcb27fec): dotnet run --project host -- "#Body:MeshRenderer" ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=1 --frames 30
-    //  integrity check (Main, private, no caller): run here by reflection; Utils (static helpers Explosion calls): dotnet run --project host -- Utils
+    // Part core1, the jobs and the host commands that start them. $SCENE is the first scene: the entries of host/Program.cs
+    // Bootstrap repeated on the command line (with no script named the host builds only that) and the area table its
+    // connection holds, "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1". An accessor name of the strings class
+    // before ':' names the object (after '#' tags it) with the text the accessor builds.
+    //  exit trigger (ALRANOR_11e35f9e): the player, named and tagged, stands in the exit's trigger and claims the exit;
+    //    BuildingController prompts on the HUD "Press E to Exit Building" (screen):
+    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover Bar:Transform
+    //      Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
+    //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Bar ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=3
+    //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody
+    //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
+    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 BuildingController BuildingController.playerReady=1 --frames 5
+    //  loot roll (ALRANOR_2fa4c685, static): can't be started from the host: its callers are a bandit's death (a hit from player 0's
+    //    weapon, whose firing routine has no body; a reported health of 0 never kills) and the player handler's death entry, which nothing calls.
+    //  body snapshot (ALRANOR_2fa4c685, static): can't be started from the host: its callers are the world builder's placements, behind
+    //    loads nothing starts (A_6185e204, ad, A_ae25152d), and a remote player's puppet (PlayerScript) stuck away from a server position.
+    //  enemy setup (ALRANOR_691fae32): can't be started from the host: its stats load, which gives Update the attack component the fade
+    //    sets, has no caller (the spawner that calls it after Instantiate is not in the game), and no code fills the manifest's shaders.
+    //  event counters (ALRANOR_805b70e8.2, static): nothing in the game calls the count (A_d4787802); the reload runs on a server answer
+    //    marked as new data and the save in Default's OnApplicationQuit; neither prints anything, so they run here.
+    //  rush hooks (ALRANOR_805b70e8.cs, static): can't be started from the host: nothing in the game calls them.
+    //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s and destroys the character (gone from the objects):
+    //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
+    //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
+    //  integrity check (Main): can't be started from the host: it is private and nothing calls it; run here by reflection.
+    //  Utils (static helpers): can't be started from the host: their callers (Explosion's Explode, SmartFoxHandler.9's room join) have no caller.
     public class Core1Tests
     {
         [Fact]

@@ -9,14 +9,41 @@ using Guard = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 namespace Tests
 {
-    // Part hashed1. The jobs and the host commands that start them:
-    //  dye follower:     dotnet run --project host -- Renderer MeshRenderer+ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d.dyeParentRenderer=Renderer --frames 1
-    //  timed switch-off: dotnet run --project host -- ALRANOR_12876488c13d96f05c898d88432f782132fc5a16 --frames 61   (add ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true to destroy)
-    //  helmet registry:  dotnet run --project host -- MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=MeshRenderer --frames 1
-    //  text helpers:     static, no engine messages: dotnet run --project host -- ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee
-    // The part's copies run their jobs through the built class: ALRANOR_2f8b6486 (all pieces) through the world builder
-    // ALRANOR_f3196d23 (part core2), ALRANOR_4c3c3878's spray through the siren's VomitAttack (Core2Tests), ALRANOR_27474b92.cs's
-    // fields are the player handler ALRANOR_d7e1592b's (its .2 piece's jobs: Hashed1PlayerTests).
+    // Part hashed1 (issue 19). Each job and the host command that starts it; <first scene> stands for the arguments of
+    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
+    //  dye follower (04820efa):  dotnet run --project host -- Renderer MeshRenderer+ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d.dyeParentRenderer=Renderer --frames 1
+    //                            (Awake/Start share the material; materials are not among what the host prints: the test checks it)
+    //  timed switch-off (12876488): dotnet run --project host -- ALRANOR_12876488c13d96f05c898d88432f782132fc5a16 --frames 61   (printed inactive;
+    //                            with ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true it is gone)
+    //  helmet registry (118f53c9): dotnet run --project host -- MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=MeshRenderer --frames 1
+    //                            (Main fills it at start; no file calls its GetObjectVar — CloneCharacter reads ALRANOR_e41a5a10's — so nothing prints it)
+    //  text helpers (0e59399f):  can't run from the host: nothing calls them (the game's callers join through the string table's own helpers).
+    //  penetrating shot (118c8eeb): can't run from the host: nothing sends its message ALRANOR_fbfa8d57 (no built file names it).
+    //  player copy (27474b92, the fields and .2's jobs of the player handler ALRANOR_d7e1592b; .cs is left out):
+    //    flashlights: dotnet run --project host -- ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody Light Camera AudioSource LabGraOpts
+    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Light ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mFL=Camera
+    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.fFL=AudioSource LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
+    //    saved options: can't run from the host: nothing calls the loader ALRANOR_bfa4bd4b.
+    //    PvP status, leaving the registry: can't run from the host: set by CameraCtrl's physics step on the spawned player, whose prefab
+    //      (child Scaler/Foot, model and movement parts) the host can't build; OnDestroy of that spawned player.
+    //  world manager (2f8b6486, a copy of the world builder ALRANOR_f3196d23; all its pieces are left out), each can't run from the host:
+    //    move-to-area start: its only caller, the global state's static ALRANOR_ae25152d (d3ab3dca.3), is called by nothing;
+    //    cell load with its 2x2 blocks, event boxes, area fill: started by the cell load ALRANOR_6185e204 (private, called by nothing)
+    //      or the interior stream WorldStreamer.StreamInterior (called by nothing);
+    //    player placement at exits/entrances/spawn points: by the after-load routines, which those loads start;
+    //    interior materials: OnLevelWasLoaded of the builder, which a level load drops with the first scene; materials aren't printed.
+    //  target lock (301770e3.cs / 4c3c3878, pieces of the siren ALRANOR_3ea3b5d0):
+    //    dotnet run --project host -- <first scene> "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody" "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody"
+    //      SphereCollider.isTrigger=true ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 --frames 60
+    //      (runs; the lock is a protected field, not printed)
+    //  utility copies (301770e3, 4c3c3878): can't run from the host: nothing calls them (callers use ALRANOR_a9174991's).
+    //  attack shell (301770e3.2): no body, nothing to run.
+    //  scenery grid sort (3dda3fd7): dotnet run --project host -- <first scene> "sorter:ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer" --frames 3
+    //                            (prints the 21x21 cells, the sorter moved under cell 0_0)
+    //  anti-tamper (3ea95252): the baseline: dotnet run --project host -- --frames 1 (the first scene holds it); its check can't run from the
+    //                            host: the session's delayed check (ALRANOR_6c5a03e8) waits for GameSession.isReady, which no file sets.
+    //  vomit spray (4c3c3878, the siren's VomitAttack): can't run from the host: the siren attacks a locked player chosen by its movement,
+    //                            and the player prefab's parts (child Scaler/Foot, model, status) can't be built by the host.
     public class Hashed1Tests
     {
         [Fact]
@@ -85,8 +112,7 @@ namespace Tests
     }
 
     // The penetrating shot (ALRANOR_118c8eeb): the shooting weapon's hit passes through an object carrying it; the call
-    // comes by message name, which no built file sends, so the test makes it as the weapon would. Closest host command:
-    //  dotnet run --project host -- ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 ZedScript+BoxCollider
+    // comes by message name, which no built file sends (the host can't start it), so the test makes it as the weapon would.
     public class Hashed1PenetrationTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
@@ -152,10 +178,7 @@ namespace Tests
 
     // The player handler ALRANOR_d7e1592b's pieces from ALRANOR_27474b92.2: its flashlights each frame (Update), its saved
     // options (the loader nothing calls), its PvP status (set by the global state's character-mode refresh) and its leaving
-    // the registry when destroyed. The lights from the host (debug player, so it needs no scene; quality 1 turns two off):
-    //  dotnet run --project host -- ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody Light Camera AudioSource LabGraOpts
-    //    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Light
-    //    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mFL=Camera ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.fFL=AudioSource LabGraOpts.qualityLevel=1 --frames 2
+    // the registry when destroyed. Host commands: the part's header above.
     public class Hashed1PlayerTests
     {
         static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 Player()
@@ -256,9 +279,7 @@ namespace Tests
     }
 
     // The siren's target lock (ALRANOR_301770e3.cs, a piece of ALRANOR_3ea3b5d0): its trigger locks onto the target player
-    // when that player's solid, player-tagged collider comes in, and lets go when it leaves. The player's name and tag are
-    // hidden text, so the scene is made in the test; the host's closest command:
-    //  dotnet run --project host -- <the scene cache's scene, as in ALRANOR_061ce231's tests> ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody --frames 2
+    // when that player's solid, player-tagged collider comes in, and lets go when it leaves (host: the part's header above).
     public class Hashed1TargetLockTests
     {
         [Fact]
@@ -328,9 +349,7 @@ namespace Tests
     }
 
     // The scenery grid sort (ALRANOR_3dda3fd7): a frame after it starts, the first sorter builds the 21x21 grid of
-    // combining cells and each sorter moves its renderers into the cell nearest them. On the first scene's objects:
-    //  dotnet run --project host -- <the scene cache's scene, as in ALRANOR_061ce231's tests>
-    //    ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer --frames 3
+    // combining cells and each sorter moves its renderers into the cell nearest them (host: the part's header above).
     public class Hashed1GridTests
     {
         static Transform Sorter(Vector3 at)
@@ -366,8 +385,8 @@ namespace Tests
     }
 
     // The anti-tamper watchdog (ALRANOR_3ea95252): Start records the loaded assemblies and the watched methods' bodies;
-    // the session's delayed check (ALRANOR_6c5a03e8, 10 s in) runs its checks, which list assemblies loaded since.
-    //  dotnet run --project host -- ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 --frames 1   (the baseline; the check needs a session)
+    // the session's delayed check (ALRANOR_6c5a03e8, 10 s in) runs its checks, which list assemblies loaded since
+    // (host: the part's header above).
     public class Hashed1WatchdogTests
     {
         [Fact]

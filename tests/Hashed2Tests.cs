@@ -15,41 +15,43 @@ using System.Collections.Generic;
 
 namespace Tests
 {
-    // Part hashed2. The jobs in the build and the host commands that start them:
-    //  one-running-copy lock: PLAYERPREFS_DIR=<existing folder> dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 2
-    //                         (a second copy, while the lock file in that folder is held, logs a warning and loads the error scene)
-    //  pulsing alpha:         dotnet run --project host -- MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90
-    //  line material swap:    dotnet run --project host -- LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 --frames 1
-    //                         (the materials list is set on the prefab; the test gives it two)
-    //  speed cap:             dotnet run --project host -- Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --frames 2
-    //  per-step flag reset:   dotnet run --project host -- ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626 ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 --frames 2
-    //                         (the siren's own Awake wants the scene cache; the test keeps the siren asleep)
-    //  enemy bomb:            dotnet run --project host -- ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2+SphereCollider+AudioSource ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.explosionDamage=25 ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.doHitTimes=3 --frames 200
-    //                         (opens the hit window; nothing in the files starts the fuse A_e3aa1ed9, so the test starts it,
-    //                         and the host can't give the player its hidden tag)
-    //  enemy rocket:          dotnet run --project host -- ALRANOR_7946d1b7125148382675317434463519aff2ef1c+SphereCollider ALRANOR_7946d1b7125148382675317434463519aff2ef1c.explosionDamage=30 ALRANOR_7946d1b7125148382675317434463519aff2ef1c.doHitTimes=3 --frames 200
-    //                         (the enemy that fired it and the tagged players are wired in the test)
-    //  combat tag:            dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --frames 60
-    //                         (a shot or a hit tags it through A_6dc8c524 (CameraCtrl, the damage handler); the props it hides
-    //                         carry hidden names and are collected by CollectCombatObjects, which no file calls: the test does)
-    //  texture merger:        dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
-    //                         (its Awake blends the blood overlays into the skins; textures are prefab data, so the test gives them)
-    //  portrait renderer:     dotnet run --project host -- ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 --frames 1
-    //                         (the singleton; no file calls its set-up A_cde3d4a5 or its render routines, so the test does)
-    //  object pools:          dotnet run --project host -- "Effect:" ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.damageNumberPool= ...
-    //                         (each of its 21 prefab fields =Effect and each pool list = empty, as the scene serializes them; the
-    //                         test sets them all)
-    //  enemy body:            dotnet run --project host -- ZedScript+Rigidbody --frames 2   (Awake records, physics and late ticks run)
-    //                         (bones, status effects and the body renderer are prefab data, wired in the test; the pool reset
-    //                         ResetZed is private and named by no file: the test sends it by name, as a message reaches it)
-    //  weapon projectile:     dotnet run --project host -- SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 --frames 2
-    //                         (a pooled projectile waits for its weapon's set-up A_af5c3337, which the weapon's firing routine
-    //                         calls; without it the first physics step switches it off. The test launches it as the weapon does)
-    // Jobs that run through the built copy of their class (the copies are on the README's list): the text helpers of
-    // ALRANOR_52f21efc.cs and ALRANOR_69891152.cs/.3.cs (ALRANOR_0e59399f, GameUtility: Hashed1Tests, Scripts2Tests), the explosion
-    // of ALRANOR_52f21efc.2.cs (ALRANOR_e86b9d29: its tests), the death sequence of ALRANOR_69891152.2.cs (ALRANOR_d7e1592b: Core2Tests),
-    // the hit zone and pasted utilities of ALRANOR_5d489bed (ALRANOR_5a361f0d: Core3HitZoneTests; GameUtility), the world loader
-    // ALRANOR_9170ebab and SkullSpawner.cs (ALRANOR_f3196d23: part core2's tests).
+    // Part hashed2 (issue 20). Each job and the host command that starts it; <first scene> stands for the arguments of
+    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
+    //  one-running-copy lock (83196110): the first copy holds the lock file, a second one started meanwhile logs the warning and
+    //    loads the error scene (printed under == level ==):
+    //    export PLAYERPREFS_DIR=$(mktemp -d); dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 20000000 &
+    //    sleep 30; dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 2
+    //  pulsing alpha (6c2d070a): dotnet run --project host -- MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90   (colours aren't printed)
+    //  line material (7690cbf9): dotnet run --project host -- LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 --frames 1
+    //    (its materials list is prefab data and materials aren't printed: the test gives two and checks them)
+    //  speed cap (4ee093a6):   dotnet run --project host -- Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --frames 2   (velocities aren't printed)
+    //  per-step flag reset (8836414a): dotnet run --project host -- <first scene> siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
+    //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren --frames 2   (the flag isn't printed)
+    //  enemy bomb (552704fe):  dotnet run --project host -- ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2+SphereCollider+AudioSource ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.explosionDamage=25
+    //    ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.doHitTimes=3 --frames 200   (the hit window opened by hand; the bomb is gone 3 s after it);
+    //    its fuse can't run from the host: nothing calls ALRANOR_e3aa1ed9.
+    //  enemy rocket (7946d1b7): dotnet run --project host -- ALRANOR_7946d1b7125148382675317434463519aff2ef1c+SphereCollider ALRANOR_7946d1b7125148382675317434463519aff2ef1c.explosionDamage=30
+    //    ALRANOR_7946d1b7125148382675317434463519aff2ef1c.doHitTimes=3 --frames 200   (gone 3 s after its hit; the players it slows are spawned
+    //    players whose prefab parts the host can't build: the test wires them)
+    //  combat tag (6c5a03e8):  dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --frames 60   (the session script idles);
+    //    tagging, hiding and the immunity countdown can't run from the host: the tag comes from CameraCtrl on the spawned player (prefab
+    //    parts the host can't build), the props to hide are gathered by CollectCombatObjects and the immunity by GrantCombatImmunity,
+    //    which no file calls.
+    //  texture merger (62e4f7ed): dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
+    //    (its Awake blends the blood overlays into the skins; the textures are prefab data and aren't printed: the test gives them)
+    //  portrait renderer (62e4f7ed): can't run from the host: no file calls its set-up ALRANOR_cde3d4a5 or its render routines.
+    //  object pools (69d90255): dotnet run --project host -- <first scene> Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
+    //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
+    //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
+    //  enemy body (70e78101, ZedScript): dotnet run --project host -- ZedScript+Rigidbody --frames 2   (Awake records, physics and late ticks run);
+    //    its pool reset can't run from the host: ResetZed is private and named by no file.
+    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 comes from the weapon's launch, whose firing routine
+    //    og/oh has no body (alone, SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 is switched off at the first physics step).
+    //  copies (on the README's list) run as their built class: the explosion of 52f21efc.2 (ALRANOR_e86b9d29: its tests' header); the
+    //    world loader 9170ebab and SkullSpawner.cs (ALRANOR_f3196d23: as Hashed1Tests' world manager, none can run from the host).
+    //    Can't run from the host: the text helpers of 52f21efc.cs and 69891152.cs/.3.cs, the seeded-table copy in 552704fe and the pasted
+    //    utilities of 5d489bed (nothing calls these copies); the death sequence of 69891152.2 (ALRANOR_d7e1592b's death entry, which
+    //    nothing calls); the hit zone of 5d489bed (ALRANOR_5a361f0d, switched on by the weapon's firing routine, which has no body).
     public class Hashed2Tests : IDisposable
     {
         string lockFolder, prefsFolder;

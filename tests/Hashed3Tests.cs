@@ -5,20 +5,28 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed3 (issue 21). The jobs and the host commands that start them:
-    //  hide by scale:     dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --frames 1
-    //                     (Awake switches it off, as in a scene; only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it)
-    //  kill tally:        dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993   (singleton; the tally calls come from gameplay, as the test makes them)
-    //  text digest:       static, no engine messages (called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link)
-    //  files fingerprint: static, no engine messages and no caller: dotnet run --project host -- ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab, then ALRANOR_7832c367()
-    //  global state (ALRANOR_4183a5d8; ALRANOR_d3ab3dca's .2/.3/.5/.6 are its pieces, ALRANOR_c0e964bb and d3ab3dca.cs/.4.cs copies):
-    //    the edge travel, sound volume, anti-cheat check and tallies are tested in ALRANOR_4183a5d8…Tests, the connection cache in SmartFoxHandlerTests;
-    //    named-level travel, progress flag, searched-objects restore, level transition: no caller in the code (statics, called here as their twins' callers do);
-    //    one-time grant: CameraCtrl's countdown on its button ends in it (dotnet run --project host -- <the player scene> CameraCtrl --key "~83c4~~7b2a~~72e8~@2" --frames 400);
-    //    external link and page script: the HUD's popup notice buttons (ALRANOR_95e0ad9a.2's Retry/Cancel, drawn by nothing yet);
-    //    player damage: ALRANOR_cbf1835c, called by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208
-    //  siren (ALRANOR_dd565d19, copy of ALRANOR_3ea3b5d0): Core2Tests; melee (ALRANOR_cc915e16, copy of ALRANOR_5d489bed): hashed2;
-    //  explosion damage (ALRANOR_dfe7663d, copy of ALRANOR_e86b9d29): ALRANOR_e86b9d29…Tests
+    // Part hashed3 (issue 21). Each job and the host command that starts it, or why none can:
+    //  hide by scale (ca1e6cda): dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --frames 1   (Awake switches it
+    //    off, as in a scene); forcing the scale can't run from the host: only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it.
+    //  kill tally (bd750149): dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 --frames 1   (Awake sets the singleton);
+    //    the tally, report and confirm can't run from the host: no file calls them.
+    //  text digest (c0aa1033): no engine messages; called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link (below).
+    //  files fingerprint (92e25e03): can't run from the host: static, and no file calls it.
+    //  spawn entry (9b6c6560): a data record no file uses; no job of its own.
+    //  utility copies (a10b4c96, d485a3ba): can't run from the host: nothing calls these copies (callers use ALRANOR_a9174991's).
+    //  global state (ALRANOR_4183a5d8, part core4; d3ab3dca's .2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4.cs copies):
+    //    edge travel, sound volume, anti-cheat check, tallies: as ALRANOR_4183a5d8…Tests' header; the connection cache: SmartFoxHandlerTests';
+    //    named-level travel, progress flag, searched-objects restore, level transition: can't run from the host: no file calls them;
+    //    one-time grant: can't run from the host: CameraCtrl's fourth countdown ends in it, on the spawned player whose prefab parts
+    //      (child Scaler/Foot, model, movement) the host can't build;
+    //    external link and page script: can't run from the host: the HUD's popup notice buttons (ALRANOR_95e0ad9a.2) are drawn by nothing;
+    //    player damage: can't run from the host: ALRANOR_cbf1835c is reached by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208
+    //      from enemies' hits on the spawned player (prefab parts as above).
+    //  siren (dd565d19, copy of ALRANOR_3ea3b5d0; Core2Tests) vomit and scream: can't run from the host: they start on a locked target
+    //    player chosen by its movement, whose prefab parts the host can't build.
+    //  melee (cc915e16, copy of ALRANOR_5d489bed; its hit zone ALRANOR_5a361f0d): can't run from the host: the weapon's firing routine that
+    //    switches it on has no body.
+    //  explosion damage (dfe7663d, copy of ALRANOR_e86b9d29): as ALRANOR_e86b9d29…Tests' header.
     public class Hashed3Tests
     {
         [Fact]

@@ -5,23 +5,29 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed4. The jobs in the build and the host commands that start them:
-    //  handler scheduler:  dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
-    //                      (the second copy destroys its object; nothing in the game registers handlers, the test registers three)
-    //  explosive hit step: see tests/ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests.cs
-    //  siren melee/grab attack (the jobs of the copies ALRANOR_e4b7d873/ALRANOR_fde8f40f, run by the built ALRANOR_3ea3b5d0, whose
-    //  Update takes the target over from its movement and starts the attack once the target is locked in its trigger):
-    //    dotnet run --project host -- <the scene cache's scene, see ALRANOR_061ce231's tests> "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+Rigidbody+SphereCollider+Animation" --frames 60
-    //    (the target player carries the hidden player tag and is chosen by the movement, which the host can't give it: the hits are run here)
-    //  player set down at a marker (the copy ALRANOR_f706ccf1's job, run by the built world builder ALRANOR_f3196d23, whose
-    //  placement routines call it): dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the test hands it the marker)
-    //  HUD weapon panel:   dotnet run --project host -- "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera"
-    //                        "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource" HUD_Controller
-    //                        Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c
-    //                        "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3" ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo
-    //                        ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife"
-    //                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 3
-    //                      (player 0 by its hidden name with its weapon, found by the scene cache; the screen shows the slot names and the ammo)
+    // Part hashed4 (issue 22). Each job and the host command that starts it; <first scene> stands for the arguments of
+    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
+    //  physics-step placeholder (e2b081f0): dotnet run --project host -- ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
+    //  handler scheduler (e69cc961): dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
+    //    (the second copy destroys its object: one is printed); running handlers can't from the host: nothing in the game registers any.
+    //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29…Tests' header.
+    //  helper statics (e406d44e, e86b9d29): can't run from the host: nothing calls these copies (callers use ALRANOR_a9174991's).
+    //  HUD weapon panel (e9f99466): player 0 by its hidden name with its weapon, found by the scene cache; prints the slot names:
+    //    dotnet run --project host -- <first scene> mover: MainCamera.angleMover=mover "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource"
+    //      HUD_Controller Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3"
+    //      ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture
+    //      "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife" --frames 3
+    //  world state (eaa86e2e): as ALRANOR_eaa86e2e…Tests' header.
+    //  siren (e4b7d873's fields and melee/grab, fde8f40f's copies of them and its vomit and scream, ebf18e82's per-frame half; all run by the
+    //    built ALRANOR_3ea3b5d0): its Update runs with dotnet run --project host -- <first scene> "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody" --frames 60;
+    //    the attacks can't run from the host: they start on a locked target player chosen by the siren's movement, and that spawned
+    //    player's prefab parts (child Scaler/Foot, model, status) the host can't build; the hits are run here.
+    //  player fields (f2d0a12d, copy of ALRANOR_d7e1592b's field header, left out): no job of its own.
+    //  loading object (f706ccf1, copy of the world builder ALRANOR_f3196d23): cell build, tile fill, event crates, start placement,
+    //    interior restyle, fade/teleport: can't run from the host, as Hashed1Tests' world manager says (marker placement d4a1e10f is
+    //    called by the after-load routines ap..ay, which nothing constructs, and by the tile fill); its ambient clips are read by the weather:
+    //    dotnet run --project host -- <first scene> WeatherSystem --frames 30   (audio isn't printed).
+    //  global state (fb227c5f, copy of ALRANOR_4183a5d8): as ALRANOR_4183a5d8…Tests' header.
     public class Hashed4Tests
     {
         sealed class CountingHandler : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f

@@ -3,16 +3,43 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts2: small scene components, started by the engine's messages as a scene would start them.
-    //  dotnet run --project host -- Dartboard+AudioSource+BoxCollider --frames 10
-    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5
-    //  dotnet run --project host -- DepthTargetIndicator+MeshRenderer --frames 700
-    //  dotnet run --project host -- DialogueinMissionComplete+CanvasGroup DialogueinMissionComplete.missionCompleteCanvasGroup=DialogueinMissionComplete --frames 60
-    //  dotnet run --project host -- DisableAfterTime --frames 320
-    //  dotnet run --project host -- EntityHealth --frames 1
-    //  dotnet run --project host -- FullScreenKeeper --frames 2 --click @2
-    //  dotnet run --project host -- CircleLineRenderer CircleLineRenderer.owner=CircleLineRenderer --frames 2
-    // FogOfWar needs a material asset (the host can't hand one in): its test gives it one. GameUtility's seeded draws are static.
+    // Part scripts2, host commands. FIRST, NODES, PLAYER and READY (used here and in Scripts3Tests.cs) stand for the first scene
+    // (host/Program.cs Bootstrap: what the scene cache finds by hidden names) with the HUD's map prefabs, the page's server node,
+    // the scene's player (named by its accessor) with the camera's angle mover, and the level-ready flag no built code raises:
+    //  FIRST="ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 GameBootstrap+IxviNixLog enviromentSound:AudioSource+Light
+    //    #MainCamera:Camera+NoiseEffect+AudioSource+MainCamera MainCamera.enviromentSound=enviromentSound
+    //    ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f:DistChecker ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f:PlayerDresser
+    //    ALRANOR_41f600933c69ce22067f1384f539346f8ca65c09f:GlobalPlayerManifest
+    //    ALRANOR_cf6ab7bd845d8910940e0e9913ec9edc60714b91f:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1
+    //    ALRANOR_193e31abba8833a7d1328a26be24fcd58346e005f:GlobalEffectManifest ALRANOR_786ddb56ea6dd6ed68cc5113333966ea293286e8f:GlobalExteriorManifest
+    //    ALRANOR_f3807fc84b6f2f1bb69fb8150505a4b8e52f8c8bf:SFSMultiplayer ALRANOR_40c1b4c1d0a1601d1d60a2ed97eae990e7f607c4f:SmartFoxHandler+ChatWindow
+    //    ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f:ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78
+    //    ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf:ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95
+    //    ALRANOR_8f352f77014a4e831eb95e48ca0098e365e019cff:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
+    //    ALRANOR_f2a81dfc70408deecdbc122d9f1ed72648f462f4f:HUD ALRANOR_65687459b5d524e920adcb63b79ec348fb6b251cf:MusicAI+AudioListener
+    //    ALRANOR_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f:Light ALRANOR_70444de1bc6aba94308d2fca0458f4a825d5adabf:
+    //    ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf:ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
+    //    MapPlane:MeshRenderer Marker:MeshRenderer Circle:MeshRenderer HUD.mapPrefab=MapPlane HUD.mapMarkerPrefab=Marker HUD.mapMarkerCirclePrefab=Circle"
+    //  NODES="SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1"     (passed quoted: "$NODES")
+    //  PLAYER="ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover"
+    //  READY="State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1"
+    // The host prints no sound, material, light or value: jobs whose only effect is one of those run but show nothing.
+    // Small scene components, started by the engine's messages as a scene would start them:
+    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; the
+    //    blocker check removes its parent, and a host line can't parent objects)
+    //  dotnet run --project host -- DepthTargetIndicator+MeshRenderer DepthTargetIndicator.totalLifetimeSeconds=1 --frames 61   (inactive)
+    //  dotnet run --project host -- Banner:DialogueinMissionComplete+CanvasGroup+Text DialogueinMissionComplete.missionCompleteCanvasGroup=Banner
+    //    Text.text=Mission --frames 90   (screen: Mission; faded out by --frames 500)
+    //  dotnet run --project host -- DisableAfterTime --frames 320   (inactive)
+    //  dotnet run --project host -- Splash:dl P1:MeshRenderer P2:MeshRenderer dl.plane1=P1 dl.plane2=P2 --frames 41   (sunk below -10, inactive)
+    //  dotnet run --project host -- OffHand: Weapon:DualWieldModelToggle DualWieldModelToggle.dualWieldOtherModel=OffHand   (OffHand shown)
+    //  dotnet run --project host -- Ring:CircleLineRenderer CircleLineRenderer.owner=Ring --frames 2   (its fill disc child)
+    //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20
+    //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
+    //  EntityHealth: its damage comes from the player handler's hits (ALRANOR_d7e1592b.k1's hit entry); only the value changes.
+    //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed and
+    //    the game's one switch to full screen (CameraCtrl's toggle key) comes after Start took the state, so there is no drop to restore.
+    //  FogOfWar: its material is an asset a host line can't give. GameUtility: static helpers the game's other scripts call.
     public class Scripts2Tests
     {
         static Collider Thrown(string tag, Vector3 at)
@@ -254,16 +281,20 @@ namespace Tests
         }
     }
 
-    // Part scripts2, classes that reach the scene cache (ALRANOR_061ce231, which finds its objects by hidden names the host
-    // can't give, so the tests make it); the closest host commands, with the input each job reacts to:
-    //  dotnet run --project host -- AudioSource+DistanceAudio DistanceAudio.distanceAudioMaxDist=50 --frames 120
-    //  dotnet run --project host -- DistChecker --frames 180          (AddObject is started by the level's pieces)
-    //  dotnet run --project host -- "#Foot:AudioSource" "#Voice:AudioSource" Animation+DFEnemyComponents+DFEnemyVoice DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600
-    //  dotnet run --project host -- MeshRenderer+Dot Dot.playerNum=3 --frames 2
-    //  dotnet run --project host -- DragonBreathFire --frames 10
-    //  dotnet run --project host -- "#Dye:MeshRenderer" MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye
-    //  dotnet run --project host -- AudioSource+Detonator+ExplosionAudio      (Explode is called by the bomb that owns it)
-    //  DistanceCuller, GlobalScript8, CoroutineWithData: static helpers / a plain class, called by the game's other scripts.
+    // Part scripts2, classes that reach the scene cache (FIRST, NODES, PLAYER, READY: see Scripts2Tests above):
+    //  dotnet run --project host -- $FIRST $PLAYER $READY Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 "$NODES" --frames 180
+    //    (DistChecker: the level piece registers with the scene's checker once the level is ready; 60 away it goes inactive)
+    //  dotnet run --project host -- $FIRST $PLAYER Sound:AudioSource+DistanceAudio+Rigidbody Rigidbody.position=25,0,0 "$NODES" --frames 120
+    //    (DistanceAudio: the volume fades to 0.21 at 25 from the player; volumes aren't printed)
+    //  dotnet run --project host -- $FIRST $PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
+    //    DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice "$NODES" --frames 600   (DFEnemyVoice: the orbiting guard walks and
+    //    steps; its clips are the manifest's assets and sounds aren't printed; the reaction lines are called by no built code)
+    //  dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye   (colours aren't printed)
+    //  Dot: its player is the roster's slot (ALRANOR_6fdf1066), which only the roster's spawns fill: no host line fills a slot.
+    //  DragonBreathFire: the weapon's shot flash (ALRANOR_715ab3c1.shotFlash), fired by the weapon's burst; alone it waits inactive:
+    //    dotnet run --project host -- DragonBreathFire --frames 10
+    //  ExplosionAudio.Explode, DistanceCuller's registry, ErrorReporter (its callers are files left out) and CoroutineWithData have no
+    //  caller in the built code; GlobalScript8 is static state the map and city code read.
     public class Scripts2SceneTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)
@@ -481,14 +512,18 @@ namespace Tests
         }
     }
 
-    // Part scripts2, enemy, effect and world pieces. Host commands (objects an enemy prefab or the level gives are made here):
-    //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70
-    //  dotnet run --project host -- EnemyLootMarker --frames 2        (the marker prefab comes from the HUD's statics)
-    //  dotnet run --project host -- FlyingEnemyMovement --frames 30   (needs its enemy as parent)
-    //  dotnet run --project host -- FPSDisplay --frames 60 --key "Toggle FPS@30"
-    //  dotnet run --project host -- GameSettings --frames 1           (PLAYERPREFS_DIR holds the saved options)
-    //  dotnet run --project host -- GoliathLeaperSacs --frames 60      (needs its sacs and enemy components)
-    //  EnemyDirector.PickCreditsEnemy and GenerateCity.Main are static with no caller in the code: run here as the spawner would.
+    // Part scripts2, enemy, effect and world pieces (FIRST, NODES: see Scripts2Tests above):
+    //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70   (inactive
+    //    at the end of its life; enemies that enter are slowed: ZedScriptTests)
+    //  dotnet run --project host -- $FIRST Loot:EnemyLootMarker "$NODES" --frames 3   (its two markers, made from the HUD's circle prefab,
+    //    hidden while it has no ragdoll; showLootMarkers has no caller in the built code)
+    //  dotnet run --project host -- $FIRST MinimapController FPSDisplay "$NODES" --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
+    //    with --key "Toggle FPS@30" they are gone)
+    //  dotnet run --project host -- $FIRST Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
+    //    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 "$NODES" --frames 2
+    //    (GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
+    //  FlyingEnemyMovement reads its enemy from its parent, and a host line can't parent objects.
+    //  GoliathLeaperSacs.DetonateSacs, EnemyDirector.PickCreditsEnemy and GenerateCity.Main have no caller in the built code.
     public class Scripts2EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -699,13 +734,14 @@ namespace Tests
         }
     }
 
-    // Part scripts2, the player's pieces and the session: host commands (the scene cache the session loops read is made here):
-    //  dotnet run --project host -- Animation+InventoryUI+CharacterControlScript+AudioSource+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 --frames 120
-    //  dotnet run --project host -- "#Parent:" FlameParticle --frames 10          (a pooled child of its emitter)
-    //  dotnet run --project host -- DragonProjectile                              (a child of the dragon; its cast calls ApplyCastMaterials)
-    //  the main loop's session loops (Default.cs) start with the page's StartGame:
-    //  dotnet run --project host -- SFSMultiplayer+SmartFoxHandler+ChatWindow ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 --frames 600
-    //  Enemy1.Warp: the map warp of the global state calls it (static).
+    // Part scripts2, the player's pieces and the session:
+    //  dotnet run --project host -- Body: Player:Animation+InventoryUI+CharacterControlScript+AudioSource+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631
+    //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=Player ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Body
+    //    --frames 120   (FireAnimation's model standing; its walk, run and turns come from the movement component ALRANOR_3ee1b133)
+    //  FlameParticle and DragonProjectile start from their parent (the emitter, the dragon), and a host line can't parent objects.
+    //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message), which the engine
+    //    doesn't send; the test starts it as the bridge does.
+    //  Enemy1.Warp: called by the global state's map warp, but its move-request and scene-ready flags are raised by no built code.
     public class Scripts2PlayerTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -893,8 +929,8 @@ namespace Tests
     }
 
     // CrowdGenerator and FloorTexturing are listed copies of the world builder ALRANOR_f3196d23's restyle and player release: their
-    // jobs run through the built copy (the rooms are found by hidden names, so the test builds them):
-    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 100   (the restyle runs at a level's load)
+    // jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named by a hidden name and a
+    // number, with palette materials: a host line can't parent, number or give materials, so the test builds them.
     public class Scripts2WorldTests
     {
         [Fact]

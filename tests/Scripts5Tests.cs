@@ -5,28 +5,32 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts5: its components started by the engine's messages as a scene would start them,
-    // and its static jobs called as their callers would.
-    //  dotnet run --project host -- SE --frames 1
-    //  dotnet run --project host -- SysanoDPSTest --frames 200
-    //  dotnet run --project host -- SmokeEffect+ParticleSystem --frames 400
-    //  dotnet run --project host -- SnowFallPlane SnowFallPlane.snowXPingPongRange=0.5 --frames 130
-    //  dotnet run --project host -- SpeedDisplay --frames 60
-    //  dotnet run --project host -- SlitherEnemy BoxCollider SphereCollider CapsuleCollider Rigidbody AudioSource "SlitherEnemy.slitherBones=BoxCollider;SphereCollider;CapsuleCollider;Rigidbody;AudioSource" --frames 30
-    //  dotnet run --project host -- Core_StatusUI+Image+Text   (updateStatusBar is called by the HUD; the test calls it)
-    //  dotnet run --project host -- SkillsTooltip               (tooltip_content_choice is static; the test calls it)
-    //  dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: the object hides)
-    //  dotnet run --project host -- SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy --frames 60
-    //  dotnet run --project host -- ScriptSpawner+SeatSync --frames 1   (its set-up steps are static, for vehicle code no file holds; the test calls them)
-    //  StringPieces, SecureStore, SecureEventRecord, the season switcher, the HUD objective lines, SlamChanging's effects and the tesla aim assist are called, not
-    //  started by a scene: the tests call them as their callers would.
+    // Part scripts5: each job as the host starts it.
+    //  SE message:        dotnet run --project host -- SE --frames 1   (the screen shows the pooled message)
+    //  DPS meter:         dotnet run --project host -- SysanoDPSTest --frames 200   (shows DPS/iDPS/Total; AddDamage/AddHit have no caller in the game: zeros)
+    //  snow plane:        dotnet run --project host -- SnowFallPlane SnowFallPlane.snowXPingPongRange=0.5 --frames 130   (falls below the limit, switches off)
+    //  speed overlay:     dotnet run --project host -- SpeedDisplay --frames 60   (never switched on: the screen stays empty)
+    //  slither crawl:     dotnet run --project host -- SlitherEnemy Bone0: Bone1: Bone2: Bone3: Bone4: Bone5: "SlitherEnemy.slitherBones=Bone0;Bone1;Bone2;Bone3;Bone4;Bone5" --frames 30
+    //  slither leap/leech: the same with Target:Rigidbody Rigidbody.isKinematic=true Rigidbody.position=3,0,4 SlitherEnemy.slitherState=Leap SlitherEnemy.slitherLeapTarget=Target --frames 60
+    //  slither death:     the same as the crawl with SlitherEnemy.slitherState=Dead --frames 90   (StartLeap/Die have no caller; the state is set as a scene would)
+    //  season toggle:     dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: it switches off)
+    //  smoke:             dotnet run --project host -- SmokeEffect+ParticleSystem --frames 400   (stays on while its system plays; FireSmokeEmit/Play/Stop/Enumerator have no caller)
+    //  status bar:        Core_StatusUI.updateStatusBar is called by CoreGUI_Base's refreshes, from the player's damage routine and the web page's
+    //                     StartGame timers; the host reaches neither (see Scripts1Tests' status bars): the test calls it.
+    // Can't be started from the host, nothing in the game starts them (no engine message, no caller): ScriptSpawner's steps,
+    //  SkillsTooltip.tooltip_content_choice, StringPieces.JoinSix/JoinSeven, SecureEventRecord, the season switcher's ApplySeasonTextures
+    //  (the scene cache keeps it, nothing calls it), the HUD's UpdateObjectiveTexts and DrawUnitStatus (SimpleSmoothMouseLook.cs),
+    //  SlamChanging's ImpactEffects/TracerEffects, the numbered accessors of StringTable, Str and SpectatorGUI; SeasonalDecoration,
+    //  SpawnPool and SlitherState are data only. SteerTowardsEnemy steers a launched projectile, and only the weapon's fire
+    //  dispatch (A_71167a2f, no caller) launches one: SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
+    //  shows the unlaunched projectile switching itself off. SecureStore is reached through the value protection from the player's
+    //  countdowns (CameraCtrl) and the web page's StartGame timers; the player object needs a session the host doesn't give.
     // Listed copies run through their built copies: starterScript's GoLevel and StormGasGunScript's per-hit damage as the world builder's
-    // cell load and the weapon's hit-scan shot (private, started by nothing; the tiles and blocks have hidden names, so the tests build
-    // them: dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 10); TeslaModulator as the weapon's
-    // aim assist (here); Sickle as the hit zone ALRANOR_5a361f0d (Core3HitZoneTests); SirenAI/SirenAttack/SpecialZombie/SirenScript as the
-    // siren ALRANOR_3ea3b5d0 (Core2Tests, Hashed4Tests); StairDoor as Player_ClimbStairs (Scripts4Tests); Shoot and SubsceneChangeTrigger
-    // as GameUtility (Hashed1Tests, Hashed2Tests) and the explosive's hit routine (ALRANOR_e86b9d29…Tests). StateManager is the field list
-    // of the part registry ALRANOR_118f53c9 (Hashed1Tests).
+    // cell load and the weapon's hit-scan shot (private, no caller: the tests run them); TeslaModulator as the weapon's aim assist
+    // (FireWithAimAssist, no caller: the test calls it); Sickle as the hit zone ALRANOR_5a361f0d (Core3Tests' host command);
+    // SirenAI/SirenAttack/SpecialZombie/SirenScript as the siren ALRANOR_3ea3b5d0 (Core2Tests, Hashed4Tests); StairDoor as Player_ClimbStairs
+    // (Scripts4Tests); Shoot and SubsceneChangeTrigger as GameUtility and the explosive's hit routine (ALRANOR_e86b9d29…Tests' host command).
+    // StateManager is the field list of the part registry ALRANOR_118f53c9 (Hashed1Tests).
     public class Scripts5Tests
     {
         [Fact]

@@ -5,16 +5,26 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts6. Each job as a scene starts it:
-    //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1
+    // Part scripts6. Each job as a scene starts it (the host prints log, screen, level and objects; where a job's effect is a
+    // colour, a light or a stored value it isn't in that print, and the test checks it):
+    //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1   (light colour not printed)
     //  windmill sway:      dotnet run --project host -- PlanetSpawn+LevelManager windmill_sway "PlanetSpawn.SpawnedPlanet=~914f~~9150~" LevelManager.Difficulty=2 --frames 30
     //                      (the desert planet's hidden name is pool entries 37199-37200 joined; any other planet or difficulty 0/1 keeps it still)
     //  gift notification:  dotnet run --project host -- EventManager+VisualNotificationBehaviour MeshRenderer VisualNotificationBehaviour.visualEffectGO=MeshRenderer "EventManager.state=~914b~~914c~" --frames 2
-    //  scoreboard timer:   dotnet run --project host -- UnityScoreboardMove MeshRenderer UnityScoreboardMove.quad=MeshRenderer --frames 2   (ResetTimer is called by the scoreboard's owner; the test calls it)
-    //  bullet tracer:      dotnet run --project host -- BulletTracer --frames 10   (Emit is called by the weapon that fires; the test calls it)
-    //  see-through fader:  dotnet run --project host -- MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=MeshRenderer BoxCollider.isTrigger=true Rigidbody+BoxCollider --frames 30
-    //                      (the player's collider carries one of FadeStrings' two tags, which the host can't set: the test tags it)
-    //  text table:         static, no engine messages: dotnet run --project host -- TextTable (the test builds its texts)
+    //                      (the effect object stays on; without the state it is switched off)
+    //  scoreboard timer:   dotnet run --project host -- UnityScoreboardMove MeshRenderer UnityScoreboardMove.quad=MeshRenderer --frames 2   (both switch off once the
+    //                      timer is out; ResetTimer, which keeps them 10 s, has no caller in the game: the test calls it)
+    //  see-through fader:  dotnet run --project host -- Wall:MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=Wall BoxCollider.isTrigger=true
+    //                        "Player#~8d67~~8d68~:Rigidbody+BoxCollider" --frames 30   (the tag is FadeStrings.SecondTag's pool text; the wall's colour is not printed)
+    //  bullet tracer:      can't be started from the host: Emit's callers are the weapon's tracer step (its fire dispatch A_71167a2f has no caller),
+    //                      the bandit's aim (set up by the bandit event's Initialize, see Scripts1Tests) and the pool's set-up (a zero-length line, off at once)
+    //  text table:         can't be started from the host: GetText60_* have no caller (the named accessors are read by the weapon's reload, ALRANOR_715ab3c1Tests)
+    // Listed copies run through their built copies: VomitingEnemy (vomit, scream), ZombieSolo and TheIt as the siren ALRANOR_3ea3b5d0
+    // (Core2Tests, Hashed4Tests); ZombieManager as the roster ALRANOR_2fa4c685 (its tests); WorldEdgeHandler as the game state's
+    // A_37266217 (object counts, called by the search spot) and A_999bd34b (edge travel, called each frame by the player's CameraCtrl,
+    // whose player object the host can't build: see ALRANOR_4183a5d8…Tests); WorldController's move-to-area is the world builder's
+    // A_ae25152d, which only the game state's A_ae25152d calls, and that has no caller; VertexJitter as GameUtility;
+    // VerticalImplosionAbility as the explosive's fields. WaffetStorage is data only; ZombieOfficer is not built (nothing reaches it).
     public partial class Scripts6Tests
     {
         [Fact]
@@ -147,10 +157,11 @@ namespace Tests
     // The weather (WeatherSystem, static) and the window lights it refreshes (WindowController). The first scene starts
     // the easing: the scene cache's Update calls WeatherSystem's step every frame:
     //  dotnet run --project host -- --frames 60
-    // New conditions come from the graphics options (LabGraOpts re-applies the current ones) and the game's state; the
-    // host can't name them, so the tests call SetConditions as those callers do, with the scene cache's objects given:
-    //  sun light, camera audio source, music object, world builder (its ambient clips) and HUD.
-    // Window lights indoors (graphics level 2 or more):
+    // New conditions come from the graphics options (LabGraOpts.ApplyQualityLevel, from the HUD's options screen and the
+    // frame-rate auto-adjust, passes on the current time of day and weather). Fog, sun, ambient light and sound and the
+    // descriptions are not in the host's print, so the tests call SetConditions as those callers do, with the scene cache's
+    // objects given: sun light, camera audio source, music object, world builder (its ambient clips) and HUD.
+    // Window lights indoors (graphics level 2 or more; the light is not in the host's print):
     //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light --frames 1
     public partial class Scripts6Tests
     {
@@ -305,15 +316,13 @@ namespace Tests
 
 namespace Tests
 {
-    // Jobs of scripts6 that no engine message starts; each names the closest host command and the call the test makes.
-    //  value store stamps:  dotnet run --project host -- Tracker   (Tracker.Track(id), static: the test calls it)
-    //  stat pair:           dotnet run --project host -- ValueDriver   (ApplyPrimary/ApplySecondary: the test calls them)
-    //  zombie set-up check: dotnet run --project host -- ZedScript --frames 1   (CheckSetup: the test calls it on a wired body)
-    //  HUD message box:     dotnet run --project host -- --frames 2   (the first scene's HUD draws the piece Test.cs of the HUD
-    //                       globals in its OnGUI while the message flag is 1; the flag and text are statics: the test sets them)
-    //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
-    //  zombie near player:  the same object with the scene cache's player and enemy manifest (see the roster's tests);
-    //                       nothing in the game calls SpawnZombie(state): the test calls it
+    // More jobs of scripts6 (FIRST stands for the first scene's objects, host/Program.cs Bootstrap, given on the command line):
+    //  HUD message box:     dotnet run --project host -- FIRST ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11=take cover"
+    //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1)
+    //  HUD progress bars:   the first scene's HUD calls DrawProgressBar each frame; it draws while the player searches a spot, as textures (not printed)
+    //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2   (tags, groups and textures not printed)
+    // Can't be started from the host, nothing in the game calls them: Tracker.Track, ValueDriver.ApplyPrimary/ApplySecondary,
+    //  ZedScript.CheckSetup and ZombieController.SpawnZombie; the tests call them.
     public partial class Scripts6Tests
     {
         public class Scripts
@@ -454,10 +463,11 @@ namespace Tests
     // The world builder's interior streaming (piece WorldStreamer.cs): on Awake and every physics step it opens the
     // entrances of buildings whose interior is complete and whose position key (x*1000+z, rounded) is positive and odd,
     // or which are one of the always-open interiors, and closes the rest and every building on an inaccessible list:
-    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a shop:BuildingBarricades
-    //    ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true BuildingBarricades.entranceBoxes=
-    //    BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
-    //  (at the origin its key is 0, so it is closed; the city scene gives the positions: the test places them)
+    //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a shop:BuildingBarricades+Rigidbody door:BuildingEntranceTrigger
+    //    Rigidbody.isKinematic=true Rigidbody.position=1,0,1.2 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true
+    //    BuildingBarricades.entranceBoxes=door BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
+    //  (key 1001, odd: the door stays; at 2,0,2 the key is even and the door is gone)
+    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive) has no caller: nothing starts it.
     public partial class Scripts6Tests
     {
         public class Streaming
@@ -502,9 +512,11 @@ namespace Tests
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
-    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls them
-    // (the weapon's firing routine has no body anywhere, and the weapon has no per-frame message): the tests call them
-    // as that routine and the frame would, on a player's weapon before enemies. Host of the weapon itself:
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Can't be started from the host:
+    // nothing in the game calls Pump, Shotgun or UpdateFlameTimer, and the weapon's fire dispatch A_71167a2f (the fire-mode
+    // choice and pooled projectiles of the copy Weapon.cs) has no caller either; the tests call them as that routine and
+    // the frame would, on a player's weapon before enemies. The weapon itself (set-up and stat check of the copies
+    // weaponSpawner.cs/WeaponStatReporter.cs: see ALRANOR_715ab3c1…Tests):
     //  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource --frames 5
     public partial class Scripts6Tests
     {
@@ -600,8 +612,9 @@ namespace Tests
 namespace Tests
 {
     // Vx.cs (a listed copy): its stamina refill, speed-modifier countdown and synced step are the movement component
-    // ALRANOR_3ee1b133's Update and A_1e92f62c (the remote-player sync calls the step). On the player object, whose sound
-    // children have hidden names (the test gives them):
+    // ALRANOR_3ee1b133's Update and A_1e92f62c (PlayerScript's server sync calls the step for other players). It lives on the
+    // player object, whose sound children (hidden names) the host can't put under it, so its Awake stops there; the test
+    // builds that object. Closest host command (run energy and speed are not printed):
     //  dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody --frames 60
     public partial class Scripts6Tests
     {

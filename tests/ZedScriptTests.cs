@@ -5,9 +5,11 @@ namespace Tests
 {
     // The enemy body's elemental slow wearing off (EndElementalEffect, from the readable piece EmpowerEmbersDamageScript):
     // a frost cone slows the enemy, and when the effect's time has run out every slow is back at 1 and the body has its
-    // colour again. The cone reaches the enemy through its trigger and the enemy's movement needs the scene cache, which
-    // the host can't give (the test builds that scene); the closest start is
-    //  dotnet run --project host -- ZedScript+ElementalCone+SphereCollider --frames 200
+    // colour again. The cone reaches the enemy through its trigger; the enemy's movement takes the scene cache from the first
+    // scene (FIRST: host/Program.cs Bootstrap, given on the command line):
+    //  dotnet run --project host -- FIRST Zed:BoxCollider+Rigidbody+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript Rigidbody.isKinematic=true
+    //    Body:MeshRenderer ZedScript.renderBody=Body Cone:SphereCollider+ElementalCone SphereCollider.isTrigger=true --frames 200
+    //  (the slow multipliers and the body's colour are not in the host's print: the test checks them)
     public class ZedScriptTests
     {
         [Fact]

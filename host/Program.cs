@@ -99,7 +99,7 @@ internal static class Program
         "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4",
         "GameBootstrap+IxviNixLog",
         "enviromentSound:AudioSource+Light",
-        "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera",
+        "ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera",
         "MainCamera.enviromentSound=enviromentSound",
         "ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f:DistChecker",
         "ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f:PlayerDresser",

@@ -4,55 +4,63 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts1: scene components, started by the engine's messages as a scene would start them
-    // (lists and arrays of scene objects are given as names separated by ';').
-    //  follow targets:    dotnet run --project host -- Rigidbody BoxCollider AttachToTargets AttachToTargets.enableaftertime_objects=BoxCollider AttachToTargets.enableaftertime_targets=Rigidbody --frames 3
-    //  bone constraints:  dotnet run --project host -- Rigidbody BoxCollider BoneConstrainer BoneConstrainer.bonesToModify=BoxCollider BoneConstrainer.boneParent=Rigidbody BoneConstrainer.bonesPosition=0,2,0 BoneConstrainer.bonesScale=2,2,2 BoneConstrainer.bonesRotation= --frames 2
-    //  follow camera:     dotnet run --project host -- Rigidbody CameraMovementBehind CameraMovementBehind.player=Rigidbody --frames 120
-    //  grow-in scale:     dotnet run --project host -- CameraScale --frames 20
-    //  cape:              dotnet run --project host -- Rigidbody CapeRotation3Bones CapeRotation3Bones.playerTransform=Rigidbody CapeRotation3Bones.capeBottomBone=CapeRotation3Bones --frames 60
-    //  hidden object:     dotnet run --project host -- CharacterEvents --frames 2
-    //  collision sound:   dotnet run --project host -- AudioSource+BoxCollider+CollisionSound Rigidbody+BoxCollider --frames 10
-    //  barricade sounds:  dotnet run --project host -- AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c --frames 1
-    //  box registry:      dotnet run --project host -- BoxManager BoxItem --frames 2
-    //  error screen:      dotnet run --project host -- CE --frames 1
-    //  aim cone:          dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2
-    //  entrance trigger:  dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
-    //                     (the visitor must carry the AI ray caster's name and enemy tag: the test sets them)
-    //  card slots:        PLAYERPREFS_DIR=<folder with the saved cards> dotnet run --project host -- Card --frames 1
-    //                     (AddCard is called by the card game; the test calls it)
-    //  colour helpers:    static (ColorHelper is no component, so no host command starts it); the test calls them
-    //  audio fade-in:     dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30
-    //  music fader:       dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.targetVolume=0.7 --frames 200
-    //  barrel spin:       dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner --frames 60
-    //                     (the gun sits on the root and fires in the test: its isFiring is set)
-    //  billboard:         dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c CameraFacingBillboard --frames 1
-    //                     (the scene cache's camera is found by its hidden name: the test sets it)
-    //  dye blob:          dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --frames 1
-    //  blood burst:       dotnet run --project host -- AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --frames 130
-    //                     (Emit is started by the pool that shows the burst, and the scene gives the renderer its material with
-    //                     a shader, which the engine stand-in's default material lacks: the test does both)
-    //  cloak:             dotnet run --project host -- MeshRenderer ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak Cloak.cloakerRenderer=MeshRenderer --frames 60
-    //  coin:              dotnet run --project host -- Rigidbody+BoxCollider+CoinBehavior MeshRenderer CoinBehavior.body=MeshRenderer --frames 400
-    //                     (Activate is called by the spawner that drops the coin; the test calls it)
-    //  tile boxes:        dotnet run --project host -- BoxCollider+TileBox --frames 1
-    //                     (the boxes register themselves as they load; HideBoxes is static and the test calls it)
-    //  AI attack asset:   no component: the AI that owns the asset calls UpdateBehavior each frame; the test does
-    //  siege hitbox:      dotnet run --project host -- Siege_Engine_Main_Range+BattleHammerScript BoxCollider+AttackHitbox ... --frames 5
-    //                     (the hitbox is the weapon's child and the weapon script starts the swing: the test builds both)
-    //  blood blast:       dotnet run --project host -- SphereCollider+Detonator+AudioSource+BloodExplosion --frames 5
-    //                     (DoExplosion is called by the weapon that fires it; the test calls it)
-    //  area bounds:       the world builder's tile fill starts with its bounds refresh (A_034eda95) and scales its prop counts
-    //                     (A_9b479105): dotnet run --project host -- AreaStart AreaEnd ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a;
-    //                     the markers are placed and the two steps called in the test (AreaSpawner.cs is the readable copy)
-    //  clone parts:       dotnet run --project host -- CloneCharacter --frames 1 (the dresser loads its parts; the test calls it)
-    //  status bars:       dotnet run --project host -- CoreGUI_Base --frames 1 (the player's damage routine refreshes the bars
-    //                     through A_188bd1f4/A_8a1cef38 from the "Core_*" objects; the test builds them and calls those)
-    //  bandit health:     dotnet run --project host -- NPCScript+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697+ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a --frames 2
-    //                     (the bandit event sets it up through Initialize and the hits come through TakeDamage: the test calls both)
-    //  player input:      dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+CameraCtrl --key <axis>@1 --frames 2
-    //                     (the axis names are hidden text and the world must report itself loaded: the test presses the accessors' names)
-    //  crosshair menu:    PLAYERPREFS_DIR=<saved crosshair> dotnet run --project host -- Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true --click Save@2 --frames 3
+    // Part scripts1 (issue 13): each job, the host command that starts it and what its output shows. SCENE is the game's
+    // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
+    // only when no script is named); "Name:Scripts" names an object and '#Tag' (quoted for the shell) tags it, a pool accessor
+    // of ALRANOR_f71297793f… standing for its text; lists of scene objects are names separated by ';'. The host prints no audio, material, particle,
+    // line-renderer or scale state, can't give a scene's textures or clips, presses only plainly named keys and names
+    // objects only by pool accessors: where a job needs one of these, the command starts it and the test reads or sets it.
+    //  follow targets:   dotnet run --project host -- Rotator Rotator.rotationDirection=0,1,0 BoxCollider AttachToTargets AttachToTargets.enableaftertime_objects=BoxCollider AttachToTargets.enableaftertime_targets=Rotator --frames 60
+    //                    (BoxCollider is moved under AttachToTargets and turns with its target: rot y 49)
+    //  bone constraints: dotnet run --project host -- Rigidbody BoxCollider BoneConstrainer BoneConstrainer.bonesToModify=BoxCollider BoneConstrainer.boneParent=Rigidbody BoneConstrainer.bonesPosition=0,2,0 BoneConstrainer.bonesScale=2,2,2 BoneConstrainer.bonesRotation= --frames 2
+    //                    (BoxCollider ends at (0,2,0) from its parent)
+    //  follow camera:    dotnet run --project host -- Rigidbody CameraMovementBehind CameraMovementBehind.player=Rigidbody --frames 120 (the camera ends 15 behind the player)
+    //  grow-in scale:    dotnet run --project host -- CameraScale --frames 20 (the scale isn't printed: the test reads it)
+    //  cape:             dotnet run --project host -- Rigidbody CapeRotation3Bones CapeRotation3Bones.playerTransform=Rigidbody CapeRotation3Bones.capeBottomBone=CapeRotation3Bones --frames 60
+    //                    (the idle wind sways the bone: rot x 0.7; the drag of a running player needs the player moved: the test moves it)
+    //  hidden object:    dotnet run --project host -- CharacterEvents --frames 2 (the object ends inactive)
+    //  collision sound:  dotnet run --project host -- AudioSource+BoxCollider+CollisionSound '#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider' --frames 10
+    //                    (a body touching from the start comes before the 0.1 s arming, and the host moves nothing: the test moves it; audio isn't printed)
+    //  barricade sounds: dotnet run --project host -- AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c --frames 1 (played by BuildingController's barricade build: BuildingControllerTests)
+    //  box registry:     dotnet run --project host -- Boxes:BoxManager Boxes2:BoxManager BoxItem --frames 2 (the second manager removes itself; ClearBoxes has no caller in the game's files)
+    //  error screen:     dotnet run --project host -- CE CE.overrideSceneText=Lost CE.overrideSceneAdditionalText=Retry --frames 1 (the screen shows the two texts; without them, its own)
+    //  aim cone:         dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2 (src/ControlAccuracyCone.cs; the line renderer isn't printed)
+    //  entrance trigger: can't be shown from the host: the visitor must be named GameTags.AIRayCasterName(), a readable accessor, not a pool one;
+    //                    closest: dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
+    //  card slots:       dotnet run --project host -- Card --frames 1; AddCard, its job, has no caller in the game's files (no card game is in them): the test calls it
+    //  colour helpers:   no component: static helpers called by BaseEffects.colorFromString and the dye code (ALRANOR_9e99459e); the test calls them
+    //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the volume isn't printed: the test reads it)
+    //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
+    //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
+    //  billboard:        dotnet run --project host -- SCENE Board:CameraFacingBillboard --frames 1 (Board turns to face the scene cache's camera: rot y 180)
+    //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --frames 1 (colours aren't printed)
+    //  blood burst:      dotnet run --project host -- AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --frames 130 (hidden after 2 s); Emit has no caller in the game's files: the test starts it
+    //  cloak:            needs its enemy's scene (ALRANOR_010e1053's Start reads it) and shows only a material's alpha: the test builds both;
+    //                    closest: dotnet run --project host -- MeshRenderer ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak Cloak.cloakerRenderer=MeshRenderer --frames 60
+    //  coin:             can't start from the host: Activate (DynamicObject) has no caller in the game's files; the test calls it
+    //  tile boxes:       dotnet run --project host -- BoxCollider+TileBox --frames 1; BoxRegistry.HideBoxes has no caller in the game's files: the test calls it
+    //  AI attack asset:  can't start from the host: no component; nothing in the game's files calls UpdateBehavior (the AI that ticks it is not in them)
+    //  siege hitbox:     can't start from the host: nothing in the game's files calls AttackHitbox.StartAttack/EndAttack
+    //  blood blast:      can't start from the host: nothing in the game's files calls BloodExplosion.DoExplosion
+    //  area bounds:      AreaSpawner.cs is a listed copy of the world builder ALRANOR_f3196d23's tile-fill steps A_034eda95/A_9b479105, which
+    //                    no engine message starts (its tile fill calls them): the test places the markers and calls them
+    //  clone parts:      can't start from the host: nothing in the game's files calls CloneCharacter's loads; the test calls LoadSpecificPart
+    //  status bars:      refreshed only by the player code ALRANOR_d3ab3dca/ALRANOR_c0e964bb (A_188bd1f4/A_8a1cef38), from "Core_*" objects whose
+    //                    values are in several UI Texts (the host sets only the first of a class): the test builds them;
+    //                    closest: dotnet run --project host -- CoreGUI_Base --frames 1
+    //  bandit health:    can't start from the host: Initialize has no caller in the game's files (the bandit event is not in them); the test calls it and TakeDamage
+    //  player input:     can't be shown from the host: its axes and buttons are pool accessors and --key takes plain names; the test presses the accessors' names
+    //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
+    //                    (the menu closes on Save and the crosshair is saved in the folder's store)
+    //  angle mover:      dotnet run --project host -- SCENE' ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider' BoxCollider.isTrigger=true BoxCollider.size=100,100,100 Mover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=Mover --frames 60
+    //                    where SCENE' names the camera "ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f#MainCamera:…" (the camera closes in from z -4 to 0; test: Core3Tests)
+    //  options screen:   dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
+    //                    (_mainMenu.cs, a piece of the HUD class: the screen lists its rows; test: ALRANOR_95e0ad9aTests)
+    //  building prompts: BuildingController: its buttons are GameStrings accessors, which the host can't press (BuildingControllerTests)
+    //  no job of their own: bot, cac, CarSpeed (placeholders), CodeTask (a data class), Cookbook2 (string accessors), BuildingAccess (the list the world builder reads: Scripts6Tests)
+    //  listed copies, whose job runs in the built class: _LevelManager (world builder ALRANOR_f3196d23's level load ad), AnimalSoundAI and AttackNew (the siren
+    //  ALRANOR_3ea3b5d0's attack ef/eg), AttackHitbox.2 (ALRANOR_5d489bed), Barricade_Spawner (ALRANOR_4183a5d8.5), BombExplosion (ALRANOR_e86b9d29),
+    //  ButtonTest (the siren's DropBox: Scripts4Tests), ChatBox (the HUD's chat line), cilly_coolchick (the player handler's death A_346f4674: Core2Tests)
     public class Scripts1Tests
     {
         [Fact]

@@ -38,7 +38,7 @@ namespace Tests
             Add("lock", typeof(ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4));
             Add("boot", typeof(GameBootstrap), typeof(IxviNixLog));
             GameObject sound = Add("enviromentSound", typeof(AudioSource), typeof(Light));
-            GameObject camera = Add("MainCamera", typeof(Camera), typeof(NoiseEffect), typeof(AudioSource), typeof(MainCamera));
+            GameObject camera = Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f(), typeof(Camera), typeof(NoiseEffect), typeof(AudioSource), typeof(MainCamera));
             camera.tag = "MainCamera";
             camera.GetComponent<MainCamera>().enviromentSound = sound;
             Add(S.ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f(), typeof(DistChecker));

@@ -108,6 +108,7 @@ internal static class Program
         "ALRANOR_193e31abba8833a7d1328a26be24fcd58346e005f:GlobalEffectManifest",
         "ALRANOR_786ddb56ea6dd6ed68cc5113333966ea293286e8f:GlobalExteriorManifest",
         "ALRANOR_f3807fc84b6f2f1bb69fb8150505a4b8e52f8c8bf:SFSMultiplayer",
+        "SFSMultiplayer.nodes=arealab:1,instaname:1", // the scene's area table, in its plainest form: one area with one instance
         "ALRANOR_40c1b4c1d0a1601d1d60a2ed97eae990e7f607c4f:SmartFoxHandler+ChatWindow",
         "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f:ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78",
         "ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf:ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95",

@@ -467,7 +467,8 @@ namespace Tests
     //    Rigidbody.isKinematic=true Rigidbody.position=1,0,1.2 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true
     //    BuildingBarricades.entranceBoxes=door BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
     //  (key 1001, odd: the door stays; at 2,0,2 the key is even and the door is gone)
-    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive) has no caller: nothing starts it.
+    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive) has no caller: nothing starts it;
+    // the test calls it.
     public partial class Scripts6Tests
     {
         public class Streaming
@@ -504,6 +505,34 @@ namespace Tests
                 Assert.Equal(("shop", 1001), (odd.buildingType, odd.buildingID));
                 Assert.Equal(("WorldInteriorContent_Museum", 2004), (museum.buildingType, museum.buildingID));
                 Assert.True(even == null && unfinished == null && listed == null);
+            }
+
+            // The interior load (the copy Transition2D's LoadLevelAdditive) as the builder runs it: the loaded root takes the
+            // level root's name and tag and turns about the fixed pivot, then the area step fills the interior with the
+            // manifest's props and puts the parked player down.
+            [Fact]
+            public void AnInteriorLoadNamesAndTurnsItsRootFillsItAndPutsThePlayerDown()
+            {
+                Driver.Reset();
+                GameObject hub = new GameObject("hub");
+                hub.SetActive(false);
+                var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                GameObject player = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = cache.cached_player0 = Driver.Create("player", typeof(Rigidbody));
+                var gem = cache.cached_globalExteriorManifest = hub.AddComponent<GlobalExteriorManifest>();
+                GameObject prop = Driver.Create("prop");
+                prop.SetActive(false);
+                gem.randomMiscInterior = gem.randomBodies = new[] { prop };
+                var world = cache.cached_loadingObject = Driver.Create("world", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+                GameObject root = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f());  // what the load brings in
+                root.transform.position = new Vector3(100.6f, 0f, 110.1f);
+                world.StreamInterior(58, 38, "shop", 90f);
+                Driver.Run(30);
+                Assert.Equal((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf()), (root.name, root.tag));
+                Assert.InRange(root.transform.position.x, 110.59f, 110.61f);
+                Assert.InRange(root.transform.position.z, 100.09f, 100.11f);
+                Assert.Contains(Driver.Objects, o => o.name.StartsWith("prop("));
+                Assert.True(player.transform.position.y < 1f);
+                Assert.DoesNotContain(Driver.Log, line => line.StartsWith("Error"));
             }
         }
     }

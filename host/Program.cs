@@ -72,7 +72,7 @@ internal static class Program
                 Console.Error.WriteLine("error: no script named " + cls + " was started");
                 return 2;
             }
-            Driver.SetField(target, member, f.Substring(eq + 1));
+            Driver.SetField(target, member, string.Join(";", f.Substring(eq + 1).Split(';').Select(ObjectName)));
         }
         foreach (GameObject go in objects) go.SetActive(true);
 

@@ -10,12 +10,34 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 
 namespace Tests
 {
-    // Part core1, the HUD class ALRANOR_95e0ad9a: its screens are drawn by its driver HUD (HUD.OnGUI calls them each
-    // frame), which reads the session from the scene cache ALRANOR_061ce231. The start builds that scene, HUD included:
-    //  dotnet run --project host -- --frames 5
-    // The screens open on buttons named by the strings class (CameraCtrl's menu button, the inventory link of
-    // ALRANOR_993021ff, the pause menu's buttons), so they are opened here as those callers open them; the cache holds only
-    // the camera, the connection and the player the screens read; the store keys come from the strings class.
+    // Part core1, the HUD class ALRANOR_95e0ad9a: its screens are drawn by its driver HUD (HUD.OnGUI calls them each frame),
+    // which reads the session from the scene cache ALRANOR_061ce231. $SCENE is the first scene: the entries of host/Program.cs
+    // Bootstrap repeated on the command line, "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" (the connection's area
+    // table) and the HUD's map prefabs: Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
+    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker. Captions of hidden texts are given as their placeholder
+    // tokens (~xxxx~...). A screen flag set on the command line is what its button sets (CameraCtrl's menu button sets the pause
+    // menu's, A_9ecba947; the player object it reads needs child objects, which the host can't make).
+    //  inventory: can't be started from the host: the free-slot count (A_d29a39e5) has no caller, and the popup notice waits for the
+    //    web page's InventoryPopupResult message, which the engine doesn't send.
+    //  chat and status lines: the chat line sends its text on Return through the stand-in server back to the chat window
+    //    (log and screen "tester: hithere"); the status line shows the exit prompt (Core1Tests' exit trigger). The speech captions
+    //    come from an NPC's lines (NPCScript, whose movement part needs child objects) and the chat log's add (A_245dfc00) has no caller.
+    //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
+    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
+    //  pause menu and stats: the pause menu's stats button opens the stats screen listing the active bonus (screen "bonus one"):
+    //    dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b=1
+    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_60481378244711afca0021689717891cb8c2a8a9=1.5 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a=bonus one"
+    //      --click "~04a0~~04a2~@3" --frames 5
+    //  settings: the pause menu's options button opens the options; a checkbox clicked there shows [x] and is saved into
+    //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters); the round's end (Finish)
+    //    has no caller:
+    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
+    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b=1 --click "~04e5~~04e6~@2" --click "[ ]@4" --frames 6
+    //  minimap: HUD's Awake builds it (the map camera at (10000, 10005, 10000), the plane and marker copies): $SCENE --frames 1.
+    //    The players' markers are added by the main loop (A_8bbf462c), which starts on the web page's StartGame message; the full
+    //    map (the pause menu's map button, "~026a~~026b~") and the corner snippet read an overview camera and plane
+    //    (A_1292e0ef, A_243658ea) that nothing in the game sets, so they stop there.
+    //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers have no caller.
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {
         static Hub Scene()
@@ -212,8 +234,7 @@ namespace Tests
     
 
         // The options screen (src/_mainMenu.cs, a piece of this class) is opened by the pause menu's options button and
-        // drawn by HUD.OnGUI with the pause menu; from the host, with the options flag set:
-        //  dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
+        // drawn by HUD.OnGUI with the pause menu: the host command is the settings one in the class header.
         static Hub OptionsScene()
         {
             Hub hub = Scene();
@@ -303,9 +324,8 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = false;
         }
 
-        // The chat line (ChatBox.cs's bodies, ported into this class): opened by OpenChat, drawn by HUD.OnGUI with the
-        // speech captions, closed by Return/Escape or the menu button (A_0381cdb4). Closest host command:
-        //  dotnet run --project host -- HUD ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 --frames 1
+        // The chat line (ChatBox.cs's bodies, ported into this class): opened by OpenChat (no caller: the host sets its flag,
+        // see the class header), drawn by HUD.OnGUI with the speech captions, closed by Return/Escape or the menu button (A_0381cdb4).
         [Fact]
         public void TheChatLinePinsThePlayerStripsPipesAndClosingItFreesThePlayerAndLocksTheCursorOutsideTheMenu()
         {

@@ -11,9 +11,16 @@ namespace Tests
 {
     // Part scripts1, BuildingController: the prompts at a building's exits and entrances run in its Update while the
     // player stands at an exit the exit trigger (ALRANOR_11e35f9e) claimed; the barricade button held 10 s builds a
-    // barricade from the stock, 5 s removes it. The exit and the store keys come from a scene and the string
-    // classes, so the job runs here; the closest host command:
-    //   dotnet run --project host -- BuildingController BuildingController.playerReady=1 --frames 60
+    // barricade from the stock, 5 s removes it. From the host, with SCENE the first scene (Scripts1Tests' header), the
+    // player named and tagged by pool accessors stands in the exit's trigger and the HUD shows "Press E to Exit Building":
+    //   dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+    //     ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //     ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
+    //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
+    //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
+    //     BuildingController BuildingController.playerReady=1 --frames 3
+    // The barricade build and removal can't be shown from the host: the stock is kept under GameStrings keys in SafeValue and
+    // the use and barricade buttons are GameStrings names, readable accessors that no command can set or press; the tests do.
     public class BuildingControllerTests
     {
         static Exit Scene(int stock, int used)

@@ -17,9 +17,10 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 namespace Tests
 {
     // Part core1, the jobs and the host commands that start them. $SCENE is the first scene: the entries of host/Program.cs
-    // Bootstrap repeated on the command line (with no script named the host builds only that) and the area table its
-    // connection holds, "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1". An accessor name of the strings class
-    // before ':' names the object (after '#' tags it) with the text the accessor builds.
+    // Bootstrap repeated on the command line (with no script named the host builds only that), the connection's area table
+    // "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" and the HUD's map prefabs (Map:MeshRenderer Marker:MeshRenderer
+    // OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). An accessor
+    // name of the strings class before ':' names the object (after '#' tags it) with the text the accessor builds.
     //  exit trigger (ALRANOR_11e35f9e): the player, named and tagged, stands in the exit's trigger and claims the exit;
     //    BuildingController prompts on the HUD "Press E to Exit Building" (screen):
     //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover Bar:Transform

@@ -3,7 +3,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts4. Start: dotnet run --project host -- Rotator Rotator.rotationDirection=0,0,1 --frames 60
+    // Part scripts4. Start: dotnet run --project host -- Rotator Rotator.rotationDirection=0,0,1 --frames 60 (rot z 50 after a second;
+    // Rotator.2.cs, the listed copy, is this with its default axis (0,0,1) at 10 degrees a second)
     public class RotatorTests
     {
         [Fact]

@@ -742,6 +742,7 @@ namespace Tests
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message), which the engine
     //    doesn't send; the test starts it as the bridge does.
     //  Enemy1.Warp: called by the global state's map warp, but its move-request and scene-ready flags are raised by no built code.
+    //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...), which the engine doesn't send.
     public class Scripts2PlayerTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -928,9 +929,9 @@ namespace Tests
         }
     }
 
-    // CrowdGenerator and FloorTexturing are listed copies of the world builder ALRANOR_f3196d23's restyle and player release: their
-    // jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named by a hidden name and a
-    // number, with palette materials: a host line can't parent, number or give materials, so the test builds them.
+    // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder ALRANOR_f3196d23's restyle
+    // and player release: their jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named
+    // by a hidden name and a number, with palette materials: a host line can't parent, number or give materials, so the test builds them.
     public class Scripts2WorldTests
     {
         [Fact]

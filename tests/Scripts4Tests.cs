@@ -6,20 +6,39 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts4 (issue 16). The jobs and the host commands that start them:
-    //  Player (upward speed cap):      dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2
-    //  Player_ClimbStairs (stair):      dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1 (the player walks in: see the test)
-    //  PlacementHelper (blocked test):  static/called by placers; the test places a box beside it
-    //  OutlinedLabel (outlined text):   static, drawn from OnGUI (RadialMenu, the HUD, the minimap)
-    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1
-    //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower --frames 1
-    //  PlacementCollisionCheck:         dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5
-    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures: it switches itself off)
-    //  Preloader (web bootstrap):       dotnet run --project host -- Preloader --frames 1; the page then sends SendUrl/SendVersion/StartLoader
-    //  RadialMenu (damage number):      dotnet run --project host -- RadialMenu --frames 60 (shown by the weapons' hit code through PoolManager.getDamageNumber)
-    //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- PumpkinWitchBoss --frames 150 (the scene gives it its bomb prefab and spawn point)
-    //  RiotShieldObjectScript (armour): dotnet run --project host -- ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript --frames 1 (hits come from the weapons)
-    //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled
+    // Part scripts4 (issue 16): each job, the host command that starts it and what its output shows. SCENE is the game's
+    // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
+    // only when no script is named); with a player in it the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
+    // "Name:Scripts" names an object and '#Tag' (quoted for the shell) tags it, a pool accessor of ALRANOR_f71297793f… standing
+    // for its text. The host prints no velocity, material, particle, audio or scale state, names objects only by pool accessors
+    // and presses only plainly named keys: where a job needs one of these, the command starts it and the test reads or sets it.
+    //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 (the velocity isn't printed: the test reads it)
+    //  Player_ClimbStairs (stair):      can't be shown from the host: the player must be named GameTags.PlayerName(), a readable accessor, not a pool one;
+    //                                   closest: dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1
+    //  PlacementHelper:                 can't start from the host: nothing in the game's files calls Obstructed or its string helpers; the test calls them
+    //  OutlinedLabel (outlined text):   static; the HUD draws its outlined texts with it (as ALRANOR_9a840181): the building prompt of
+    //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
+    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (the registry isn't printed: the test reads it)
+    //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower --frames 1 (particles aren't printed)
+    //  PlacementCollisionCheck:         dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5 (alone, the probe removes itself after three steps)
+    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures can be given from the host: it switches itself off; the test gives them)
+    //  Preloader (web bootstrap):       can't start from the host: it waits for the web page's SendUrl/SendVersion/StartLoader, which the engine
+    //                                   doesn't send (and its OnGUI needs the scene's logo texture); the test sends them
+    //  RadialMenu (damage number):      can't be shown from the host: CreateText comes only from the floating numbers of weapon hits
+    //                                   (ALRANOR_fe5e867a, ALRANOR_69d90255 through PoolManager.getDamageNumber); closest: dotnet run --project host -- RadialMenu --frames 60 (it hides itself)
+    //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- bomb: spawn: PumpkinWitchBoss PumpkinWitchBoss.pumpkinBombPrefab=bomb PumpkinWitchBoss.pumpkinBombSpawnPoint=spawn --frames 152
+    //                                   (four bomb copies land 6.5 out on the four sides)
+    //  RiotShieldObjectScript (armour): hits come only from the weapons' hit code (RifleCommonFunctions, a piece of ALRANOR_715ab3c1): the test hits it;
+    //                                   the shield's arms: see RiotZedArmAttachScript below
+    //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled;
+    //                                   the mass isn't printed and nothing grabs from the host: the test grabs and drops
+    //  PlayerScript (remote avatar):    can't start from the host: nothing in the game's files calls Initialize, which fetches the components
+    //                                   its server sync needs, and the sync reads per-player arrays only a server fills
+    //  listed copies, whose job runs in the built class: PenetrationHit and PlayerDetect (the weapon ALRANOR_715ab3c1's hit code), pilltwirlgotprojectile
+    //  (the explosive ALRANOR_e86b9d29), PlayerBattleAction and PlayerDamage (the player damage routine A_f6a48e0f), PlayerCharacter, PlayerController
+    //  and PlayerSelectScript (the player handler ALRANOR_d7e1592b), PlayerCharacter.3 (the weapon's fields), PlayerStateSync, RunProgress and
+    //  ScoreTracker (ALRANOR_4183a5d8), PlayerWeapons (the weapon's alt fire and reload), Rigidbody_Mass (the siren's DropBox), Rotator.2 (RotatorTests);
+    //  PlayerAppearance and PlayerPropLoader don't compile (README) and nothing calls them
     public class Scripts4Tests
     {
         static BoxCollider Box(string name, Vector3 at, Vector3 size, bool trigger)
@@ -344,9 +363,9 @@ namespace Tests
     }
 
     // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
-    // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. Nothing in the game's files calls it, so the
-    // test draws it as a scene script would; the closest host command draws the HUD's own screens:
-    //   dotnet run --project host -- HUD --frames 1
+    // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. It can't start from the host: nothing in the game's
+    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), so the test
+    // draws it as a scene script would.
     public class Scripts4OverlayTests
     {
         public class OverlayDrawer : MonoBehaviour
@@ -436,8 +455,8 @@ namespace Tests
     }
 
     // The HUD's status bars (src/PlayerHUD.cs, a piece of the HUD class ALRANOR_95e0ad9a): DrawStatusBars and
-    // DrawRushBar, drawn from an OnGUI (nothing in the game's files calls them; the test draws them as a scene
-    // script would; closest host command: dotnet run --project host -- HUD --frames 1).
+    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them; the test
+    // draws them as a scene script would.
     public class Scripts4StatusBarTests
     {
         public class BarsDrawer : MonoBehaviour
@@ -487,17 +506,24 @@ namespace Tests
         }
     }
 
-    // Jobs of scripts4 that need their scene set up (the closest host command for each, with the input it takes):
-    //  ObstacleEffectSoon (registers with the distance checker): dotnet run --project host -- ObstacleEffectSoon ObstacleEffectSoon.isBig=1 --frames 70
-    //      (the checker is the scene cache's, found by its hidden name, and registration waits for the level: see the test)
-    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1
-    //  PoolManager (pools):            dotnet run --project host -- MeshRenderer HUD+PoolManager HUD.mapMarkerCirclePrefab=MeshRenderer --frames 2
-    //  PowerupDescriptionHandlerScript: HUD_Controller.instance.playerBoostsUI.RefreshDescriptions() (the session loop, ALRANOR_62751b5b);
-    //      dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript --frames 1 (the labels are the scene's Text objects: see the test)
-    //  ProgressReporter (report text): dotnet run --project host -- ProgressReporter --frames 1; AddCount/GetReport are called by the report code
-    //  RiotZedArmAttachScript:         dotnet run --project host -- ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript+BoxCollider RiotZedArmAttachScript.riotShieldModelCollider=ZedScript RiotZedArmAttachScript.upperArmPosition=0,1,0 --frames 3
-    //  ScaleCamIn (magazine display):  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ScaleCamIn --frames 1
-    //  PlayerAvatar (appearance state): dotnet run --project host -- PlayerAvatar --frames 1 (the player handler beside it needs the game's scene: see the test)
+    // Jobs of scripts4 that need a scene (SCENE as in Scripts4Tests' header), the host command for each and what it shows:
+    //  ObstacleEffectSoon (registers with the distance checker once the level is in):
+    //      dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+    //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 Bush:Rigidbody+ObstacleEffectSoon
+    //        Rigidbody.position=60,0,0 ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: --frames 200
+    //      (Bush, 60 from the player, ends inactive; with the level flag at 0 it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
+    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1 (the alpha isn't printed)
+    //  PoolManager (pools):            dotnet run --project host -- SCENE Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker PoolManager --frames 2
+    //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
+    //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore,
+    //      which no command can set: the test sets them; closest: dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript --frames 1
+    //  ProgressReporter (report text): can't start from the host: nothing in the game's files calls AddCount or GetReport
+    //  RiotZedArmAttachScript:         dotnet run --project host -- shield:BoxCollider upperArm: forearm: ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript
+    //        RiotShieldObjectScript.riotShieldGO=shield RiotShieldObjectScript.extraShieldGOs= RiotZedArmAttachScript.riotZedUpperArmTrans=upperArm
+    //        RiotZedArmAttachScript.riotZedForearmTrans=forearm RiotZedArmAttachScript.riotShieldModelCollider=shield RiotZedArmAttachScript.upperArmPosition=0,1,0
+    //        RiotZedArmAttachScript.forearmRotation=0,90,0 --frames 2 (upperArm ends at (0,1,0), forearm turned 90)
+    //  ScaleCamIn (magazine display):  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ScaleCamIn --frames 1 (the weapon's list isn't printed)
+    //  PlayerAvatar (appearance state): dotnet run --project host -- PlayerAvatar --frames 1 (its shaders and state aren't printed; the player handler beside it needs the player's scene: the test builds it)
     public class Scripts4MoreTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Cache()
@@ -688,7 +714,7 @@ namespace Tests
 
     // SceneTransitioner (src/SceneTransitioner.cs, a listed copy): its Respawn is the world builder's transition
     // routine (ALRANOR_f3196d23's w/aa, started by A_ae25152d), built with the steps that are the builder's own.
-    //   dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 2 (the player is the scene cache's: see the test)
+    // It can't start from the host: nothing in the game's files calls A_ae25152d (nor ALRANOR_d3ab3dca's static that passes it on).
     public class Scripts4TransitionTests
     {
         [Fact]
@@ -719,8 +745,9 @@ namespace Tests
         }
     }
 
-    // PlayerDresser (the scene cache's cached_addDetail): the graphics options call its shader clean-up (LabGraOpts).
-    //   dotnet run --project host -- PlayerDresser --frames 1 (it waits for that call: see the test)
+    // PlayerDresser (the scene cache's cached_addDetail): the quality buttons of the options screen (_mainMenu, through
+    // LabGraOpts.ApplyQualityLevel) call its shader clean-up. Not shown from the host: those buttons' captions are hidden
+    // text, which --click can't name, and shaders aren't printed. The scene has it: dotnet run --project host -- --frames 1
     public class Scripts4DresserTests
     {
         [Fact]
@@ -749,8 +776,9 @@ namespace Tests
     }
 
     // PlayerCyberGuyLookState1 (a listed copy): its walk/run step is the movement component ALRANOR_3ee1b133's A_0f0f69a6,
-    // which the player's input and the synced remote players call each physics step.
-    //   dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1 (its sound children have hidden names: see the test)
+    // which the player's input (CameraCtrl) and the synced remote players call each physics step. Not shown from the host:
+    // the component needs sound children under it (the host makes no children) and the input's axes are hidden names.
+    //   closest: dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1
     public class Scripts4MovementTests
     {
         [Fact]

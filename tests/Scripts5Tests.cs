@@ -24,7 +24,7 @@ namespace Tests
     //  SpawnPool and SlitherState are data only. SteerTowardsEnemy steers a launched projectile, and only the weapon's fire
     //  dispatch (A_71167a2f, no caller) launches one: SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
     //  shows the unlaunched projectile switching itself off. SecureStore is reached through the value protection from the player's
-    //  countdowns (CameraCtrl) and the web page's StartGame timers; the player object needs a session the host doesn't give.
+    //  countdowns (CameraCtrl) and the web page's StartGame timers; the player object errors without the registry slot the player spawner gives.
     // Listed copies run through their built copies: starterScript's GoLevel and StormGasGunScript's per-hit damage as the world builder's
     // cell load and the weapon's hit-scan shot (private, no caller: the tests run them); TeslaModulator as the weapon's aim assist
     // (FireWithAimAssist, no caller: the test calls it); Sickle as the hit zone ALRANOR_5a361f0d (Core3Tests' host command);

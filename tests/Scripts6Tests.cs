@@ -527,6 +527,7 @@ namespace Tests
                 root.transform.position = new Vector3(100.6f, 0f, 110.1f);
                 world.StreamInterior(58, 38, "shop", 90f);
                 Driver.Run(30);
+                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
                 Assert.Equal((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf()), (root.name, root.tag));
                 Assert.InRange(root.transform.position.x, 110.59f, 110.61f);
                 Assert.InRange(root.transform.position.z, 100.09f, 100.11f);
@@ -642,9 +643,12 @@ namespace Tests
 {
     // Vx.cs (a listed copy): its stamina refill, speed-modifier countdown and synced step are the movement component
     // ALRANOR_3ee1b133's Update and A_1e92f62c (PlayerScript's server sync calls the step for other players). It lives on the
-    // player object, whose sound children (hidden names) the host can't put under it, so its Awake stops there; the test
-    // builds that object. Closest host command (run energy and speed are not printed):
-    //  dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody --frames 60
+    // player object, which the host can build with its sound children, but whose handler then needs the registry slot the
+    // player spawner gives (ALRANOR_6fdf1066's arrays by playerNum) and whose model needs its inventory UI; run energy and
+    // speed are not printed either, so the test builds that object. Closest host command:
+    //  dotnet run --project host -- FIRST "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody"
+    //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource" "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource"
+    //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Scaler:" "Scaler/Foot:AudioSource" Rigidbody.isKinematic=true --frames 60   (FIRST: the first scene, host/Program.cs Bootstrap)
     public partial class Scripts6Tests
     {
         public class Movement

@@ -22,8 +22,8 @@ internal static class Program
         {
             string a = args[i];
             if (a == "--frames") frames = int.Parse(args[++i]);
-            else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(what, at); }
-            else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(what, at); }
+            else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(ObjectName(what), at); }
+            else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(ObjectName(what), at); }
             else if (a == "--mouse")
             {
                 var (what, at) = Split(args[++i]);
@@ -59,7 +59,7 @@ internal static class Program
             go.SetActive(false);
             if (path.Length > 1) go.transform.parent = objects.Last(o => o.name == ObjectName(path[path.Length - 2])).transform;
             if (nameAndTag.Length > 1) go.tag = ObjectName(nameAndTag[1]);
-            foreach (Type t in types) scripts.Add(go.AddComponent(t));
+            foreach (Type t in types) scripts.Add(SceneFilled(go.AddComponent(t)));
             objects.Add(go);
         }
         foreach (string f in fields)
@@ -121,10 +121,13 @@ internal static class Program
         "ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c",
     };
 
+    // The text a name stands for: an accessor of the strings class by its name, or of another strings class as Class.Accessor.
     private static string ObjectName(string name)
     {
-        MethodInfo accessor = typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).GetMethod(name, Type.EmptyTypes);
-        return accessor == null ? name : (string)accessor.Invoke(null, null);
+        int dot = name.LastIndexOf('.');
+        Type owner = dot > 0 ? typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name.Substring(0, dot)) : typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578);
+        MethodInfo accessor = owner?.GetMethod(dot > 0 ? name.Substring(dot + 1) : name, BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+        return accessor == null || accessor.ReturnType != typeof(string) ? name : (string)accessor.Invoke(null, null);
     }
 
     private static (string, int) Split(string arg)
@@ -133,9 +136,25 @@ internal static class Program
         return (arg.Substring(0, at), int.Parse(arg.Substring(at + 1)));
     }
 
+    // A scene never holds a null public array or list: its serialized form gives them empty.
+    private static Component SceneFilled(Component c)
+    {
+        foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            if (f.GetValue(c) == null && !f.IsNotSerialized && (f.FieldType.IsArray || (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))))
+                f.SetValue(c, f.FieldType.IsArray ? Array.CreateInstance(f.FieldType.GetElementType(), 0) : Activator.CreateInstance(f.FieldType));
+        return c;
+    }
+
     private static void Print(Transform t, int depth)
     {
-        Console.WriteLine(new string(' ', depth * 2) + t.name + " pos=" + t.position + " rot=" + t.eulerAngles + (t.gameObject.activeSelf ? "" : " (inactive)"));
+        string state = "";
+        foreach (Component c in t.GetComponents<Component>())
+        {
+            if (c is AudioSource a) state += " [audio " + (a.isPlaying ? "playing" : "stopped") + " vol=" + a.volume.ToString("0.00") + "]";
+            else if (c is Light l) state += " [light " + (l.enabled ? "on " : "off ") + l.intensity.ToString("0.00") + " " + l.color + "]";
+            else if (c is Renderer r) state += " [renderer " + (r.enabled ? "on" : "off") + (r.sharedMaterial != null ? " " + r.sharedMaterial.color : "") + "]";
+        }
+        Console.WriteLine(new string(' ', depth * 2) + t.name + " pos=" + t.position + " rot=" + t.eulerAngles + " scale=" + t.localScale + state + (t.gameObject.activeSelf ? "" : " (inactive)"));
         foreach (Transform child in t) Print(child, depth + 1);
     }
 }

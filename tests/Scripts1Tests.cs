@@ -6,16 +6,19 @@ namespace Tests
 {
     // Part scripts1 (issue 13): each job, the host command that starts it and what its output shows. SCENE is the game's
     // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
-    // only when no script is named); "Name:Scripts" names an object and '#Tag' (quoted for the shell) tags it, a pool accessor
-    // of ALRANOR_f71297793f… standing for its text; lists of scene objects are names separated by ';'. The host prints no audio, material, particle,
-    // line-renderer or scale state, can't give a scene's textures or clips, presses only plainly named keys and names
-    // objects only by pool accessors: where a job needs one of these, the command starts it and the test reads or sets it.
+    // only when no script is named); "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor
+    // of ALRANOR_f71297793f… standing for its text, and "Parent/Name:Scripts" makes it a child; lists of scene objects are
+    // names separated by ';'; with a player in SCENE the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
+    // The host prints no audio, material, particle or line-renderer state, can't give a scene's textures or clips, moves
+    // nothing after the start, presses only plainly named keys and names objects only by pool accessors: where a job needs
+    // one of these, the command starts it and the test reads or sets it.
     //  follow targets:   dotnet run --project host -- Rotator Rotator.rotationDirection=0,1,0 BoxCollider AttachToTargets AttachToTargets.enableaftertime_objects=BoxCollider AttachToTargets.enableaftertime_targets=Rotator --frames 60
     //                    (BoxCollider is moved under AttachToTargets and turns with its target: rot y 49)
     //  bone constraints: dotnet run --project host -- Rigidbody BoxCollider BoneConstrainer BoneConstrainer.bonesToModify=BoxCollider BoneConstrainer.boneParent=Rigidbody BoneConstrainer.bonesPosition=0,2,0 BoneConstrainer.bonesScale=2,2,2 BoneConstrainer.bonesRotation= --frames 2
     //                    (BoxCollider ends at (0,2,0) from its parent)
     //  follow camera:    dotnet run --project host -- Rigidbody CameraMovementBehind CameraMovementBehind.player=Rigidbody --frames 120 (the camera ends 15 behind the player)
-    //  grow-in scale:    dotnet run --project host -- CameraScale --frames 20 (the scale isn't printed: the test reads it)
+    //  grow-in scale:    dotnet run --project host -- CameraScale CameraScale/Dot:Rigidbody Rigidbody.position=2,0,0 --frames 3
+    //                    (the child Dot, 2 out, is drawn in to 0.6 as the scale grows back from 0; at --frames 20 it is at 2 again)
     //  cape:             dotnet run --project host -- Rigidbody CapeRotation3Bones CapeRotation3Bones.playerTransform=Rigidbody CapeRotation3Bones.capeBottomBone=CapeRotation3Bones --frames 60
     //                    (the idle wind sways the bone: rot x 0.7; the drag of a running player needs the player moved: the test moves it)
     //  hidden object:    dotnet run --project host -- CharacterEvents --frames 2 (the object ends inactive)
@@ -52,11 +55,13 @@ namespace Tests
     //  player input:     can't be shown from the host: its axes and buttons are pool accessors and --key takes plain names; the test presses the accessors' names
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)
-    //  angle mover:      dotnet run --project host -- SCENE' ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider' BoxCollider.isTrigger=true BoxCollider.size=100,100,100 Mover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=Mover --frames 60
-    //                    where SCENE' names the camera "ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f#MainCamera:…" (the camera closes in from z -4 to 0; test: Core3Tests)
+    //  angle mover:      dotnet run --project host -- SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider'
+    //                      BoxCollider.isTrigger=true BoxCollider.size=100,100,100 Mover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=Mover --frames 60
+    //                    (the mover touches the tagged wall and the camera closes in from z -4 to 0; without the wall it stays at -4; test: Core3Tests)
     //  options screen:   dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
     //                    (_mainMenu.cs, a piece of the HUD class: the screen lists its rows; test: ALRANOR_95e0ad9aTests)
-    //  building prompts: BuildingController: its buttons are GameStrings accessors, which the host can't press (BuildingControllerTests)
+    //  building prompts: BuildingController: the exit prompt shows on the HUD from the host (the command in BuildingControllerTests' header);
+    //                    its use and barricade buttons are GameStrings accessors, which the host can't press: the tests press them
     //  no job of their own: bot, cac, CarSpeed (placeholders), CodeTask (a data class), Cookbook2 (string accessors), BuildingAccess (the list the world builder reads: Scripts6Tests)
     //  listed copies, whose job runs in the built class: _LevelManager (world builder ALRANOR_f3196d23's level load ad), AnimalSoundAI and AttackNew (the siren
     //  ALRANOR_3ea3b5d0's attack ef/eg), AttackHitbox.2 (ALRANOR_5d489bed), Barricade_Spawner (ALRANOR_4183a5d8.5), BombExplosion (ALRANOR_e86b9d29),

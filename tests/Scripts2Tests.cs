@@ -3,30 +3,18 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts2, host commands. FIRST, NODES, PLAYER and READY (used here and in Scripts3Tests.cs) stand for the first scene
-    // (host/Program.cs Bootstrap: what the scene cache finds by hidden names) with the HUD's map prefabs, the page's server node,
-    // the scene's player (named by its accessor) with the camera's angle mover, and the level-ready flag no built code raises:
-    //  FIRST="ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 GameBootstrap+IxviNixLog enviromentSound:AudioSource+Light
-    //    #MainCamera:Camera+NoiseEffect+AudioSource+MainCamera MainCamera.enviromentSound=enviromentSound
-    //    ALRANOR_49699213e7e70ddc1e910ed9b686b318afd74712f:DistChecker ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f:PlayerDresser
-    //    ALRANOR_41f600933c69ce22067f1384f539346f8ca65c09f:GlobalPlayerManifest
-    //    ALRANOR_cf6ab7bd845d8910940e0e9913ec9edc60714b91f:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1
-    //    ALRANOR_193e31abba8833a7d1328a26be24fcd58346e005f:GlobalEffectManifest ALRANOR_786ddb56ea6dd6ed68cc5113333966ea293286e8f:GlobalExteriorManifest
-    //    ALRANOR_f3807fc84b6f2f1bb69fb8150505a4b8e52f8c8bf:SFSMultiplayer ALRANOR_40c1b4c1d0a1601d1d60a2ed97eae990e7f607c4f:SmartFoxHandler+ChatWindow
-    //    ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f:ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78
-    //    ALRANOR_1d21a6f38e61970fb342863178a018cf289a2abbf:ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95
-    //    ALRANOR_8f352f77014a4e831eb95e48ca0098e365e019cff:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a
-    //    ALRANOR_f2a81dfc70408deecdbc122d9f1ed72648f462f4f:HUD ALRANOR_65687459b5d524e920adcb63b79ec348fb6b251cf:MusicAI+AudioListener
-    //    ALRANOR_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f:Light ALRANOR_70444de1bc6aba94308d2fca0458f4a825d5adabf:
-    //    ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf:ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
-    //    MapPlane:MeshRenderer Marker:MeshRenderer Circle:MeshRenderer HUD.mapPrefab=MapPlane HUD.mapMarkerPrefab=Marker HUD.mapMarkerCirclePrefab=Circle"
-    //  NODES="SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1"     (passed quoted: "$NODES")
-    //  PLAYER="ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover"
-    //  READY="State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1"
+    // Part scripts2, host commands. Words in capitals stand for parts of a command line (used here and in Scripts3Tests.cs):
+    //  FIRST   the first scene's objects, host/Program.cs Bootstrap, given on the command line
+    //  MAP     the HUD's map prefabs: MapPlane:MeshRenderer Marker:MeshRenderer Circle:MeshRenderer HUD.mapPrefab=MapPlane
+    //          HUD.mapMarkerPrefab=Marker HUD.mapMarkerCirclePrefab=Circle
+    //  PLAYER  the scene's player, named by its accessor, and the camera's angle mover:
+    //          ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover
+    //  READY   the level-ready flag, which no built code raises: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+    //          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
     // The host prints no sound, material, light or value: jobs whose only effect is one of those run but show nothing.
     // Small scene components, started by the engine's messages as a scene would start them:
-    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; the
-    //    blocker check removes its parent, and a host line can't parent objects)
+    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; its blocker
+    //    check needs TagStrings' blocking tag, and the host names tags by the strings class ALRANOR_f7129779 only)
     //  dotnet run --project host -- DepthTargetIndicator+MeshRenderer DepthTargetIndicator.totalLifetimeSeconds=1 --frames 61   (inactive)
     //  dotnet run --project host -- Banner:DialogueinMissionComplete+CanvasGroup+Text DialogueinMissionComplete.missionCompleteCanvasGroup=Banner
     //    Text.text=Mission --frames 90   (screen: Mission; faded out by --frames 500)
@@ -281,13 +269,13 @@ namespace Tests
         }
     }
 
-    // Part scripts2, classes that reach the scene cache (FIRST, NODES, PLAYER, READY: see Scripts2Tests above):
-    //  dotnet run --project host -- $FIRST $PLAYER $READY Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 "$NODES" --frames 180
+    // Part scripts2, classes that reach the scene cache (FIRST, MAP, PLAYER, READY: see Scripts2Tests above):
+    //  dotnet run --project host -- FIRST PLAYER READY Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 --frames 180
     //    (DistChecker: the level piece registers with the scene's checker once the level is ready; 60 away it goes inactive)
-    //  dotnet run --project host -- $FIRST $PLAYER Sound:AudioSource+DistanceAudio+Rigidbody Rigidbody.position=25,0,0 "$NODES" --frames 120
+    //  dotnet run --project host -- FIRST PLAYER Sound:AudioSource+DistanceAudio+Rigidbody Rigidbody.position=25,0,0 --frames 120
     //    (DistanceAudio: the volume fades to 0.21 at 25 from the player; volumes aren't printed)
-    //  dotnet run --project host -- $FIRST $PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
-    //    DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice "$NODES" --frames 600   (DFEnemyVoice: the orbiting guard walks and
+    //  dotnet run --project host -- FIRST PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
+    //    DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600   (DFEnemyVoice: the orbiting guard walks and
     //    steps; its clips are the manifest's assets and sounds aren't printed; the reaction lines are called by no built code)
     //  dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye   (colours aren't printed)
     //  Dot: its player is the roster's slot (ALRANOR_6fdf1066), which only the roster's spawns fill: no host line fills a slot.
@@ -512,17 +500,18 @@ namespace Tests
         }
     }
 
-    // Part scripts2, enemy, effect and world pieces (FIRST, NODES: see Scripts2Tests above):
+    // Part scripts2, enemy, effect and world pieces (FIRST, MAP: see Scripts2Tests above):
     //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70   (inactive
     //    at the end of its life; enemies that enter are slowed: ZedScriptTests)
-    //  dotnet run --project host -- $FIRST Loot:EnemyLootMarker "$NODES" --frames 3   (its two markers, made from the HUD's circle prefab,
+    //  dotnet run --project host -- FIRST MAP Loot:EnemyLootMarker --frames 3   (its two markers, made from the HUD's circle prefab,
     //    hidden while it has no ragdoll; showLootMarkers has no caller in the built code)
-    //  dotnet run --project host -- $FIRST MinimapController FPSDisplay "$NODES" --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
+    //  dotnet run --project host -- FIRST MAP MinimapController FPSDisplay --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
     //    with --key "Toggle FPS@30" they are gone)
-    //  dotnet run --project host -- $FIRST Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
-    //    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 "$NODES" --frames 2
+    //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
+    //    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 2
     //    (GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
-    //  FlyingEnemyMovement reads its enemy from its parent, and a host line can't parent objects.
+    //  dotnet run --project host -- Enemy: Enemy/Flyer:FlyingEnemyMovement FlyingEnemyMovement.minFlightHeight=1 FlyingEnemyMovement.maxFlightHeight=3
+    //    --frames 30   (it hovers at 2 over its start; the swoop needs the parent's AI to have a target player)
     //  GoliathLeaperSacs.DetonateSacs, EnemyDirector.PickCreditsEnemy and GenerateCity.Main have no caller in the built code.
     public class Scripts2EnemyTests
     {
@@ -738,7 +727,11 @@ namespace Tests
     //  dotnet run --project host -- Body: Player:Animation+InventoryUI+CharacterControlScript+AudioSource+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631
     //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=Player ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Body
     //    --frames 120   (FireAnimation's model standing; its walk, run and turns come from the movement component ALRANOR_3ee1b133)
-    //  FlameParticle and DragonProjectile start from their parent (the emitter, the dragon), and a host line can't parent objects.
+    //  dotnet run --project host -- FIRST GameSettings Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
+    //    FlameParticle.flameParticleRenderer=Flame FlameParticle.flameParticleMinMaxMoveSpeed=2,2 FlameParticle.flameParticleMinRandomMovement=0,1,0
+    //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
+    //  dotnet run --project host -- Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile --frames 2   (pooled: inactive under its parent; its
+    //    materials come with the cast of the dragon projectile ALRANOR_8469f832, which a weapon's shot launches)
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message), which the engine
     //    doesn't send; the test starts it as the bridge does.
     //  Enemy1.Warp: called by the global state's map warp, but its move-request and scene-ready flags are raised by no built code.
@@ -931,7 +924,8 @@ namespace Tests
 
     // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder ALRANOR_f3196d23's restyle
     // and player release: their jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named
-    // by a hidden name and a number, with palette materials: a host line can't parent, number or give materials, so the test builds them.
+    // by a hidden name and a number, with palette materials: a host line can't name by a hidden name and a number or give materials,
+    // so the test builds them.
     public class Scripts2WorldTests
     {
         [Fact]

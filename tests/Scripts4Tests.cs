@@ -9,9 +9,10 @@ namespace Tests
     // Part scripts4 (issue 16): each job, the host command that starts it and what its output shows. SCENE is the game's
     // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
     // only when no script is named); with a player in it the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
-    // "Name:Scripts" names an object and '#Tag' (quoted for the shell) tags it, a pool accessor of ALRANOR_f71297793f… standing
-    // for its text. The host prints no velocity, material, particle, audio or scale state, names objects only by pool accessors
-    // and presses only plainly named keys: where a job needs one of these, the command starts it and the test reads or sets it.
+    // "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor of ALRANOR_f71297793f… standing
+    // for its text, and "Parent/Name:Scripts" makes it a child. The host prints no velocity, material, particle, audio or scale
+    // state, names objects only by pool accessors and presses only plainly named keys: where a job needs one of these, the
+    // command starts it and the test reads or sets it.
     //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 (the velocity isn't printed: the test reads it)
     //  Player_ClimbStairs (stair):      can't be shown from the host: the player must be named GameTags.PlayerName(), a readable accessor, not a pool one;
     //                                   closest: dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1
@@ -20,7 +21,9 @@ namespace Tests
     //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
     //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (the registry isn't printed: the test reads it)
     //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower --frames 1 (particles aren't printed)
-    //  PlacementCollisionCheck:         dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5 (alone, the probe removes itself after three steps)
+    //  PlacementCollisionCheck:         dotnet run --project host -- placed: placed/probe:BoxCollider+Rigidbody+PlacementCollisionCheck PlacementCollisionCheck.isActive=1
+    //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
+    //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
     //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures can be given from the host: it switches itself off; the test gives them)
     //  Preloader (web bootstrap):       can't start from the host: it waits for the web page's SendUrl/SendVersion/StartLoader, which the engine
     //                                   doesn't send (and its OnGUI needs the scene's logo texture); the test sends them
@@ -777,7 +780,7 @@ namespace Tests
 
     // PlayerCyberGuyLookState1 (a listed copy): its walk/run step is the movement component ALRANOR_3ee1b133's A_0f0f69a6,
     // which the player's input (CameraCtrl) and the synced remote players call each physics step. Not shown from the host:
-    // the component needs sound children under it (the host makes no children) and the input's axes are hidden names.
+    // the input's axes are hidden names --key can't press, and the remote players' steps come from the server's arrays.
     //   closest: dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1
     public class Scripts4MovementTests
     {

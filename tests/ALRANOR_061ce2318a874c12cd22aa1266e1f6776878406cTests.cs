@@ -6,12 +6,16 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 namespace Tests
 {
     // The scene cache ALRANOR_061ce231: on Awake it looks up the scene's named objects and keeps their components, and
-    // each frame it looks the local player up until it appears. Its scene, as the host sets it up:
-    //  dotnet run --project host -- "#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera" "#EnvSound:AudioSource+Light" MainCamera.enviromentSound=EnvSound
-    //    <Name>:<Component> for each object it finds (see Scene below) ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 5
-    // Its rush step, with the player in the scene and the session state and rush size set on the global state and the roster:
-    //    ... "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody" "#State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2"
-    //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=20
+    // each frame it looks the local player up until it appears. The first scene (host/Program.cs Bootstrap) is its scene; with
+    // no script named the host builds just that: dotnet run --project host -- --frames 5
+    // $SCENE is that scene repeated on the command line with the HUD's map prefabs (Core1Tests' header). Once the player,
+    // named by the strings class, is there the cache hands it to the camera, which follows it (printed at (100, 11, 96)):
+    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 --frames 5
+    // Its rush step: in a session with a rush above 12 it sends the rush at the player each frame (13 Rusher(Clone) objects a
+    // frame at the map's edges, until 20 enemies stand):
+    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100
+    //    Rusher:Transform ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 3
     public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406cTests
     {
         static GameObject Named(string name, params Type[] components)

@@ -4,9 +4,10 @@ using Xunit;
 
 namespace Tests
 {
-    // The enemy roster's rush (ported from ZombieManager.spawnRush). The siren's scream calls it with 3 and the scene
-    // cache with -1 each frame; the host starts the scream as the siren's attack does:
-    //  dotnet run --project host -- ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 --frames 120
+    // The enemy roster's rush (ported from ZombieManager.spawnRush). The siren's scream calls it with 3 (the siren can't
+    // attack from the host: Core2Tests) and the scene cache with -1 each frame in a session with a rush above 12; the first call
+    // only finds the player, the next ones spawn the rush at the map's edges (Rusher(Clone) objects, 18 or more from the
+    // player): the rush command of ALRANOR_061ce231's tests.
     public class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests
     {
         static GameObject Scene(Vector3 playerAt)

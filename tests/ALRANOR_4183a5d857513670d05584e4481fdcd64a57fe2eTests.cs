@@ -5,16 +5,25 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
-    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call; it has no scene object of its own.
-    //  world-edge travel: CameraCtrl calls A_999bd34b with the player's x, z each frame (dotnet run --project host --
-    //    CameraCtrl ...); the test calls it as CameraCtrl does, with the scene cache's player placed by the warp
-    //  sound volume: called by the weapons and the player handler with the sound's position (A_34903b4c)
-    //  anti-cheat checks: A_649e4ef4 (no caller), A_37266217 (called by the search box ALRANOR_710bda0b)
-    //  tallies: A_92bd2e7e / A_b34478bb (called by the weapons' hits); read by the state sync (SmartFoxHandlerTests)
-    //  barricade log: A_737575ca / A_091096ee restore (SyncBarricadeLog), A_fda373b1 saves into the profile store
-    //  nearest spawn: A_f40fe1cc (no caller) over the registry ALRANOR_7fec0a90, which exits and markers join on Awake:
-    //    dotnet run --project host -- ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad --frames 1
-    //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3)
+    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call; it has no scene object of its own (a
+    // host command that sets its statics adds it, e.g. State:ALRANOR_4183a5d8… in Core1Tests' exit trigger, which claims its exit
+    // slot). $SCENE is the first scene as Core1Tests' header defines it.
+    //  world-edge travel: CameraCtrl on the player ($PLAYER of Core4Tests' header) calls A_999bd34b with the player's x, z each
+    //    frame while the level is loaded, but the crossing reads the map tables and position the world builder's loads store,
+    //    and nothing starts those loads: the test sets them and calls it as CameraCtrl does, with the scene cache's player placed
+    //    by the warp
+    //  sound volume (A_34903b4c): not shown from the host: its callers (weapon shots and reloads, the player's hurt sounds and
+    //    steps, blood and explosion effects) play only on a shot, a hit, a step or an effect's call, none of which a host run makes
+    //  anti-cheat checks: A_649e4ef4 has no caller; A_37266217 is called by the search spot, which nothing reachable switches on
+    //  tallies (A_92bd2e7e / A_b34478bb): can't be started from the host: the weapons' hits call them and no shot starts
+    //    (read by the state sync, SmartFoxHandlerTests)
+    //  barricade log: restored (A_737575ca / A_091096ee, SyncBarricadeLog) and saved on the server's barricade room variables,
+    //    which the stand-in server sends only when a client sets them (no game code does), and saved after a barricade is built
+    //    (BuildingController, with a barricade stock no reachable code stores): not started from the host
+    //  nearest spawn: A_f40fe1cc has no caller; the registry it reads, ALRANOR_7fec0a90, is joined on Awake (Core4Tests)
+    //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3):
+    //    not started from the host: A_9b87c0d3 is called by the barricade build above and by ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2,
+    //    whose entries nothing calls
     public class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2eTests
     {
         static GameObject CachedPlayer()
@@ -210,8 +219,10 @@ namespace Tests
         }
         // The search spot's selection (RefreshSelection, LoadLevelButton's SelectDefault): the spot the player stands in is
         // selected at its trigger step, so it can be searched; a spot whose search has begun keeps the selection over the
-        // first one entered while the player is still in it; leaving the last spot clears it.
-        //   dotnet run --project host -- <a scene with a search spot> (the player's hidden name can't be given to the host)
+        // first one entered while the player is still in it; leaving the last spot clears it. From the host the searcher,
+        // named by the strings class, stands in a spot, which is then selected and prompts on the HUD (screen "~02b1~~02b2~"):
+        //   dotnet run --project host -- $SCENE Spot:Rigidbody+BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+        //     BoxCollider.isTrigger=true ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f:BoxCollider+Rigidbody --frames 3
         [Fact]
         public void StandingInASearchSpotSelectsItTheOneBeingSearchedWinsAndLeavingClearsIt()
         {

@@ -6,11 +6,14 @@ using Xunit;
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
-    // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). On the player object the input script CameraCtrl calls
-    // the reload on the use button and the toggle on the weapon button (it also needs the player scene's hub objects):
-    //  dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+CameraCtrl --frames 3 --key "~0329~~032b~@2"
-    // The set-up runs on ALRANOR_4c7f03ea (the call of the tables-loaded routine oa), the check every 5 s once started;
-    // the tests call them as those callers do.
+    // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up runs on ALRANOR_4c7f03ea from the tables-loaded
+    // routine oa, which nothing creates, and the check every 5 s once the set-up started it: neither can be started from the
+    // host. On the player object the input script CameraCtrl calls the reload on the use button and the toggle on the weapon
+    // button; from the host they run on the player ($PLAYER of Core4Tests' header, with the weapon ALRANOR_715ab3c1…+AudioSource
+    // added to the player's scripts), but a weapon that was never set up has no magazine or alt-fire to show, so the tests set
+    // it up first and call the entries as CameraCtrl does. Closest host command ($SCENE as in Core1Tests' header):
+    //  dotnet run --project host -- $SCENE $PLAYER(+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource)
+    //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
     public class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18Tests
     {
         const string Prefix = "p0_";

@@ -12,31 +12,33 @@ namespace Tests
 {
     // Part core1, the HUD class ALRANOR_95e0ad9a: its screens are drawn by its driver HUD (HUD.OnGUI calls them each frame),
     // which reads the session from the scene cache ALRANOR_061ce231. $SCENE is the first scene: the entries of host/Program.cs
-    // Bootstrap repeated on the command line, "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" (the connection's area
-    // table) and the HUD's map prefabs: Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
-    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker. Captions of hidden texts are given as their placeholder
-    // tokens (~xxxx~...). A screen flag set on the command line is what its button sets (CameraCtrl's menu button sets the pause
-    // menu's, A_9ecba947; the player object it reads needs child objects, which the host can't make).
+    // Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map prefabs, which
+    // the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
+    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it;
+    // its input script CameraCtrl opens the pause menu on the menu button (A_9ecba947). Keys and captions of hidden texts are
+    // given by their accessors' names. A screen flag set on the command line is what its button sets.
     //  inventory: can't be started from the host: the free-slot count (A_d29a39e5) has no caller, and the popup notice waits for the
     //    web page's InventoryPopupResult message, which the engine doesn't send.
-    //  chat and status lines: the chat line sends its text on Return through the stand-in server back to the chat window
-    //    (log and screen "tester: hithere"); the status line shows the exit prompt (Core1Tests' exit trigger). The speech captions
-    //    come from an NPC's lines (NPCScript, whose movement part needs child objects) and the chat log's add (A_245dfc00) has no caller.
+    //  chat and status lines: the chat line (its flag set as OpenChat, which nothing calls, would) sends its text on Return through
+    //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
+    //    (Core1Tests' exit trigger). The speech captions come from NPCs' lines (NPCScript on NPCs the roster's slotting spawns;
+    //    nothing calls it) and the chat log's add (A_245dfc00) has no caller:
     //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
-    //  pause menu and stats: the pause menu's stats button opens the stats screen listing the active bonus (screen "bonus one"):
-    //    dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b=1
-    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_60481378244711afca0021689717891cb8c2a8a9=1.5 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a=bonus one"
-    //      --click "~04a0~~04a2~@3" --frames 5
+    //  pause menu and stats: the menu button opens the pause menu, whose stats button opens the stats screen listing the active
+    //    bonus (screen "bonus one"):
+    //    dotnet run --project host -- $SCENE $PLAYER Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_60481378244711afca0021689717891cb8c2a8a9=1.5
+    //      "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a=bonus one" --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3
+    //      --click ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df@5 --frames 7
     //  settings: the pause menu's options button opens the options; a checkbox clicked there shows [x] and is saved into
     //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters); the round's end (Finish)
     //    has no caller:
-    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
-    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b=1 --click "~04e5~~04e6~@2" --click "[ ]@4" --frames 6
+    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController
+    //      --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3 --click ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf@5 --click "[ ]@7" --frames 9
     //  minimap: HUD's Awake builds it (the map camera at (10000, 10005, 10000), the plane and marker copies): $SCENE --frames 1.
     //    The players' markers are added by the main loop (A_8bbf462c), which starts on the web page's StartGame message; the full
-    //    map (the pause menu's map button, "~026a~~026b~") and the corner snippet read an overview camera and plane
-    //    (A_1292e0ef, A_243658ea) that nothing in the game sets, so they stop there.
+    //    map (the pause menu's map button, ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f) and the corner snippet read an
+    //    overview camera and plane (A_1292e0ef, A_243658ea) that nothing in the game sets, so they stop there.
     //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers have no caller.
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {

@@ -1,13 +1,13 @@
-// PENDING (x1): goes to tests/ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163Tests.cs once the player handler and the
-// hub tangle (ALRANOR_061ce231, ALRANOR_6fdf1066, ALRANOR_4183a5d8, ...) are in the build; not compiled yet.
 using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
-    // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….x1.cs): the roster spawns the player
-    // (ALRANOR_6fdf1066.ALRANOR_5749797e) and the step runs on every physics frame:
-    //  dotnet run --project host -- ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody --frames 2
+    // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….x1.cs) runs on every physics frame of the player
+    // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, which nothing calls). A player made on the host command line
+    // ($PLAYER of Core4Tests' header) has no slot: out of its debug mode its step removes it at once as a stale copy, and in debug
+    // mode the step skips the box and the slot check, so the step's job can't be shown from the host; the tests put the player
+    // into its slot as the spawn does. Closest host command: dotnet run --project host -- $SCENE $PLAYER --frames 2
     public class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163Tests
     {
         static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 Player(string name, Vector3 at, SFSMultiplayer multiplayer)

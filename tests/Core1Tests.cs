@@ -17,13 +17,14 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 namespace Tests
 {
     // Part core1, the jobs and the host commands that start them. $SCENE is the first scene: the entries of host/Program.cs
-    // Bootstrap repeated on the command line (with no script named the host builds only that), the connection's area table
-    // "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" and the HUD's map prefabs (Map:MeshRenderer Marker:MeshRenderer
-    // OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). An accessor
-    // name of the strings class before ':' names the object (after '#' tags it) with the text the accessor builds.
-    //  exit trigger (ALRANOR_11e35f9e): the player, named and tagged, stands in the exit's trigger and claims the exit;
-    //    BuildingController prompts on the HUD "Press E to Exit Building" (screen):
-    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover Bar:Transform
+    // Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map prefabs, which
+    // the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
+    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). An accessor name of a strings class names an object (before
+    // ':'), tags it (after '#'), or stands for its text in a field, key or caption.
+    //  exit trigger (ALRANOR_11e35f9e): the unbarricaded exit hides its barricade's parts (Plank printed inactive); the player,
+    //    named and tagged, stands in the exit's trigger and claims the exit; BuildingController prompts on the HUD
+    //    "Press E to Exit Building" (screen):
+    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover Bar: Bar/Plank:
     //      Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
     //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Bar ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=3
     //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody
@@ -33,12 +34,14 @@ namespace Tests
     //    weapon, whose firing routine has no body; a reported health of 0 never kills) and the player handler's death entry, which nothing calls.
     //  body snapshot (ALRANOR_2fa4c685, static): can't be started from the host: its callers are the world builder's placements, behind
     //    loads nothing starts (A_6185e204, ad, A_ae25152d), and a remote player's puppet (PlayerScript) stuck away from a server position.
-    //  enemy setup (ALRANOR_691fae32): can't be started from the host: its stats load, which gives Update the attack component the fade
-    //    sets, has no caller (the spawner that calls it after Instantiate is not in the game), and no code fills the manifest's shaders.
+    //  enemy setup (ALRANOR_691fae32): can't run from the host: its stats load, which gives Update the attack component the fade
+    //    sets, has no caller (the roster's spawn A_870d469c instantiates enemies without it), and its Awake reads the player
+    //    manifest's shader slots, which no code fills; on the rush's enemies (Core3Tests' enemy command) both fail each frame.
     //  event counters (ALRANOR_805b70e8.2, static): nothing in the game calls the count (A_d4787802); the reload runs on a server answer
     //    marked as new data and the save in Default's OnApplicationQuit; neither prints anything, so they run here.
     //  rush hooks (ALRANOR_805b70e8.cs, static): can't be started from the host: nothing in the game calls them.
-    //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s and destroys the character (gone from the objects):
+    //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s (the body's printed alpha is 0.50 at
+    //    --frames 60) and destroys the character (gone from the objects at 125):
     //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
     //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
     //  integrity check (Main): can't be started from the host: it is private and nothing calls it; run here by reflection.

@@ -10,13 +10,29 @@ using Acid = ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422;
 
 namespace Tests
 {
-    // Part core2 (issue 10). The siren's attacks, its acid projectile and its spray box run as the siren's Update starts them,
-    // on an enemy whose parts directory (ALRANOR_e9ade821) hands out its components. The tagged player and the enemy's
-    // sibling components (set-up, movement, damage) are wired here, as the enemy spawner and the scene join them:
-    //   dotnet run --project host -- <the scene cache's scene, see ALRANOR_061ce231's tests> "#siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+Rigidbody+Animation" ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.hasSpecialAttack=true --frames 120
-    //   (the host can't tag the player with its hidden tag, so the hits are run here)
-    // The web bridge ALRANOR_993021ff (browser entry points, request sender, session end) is the scene cache's server object:
-    //   dotnet run --project host -- <the scene cache's scene>; the page then calls its Send*/PauseRender/StartGame methods
+    // Part core2 (issue 10), its jobs and the host commands that start them. $SCENE is the first scene: the entries of
+    // host/Program.cs Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map
+    // prefabs, which the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer
+    // HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker).
+    //  siren attacks (ALRANOR_3ea3b5d0), its acid projectile (ALRANOR_036f197c), spray box (ALRANOR_96cb3fd3) and parts directory
+    //    (ALRANOR_e9ade821): an enemy the roster's rush spawns (the rush runs from the host: ALRANOR_2fa4c685's tests), but its
+    //    set-up ALRANOR_691fae32 stops in Awake on the player manifest's shader slots, which no code fills, and in every Update on
+    //    the attack component only its stats load sets, which nothing calls (the rush's spawn neither): the attacks wait for a
+    //    faded-in enemy, so the tests wire the set-up as the spawner would. The projectile starts only from the siren's shot.
+    //  siren health and reset for reuse: can't be started from the host: nothing calls them (no pool reuses enemies).
+    //  spray box's utility copies: can't be started from the host: nothing calls them (callers use ALRANOR_a9174991's).
+    //  save-hash combine (ALRANOR_2f8e2c9b): the profile store's hash, saved by CameraCtrl's 10 s check: see Core4Tests' profile store.
+    //  searchable spot (ALRANOR_710bda0b): can't be started from the host: it is switched on (A_1b13d04a) only by the world builder's
+    //    event boxes and a bandit's loot (neither reachable), and its request leaves through the main loop, which waits for the
+    //    web page's StartGame message.
+    //  web bridge (ALRANOR_993021ff; $SCENE holds it): its entry points (Send*, PauseRender, StartGame, InventoryPopupResult) are the
+    //    web page's messages, which the engine doesn't send; the request sender is pumped by the main loop that StartGame starts;
+    //    the session-end check (A_d6d44289) has no caller. So none of the three can be started from the host.
+    //  player handler's death (ALRANOR_d7e1592b): can't be started from the host: nothing calls its entry (A_346f4674).
+    //  world builder (ALRANOR_f3196d23; $SCENE holds it): can't be started from the host: its tile load (A_6185e204) is private with no
+    //    caller, its level load (ad) starts from WorldStreamer.StreamInterior and the transition (A_ae25152d) from ALRANOR_d3ab3dca's,
+    //    neither called; the event boxes and player placements run only inside those loads; the interior restyle runs on
+    //    OnLevelWasLoaded, and no level is loaded in a host run (the copies' jobs: Scripts2, Scripts4, Scripts6, Hashed4 tests).
     public class Core2Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -307,7 +323,6 @@ namespace Tests
         // The searchable spot and the web bridge: the browser's StartGame starts the main loop, which hands the spot's
         // queued request to the bridge; with no server (no WWW_ROOT file) the bridge retries one second apart, then gives up
         // in the spot's favour. The test selects the spot itself (standing in it selects it; that is tested with the global state).
-        //   dotnet run --project host -- <the scene cache's scene> (the hidden button and player name can't be given to the host)
         [Fact]
         public void HoldingUseOnASpotFillsTheBarAsksTheServerAndWhenItGivesUpLootsAndTearsTheSpotDown()
         {
@@ -413,8 +428,7 @@ namespace Tests
             Assert.Equal(new Vector3(0.4f, 1f, 0f), dead.Find("arm").localPosition);
         }
 
-        // The world loader's event boxes (its level load runs them; the host starts the loader as the scene cache finds it):
-        //   dotnet run --project host -- <the scene cache's scene> --frames 5
+        // The world loader's event boxes (its level loads run them; nothing in the game starts those, see the class header).
         [Fact]
         public void EventBoxesAreDrawnFromSevenHundredCopiesWithFortyOneKeptInReserve()
         {

@@ -5,11 +5,21 @@ using Protect = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 namespace Tests
 {
+    // Part core3 (issue 11). $SCENE is the first scene: the entries of host/Program.cs Bootstrap repeated on the command line
+    // (with no script named the host builds just those) and the HUD's map prefabs, which the scene's HUD holds in its Inspector
+    // (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker
+    // HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it.
     // The enemy's movement component ALRANOR_010e1053 (on the enemy prefab with its parts ALRANOR_e9ade821, ALRANOR_691fae32,
-    // ALRANOR_70e78101, ALRANOR_4a1235a1). Its Start reads the scene cache's player, so it needs the first scene's named objects
-    // (/tmp file of the hub test) and a player; the closest host command (the tests set the cache and the player as the scene does):
-    //  dotnet run --project host -- <the scene cache's named objects> ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
-    //    ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ALRANOR_691fae3234a772cc84addbce07dc33943c804958 --frames 90
+    // ALRANOR_70e78101, ALRANOR_4a1235a1). Its Start takes the scene cache's player, so it runs on enemies the roster's rush
+    // spawns once the player is there (the prefab Rusher); the range watchdog respawns the ones more than 43.75 from the player
+    // on x (new Rusher(Clone) objects each second). Closest host command; it can't run cleanly: each enemy's set-up
+    // ALRANOR_691fae32 logs an error in Awake (the player manifest's shader slots, which no code fills) and in every Update (the
+    // attack component its stats load sets, which nothing calls), and the hearing test passes only while A_18c5ce93 reveals to 919,
+    // which nothing sets, so no chase starts:
+    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
+    //    Rigidbody.position=100,0,100 Body:MeshRenderer Rusher:AudioSource+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
+    //    ZedScript.renderBody=Body ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
     public class Core3EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(GameObject player)
@@ -127,10 +137,14 @@ namespace Tests
         }
     }
 
-    // The follow camera MainCamera with its storm ambience, on the camera object of the first scene, as the scene cache finds it:
-    //  dotnet run --project host -- <the scene cache's named objects> ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody AngleMoverTrigger
-    //    MainCamera.enviromentSound=EnvSound MainCamera.angleMover=AngleMoverTrigger --frames 30
-    // (prints the camera 11 above and 4 behind the player, turned 70 degrees down to it).
+    // The follow camera MainCamera, on the first scene's camera, as the scene cache finds it: it follows the player 11 above and
+    // 4 behind, turned 70 degrees down (printed at (100, 11, 96)):
+    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 --frames 5
+    // Its pull-in: the angle mover's trigger (AngleMoverTrigger) finds the camera by its hidden name, as the first scene names
+    // it; inside a tagged obstacle the camera comes in over the player (printed at (0, 11, 0), 90 degrees down):
+    //  dotnet run --project host -- $SCENE "Wall#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider" BoxCollider.size=30,30,30 BoxCollider.isTrigger=true
+    //    AngleMover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Light --frames 60
+    // The storm needs a storm level's name, which only the world builder's loads set (nothing starts them), so it runs here.
     public class Core3CameraTests
     {
         static MainCamera Camera(Vector3 playerAt, out ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c hub)
@@ -214,8 +228,8 @@ namespace Tests
 
     // The weapon's short-range hit zone ALRANOR_5a361f0d, two levels under the player (player > nozzle > zone, with a trigger
     // collider and a body). Its Awake hides it; the weapon's firing routine switches it on with the activation A_1b13d04a
-    // (16 boxed values), which the tests call as that routine would. Host (the zone hides itself and waits):
-    //  dotnet run --project host -- ALRANOR_5a361f0d8c729d117794a04092c830a264941e88+BoxCollider+Rigidbody --frames 5
+    // (16 boxed values), which the tests call as that routine would. Can't be started from the host: that firing routine (og/oh)
+    // has no body, so nothing switches the zone on.
     public class Core3HitZoneTests
     {
         static ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 Zone(out ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)
@@ -295,9 +309,10 @@ namespace Tests
 
     // The static services of the part, as their callers reach them: the web-data helper ALRANOR_80e9f7ca (request queue the
     // main loop pumps, version table, section cache, the batch save of an answer, the stats fingerprint), the item/stat
-    // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. They have no engine
-    // messages; the main loop of the first scene pumps the queue into the web bridge, which answers from WWW_ROOT:
-    //  WWW_ROOT=<folder> dotnet run --project host -- <the scene cache's named objects> ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c --frames 600
+    // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. None can be started from the
+    // host: the queue is pumped and answered by the main loop and the web bridge, which start on the web page's StartGame
+    // message; the fingerprint and the position check have no caller; the tables are read by the weapon's set-up (its routine oa
+    // is created by nothing) and by the profile store's hash, which CameraCtrl's 10 s save runs (Core4Tests' profile store).
     public class Core3ServicesTests
     {
         [Fact]
@@ -391,11 +406,10 @@ namespace Tests
         }
     }
 
-    // The weapon ALRANOR_715ab3c1's shot resolution and special fire. Its firing routine og/oh (the only caller of the
-    // category dispatch A_71167a2f, the hit-scan ray A_920d01b8 and the burst oi) has no body in the class or any copy,
-    // so nothing in the game starts a shot and the host cannot either; the tests call these entries as that routine
-    // would, on a player's weapon (its muzzle gNozz) in front of enemies. Host of the weapon itself:
-    //  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource --frames 5
+    // The weapon ALRANOR_715ab3c1's shot resolution and special fire. Can't be started from the host: its firing routine og/oh
+    // (the only caller of the category dispatch A_71167a2f, the hit-scan ray A_920d01b8 and the burst oi) has no body in the
+    // class or any copy, so nothing in the game starts a shot; the tests call these entries as that routine would, on a
+    // player's weapon (its muzzle gNozz) in front of enemies.
     public class Core3WeaponTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
@@ -506,8 +520,10 @@ namespace Tests
     }
 
     // The player manifest GlobalPlayerManifest: its name lookup (objectVars, which the player death code reaches by
-    // reflection) and the shader sorting the dressing code uses. It has no engine messages; the scene cache finds it:
-    //  dotnet run --project host -- ALRANOR_41f600933c69ce22067f1384f539346f8ca65c09f:GlobalPlayerManifest --frames 1
+    // reflection) and the shader sorting the dressing code uses. It has no engine messages; $SCENE holds it (the scene cache
+    // keeps it), and its readers (the player's hurt sounds, which need hits, the death, which nothing calls, and the enemy
+    // set-up's fade above) don't run from the host, so the lookups run here. GlobalEffectManifest, an Inspector holder with no
+    // job, is in $SCENE too.
     public class Core3ManifestTests
     {
         [Fact]
@@ -547,8 +563,9 @@ namespace Tests
     }
 
     // The music player MusicPlayer (Awake takes its AudioSource, Update fades and restarts), with the scene cache's music
-    // script holding the event clips; PlayMe and FadeIn have no callers in the game, the test calls them as a scene's
-    // script would:  dotnet run --project host -- MusicPlayer+AudioSource --frames 60
+    // script holding the event clips. Can't be started from the host: PlayMe and FadeIn have no callers in the game (the test
+    // calls them as a scene's script would). Outpost and GameController are out of the build (README); GameController's edge
+    // spawn and object counts run as ALRANOR_4183a5d8's (its tests).
     public class Core3MusicTests
     {
         [Fact]

@@ -7,24 +7,48 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
-    // Part core4 (the global state ALRANOR_4183a5d8 and SmartFoxHandler have their own files). Each job and what starts it:
-    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, whose two sound children are found by hidden
-    //    names and which needs the scene cache, so the test builds that object; the closest host command
-    //    (dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody)
-    //    stops in Awake at the first missing child, as its comments say it must
-    //  profile store ALRANOR_6261e6d1: static; GameStarter.StartGame selects the profile (SetUserKey) first; the test does
-    //  main-loop timers ALRANOR_62751b5b: the web bridge ALRANOR_993021ff's StartGame starts them (a page message), the test
-    //    starts StartGame as it does (the object: dotnet run --project host -- ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)
-    //  roster ALRANOR_6fdf1066: static; the world loader moves the placed NPCs into slots (A_9645de48), the weapons ask the
-    //    PvP rule (A_189903f0), the main loop counts the timers down (A_bd57cb78)
-    //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake, leave it on OnDestroy:
+    // Part core4 (the global state ALRANOR_4183a5d8 and SmartFoxHandler have their own files). $SCENE is the first scene: the
+    // entries of host/Program.cs Bootstrap repeated on the command line (with no script named the host builds just those) and the
+    // HUD's map prefabs, which the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer
+    // OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker).
+    // $PLAYER is the local player as its prefab holds it, named and tagged by the strings class, with its two sound children,
+    // its model's parts and the game settings object its input script reads; its handler runs in debug mode (the roster's
+    // spawn, which would give it a slot, has no caller, and out of debug mode a player without a slot removes itself):
+    //   AngleMover:Transform MainCamera.angleMover=AngleMover
+    //   "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+CameraCtrl"
+    //   ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource
+    //   ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //   ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Male: ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Math:
+    //   ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.mainMale=Male ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
+    //   ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationTorsoMale=Male ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Male
+    //   ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.playerMathObject=Math ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true Settings:GameSettings
+    // (Each run with $PLAYER logs one error: the global state's character mode puts tagged objects on the game's own layers,
+    // which the engine stand-in doesn't know.) Each job and what starts it:
+    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, which finds its two sound children by hidden names,
+    //    protects its speeds and starts its self-check (no "SF" report while the speeds keep their ghost copies):
+    //    dotnet run --project host -- $SCENE $PLAYER --frames 400
+    //  profile store ALRANOR_6261e6d1: CameraCtrl on the player saves the profile's integrity hash every 10 s while controls are on,
+    //    the level loaded and the player alive (the hash, which the save-hash combine ALRANOR_2f8e2c9b joins, lands in
+    //    PLAYERPREFS_DIR/playerprefs.json):
+    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
+    //  main-loop timers ALRANOR_62751b5b: can't be started from the host: its StartGame is called only by the web bridge's
+    //    StartGame, a web page's message the engine doesn't send (the test starts it as the bridge does).
+    //  roster ALRANOR_6fdf1066 (static): can't be started from the host: its player spawn (A_5749797e) and NPC slotting
+    //    (A_9645de48) have no caller, the PvP rule (A_189903f0) is asked by weapon hits (no shot starts), its timers
+    //    (A_bd57cb78) are counted down by the main loop (above) and its snapshots by the player prefab's physics step.
+    //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake and leave it on OnDestroy (nothing printed;
+    //    its readers, the nearest spawn and the world builder's placements, are not started by anything):
     //    dotnet run --project host -- ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e --frames 1
-    //  corpse ALRANOR_bc593618: dotnet run --project host -- "#Body:MeshRenderer" "#Bone1:Rigidbody+BoxCollider"
-    //    ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.body=Body
-    //    ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Bone1 --frames 600   (settles, fades, is destroyed)
-    //  exterior catalogue: dotnet run --project host -- "#Box:Transform" GlobalExteriorManifest GlobalExteriorManifest.easter26_seasonalBox=Box
-    //  HUD: dotnet run --project host -- HUD --frames 3 needs the scene cache's connection; the test sets the cache up
-    //    (idle switch after 120 s in a menu, texture download from WWW_ROOT)
+    //  corpse ALRANOR_bc593618: settles, freezes, fades and is destroyed (gone from the printed objects after 10 s):
+    //    dotnet run --project host -- "#Body:MeshRenderer" "#Bone1:Rigidbody+BoxCollider" ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.body=Body ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Bone1 --frames 600
+    //  exterior catalogue GlobalExteriorManifest: $SCENE holds it, and its Awake keys the seasonal boxes; the world builders that
+    //    read them are not started by anything (Core2Tests): dotnet run --project host -- $SCENE --frames 1
+    //  HUD: $SCENE draws it (screen); two idle minutes online in a menu (here the stats screen) switch to single player and
+    //    disconnect (the single-player key lands in PLAYERPREFS_DIR/playerprefs.json):
+    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461=1 --frames 7300
+    //    Its texture download (FetchTexture) can't be started from the host: its caller, EggEggEgg's SetUpCharacter, has no caller.
+    //  GameState: no job (copies of other classes' statics).
     public class Core4Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Cache()

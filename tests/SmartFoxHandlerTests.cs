@@ -13,7 +13,13 @@ namespace Tests
     // A server other than GAME_SERVER_HOST (default this machine) first, this machine second:
     //   ... "SFSMultiplayer.serverIPs=elsewhere.invalid;localhost" "SFSMultiplayer.serverPorts=9339;9339" --frames 400
     //   (log: "Connection failed: ...", then, 5 s later, the next server: "Login with", "Logged in.")
-    // Chat, users entering and room variables come back from the stand-in server as the events the handler dispatches.
+    // Chat, users entering and room variables come back from the stand-in server as the events the handler dispatches; from
+    // the host the HUD's chat line sends a line that comes back to the chat window ("tester: hithere", the chat command of
+    // ALRANOR_95e0ad9a's tests). In the first scene the handler and its connection stand on their named objects, the area
+    // table in its plainest form: dotnet run --project host -- --frames 30
+    // The barricade room variables and other users' events come only from a game server: no game code sets room variables,
+    // so the stand-in server never sends them in a host run (the tests raise them). The pieces nothing calls (OnRoomJoin,
+    // checkIntegrity, TickUsers, ...; see the part's notes) can't be started from the host.
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)

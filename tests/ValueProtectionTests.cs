@@ -4,8 +4,9 @@ using Xunit;
 namespace Tests
 {
     // Value protection (ALRANOR_5afe3d5d: A_06109c1a protects, A_59ea6407 reveals), as SecureEventRecord uses it to
-    // keep an event's fields hidden. It has no engine messages; the scripts that hold protected values run it, e.g.
-    // dotnet run --project host -- ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 (a barricade keeps its state protected).
+    // keep an event's fields hidden. It has no engine messages; the scripts that hold protected values run it, e.g. the exit
+    // trigger keeps its barricade state and health protected and the profile store its saved values (Core1Tests' and
+    // Core4Tests' commands); a protected value prints nothing by itself.
     public class ValueProtectionTests
     {
         [Fact]

@@ -119,6 +119,8 @@ internal static class Program
         "ALRANOR_70444de1bc6aba94308d2fca0458f4a825d5adabf:",
         "ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf:ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93",
         "ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c",
+        "ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.shader_unlitTransparent=shader_unlitTransparent", // the scene's shaders: blank placeholders
+        "ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.shader_unlitTransparentDye=shader_unlitTransparentDye",
     };
 
     // The text a name stands for: an accessor of the strings class by its name, or of another strings class as Class.Accessor.

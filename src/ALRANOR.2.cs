@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
 [Serializable]
-public class ErrorReporter : MonoBehaviour
+public partial class ErrorReporter : MonoBehaviour
 {
     /// <summary>
     /// Builds the report with late-bound "op_Addition" calls, so each operand is resolved at run

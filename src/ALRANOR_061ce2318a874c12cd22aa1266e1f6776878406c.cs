@@ -136,6 +136,9 @@ public partial class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBeha
             // copy.
             UnityEngine.Object.Destroy(gameObject);
         }
+        // The shaders this object is given in the scene fill the player manifest's static slots of the same names.
+        GlobalPlayerManifest.shader_unlitTransparent = shader_unlitTransparent;
+        GlobalPlayerManifest.shader_unlitTransparentDye = shader_unlitTransparentDye;
         // All scene references are gathered once at startup. Of these, only the player, network
         // object, distance checker and security checker are looked up again in Update.
         ALRANOR_477b5131f251944364a2ce3d3861157bd1f4d7d9();

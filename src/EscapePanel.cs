@@ -1,4 +1,5 @@
 using Prefs = SecureStore;
+using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 using Boo.Lang.Runtime;
 using UnityScript.Lang;
 

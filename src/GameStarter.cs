@@ -59,7 +59,7 @@ public partial class GameStarter : UnityEngine.MonoBehaviour{
 		else{
 			GameOptions.ApplyVolume(temp);
 		}
-		global::AudioController.instance.cached_musicAI.music_array_init();
+		AudioController.instance.cached_musicAI.music_array_init();
 		MessageDisplay.platform_message();
 		MessageDisplay.lcd_flash_message();
 		MessageDisplay.multiball_lockmessage();

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-public partial class GhostEnemyComponents : MonoBehaviour
+public partial class ZedScript : MonoBehaviour
 {
 	/// <summary>
 	/// Runs the full death sequence for one enemy: platform release, kill counting, explosion
@@ -76,7 +76,7 @@ public partial class GhostEnemyComponents : MonoBehaviour
 
 	downVelocity = 45.5f-currentYDegree;
 	// The blood texture is used only for enemy types 0 and 1.
-	if( health.enemyType == 0 ||  health.enemyType == 1 )
+	if( movementComp.enemyType == 0 ||  movementComp.enemyType == 1 )
 		if( alternateTextureUsed != null )
 		{
 			alternateMaterial.mainTexture = alternateTextureBlood;
@@ -124,7 +124,7 @@ public partial class GhostEnemyComponents : MonoBehaviour
 	AudioSource sound = (AudioSource)((Component)ragdoll).GetComponent(typeof(AudioSource));
 	// The ragdoll plays the same clip, volume and pitch as the animation mesh's own AudioSource.
 	// Both components must exist, or the lines that follow will throw.
-	AudioSource p4Sound = (AudioSource)((Component)((Component)this.gameObject.transform.Find(StringTable.GetAnimationMeshName())).gameObject).GetComponent(typeof(AudioSource));
+	AudioSource p4Sound = (AudioSource)(((Component)this.gameObject.transform.Find(StringTable.GetAnimationMeshName())).gameObject).GetComponent(typeof(AudioSource));
 	
 	sound.clip = p4Sound.clip;
 	searchZ = (int)searchStep;

@@ -2,7 +2,7 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 
 [System.Serializable]
-public class HUD : MonoBehaviour
+public partial class HUD : MonoBehaviour
 {
     public Shader shaderUnlitDiffuse;
     public Shader shaderUnlitTransparent;

@@ -1,6 +1,6 @@
 // The current level as MainCamera reads it: the name the world loader (the scene cache's loading object) recorded
 // when it loaded the level.
-public static class LevelInfo
+public static partial class LevelInfo
 {
     public static string currentLevel
     {

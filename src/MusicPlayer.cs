@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class MusicPlayer : UnityEngine.MonoBehaviour
+public partial class MusicPlayer : UnityEngine.MonoBehaviour
 {
     /// <summary>
     /// targetVolume is serialized and defaults to 1, so the first fade goes toward full volume

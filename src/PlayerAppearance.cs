@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 
-public partial class PlayerAppearance : MonoBehaviour {
+public partial class PlayerAvatar : MonoBehaviour {
 
 	/// <summary>
 	/// Applies one gear slot to the character. Per slot it caches the last saved item and colour

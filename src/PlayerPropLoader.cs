@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 
-public partial class PlayerPropLoader : MonoBehaviour
+public partial class PlayerAvatar : MonoBehaviour
 {
     public virtual bool ProcessPotentialPlayerProp(string propType)
     {

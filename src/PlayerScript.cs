@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class PlayerScript : MonoBehaviour {
+public partial class PlayerScript : MonoBehaviour {
 
 	[System.Reflection.Obfuscation(Feature = "encryptconstants", ApplyToMembers = true, Exclude = true)]
 	[System.Reflection.Obfuscation(Feature = "encryptstrings", ApplyToMembers = true, Exclude = true)]

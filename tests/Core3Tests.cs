@@ -564,7 +564,7 @@ namespace Tests
 
     // The music player MusicPlayer (Awake takes its AudioSource, Update fades and restarts), with the scene cache's music
     // script holding the event clips. Can't be started from the host: PlayMe and FadeIn have no callers in the game (the test
-    // calls them as a scene's script would). Outpost and GameController are out of the build (README); GameController's edge
+    // calls them as a scene's script would). Outpost: see OutpostTests; GameController's edge
     // spawn and object counts run as ALRANOR_4183a5d8's (its tests).
     public class Core3MusicTests
     {

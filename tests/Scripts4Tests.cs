@@ -41,7 +41,7 @@ namespace Tests
     //  (the explosive ALRANOR_e86b9d29), PlayerBattleAction and PlayerDamage (the player damage routine A_f6a48e0f), PlayerCharacter, PlayerController
     //  and PlayerSelectScript (the player handler ALRANOR_d7e1592b), PlayerCharacter.3 (the weapon's fields), PlayerStateSync, RunProgress and
     //  ScoreTracker (ALRANOR_4183a5d8), PlayerWeapons (the weapon's alt fire and reload), Rigidbody_Mass (the siren's DropBox), Rotator.2 (RotatorTests);
-    //  PlayerAppearance and PlayerPropLoader don't compile (README) and nothing calls them
+    //  PlayerAppearance and PlayerPropLoader are pieces of PlayerAvatar: see PlayerAvatarTests
     public class Scripts4Tests
     {
         static BoxCollider Box(string name, Vector3 at, Vector3 size, bool trigger)

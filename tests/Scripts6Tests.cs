@@ -24,7 +24,7 @@ namespace Tests
     // A_37266217 (object counts, called by the search spot) and A_999bd34b (edge travel, called each frame by the player's CameraCtrl,
     // whose player object the host can't build: see ALRANOR_4183a5d8…Tests); WorldController's move-to-area is the world builder's
     // A_ae25152d, which only the game state's A_ae25152d calls, and that has no caller; VertexJitter as GameUtility;
-    // VerticalImplosionAbility as the explosive's fields. WaffetStorage is data only; ZombieOfficer is not built (nothing reaches it).
+    // VerticalImplosionAbility as the explosive's fields. WaffetStorage is data only; ZombieOfficer: see ZombieOfficerTests.
     public partial class Scripts6Tests
     {
         [Fact]

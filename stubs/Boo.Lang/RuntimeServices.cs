@@ -305,7 +305,9 @@ namespace Boo.Lang.Runtime
                 int argCost = Cost(args[i], type);
                 if (argCost == int.MaxValue) return int.MaxValue;
                 cost += argCost;
-                values[i] = Coerce(args[i], type);
+                // A value the type can't hold (NaN or a too large number for an int) rules the candidate out.
+                try { values[i] = Coerce(args[i], type); }
+                catch (OverflowException) { return int.MaxValue; }
             }
             if (expandParams)
             {

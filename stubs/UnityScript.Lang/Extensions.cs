@@ -5,7 +5,7 @@ namespace UnityScript.Lang
 {
     public static class Extensions
     {
-        public static int get_length(System.Array array)
+        public static int get_length(this System.Array array)
         {
             return array.Length;
         }

@@ -1,0 +1,11 @@
+// The enemy field under the name the leave zone Outpost uses (RushSpawner): its rush size and the halt that releases
+// every enemy (destroying them when asked).
+global using RushSpawner = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2;
+
+public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+{
+    public static void Stop(bool destroy)
+    {
+        ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(destroy);
+    }
+}

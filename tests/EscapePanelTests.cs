@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using WebData = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750;
+using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+
+namespace Tests
+{
+    // EscapePanel (scripts2), the readable twin of the web-data helper ALRANOR_80e9f7ca. Nothing in the game calls it, so no
+    // host command starts it; its twin's claim and sync go out from the first scene (dotnet run --project host -- --frames 120).
+    // Claim and Sync queue a request (the account fields first) for the main loop to pump; the claim answer stores the
+    // keys it does not read, grants the amount to the claim's target and shows its message.
+    public class EscapePanelTests
+    {
+        [Fact]
+        public void ClaimQueuesTheAccountFieldsAndTheResult()
+        {
+            Driver.Reset();
+            WebData.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+            Global._user_db_id = 42;
+            EscapePanel.Claim(7);
+            var request = Assert.Single(WebData.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa);
+            List<string> names = request.ALRANOR_b895f8cf875847efbe767c0c2bc7523aeec9d676();
+            List<string> values = request.ALRANOR_dd7c2922f614a4a129d2e04722500da5bcc9b695();
+            Assert.Equal(new[] { Strings.KeyUserId(), Strings.KeySession(), Strings.KeyVersion(), Strings.KeyResult(), Strings.KeySetting() }, names);
+            Assert.Equal("42", values[0]);
+            Assert.Equal("7", values[3]);
+            Assert.Equal(Strings.ClaimMethod(), request.ALRANOR_d5e41ecee003dddc2191c1f1acecd915003785de());
+            Assert.Equal(7, request.ALRANOR_055d09145c7dc33075ff3aca500c7b81be52234d());
+        }
+
+        [Fact]
+        public void ClaimAnswerStoresGrantsAndShowsItsMessage()
+        {
+            Driver.Reset();
+            Rewards.totals.Clear();
+            var keys = new List<string> { Strings.KeyResult(), Strings.KeyAmount(), "level", Strings.KeyMessage() };
+            var values = new List<string> { "1", "5", "3", "done" };
+            EscapePanel.OnClaimResponse(new KeyValuePair<List<string>, List<string>>(keys, values), "target");
+            Assert.Equal(5, Rewards.Total("target"));
+            Assert.Equal("3", SecureStore.Get(WebData.ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(Strings.PrefsPrefix(), "level")));
+            Assert.Equal("done", Hud.messageText);
+
+            values[0] = "0";
+            EscapePanel.OnClaimResponse(new KeyValuePair<List<string>, List<string>>(keys, values), "target");
+            Assert.Equal(5, Rewards.Total("target"));
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    // The officer enemy's reset and its burn and cold (part scripts6), as a spawned officer starts it:
+    //  dotnet run --project host -- Marker: Player: Officer:ZombieOfficer+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ZedScript
+    //    ZombieOfficer.targetObject=Marker ZombieOfficer.mainPlayer=Player --frames 30
+    //  (the marker moves to a random spot up to 5 off the officer on x and z; the burn and the cold come from the hits' calls,
+    //  which the test makes)
+    public class ZombieOfficerTests
+    {
+        [Fact]
+        public void ResetPlacesTheMarkerAndABurnTakesItsStackOffTheHealthEachSecond()
+        {
+            Driver.Reset();
+            GameObject marker = new GameObject("Marker");
+            GameObject officer = new GameObject("Officer");
+            officer.SetActive(false);
+            officer.transform.position = new Vector3(10, 2, 10);
+            var zed = officer.AddComponent<ZedScript>();
+            officer.AddComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
+            var script = officer.AddComponent<ZombieOfficer>();
+            script.targetObject = marker;
+            script.mainPlayer = new GameObject("Player");
+            officer.SetActive(true);
+            zed.health = SafeValue.Protect(150f);
+            Driver.Run(1);
+
+            Vector3 offset = marker.transform.position - officer.transform.position;
+            Assert.True(Mathf.Abs(offset.x) <= 5 && Mathf.Abs(offset.z) <= 5 && offset.y == 0);
+            Assert.Same(marker, script.target);
+            Assert.Equal(OfficerAnimations.Idle(), script.state);
+
+            script.setBurn(3, false);
+            Driver.Run(61);
+            Assert.Equal(147f, SafeValue.Decode(zed.health));
+            Assert.Equal(2, script.burnStack);
+        }
+
+        [Fact]
+        public void ColdBelowZeroSlowsTheOfficerMoreWithEachStepAndWarmthNever()
+        {
+            Driver.Reset();
+            var script = new GameObject("Officer").AddComponent<ZombieOfficer>();
+            script.handleTemperature(-50, 0);
+            Assert.Equal(0.5f, script.MoveSpeed());
+            Assert.Equal(0.25f, script.MoveSpeed());
+            script.handleTemperature(40, 0);
+            script.cryoSpeedMulti = 1;
+            Assert.Equal(1f, script.MoveSpeed());
+        }
+    }
+}

@@ -18,12 +18,14 @@ internal static class Program
         int frames = 1;
         var specs = new List<string>();
         var fields = new List<string>();
+        var sends = new Dictionary<int, List<string>>();
         for (int i = 0; i < args.Length; i++)
         {
             string a = args[i];
             if (a == "--frames") frames = int.Parse(args[++i]);
             else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(ObjectName(what), at); }
             else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(ObjectName(what), at); }
+            else if (a == "--send") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<string>()).Add(what); }
             else if (a == "--mouse")
             {
                 var (what, at) = Split(args[++i]);
@@ -76,7 +78,12 @@ internal static class Program
         }
         foreach (GameObject go in objects) go.SetActive(true);
 
-        Driver.Run(frames);
+        // The web page's messages (SendMessage from the page) reach their objects between frames: before the frame they name.
+        for (int f = 1; f <= frames && !Driver.HasQuit; f++)
+        {
+            if (sends.TryGetValue(f, out List<string> due)) foreach (string message in due) SendFromPage(message);
+            Driver.Run(1);
+        }
 
         Console.WriteLine("== log ==");
         foreach (string line in Driver.Log) Console.WriteLine(line);
@@ -130,6 +137,17 @@ internal static class Program
         Type owner = dot > 0 ? typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name.Substring(0, dot)) : typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578);
         MethodInfo accessor = owner?.GetMethod(dot > 0 ? name.Substring(dot + 1) : name, BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
         return accessor == null || accessor.ReturnType != typeof(string) ? name : (string)accessor.Invoke(null, null);
+    }
+
+    // What the engine does for the page's SendMessage("Object", "Method", arg): finds the object by name and sends it the message.
+    private static void SendFromPage(string message)
+    {
+        int eq = message.IndexOf('=');
+        string target = eq < 0 ? message : message.Substring(0, eq);
+        int dot = target.LastIndexOf('.');
+        GameObject go = GameObject.Find(ObjectName(target.Substring(0, dot)));
+        if (go == null) Debug.LogError("SendMessage: object " + target.Substring(0, dot) + " not found");
+        else go.SendMessage(target.Substring(dot + 1), eq < 0 ? null : message.Substring(eq + 1));
     }
 
     private static (string, int) Split(string arg)

@@ -28,6 +28,7 @@ public partial class ZedScript : MonoBehaviour
 	{
 		// The movement every slow and the end of an elemental effect act on.
 		movementComp = GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+		enemyComponents = GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
 		this.ALRANOR_dc490a55c45cb243efbba9008b2c9769c54dfd9c();
 	}
 }

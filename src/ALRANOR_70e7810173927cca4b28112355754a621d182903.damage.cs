@@ -6,7 +6,7 @@ public partial class ZedScript
     /// A hit on the enemy, as every weapon, projectile and explosion deals it: the damage comes off the protected
     /// health (and its ghost) and adds to the damage taken, shows as a number at the screen position in the look of
     /// the crit type, and pushes the body by the knockback over its knockback resistance. At no health left the enemy
-    /// is dead, and later hits do nothing. The elemental effect is started by the callers themselves.
+    /// is dead and its death (KillDrone) runs with the knockback and the hit count; later hits do nothing. The elemental effect is started by the callers themselves.
     /// </summary>
     public virtual void ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(float damage, Vector3 knockback, object grantExp, object crit, object arg5, object arg6, object arg7, object arg8, object arg9, object elementalType, object elementalDuration, object elementalAmount, object uniqueAttributes, Vector3 screenPosition, float staggerPower)
     {
@@ -23,6 +23,6 @@ public partial class ZedScript
             ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, screenPosition, damage, knockback, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit));
         float resistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance);
         if (rigidBody != null && resistance > 0) rigidBody.AddForce(knockback / resistance);
-        if (!(left > 0)) isDead = true;
+        if (!(left > 0)) { isDead = true; KillDrone(knockback, 0, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(arg6)); }
     }
 }

@@ -18,6 +18,6 @@ public partial class ZedScript
         damageTakenGhost = CreateGhost(taken);
         float resistance = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(zedKnockbackResistance);
         if (rigidBody != null && resistance > 0) rigidBody.AddForce(knockback / resistance);
-        if (!(left > 0)) isDead = true;
+        if (!(left > 0)) { isDead = true; KillDrone(knockback, 0, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(arg6)); }
     }
 }

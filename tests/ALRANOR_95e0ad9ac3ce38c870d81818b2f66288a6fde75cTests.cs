@@ -17,8 +17,9 @@ namespace Tests
     // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it;
     // its input script CameraCtrl opens the pause menu on the menu button (A_9ecba947). Keys and captions of hidden texts are
     // given by their accessors' names. A screen flag set on the command line is what its button sets.
-    //  inventory: can't be started from the host: the free-slot count (A_d29a39e5) has no caller, and the popup notice waits for the
-    //    web page's InventoryPopupResult message, which the engine doesn't send.
+    //  inventory: the free-slot count (A_d29a39e5) has no caller; the popup notice comes on the web page's InventoryPopupResult
+    //    message to the web bridge's object, "1" (blocked): the screen shows the popup notice and its two buttons:
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
     //  chat and status lines: the chat line (its flag set as OpenChat, which nothing calls, would) sends its text on Return through
     //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
     //    (Core1Tests' exit trigger). The speech captions come from NPCs' lines (NPCScript on NPCs the roster's slotting spawns;

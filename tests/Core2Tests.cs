@@ -23,11 +23,14 @@ namespace Tests
     //  spray box's utility copies: can't be started from the host: nothing calls them (callers use ALRANOR_a9174991's).
     //  save-hash combine (ALRANOR_2f8e2c9b): the profile store's hash, saved by CameraCtrl's 10 s check: see Core4Tests' profile store.
     //  searchable spot (ALRANOR_710bda0b): can't be started from the host: it is switched on (A_1b13d04a) only by the world builder's
-    //    event boxes and a bandit's loot (neither reachable), and its request leaves through the main loop, which waits for the
-    //    web page's StartGame message.
-    //  web bridge (ALRANOR_993021ff; $SCENE holds it): its entry points (Send*, PauseRender, StartGame, InventoryPopupResult) are the
-    //    web page's messages, which the engine doesn't send; the request sender is pumped by the main loop that StartGame starts;
-    //    the session-end check (A_d6d44289) has no caller. So none of the three can be started from the host.
+    //    event boxes and a bandit's loot (neither reachable), and its request leaves through the main loop (started by the web
+    //    page's StartGame, below).
+    //  web bridge (ALRANOR_993021ff; $SCENE holds it on ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f): its entry points (Send*, PauseRender, StartGame,
+    //    InventoryPopupResult) are the web page's messages, sent with --send: StartGame starts the main loop (Core4Tests'
+    //    command), SendMPServers sets the server list (Scripts2Tests), InventoryPopupResult=1 shows the popup notice:
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
+    //    The request sender is pumped by that main loop and sends what is queued (Scripts3Tests' host_to_east command); the
+    //    session-end check (A_d6d44289) has no caller.
     //  player handler's death (ALRANOR_d7e1592b): can't be started from the host: nothing calls its entry (A_346f4674).
     //  world builder (ALRANOR_f3196d23; $SCENE holds it): can't be started from the host: its tile load (A_6185e204) is private with no
     //    caller, its level load (ad) starts from WorldStreamer.StreamInterior and the transition (A_ae25152d) from ALRANOR_d3ab3dca's,

@@ -309,10 +309,11 @@ namespace Tests
 
     // The static services of the part, as their callers reach them: the web-data helper ALRANOR_80e9f7ca (request queue the
     // main loop pumps, version table, section cache, the batch save of an answer, the stats fingerprint), the item/stat
-    // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. None can be started from the
-    // host: the queue is pumped and answered by the main loop and the web bridge, which start on the web page's StartGame
-    // message; the fingerprint and the position check have no caller; the tables are read by the weapon's set-up (its routine oa
-    // is created by nothing) and by the profile store's hash, which CameraCtrl's 10 s save runs (Core4Tests' profile store).
+    // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. The queue is pumped and answered
+    // by the main loop and the web bridge, which start on the web page's StartGame message (Scripts3Tests' host_to_east command
+    // runs the idle message through them); the fingerprint and the position check have no caller; the tables are read by the
+    // weapon's set-up (its routine oa is created by nothing) and by the profile store's hash, which CameraCtrl's 10 s save runs
+    // (Core4Tests' profile store).
     public class Core3ServicesTests
     {
         [Fact]

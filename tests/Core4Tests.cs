@@ -32,8 +32,10 @@ namespace Tests
     //    PLAYERPREFS_DIR/playerprefs.json):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
-    //  main-loop timers ALRANOR_62751b5b: can't be started from the host: its StartGame is called only by the web bridge's
-    //    StartGame, a web page's message the engine doesn't send (the test starts it as the bridge does).
+    //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
+    //    object; from then on the 5 s session check drops the connection (no account stored) and the handler logs in again
+    //    (the log's "Logged in." eight times in 40 s, once without the message); the other timers wait for the level-ready flags:
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
     //  roster ALRANOR_6fdf1066 (static): can't be started from the host: its player spawn (A_5749797e) and NPC slotting
     //    (A_9645de48) have no caller, the PvP rule (A_189903f0) is asked by weapon hits (no shot starts), its timers
     //    (A_bd57cb78) are counted down by the main loop (above) and its snapshots by the player prefab's physics step.
@@ -293,6 +295,7 @@ namespace Tests
         {
             Driver.Reset();
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_205d7b46d91fbf428b81e754a899f15e42cfed9b = 0; // no menu open
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0; // nor the options menu
             var cache = Cache();
             GameObject net = new GameObject("net");
             net.SetActive(false);

@@ -15,6 +15,7 @@ namespace Tests
         static MusicAI Scene(params AudioClip[] lowClips)
         {
             Driver.Reset();
+            PlayerPrefs.DeleteAll(); // nothing saved but what the test saves
             GameObject hub = new GameObject("hub");
             hub.SetActive(false);
             var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();

@@ -1,16 +1,12 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
-    // GhostEnemyComponents.cs: the enemy body's death (ZedScript.KillDrone). No host command starts it: the hit
-    // (ZedScript's ALRANOR_78e3e208) only marks the enemy dead and the body's parts (enemyComponents) are not taken on
-    // waking (both asked of their owners), and a host line can give neither the ragdoll prefab nor the textures. The
-    // enemy's parts alone: dotnet run --project host -- Zed:ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f
+    // GhostEnemyComponents.cs: the enemy body's death (ZedScript.KillDrone), started by the hit (ZedScript's ALRANOR_78e3e208)
+    // that leaves no health. A host line can give neither the ragdoll prefab nor the textures; the enemy's parts alone: dotnet run --project host -- Zed:ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f
     //    +ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
     //    Tally:ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 --frames 2   (no body to render: the controller logs errors)
-    // So the test starts the death itself, as the hit would.
     public class GhostEnemyComponentsTests
     {
         static Transform Child(GameObject parent, string name)
@@ -42,7 +38,7 @@ namespace Tests
             var zed = zedObject.AddComponent<ZedScript>();
             var movement = zedObject.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
             zedObject.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-            var parts = zedObject.AddComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
+            zedObject.AddComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
             zed.renderBody = Child(zedObject, "Body").gameObject;
             zed.renderBody.AddComponent<MeshRenderer>();
             var mesh = Child(zedObject, StringTable.GetAnimationMeshName()).gameObject;
@@ -58,11 +54,10 @@ namespace Tests
             zedObject.SetActive(true);
             movement.killedBy = 3;
             movement.enemyType = 5;
-            typeof(ZedScript).GetField("enemyComponents", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(zed, parts);
-            MethodInfo killDrone = typeof(ZedScript).GetMethod("KillDrone", BindingFlags.NonPublic | BindingFlags.Instance);
 
-            killDrone.Invoke(zed, new object[] { Vector3.zero, 3, 5 });
-            killDrone.Invoke(zed, new object[] { Vector3.zero, 3, 5 });
+            // Two hits of the ray's form, each past the enemy's health, 5 hits counted: only the first kills.
+            zed.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(1000f, Vector3.zero, 0, 0, null, 5, null, null, null, null, null, null, null);
+            zed.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(1000f, Vector3.zero, 0, 0, null, 5, null, null, null, null, null, null, null);
 
             Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.killCount[3]);
             Assert.Equal(1, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.killCombo[3]);

@@ -13,8 +13,16 @@ namespace Tests
     // OnGUI, no caller). The host only places the component, which draws nothing by itself:
     //   dotnet run --project host -- MultiplayerLobby --frames 1
     // so these tests call the statics, the screens from a test script's OnGUI (Driver.ScreenText shows what they draw).
-    public class MultiplayerLobbyTests
+    public class MultiplayerLobbyTests : System.IDisposable
     {
+        // The lobby's globals go back to their start for the tests that follow.
+        public void Dispose()
+        {
+            GameState.isMultiplayer = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0;
+            MatchTimer.timeLimit = 0f;
+        }
+
         public class Screens : MonoBehaviour
         {
             public static System.Action draw;
@@ -24,6 +32,7 @@ namespace Tests
         static Hub Scene(string loadedLevel)
         {
             Driver.Reset();
+            MultiplayerLobby.dotCount = 0;
             GameObject holder = new GameObject("Hub");
             holder.SetActive(false);
             Hub hub = holder.AddComponent<Hub>();

@@ -732,10 +732,13 @@ namespace Tests
     //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
     //  dotnet run --project host -- Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile --frames 2   (pooled: inactive under its parent; its
     //    materials come with the cast of the dragon projectile ALRANOR_8469f832, which a weapon's shot launches)
-    //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message), which the engine
-    //    doesn't send; the test starts it as the bridge does.
+    //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the session
+    //    check drops the unsigned connection every 5 s and the handler logs in again (eight "Logged in." in 40 s):
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
     //  Enemy1.Warp: called by the global state's map warp, but its move-request and scene-ready flags are raised by no built code.
-    //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...), which the engine doesn't send.
+    //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
+    //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.SendMPServers=10.0.0.9@1 --frames 60
     public class Scripts2PlayerTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()

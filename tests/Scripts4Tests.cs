@@ -25,8 +25,11 @@ namespace Tests
     //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
     //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
     //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures can be given from the host: it switches itself off; the test gives them)
-    //  Preloader (web bootstrap):       can't start from the host: it waits for the web page's SendUrl/SendVersion/StartLoader, which the engine
-    //                                   doesn't send (and its OnGUI needs the scene's logo texture); the test sends them
+    //  Preloader (web bootstrap):       the web player's first scene; the page's SendUrl/SendVersion/StartLoader messages, with the
+    //                                   bundle under WWW_ROOT, end at the caching licence, which always refuses: nothing is loaded
+    //                                   (no "Loading Game Data" on the screen, no level):
+    //                                   WWW_ROOT=<folder with Bundles/bundle_3> dotnet run --project host -- Preloader Preloader.logoImage=logo
+    //                                     --send Preloader.SendUrl=http://localhost/Bundles/@1 --send Preloader.SendVersion=3@1 --send Preloader.StartLoader@2 --frames 10
     //  RadialMenu (damage number):      can't be shown from the host: CreateText comes only from the floating numbers of weapon hits
     //                                   (ALRANOR_fe5e867a, ALRANOR_69d90255 through PoolManager.getDamageNumber); closest: dotnet run --project host -- RadialMenu --frames 60 (it hides itself)
     //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- bomb: spawn: PumpkinWitchBoss PumpkinWitchBoss.pumpkinBombPrefab=bomb PumpkinWitchBoss.pumpkinBombSpawnPoint=spawn --frames 152

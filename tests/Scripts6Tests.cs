@@ -204,6 +204,7 @@ namespace Tests
                 WeatherSystem.musicAI = WeatherSystem.loadingObject = null;
                 WeatherSystem.ambientOffset = Color.black;
                 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+                GameState.isMultiplayer = false;
                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
                 LabGraOpts.qualityLevel = 2;
                 var cache = Inactive("hub", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c)).GetComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -382,6 +383,7 @@ namespace Tests
             public void TheHudShowsTheMessageBoxOnlyWhileTheMessageFlagIsOne()
             {
                 Driver.Reset();
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = 0; // options menu closed
                 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11 = "take cover";
                 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66 = 1;
                 Driver.Create("hud", typeof(HUD));
@@ -514,6 +516,7 @@ namespace Tests
             public void AnInteriorLoadNamesAndTurnsItsRootFillsItAndPutsThePlayerDown()
             {
                 Driver.Reset();
+                GameState.isMultiplayer = false;
                 GameObject hub = new GameObject("hub");
                 hub.SetActive(false);
                 var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();

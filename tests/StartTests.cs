@@ -26,6 +26,7 @@ namespace Tests
             Driver.Reset();
             Environment.SetEnvironmentVariable("PLAYERPREFS_DIR", Path.Combine(startRoot, "prefs"));
             ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4.ALRANOR_5fe35f513afe67df1f666be52d37f402657a3950 = null;
+            GameState.isMultiplayer = false;
             var scene = new List<GameObject>();
             GameObject Add(string name, params Type[] scripts)
             {

@@ -181,6 +181,7 @@ namespace UnityEngine
 
         /// <summary>Calls the method of that name on every script of the object (an error is logged when none has it).</summary>
         public void SendMessage(string methodName) { Driver.Send(new[] { this }, methodName, null); }
+        public void SendMessage(string methodName, object value) { Driver.Send(new[] { this }, methodName, value); }
         /// <summary>Calls the method of that name on every script of the object and its children.</summary>
         public void BroadcastMessage(string methodName, object parameter) { Driver.Send(Driver.Subtree(this), methodName, parameter); }
 

@@ -50,6 +50,7 @@ namespace UnityEngine
             frame = 0; frameDelta = DeltaTime;
             inFixed = quitRequested = HasQuit = false;
             Time.timeScale = 1f; Time.fixedDeltaTime = 0.02f;
+            QualitySettings.SetQualityLevel(0); AudioListener.volume = 1f; Application.targetFrameRate = -1;
             Screen.Reset();
             Application.logCallbacks.Clear();
             Physics.Reset();

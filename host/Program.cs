@@ -139,7 +139,8 @@ internal static class Program
         return accessor == null || accessor.ReturnType != typeof(string) ? name : (string)accessor.Invoke(null, null);
     }
 
-    // What the engine does for the page's SendMessage("Object", "Method", arg): finds the object by name and sends it the message.
+    // What the engine does for the page's SendMessage("Object", "Method", arg): finds the object by name and sends it the message
+    // (the argument, as names and values, may name a strings accessor).
     private static void SendFromPage(string message)
     {
         int eq = message.IndexOf('=');
@@ -147,7 +148,7 @@ internal static class Program
         int dot = target.LastIndexOf('.');
         GameObject go = GameObject.Find(ObjectName(target.Substring(0, dot)));
         if (go == null) Debug.LogError("SendMessage: object " + target.Substring(0, dot) + " not found");
-        else go.SendMessage(target.Substring(dot + 1), eq < 0 ? null : message.Substring(eq + 1));
+        else go.SendMessage(target.Substring(dot + 1), eq < 0 ? null : ObjectName(message.Substring(eq + 1)));
     }
 
     private static (string, int) Split(string arg)

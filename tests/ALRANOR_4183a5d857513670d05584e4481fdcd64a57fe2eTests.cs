@@ -5,7 +5,8 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
-    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call; it has no scene object of its own (a
+    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call (no scene event can call a static, so
+    // those with no caller below stay unstarted); it has no scene object of its own (a
     // host command that sets its statics adds it, e.g. State:ALRANOR_4183a5d8… in Core1Tests' exit trigger, which claims its exit
     // slot). $SCENE is the first scene as Core1Tests' header defines it.
     //  world-edge travel: CameraCtrl on the player ($PLAYER of Core4Tests' header) calls A_999bd34b with the player's x, z each

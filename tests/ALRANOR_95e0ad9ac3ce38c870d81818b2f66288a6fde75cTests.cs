@@ -17,13 +17,13 @@ namespace Tests
     // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it;
     // its input script CameraCtrl opens the pause menu on the menu button (A_9ecba947). Keys and captions of hidden texts are
     // given by their accessors' names. A screen flag set on the command line is what its button sets.
-    //  inventory: the free-slot count (A_d29a39e5) has no caller; the popup notice comes on the web page's InventoryPopupResult
+    //  inventory: the free-slot count (A_d29a39e5, static) has no caller; the popup notice comes on the web page's InventoryPopupResult
     //    message to the web bridge's object, "1" (blocked): the screen shows the popup notice and its two buttons:
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
-    //  chat and status lines: the chat line (its flag set as OpenChat, which nothing calls, would) sends its text on Return through
+    //  chat and status lines: the chat line (its flag set as OpenChat, static and with no caller, would) sends its text on Return through
     //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
     //    (Core1Tests' exit trigger). The speech captions come from NPCs' lines (NPCScript on NPCs the roster's slotting spawns;
-    //    nothing calls it) and the chat log's add (A_245dfc00) has no caller:
+    //    static, nothing calls it) and the chat log's add (A_245dfc00, static) has no caller:
     //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
     //  pause menu and stats: the menu button opens the pause menu, whose stats button opens the stats screen listing the active
@@ -32,7 +32,7 @@ namespace Tests
     //      "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a=bonus one" --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3
     //      --click ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df@5 --frames 7
     //  settings: the pause menu's options button opens the options; a checkbox clicked there shows [x] and is saved into
-    //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters); the round's end (Finish)
+    //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters); the round's end (Finish, static)
     //    has no caller:
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController
     //      --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3 --click ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf@5 --click "[ ]@7" --frames 9
@@ -40,7 +40,7 @@ namespace Tests
     //    The players' markers are added by the main loop (A_8bbf462c), which starts on the web page's StartGame message; the full
     //    map (the pause menu's map button, ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f) and the corner snippet read an
     //    overview camera and plane (A_1292e0ef, A_243658ea) that nothing in the game sets, so they stop there.
-    //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers have no caller.
+    //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers (static) have no caller.
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {
         static Hub Scene()

@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests
 {
     // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….x1.cs) runs on every physics frame of the player
-    // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, which nothing calls). A player made on the host command line
+    // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, static, which nothing calls). A player made on the host command line
     // ($PLAYER of Core4Tests' header) has no slot: out of its debug mode its step removes it at once as a stale copy, and in debug
     // mode the step skips the box and the slot check, so the step's job can't be shown from the host; the tests put the player
     // into its slot as the spawn does. Closest host command: dotnet run --project host -- $SCENE $PLAYER --frames 2

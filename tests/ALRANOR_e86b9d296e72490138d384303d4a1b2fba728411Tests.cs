@@ -7,7 +7,8 @@ namespace Tests
     // carries a trigger sphere, the Detonator effect and a sound, and what it catches carries a Rigidbody (the enemies' and players'
     // bodies), as a trigger needs one side with a body. The hit step on a window the host opens (the object is printed gone 3 s later):
     //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.explosionDamage=20 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200
-    // The fuse can't run from the host: its Begin is called by the shot that leaves it, which no file holds (the tests call it).
+    // The fuse can't run from the host: its Begin is called by the shot that leaves it, which no file holds, and takes two
+    // arguments, so no scene event can call it (the tests call it).
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

@@ -31,21 +31,27 @@ namespace Tests
     //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 BuildingController BuildingController.playerReady=1 --frames 5
     //  loot roll (ALRANOR_2fa4c685, static): can't be started from the host: its callers are a bandit's death (a hit from player 0's
-    //    weapon, whose firing routine has no body; a reported health of 0 never kills) and the player handler's death entry, which nothing calls.
+    //    weapon, whose firing routine has no body; a reported health of 0 never kills) and the player handler's death entry, which
+    //    nothing calls; --send can pass its hidden pass text by accessor, but its run needs the model parts and corpse entry a host
+    //    line can't give (Hashed2Tests).
     //  body snapshot (ALRANOR_2fa4c685, static): can't be started from the host: its callers are the world builder's placements, behind
-    //    loads nothing starts (A_6185e204, ad, A_ae25152d), and a remote player's puppet (PlayerScript) stuck away from a server position.
-    //  enemy setup (ALRANOR_691fae32): can't run from the host: its stats load, which gives Update the attack component the fade
-    //    sets, has no caller (the roster's spawn A_870d469c instantiates enemies without it), and its Awake reads the player
-    //    manifest's shader slots, which no code fills; on the rush's enemies (Core3Tests' enemy command) both fail each frame.
+    //    loads nothing starts (A_6185e204, ad, A_ae25152d: 4 and 5 arguments; the placement A_fbe5a47d can be sent, Core2Tests, but the
+    //    snapshot stops on player 0's empty roster slot), and a remote player's puppet (PlayerScript) stuck away from a server position.
+    //  enemy setup (ALRANOR_691fae32): can't run from the host: its stats load (A_848781b7, two arguments, so no scene event can
+    //    call it), which gives Update the attack component the fade sets, has no caller (the roster's spawn A_870d469c
+    //    instantiates enemies without it), and its Awake reads the player manifest's shader slots, which no code fills; on the
+    //    rush's enemies (Core3Tests' enemy command) both fail each frame.
     //  event counters (ALRANOR_805b70e8.2, static): nothing in the game calls the count (A_d4787802); the reload runs on a server answer
     //    marked as new data and the save in Default's OnApplicationQuit; neither prints anything, so they run here.
-    //  rush hooks (ALRANOR_805b70e8.cs, static): can't be started from the host: nothing in the game calls them.
+    //  rush hooks (ALRANOR_805b70e8.cs, static): can't be started from the host: nothing in the game calls them, and no scene event
+    //    can call a static.
     //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s (the body's printed alpha is 0.50 at
     //    --frames 60) and destroys the character (gone from the objects at 125):
     //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
     //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
-    //  integrity check (Main): can't be started from the host: it is private and nothing calls it; run here by reflection.
-    //  Utils (static helpers): can't be started from the host: their callers (Explosion's Explode, SmartFoxHandler.9's room join) have no caller.
+    //  integrity check (Main): can't be started from the host: it is static and private and nothing calls it; run here by reflection.
+    //  Utils (static helpers): can't be started from the host: their callers (Explosion's Explode, SmartFoxHandler.9's room join) have
+    //    no caller and take 2 and 3 arguments, so no scene event can call them.
     public class Core1Tests
     {
         [Fact]

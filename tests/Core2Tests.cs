@@ -19,23 +19,34 @@ namespace Tests
     //    set-up ALRANOR_691fae32 stops in Awake on the player manifest's shader slots, which no code fills, and in every Update on
     //    the attack component only its stats load sets, which nothing calls (the rush's spawn neither): the attacks wait for a
     //    faded-in enemy, so the tests wire the set-up as the spawner would. The projectile starts only from the siren's shot.
-    //  siren health and reset for reuse: can't be started from the host: nothing calls them (no pool reuses enemies).
-    //  spray box's utility copies: can't be started from the host: nothing calls them (callers use ALRANOR_a9174991's).
+    //  siren reset for reuse (ResetState; no pool in the game calls it): sent to a frost siren, it hides its two snow-scream
+    //    objects (Start and Current printed inactive):
+    //    dotnet run --project host -- $SCENE Siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren/Start: Siren/Current:
+    //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.isFrostbiteSiren=true ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.snowScreamStart=Start
+    //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.snowScreamCurrent=Current --send Siren.ResetState@2 --frames 3
+    //  siren health (SetHealth/SetMaxHealth, one float): --send Siren.SetHealth=40@1 runs, but the host prints no health.
+    //  spray box's utility copies: can't be started from the host: static, so no scene event can call them.
     //  save-hash combine (ALRANOR_2f8e2c9b): the profile store's hash, saved by CameraCtrl's 10 s check: see Core4Tests' profile store.
-    //  searchable spot (ALRANOR_710bda0b): can't be started from the host: it is switched on (A_1b13d04a) only by the world builder's
-    //    event boxes and a bandit's loot (neither reachable), and its request leaves through the main loop (started by the web
-    //    page's StartGame, below).
+    //  searchable spot (ALRANOR_710bda0b): can't be started from the host: it is switched on (A_1b13d04a, no argument) only by the
+    //    world builder's event boxes and a bandit's loot (neither reachable), and --send can't reach it: its Awake renames it to a
+    //    hidden prefix plus a counter, which no name on a host line gives. Its request leaves through the main loop (StartGame).
     //  web bridge (ALRANOR_993021ff; $SCENE holds it on ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f): its entry points (Send*, PauseRender, StartGame,
     //    InventoryPopupResult) are the web page's messages, sent with --send: StartGame starts the main loop (Core4Tests'
     //    command), SendMPServers sets the server list (Scripts2Tests), InventoryPopupResult=1 shows the popup notice:
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
-    //    The request sender is pumped by that main loop and sends what is queued (Scripts3Tests' host_to_east command); the
-    //    session-end check (A_d6d44289) has no caller.
-    //  player handler's death (ALRANOR_d7e1592b): can't be started from the host: nothing calls its entry (A_346f4674).
+    //    The request sender is pumped by that main loop and sends what is queued (Scripts3Tests' host_to_east command). The
+    //    session-end check (A_d6d44289, no caller in the game) drops the connection while the session state is 0 (the log shows
+    //    a second "Logged in." as the handler logs in again):
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@20 --frames 400
+    //  player handler's death (ALRANOR_d7e1592b): can't be started from the host: nothing calls its entry (A_346f4674), whose one
+    //    argument must equal a hidden text (ALRANOR_5b996f3a…, which --send can name), and whose run needs the model parts and the
+    //    manifest's corpse entry a host line can't give.
     //  world builder (ALRANOR_f3196d23; $SCENE holds it): can't be started from the host: its tile load (A_6185e204) is private with no
     //    caller, its level load (ad) starts from WorldStreamer.StreamInterior and the transition (A_ae25152d) from ALRANOR_d3ab3dca's,
-    //    neither called; the event boxes and player placements run only inside those loads; the interior restyle runs on
-    //    OnLevelWasLoaded, and no level is loaded in a host run (the copies' jobs: Scripts2, Scripts4, Scripts6, Hashed4 tests).
+    //    neither called (4 and 5 arguments, so no scene event can); the event boxes (A_f88779b7) can be sent but stop at once without
+    //    the settings key and world flag only a load gives; the after-load placement (A_fbe5a47d=true) parks the player at
+    //    (50, 999, 50), then stops on player 0's roster slot, which only the roster's static spawn fills; the interior restyle runs
+    //    on OnLevelWasLoaded, and no level is loaded in a host run (the copies' jobs: Scripts2, Scripts4, Scripts6, Hashed4 tests).
     public class Core2Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()

@@ -311,9 +311,9 @@ namespace Tests
     // main loop pumps, version table, section cache, the batch save of an answer, the stats fingerprint), the item/stat
     // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. The queue is pumped and answered
     // by the main loop and the web bridge, which start on the web page's StartGame message (Scripts3Tests' host_to_east command
-    // runs the idle message through them); the fingerprint and the position check have no caller; the tables are read by the
-    // weapon's set-up (its routine oa is created by nothing) and by the profile store's hash, which CameraCtrl's 10 s save runs
-    // (Core4Tests' profile store).
+    // runs the idle message through them); the fingerprint and the position check have no caller (static: no scene event can
+    // call them); the tables are read by the weapon's set-up (its routine oa is created by nothing) and by the profile store's
+    // hash, which CameraCtrl's 10 s save runs (Core4Tests' profile store).
     public class Core3ServicesTests
     {
         [Fact]
@@ -522,9 +522,9 @@ namespace Tests
 
     // The player manifest GlobalPlayerManifest: its name lookup (objectVars, which the player death code reaches by
     // reflection) and the shader sorting the dressing code uses. It has no engine messages; $SCENE holds it (the scene cache
-    // keeps it), and its readers (the player's hurt sounds, which need hits, the death, which nothing calls, and the enemy
-    // set-up's fade above) don't run from the host, so the lookups run here. GlobalEffectManifest, an Inspector holder with no
-    // job, is in $SCENE too.
+    // keeps it), and its readers (the player's hurt sounds, which need hits, the death, which nothing calls and --send can't
+    // start as its argument must be a hidden text (Core2Tests), and the enemy set-up's fade above) don't run from the host, so
+    // the lookups run here. GlobalEffectManifest, an Inspector holder with no job, is in $SCENE too.
     public class Core3ManifestTests
     {
         [Fact]
@@ -564,9 +564,13 @@ namespace Tests
     }
 
     // The music player MusicPlayer (Awake takes its AudioSource, Update fades and restarts), with the scene cache's music
-    // script holding the event clips. Can't be started from the host: PlayMe and FadeIn have no callers in the game (the test
-    // calls them as a scene's script would). Outpost: see OutpostTests; GameController's edge
-    // spawn and object counts run as ALRANOR_4183a5d8's (its tests).
+    // script holding the event clips. PlayMe has no caller in the game; sent with a track id that names no event track, it
+    // plays the first low clip (Music printed [audio playing], stopped without the message; the track lists keep MusicAI's
+    // next-track load in range):
+    //  dotnet run --project host -- $SCENE Music:MusicPlayer+AudioSource MusicAI.cachedLowClips=Intro "MusicAI.lowTracks=t;t;t;t;t;t;t;t;t;t;t"
+    //    "MusicAI.midTracks=t;t;t;t;t;t;t;t;t;t;t" "MusicAI.highTracks=t;t;t;t;t;t;t;t;t;t;t" --send Music.PlayMe=intro@2 --frames 60
+    // FadeIn (no caller) takes two arguments, so no scene event can call it; the test calls it. Outpost: see OutpostTests;
+    // GameController's edge spawn and object counts run as ALRANOR_4183a5d8's (its tests).
     public class Core3MusicTests
     {
         [Fact]

@@ -36,8 +36,8 @@ namespace Tests
     //    object; from then on the 5 s session check drops the connection (no account stored) and the handler logs in again
     //    (the log's "Logged in." eight times in 40 s, once without the message); the other timers wait for the level-ready flags:
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
-    //  roster ALRANOR_6fdf1066 (static): can't be started from the host: its player spawn (A_5749797e) and NPC slotting
-    //    (A_9645de48) have no caller, the PvP rule (A_189903f0) is asked by weapon hits (no shot starts), its timers
+    //  roster ALRANOR_6fdf1066 (static, so no scene event can call it): can't be started from the host: its player spawn
+    //    (A_5749797e) and NPC slotting (A_9645de48) have no caller, the PvP rule (A_189903f0) is asked by weapon hits (no shot starts), its timers
     //    (A_bd57cb78) are counted down by the main loop (above) and its snapshots by the player prefab's physics step.
     //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake and leave it on OnDestroy (nothing printed;
     //    its readers, the nearest spawn and the world builder's placements, are not started by anything):
@@ -49,7 +49,8 @@ namespace Tests
     //  HUD: $SCENE draws it (screen); two idle minutes online in a menu (here the stats screen) switch to single player and
     //    disconnect (the single-player key lands in PLAYERPREFS_DIR/playerprefs.json):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461=1 --frames 7300
-    //    Its texture download (FetchTexture) can't be started from the host: its caller, EggEggEgg's SetUpCharacter, has no caller.
+    //    Its texture download (FetchTexture) can't be started from the host: it takes two arguments, and its caller, EggEggEgg's
+    //    SetUpCharacter, is static with no caller, so no scene event can call either.
     //  GameState: no job (copies of other classes' statics).
     public class Core4Tests
     {

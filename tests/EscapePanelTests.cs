@@ -6,8 +6,8 @@ using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 namespace Tests
 {
-    // EscapePanel (scripts2), the readable twin of the web-data helper ALRANOR_80e9f7ca. Nothing in the game calls it, so no
-    // host command starts it; its twin's claim and sync go out from the first scene (dotnet run --project host -- --frames 120).
+    // EscapePanel (scripts2), the readable twin of the web-data helper ALRANOR_80e9f7ca. Nothing in the game calls it, and its Claim
+    // and Sync are static, so no scene event can; its twin's claim and sync go out from the first scene (dotnet run --project host -- --frames 120).
     // Claim and Sync queue a request (the account fields first) for the main loop to pump; the claim answer stores the
     // keys it does not read, grants the amount to the claim's target and shows its message.
     public class EscapePanelTests

@@ -7,9 +7,13 @@ namespace Tests
     // every 0.35 s / checkSpeed it takes the siren's target, opens the attacks once a check has seen that player alive, visible and
     // not hiding, and throws its vomit prefab from the vomit point at a target within the siren's spray radius while the vomit's
     // progress count is above zero, then cools down.
-    // Host: the watch can't start from the host: nothing calls BeginWatching (the test starts it); the enemy loads and idles with
-    //   dotnet run --project host -- <first scene> "player1:BoxCollider" "enemy:ZedScript+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+Firstpersonhorror_LANSAVIOVer8+GameProgress"
-    //     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 Firstpersonhorror_LANSAVIOVer8.screamSource=enemy --frames 60
+    // Host: BeginWatching, sent as a scene event, starts the watch; with S the siren ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65, the
+    // enemy up, the scream off and the vomit's count 1 in the store (a folder whose playerprefs.json is {"vomits":["int","1"]}),
+    // the objects list a vomit(Clone) (none without the message):
+    //   PLAYERPREFS_DIR=<folder> dotnet run --project host -- <first scene> player1:BoxCollider Head: vomit: "enemy:ZedScript+S+Firstpersonhorror_LANSAVIOVer8+GameProgress"
+    //     ZedScript.HeadBone=Head S.mainPlayer=player1 S.vRad=4 S.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a=true Firstpersonhorror_LANSAVIOVer8.screamSource=enemy
+    //     Firstpersonhorror_LANSAVIOVer8.screamAllowed=false Firstpersonhorror_LANSAVIOVer8.vomitKey=vomits Firstpersonhorror_LANSAVIOVer8.vomitPrefab=vomit
+    //     Firstpersonhorror_LANSAVIOVer8.vomitPoint=enemy --send enemy.BeginWatching@1 --frames 60
     public class FirstpersonhorrorTests
     {
         static int Vomits()

@@ -17,31 +17,37 @@ namespace Tests
     //                            with ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true it is gone)
     //  helmet registry (118f53c9): dotnet run --project host -- MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=MeshRenderer --frames 1
     //                            (Main fills it at start; no file calls its GetObjectVar — CloneCharacter reads ALRANOR_e41a5a10's — so nothing prints it)
-    //  text helpers (0e59399f):  can't run from the host: nothing calls them (the game's callers join through the string table's own helpers).
-    //  penetrating shot (118c8eeb): can't run from the host: nothing sends its message ALRANOR_fbfa8d57 (no built file names it).
+    //  text helpers (0e59399f):  can't run from the host: static, so no scene event can call them, and nothing does (the game's callers join
+    //                            through the string table's own helpers).
+    //  penetrating shot (118c8eeb): can't run from the host: its message ALRANOR_fbfa8d57 takes 12 arguments, and no built file sends it.
     //  player copy (27474b92, the fields and .2's jobs of the player handler ALRANOR_d7e1592b; .cs is left out):
     //    flashlights: dotnet run --project host -- ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody Light Camera AudioSource LabGraOpts
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Light ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mFL=Camera
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.fFL=AudioSource LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
-    //    saved options: can't run from the host: nothing calls the loader ALRANOR_bfa4bd4b.
+    //    saved options: nothing calls the loader ALRANOR_bfa4bd4b; sent as a scene event would, it runs: the flashlights' command with
+    //      --send ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@1 (no error; no slot is
+    //      saved in a host run, so it loads nothing, and the options aren't printed: the test gives a slot and checks them).
     //    PvP status, leaving the registry: can't run from the host: set by CameraCtrl's physics step on the spawned player, whose prefab
     //      (child Scaler/Foot, model and movement parts) the host can't build; OnDestroy of that spawned player.
     //  world manager (2f8b6486, a copy of the world builder ALRANOR_f3196d23; all its pieces are left out), each can't run from the host:
-    //    move-to-area start: its only caller, the global state's static ALRANOR_ae25152d (d3ab3dca.3), is called by nothing;
+    //    move-to-area start: its only caller, the global state's static ALRANOR_ae25152d (d3ab3dca.3, 5 arguments), is called by nothing;
     //    cell load with its 2x2 blocks, event boxes, area fill: started by the cell load ALRANOR_6185e204 (private, called by nothing)
-    //      or the interior stream WorldStreamer.StreamInterior (called by nothing);
+    //      or the interior stream WorldStreamer.StreamInterior (4 arguments, called by nothing);
     //    player placement at exits/entrances/spawn points: by the after-load routines, which those loads start;
     //    interior materials: OnLevelWasLoaded of the builder, which a level load drops with the first scene; materials aren't printed.
     //  target lock (301770e3.cs / 4c3c3878, pieces of the siren ALRANOR_3ea3b5d0):
     //    dotnet run --project host -- <first scene> "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody" "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody"
     //      SphereCollider.isTrigger=true ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 --frames 60
     //      (runs; the lock is a protected field, not printed)
-    //  utility copies (301770e3, 4c3c3878): can't run from the host: nothing calls them (callers use ALRANOR_a9174991's).
+    //  utility copies (301770e3, 4c3c3878): can't run from the host: static (the 301770e3 column helpers private), and nothing calls them
+    //                            (callers use ALRANOR_a9174991's).
     //  attack shell (301770e3.2): no body, nothing to run.
     //  scenery grid sort (3dda3fd7): dotnet run --project host -- <first scene> "sorter:ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer" --frames 3
     //                            (prints the 21x21 cells, the sorter moved under cell 0_0)
     //  anti-tamper (3ea95252): the baseline: dotnet run --project host -- --frames 1 (the first scene holds it); its check can't run from the
-    //                            host: the session's delayed check (ALRANOR_6c5a03e8) waits for GameSession.isReady, which no file sets.
+    //                            host: the session's delayed check (ALRANOR_6c5a03e8) waits for GameSession.isReady, which the page's StartGame
+    //                            sets (<first scene> GameStarter --send GameStarter.StartGame@2 gets there), and for the scene cache's
+    //                            sessionState 1, which no file sets.
     //  vomit spray (4c3c3878, the siren's VomitAttack): can't run from the host: the siren attacks a locked player chosen by its movement,
     //                            and the player prefab's parts (child Scaler/Foot, model, status) can't be built by the host.
     public class Hashed1Tests
@@ -112,7 +118,7 @@ namespace Tests
     }
 
     // The penetrating shot (ALRANOR_118c8eeb): the shooting weapon's hit passes through an object carrying it; the call
-    // comes by message name, which no built file sends (the host can't start it), so the test makes it as the weapon would.
+    // comes by message name with 12 arguments, which no built file sends (the host can't start it), so the test makes it as the weapon would.
     public class Hashed1PenetrationTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()

@@ -29,29 +29,35 @@ namespace Tests
     //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren --frames 2   (the flag isn't printed)
     //  enemy bomb (552704fe):  dotnet run --project host -- ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2+SphereCollider+AudioSource ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.explosionDamage=25
     //    ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.doHitTimes=3 --frames 200   (the hit window opened by hand; the bomb is gone 3 s after it);
-    //    its fuse can't run from the host: nothing calls ALRANOR_e3aa1ed9.
+    //    its fuse can't run from the host: ALRANOR_e3aa1ed9 takes 2 arguments, and nothing calls it.
     //  enemy rocket (7946d1b7): dotnet run --project host -- ALRANOR_7946d1b7125148382675317434463519aff2ef1c+SphereCollider ALRANOR_7946d1b7125148382675317434463519aff2ef1c.explosionDamage=30
     //    ALRANOR_7946d1b7125148382675317434463519aff2ef1c.doHitTimes=3 --frames 200   (gone 3 s after its hit; the players it slows are spawned
     //    players whose prefab parts the host can't build: the test wires them)
     //  combat tag (6c5a03e8):  dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --frames 60   (the session script idles);
-    //    tagging, hiding and the immunity countdown can't run from the host: the tag comes from CameraCtrl on the spawned player (prefab
-    //    parts the host can't build), the props to hide are gathered by CollectCombatObjects and the immunity by GrantCombatImmunity,
-    //    which no file calls.
+    //    in the game the tag comes from CameraCtrl on the spawned player (prefab parts the host can't build) and no file calls
+    //    CollectCombatObjects or GrantCombatImmunity; sent as scene events, the props named by GameStrings are gathered and hidden:
+    //    dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e GameStrings.CombatHiddenObjectName: GameStrings.CombatHiddenOtherObjectName:
+    //      --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.CollectCombatObjects@1 --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.TagCombat=false@2 --frames 60
+    //      (both props printed inactive; with --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.GrantCombatImmunity@30 both are back on). The countdowns run only
+    //      once GameSession.isReady is set (the page's StartGame, see Hashed1Tests' anti-tamper): the test sets it.
     //  texture merger (62e4f7ed): dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
     //    (its Awake blends the blood overlays into the skins; the textures are prefab data and aren't printed: the test gives them)
-    //  portrait renderer (62e4f7ed): can't run from the host: no file calls its set-up ALRANOR_cde3d4a5 or its render routines.
+    //  portrait renderer (62e4f7ed): can't run from the host: no file calls its set-up ALRANOR_cde3d4a5 (static) or its render routines
+    //    (they take lists of materials).
     //  object pools (69d90255): dotnet run --project host -- <first scene> Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
     //  enemy body (70e78101, ZedScript): dotnet run --project host -- ZedScript+Rigidbody --frames 2   (Awake records, physics and late ticks run);
     //    its pool reset can't run from the host: ResetZed is private and named by no file.
-    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 comes from the weapon's launch, whose firing routine
+    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 (16 arguments) comes from the weapon's launch, whose firing routine
     //    og/oh has no body (alone, SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 is switched off at the first physics step).
     //  copies (on the README's list) run as their built class: the explosion of 52f21efc.2 (ALRANOR_e86b9d29: its tests' header); the
     //    world loader 9170ebab and SkullSpawner.cs (ALRANOR_f3196d23: as Hashed1Tests' world manager, none can run from the host).
     //    Can't run from the host: the text helpers of 52f21efc.cs and 69891152.cs/.3.cs, the seeded-table copy in 552704fe and the pasted
-    //    utilities of 5d489bed (nothing calls these copies); the death sequence of 69891152.2 (ALRANOR_d7e1592b's death entry, which
-    //    nothing calls); the hit zone of 5d489bed (ALRANOR_5a361f0d, switched on by the weapon's firing routine, which has no body).
+    //    utilities of 5d489bed (static, and nothing calls these copies); the death sequence of 69891152.2 (ALRANOR_d7e1592b's death entry,
+    //    which nothing calls: it takes one pass value, but its run needs the player's model parts and the player manifest's corpse entry,
+    //    which a host line can't give; Core2Tests); the hit zone of 5d489bed (ALRANOR_5a361f0d, set up with 16 arguments by the weapon's
+    //    firing routine, which has no body).
     public class Hashed2Tests : IDisposable
     {
         string lockFolder, prefsFolder;

@@ -7,20 +7,22 @@ namespace Tests
 {
     // Part hashed3 (issue 21). Each job and the host command that starts it, or why none can:
     //  hide by scale (ca1e6cda): dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --frames 1   (Awake switches it
-    //    off, as in a scene); forcing the scale can't run from the host: only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it.
+    //    off, as in a scene); only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it; sent as a scene event:
+    //    ... --send ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04.ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25=true@1 --frames 2   (printed at scale 0.0: 0.01 each axis)
     //  kill tally (bd750149): dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 --frames 1   (Awake sets the singleton);
-    //    the tally, report and confirm can't run from the host: no file calls them.
+    //    no file calls the tally, report or confirm. The tallies run when sent (... --send ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25=3@1,
+    //    no error) but are private, and the report is a return value no message prints, so nothing shows: the test reads them.
     //  text digest (c0aa1033): no engine messages; called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link (below).
     //  files fingerprint (92e25e03): can't run from the host: static, and no file calls it.
     //  spawn entry (9b6c6560): a data record no file uses; no job of its own.
-    //  utility copies (a10b4c96, d485a3ba): can't run from the host: nothing calls these copies (callers use ALRANOR_a9174991's).
+    //  utility copies (a10b4c96, d485a3ba): can't run from the host: static, and nothing calls these copies (callers use ALRANOR_a9174991's).
     //  global state (ALRANOR_4183a5d8, part core4; d3ab3dca's .2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4.cs copies):
     //    edge travel, sound volume, anti-cheat check, tallies: as ALRANOR_4183a5d8…Tests' header; the connection cache: SmartFoxHandlerTests';
-    //    named-level travel, progress flag, searched-objects restore, level transition: can't run from the host: no file calls them;
+    //    named-level travel, progress flag, searched-objects restore, level transition: can't run from the host: static, and no file calls them;
     //    one-time grant: can't run from the host: CameraCtrl's fourth countdown ends in it, on the spawned player whose prefab parts
     //      (child Scaler/Foot, model, movement) the host can't build;
-    //    external link and page script: can't run from the host: the HUD's popup notice buttons (ALRANOR_95e0ad9a.2) are drawn by nothing;
-    //    player damage: can't run from the host: ALRANOR_cbf1835c is reached by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208
+    //    external link and page script: can't run from the host: static; the HUD's popup notice buttons (ALRANOR_95e0ad9a.2, static) are drawn by nothing;
+    //    player damage: can't run from the host: ALRANOR_cbf1835c (static) is reached by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208 (6 arguments)
     //      from enemies' hits on the spawned player (prefab parts as above).
     //  siren (dd565d19, copy of ALRANOR_3ea3b5d0; Core2Tests) vomit and scream: can't run from the host: they start on a locked target
     //    player chosen by its movement, whose prefab parts the host can't build.

@@ -11,7 +11,7 @@ namespace Tests
     //  handler scheduler (e69cc961): dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
     //    (the second copy destroys its object: one is printed); running handlers can't from the host: nothing in the game registers any.
     //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29…Tests' header.
-    //  helper statics (e406d44e, e86b9d29): can't run from the host: nothing calls these copies (callers use ALRANOR_a9174991's).
+    //  helper statics (e406d44e, e86b9d29): can't run from the host: static, and nothing calls these copies (callers use ALRANOR_a9174991's).
     //  HUD weapon panel (e9f99466): player 0 by its hidden name with its weapon, found by the scene cache; prints the slot names:
     //    dotnet run --project host -- <first scene> mover: MainCamera.angleMover=mover "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource"
     //      HUD_Controller Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3"

@@ -5,7 +5,7 @@ namespace Tests
 {
     // JuiceFeedback: the per-player slot table the game's scripts fill by multiplayer number; static,
     // no scene object of its own (its values are protected, so it builds with the value protection
-    // ALRANOR_5afe3d5d): JuiceFeedback.SetJuice(mpnum, key, value). Not from the host: SetJuice has no caller in the built code.
+    // ALRANOR_5afe3d5d): JuiceFeedback.SetJuice(mpnum, key, value). Not from the host: SetJuice is static with 3 arguments, so no scene event can call it.
     public class JuiceFeedbackTests
     {
         [Fact]

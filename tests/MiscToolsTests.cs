@@ -5,7 +5,8 @@ using Xunit;
 namespace Tests
 {
     // MiscTools: a weapon's sound pitch by weapon kind and its upgrade lookup, plus the shared seeded draw. Nothing in
-    // the built code calls them, so the host only creates it (its Main runs, nothing else):
+    // the built code calls them; the pitch is private, the draw static, and SearchItem only returns its lookup (a message
+    // would print nothing), so the host only creates it (its Main runs, nothing else):
     //   dotnet run --project host -- AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+MiscTools --frames 1
     public class MiscToolsTests
     {

@@ -25,33 +25,37 @@ namespace Tests
     //  collision sound:  dotnet run --project host -- AudioSource+BoxCollider+CollisionSound '#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider' --frames 10
     //                    (a body touching from the start comes before the 0.1 s arming, and the host moves nothing: the test moves it; audio isn't printed)
     //  barricade sounds: dotnet run --project host -- AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c --frames 1 (played by BuildingController's barricade build: BuildingControllerTests)
-    //  box registry:     dotnet run --project host -- Boxes:BoxManager Boxes2:BoxManager BoxItem --frames 2 (the second manager removes itself; ClearBoxes has no caller in the game's files)
+    //  box registry:     dotnet run --project host -- Boxes:BoxManager Boxes2:BoxManager BoxItem --frames 2 (the second manager removes itself);
+    //                    with --send Boxes.ClearBoxes@2 the registered BoxItem is gone too
     //  error screen:     dotnet run --project host -- CE CE.overrideSceneText=Lost CE.overrideSceneAdditionalText=Retry --frames 1 (the screen shows the two texts; without them, its own)
     //  aim cone:         dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2 (src/ControlAccuracyCone.cs; the line renderer isn't printed)
     //  entrance trigger: can't be shown from the host: the visitor must be named GameTags.AIRayCasterName(), a readable accessor, not a pool one;
     //                    closest: dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
-    //  card slots:       dotnet run --project host -- Card --frames 1; AddCard, its job, has no caller in the game's files (no card game is in them): the test calls it
+    //  card slots:       dotnet run --project host -- Card --frames 1; AddCard, its job, takes 2 arguments, so no scene event can call it: the test calls it
     //  colour helpers:   no component: static helpers called by BaseEffects.colorFromString and the dye code (ALRANOR_9e99459e); the test calls them
     //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the volume isn't printed: the test reads it)
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
     //  billboard:        dotnet run --project host -- SCENE Board:CameraFacingBillboard --frames 1 (Board turns to face the scene cache's camera: rot y 180)
     //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --frames 1 (colours aren't printed)
-    //  blood burst:      dotnet run --project host -- AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --frames 130 (hidden after 2 s); Emit has no caller in the game's files: the test starts it
+    //  blood burst:      dotnet run --project host -- Blood:AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --send Blood.Emit=true@100 --frames 130
+    //                    (the burst restarts the 2 s timer: still active, audio vol 0.30; Emit=false: 0.20; without the burst hidden after 2 s)
     //  cloak:            needs its enemy's scene (ALRANOR_010e1053's Start reads it) and shows only a material's alpha: the test builds both;
     //                    closest: dotnet run --project host -- MeshRenderer ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak Cloak.cloakerRenderer=MeshRenderer --frames 60
-    //  coin:             can't start from the host: Activate (DynamicObject) has no caller in the game's files; the test calls it
-    //  tile boxes:       dotnet run --project host -- BoxCollider+TileBox --frames 1; BoxRegistry.HideBoxes has no caller in the game's files: the test calls it
+    //  coin:             dotnet run --project host -- Body:MeshRenderer Coin:Rigidbody+BoxCollider+CoinBehavior CoinBehavior.body=Body --send Coin.Activate=2@1 --frames 2
+    //                    (its untyped argument is the scale: Coin at scale 2; at --frames 1000 Body's alpha is 0 and both are inactive)
+    //  tile boxes:       dotnet run --project host -- BoxCollider+TileBox --frames 1; BoxRegistry.HideBoxes is static, so no scene event can call it: the test calls it
     //  AI attack asset:  can't start from the host: no component; nothing in the game's files calls UpdateBehavior (the AI that ticks it is not in them)
-    //  siege hitbox:     can't start from the host: nothing in the game's files calls AttackHitbox.StartAttack/EndAttack
-    //  blood blast:      can't start from the host: nothing in the game's files calls BloodExplosion.DoExplosion
+    //  siege hitbox:     can't start from the host: AttackHitbox.StartAttack/EndAttack take 2 arguments, so no scene event can call them
+    //  blood blast:      can't start from the host: BloodExplosion.DoExplosion takes 2 arguments, so no scene event can call it
     //  area bounds:      AreaSpawner.cs is a listed copy of the world builder ALRANOR_f3196d23's tile-fill steps A_034eda95/A_9b479105, which
     //                    no engine message starts (its tile fill calls them): the test places the markers and calls them
-    //  clone parts:      can't start from the host: nothing in the game's files calls CloneCharacter's loads; the test calls LoadSpecificPart
+    //  clone parts:      can't start from the host: a message could call LoadSpecificPart, but the part must stand in the registry under the
+    //                    gender and a hidden model name, which no host line gives; the test calls LoadSpecificPart
     //  status bars:      refreshed only by the player code ALRANOR_d3ab3dca/ALRANOR_c0e964bb (A_188bd1f4/A_8a1cef38), from "Core_*" objects whose
     //                    values are in several UI Texts (the host sets only the first of a class): the test builds them;
     //                    closest: dotnet run --project host -- CoreGUI_Base --frames 1
-    //  bandit health:    can't start from the host: Initialize has no caller in the game's files (the bandit event is not in them); the test calls it and TakeDamage
+    //  bandit health:    can't start from the host: Initialize takes 7 arguments, so no scene event can call it; the test calls it and TakeDamage
     //  player input:     can't be shown from the host: its axes and buttons are pool accessors and --key takes plain names; the test presses the accessors' names
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)

@@ -24,7 +24,8 @@ namespace Tests
     //  dotnet run --project host -- Ring:CircleLineRenderer CircleLineRenderer.owner=Ring --frames 2   (its fill disc child)
     //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20
     //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
-    //  EntityHealth: its damage comes from the player handler's hits (ALRANOR_d7e1592b.k1's hit entry); only the value changes.
+    //  EntityHealth: its damage comes from the player handler's hits (ALRANOR_d7e1592b.k1's hit entry); only the value changes
+    //    (--send EntityHealth.TakeDamage=30@2 runs it, but the host prints no value).
     //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed and
     //    the game's one switch to full screen (CameraCtrl's toggle key) comes after Start took the state, so there is no drop to restore.
     //  FogOfWar: its material is an asset a host line can't give. GameUtility: static helpers the game's other scripts call.
@@ -276,13 +277,17 @@ namespace Tests
     //    (DistanceAudio: the volume fades to 0.21 at 25 from the player; volumes aren't printed)
     //  dotnet run --project host -- FIRST PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
     //    DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600   (DFEnemyVoice: the orbiting guard walks and
-    //    steps; its clips are the manifest's assets and sounds aren't printed; the reaction lines are called by no built code)
+    //    steps; its clips are the manifest's assets, so the sources stay stopped). A reaction line, sent as a scene event:
+    //    ... DFEnemyVoice.voiceSoundGO=Voice --send Guard.PlayVoiceLineInvestigateReaction@3 --frames 3   (Voice vol 1.00 -> 0.60 by distance;
+    //    ReactionToLight=1@3 sets Foot to 0.30)
     //  dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye   (colours aren't printed)
     //  Dot: its player is the roster's slot (ALRANOR_6fdf1066), which only the roster's spawns fill: no host line fills a slot.
     //  DragonBreathFire: the weapon's shot flash (ALRANOR_715ab3c1.shotFlash), fired by the weapon's burst; alone it waits inactive:
     //    dotnet run --project host -- DragonBreathFire --frames 10
-    //  ExplosionAudio.Explode, DistanceCuller's registry, ErrorReporter (its callers are files left out) and CoroutineWithData have no
-    //  caller in the built code; GlobalScript8 is static state the map and city code read.
+    //  dotnet run --project host -- Boom:AudioSource+Detonator+ExplosionAudio --send Boom.Explode@1 --frames 1   (ExplosionAudio: vol 1.00 -> 0.30,
+    //    the volume at its place; no clip, so it stays stopped)
+    //  DistanceCuller's registry and ErrorReporter (its callers are files left out) are static, CoroutineWithData is no component: no
+    //  scene event calls them; GlobalScript8 is static state the map and city code read.
     public class Scripts2SceneTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)
@@ -504,7 +509,7 @@ namespace Tests
     //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70   (inactive
     //    at the end of its life; enemies that enter are slowed: ZedScriptTests)
     //  dotnet run --project host -- FIRST MAP Loot:EnemyLootMarker --frames 3   (its two markers, made from the HUD's circle prefab,
-    //    hidden while it has no ragdoll; showLootMarkers has no caller in the built code)
+    //    hidden while it has no ragdoll; showLootMarkers takes 2 arguments, so no scene event can call it)
     //  dotnet run --project host -- FIRST MAP MinimapController FPSDisplay --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
     //    with --key "Toggle FPS@30" they are gone)
     //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
@@ -512,7 +517,10 @@ namespace Tests
     //    (GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
     //  dotnet run --project host -- Enemy: Enemy/Flyer:FlyingEnemyMovement FlyingEnemyMovement.minFlightHeight=1 FlyingEnemyMovement.maxFlightHeight=3
     //    --frames 30   (it hovers at 2 over its start; the swoop needs the parent's AI to have a target player)
-    //  GoliathLeaperSacs.DetonateSacs, EnemyDirector.PickCreditsEnemy and GenerateCity.Main have no caller in the built code.
+    //  dotnet run --project host -- FIRST Leaper:Rigidbody+EnemyUnit+EnemyStats+EnemyBehaviour+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+GoliathLeaperSacs
+    //    Leaper/Sac1: Leaper/Sac2: GoliathLeaperSacs.goliathLeaperSac1=Sac1 GoliathLeaperSacs.goliathLeaperSac2=Sac2 --send Leaper.DetonateSacs@2 --frames 2
+    //    (GoliathLeaperSacs: blown to nothing, the sacs regrow: scale 0.4 and 0.2)
+    //  EnemyDirector.PickCreditsEnemy and GenerateCity.Main are static, so no scene event can call them.
     public class Scripts2EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()

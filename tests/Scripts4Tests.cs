@@ -16,7 +16,8 @@ namespace Tests
     //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 (the velocity isn't printed: the test reads it)
     //  Player_ClimbStairs (stair):      can't be shown from the host: the player must be named GameTags.PlayerName(), a readable accessor, not a pool one;
     //                                   closest: dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1
-    //  PlacementHelper:                 can't start from the host: nothing in the game's files calls Obstructed or its string helpers; the test calls them
+    //  PlacementHelper:                 nothing in the game's files calls Obstructed or its string helpers, nor can a scene event: Obstructed takes
+    //                                   a position and a radius, the helpers are static; the test calls them
     //  OutlinedLabel (outlined text):   static; the HUD draws its outlined texts with it (as ALRANOR_9a840181): the building prompt of
     //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
     //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (the registry isn't printed: the test reads it)
@@ -30,16 +31,22 @@ namespace Tests
     //                                   (no "Loading Game Data" on the screen, no level):
     //                                   WWW_ROOT=<folder with Bundles/bundle_3> dotnet run --project host -- Preloader Preloader.logoImage=logo
     //                                     --send Preloader.SendUrl=http://localhost/Bundles/@1 --send Preloader.SendVersion=3@1 --send Preloader.StartLoader@2 --frames 10
-    //  RadialMenu (damage number):      can't be shown from the host: CreateText comes only from the floating numbers of weapon hits
-    //                                   (ALRANOR_fe5e867a, ALRANOR_69d90255 through PoolManager.getDamageNumber); closest: dotnet run --project host -- RadialMenu --frames 60 (it hides itself)
+    //  RadialMenu (damage number):      CreateText comes from the floating numbers of weapon hits (ALRANOR_fe5e867a, ALRANOR_69d90255 through
+    //                                   PoolManager.getDamageNumber), or as a scene event would send it: dotnet run --project host -- RadialMenu
+    //                                     --send RadialMenu.CreateText@1 --frames 2 (screen: "0" five times, four outline copies and the text;
+    //                                   switched off by --frames 100; a sent text is no type number 0-3: the test passes 0)
     //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- bomb: spawn: PumpkinWitchBoss PumpkinWitchBoss.pumpkinBombPrefab=bomb PumpkinWitchBoss.pumpkinBombSpawnPoint=spawn --frames 152
     //                                   (four bomb copies land 6.5 out on the four sides)
     //  RiotShieldObjectScript (armour): hits come only from the weapons' hit code (RifleCommonFunctions, a piece of ALRANOR_715ab3c1): the test hits it;
     //                                   the shield's arms: see RiotZedArmAttachScript below
     //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled;
     //                                   the mass isn't printed and nothing grabs from the host: the test grabs and drops
-    //  PlayerScript (remote avatar):    can't start from the host: nothing in the game's files calls Initialize, which fetches the components
-    //                                   its server sync needs, and the sync reads per-player arrays only a server fills
+    //  PlayerScript (remote avatar):    nothing in the game's files calls Initialize, which fetches the components its server sync needs and
+    //                                   drops the character's sL/mL objects; sent as a scene event would:
+    //                                   dotnet run --project host -- SCENE Shadow: Glow: Avatar:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+PlayerScript Avatar/Scaler: Scaler/Foot:
+    //                                     ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Shadow ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mL=Glow --send Avatar.Initialize@1 --frames 3
+    //                                   (Shadow and Glow gone; without the --send they stay). The sync then logs errors each step: it reads
+    //                                   per-player arrays only a server fills
     //  listed copies, whose job runs in the built class: PenetrationHit and PlayerDetect (the weapon ALRANOR_715ab3c1's hit code), pilltwirlgotprojectile
     //  (the explosive ALRANOR_e86b9d29), PlayerBattleAction and PlayerDamage (the player damage routine A_f6a48e0f), PlayerCharacter, PlayerController
     //  and PlayerSelectScript (the player handler ALRANOR_d7e1592b), PlayerCharacter.3 (the weapon's fields), PlayerStateSync, RunProgress and
@@ -370,8 +377,8 @@ namespace Tests
 
     // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
     // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. It can't start from the host: nothing in the game's
-    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), so the test
-    // draws it as a scene script would.
+    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), and it is
+    // static, so no scene event can either; the test draws it as a scene script would.
     public class Scripts4OverlayTests
     {
         public class OverlayDrawer : MonoBehaviour
@@ -461,8 +468,8 @@ namespace Tests
     }
 
     // The HUD's status bars (src/PlayerHUD.cs, a piece of the HUD class ALRANOR_95e0ad9a): DrawStatusBars and
-    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them; the test
-    // draws them as a scene script would.
+    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them, and they
+    // are static, so no scene event can either; the test draws them as a scene script would.
     public class Scripts4StatusBarTests
     {
         public class BarsDrawer : MonoBehaviour
@@ -523,7 +530,8 @@ namespace Tests
     //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
     //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore,
     //      which no command can set: the test sets them; closest: dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript --frames 1
-    //  ProgressReporter (report text): can't start from the host: nothing in the game's files calls AddCount or GetReport
+    //  ProgressReporter (report text): can't start from the host: nothing in the game's files calls AddCount or GetReport; AddCount
+    //      is static and GetReport's text is its result, which a sent message drops
     //  RiotZedArmAttachScript:         dotnet run --project host -- shield:BoxCollider upperArm: forearm: ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript
     //        RiotShieldObjectScript.riotShieldGO=shield RiotShieldObjectScript.extraShieldGOs= RiotZedArmAttachScript.riotZedUpperArmTrans=upperArm
     //        RiotZedArmAttachScript.riotZedForearmTrans=forearm RiotZedArmAttachScript.riotShieldModelCollider=shield RiotZedArmAttachScript.upperArmPosition=0,1,0
@@ -720,7 +728,10 @@ namespace Tests
 
     // SceneTransitioner (src/SceneTransitioner.cs, a listed copy): its Respawn is the world builder's transition
     // routine (ALRANOR_f3196d23's w/aa, started by A_ae25152d), built with the steps that are the builder's own.
-    // It can't start from the host: nothing in the game's files calls A_ae25152d (nor ALRANOR_d3ab3dca's static that passes it on).
+    // GameStarter's start sequence starts it (MusicPlayer.SetupScene passes on x 0, z 0, angle 90), with the scene's player:
+    //  dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover Music:AudioSource+MusicPlayer Start:GameStarter
+    //    ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=5,0,5 --frames 10
+    //  (the player ends at (0.0, 0.1, 0.0); the turn then logs one error: this plain player has no handler)
     public class Scripts4TransitionTests
     {
         [Fact]
@@ -754,6 +765,7 @@ namespace Tests
     // PlayerDresser (the scene cache's cached_addDetail): the quality buttons of the options screen (_mainMenu, through
     // LabGraOpts.ApplyQualityLevel) call its shader clean-up. Not shown from the host: those buttons' captions are hidden
     // text, which --click can't name, and shaders aren't printed. The scene has it: dotnet run --project host -- --frames 1
+    // (--send ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f.Shaders_Clean_Outdated_Files@1 starts the clean-up, to no printed effect)
     public class Scripts4DresserTests
     {
         [Fact]

@@ -7,27 +7,34 @@ namespace Tests
 {
     // Part scripts5: each job as the host starts it.
     //  SE message:        dotnet run --project host -- SE --frames 1   (the screen shows the pooled message)
-    //  DPS meter:         dotnet run --project host -- SysanoDPSTest --frames 200   (shows DPS/iDPS/Total; AddDamage/AddHit have no caller in the game: zeros)
+    //  DPS meter:         dotnet run --project host -- SysanoDPSTest --frames 200   (shows DPS/iDPS/Total: zeros; no game code adds damage)
+    //                     fed as a scene event would: ... --send SysanoDPSTest.AddDamage=450@1 --send SysanoDPSTest.AddHit@1 --send SysanoDPSTest.AddHit@2   (iDPS: 150, Total: 0.67)
     //  snow plane:        dotnet run --project host -- SnowFallPlane SnowFallPlane.snowXPingPongRange=0.5 --frames 130   (falls below the limit, switches off)
     //  speed overlay:     dotnet run --project host -- SpeedDisplay --frames 60   (never switched on: the screen stays empty)
     //  slither crawl:     dotnet run --project host -- SlitherEnemy Bone0: Bone1: Bone2: Bone3: Bone4: Bone5: "SlitherEnemy.slitherBones=Bone0;Bone1;Bone2;Bone3;Bone4;Bone5" --frames 30
     //  slither leap/leech: the same with Target:Rigidbody Rigidbody.isKinematic=true Rigidbody.position=3,0,4 SlitherEnemy.slitherState=Leap SlitherEnemy.slitherLeapTarget=Target --frames 60
-    //  slither death:     the same as the crawl with SlitherEnemy.slitherState=Dead --frames 90   (StartLeap/Die have no caller; the state is set as a scene would)
+    //  slither death:     the same as the crawl with --send SlitherEnemy.Die@1 --frames 90   (body down to y 0.3, bones curled to z 90; StartLeap takes a
+    //                     Transform, so no scene event sends it: the leap's state is set as a scene would)
     //  season toggle:     dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: it switches off)
-    //  smoke:             dotnet run --project host -- SmokeEffect+ParticleSystem --frames 400   (stays on while its system plays; FireSmokeEmit/Play/Stop/Enumerator have no caller)
+    //  smoke:             dotnet run --project host -- SmokeEffect+ParticleSystem --frames 400   (stays on while its system plays)
+    //                     ... --send SmokeEffect.FireSmokeStop@100 --frames 450   (printed inactive once its particles die); with --send SmokeEffect.FireSmokeEmit=5@300
+    //                     it stays on; --send SmokeEffect.FireSmokeEnumerator=1.5@100 --frames 500 stops it 1.5 s later (inactive); FireSmokePlay restarts it
     //  status bar:        Core_StatusUI.updateStatusBar is called by CoreGUI_Base's refreshes, from the player's damage routine and the web page's
     //                     StartGame timers; the host reaches neither (see Scripts1Tests' status bars): the test calls it.
-    // Can't be started from the host, nothing in the game starts them (no engine message, no caller): ScriptSpawner's steps,
-    //  SkillsTooltip.tooltip_content_choice, StringPieces.JoinSix/JoinSeven, SecureEventRecord, the season switcher's ApplySeasonTextures
-    //  (the scene cache keeps it, nothing calls it), the HUD's UpdateObjectiveTexts and DrawUnitStatus (SimpleSmoothMouseLook.cs),
-    //  SlamChanging's ImpactEffects/TracerEffects, the numbered accessors of StringTable, Str and SpectatorGUI; SeasonalDecoration,
-    //  SpawnPool and SlitherState are data only. SteerTowardsEnemy steers a launched projectile, and only the weapon's fire
-    //  dispatch (A_71167a2f, no caller) launches one: SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
+    // Can't be started from the host, nothing in the game starts them: static, so no scene event can call them: ScriptSpawner's steps,
+    //  SkillsTooltip.tooltip_content_choice, StringPieces.JoinSix/JoinSeven, the HUD's UpdateObjectiveTexts and DrawUnitStatus
+    //  (SimpleSmoothMouseLook.cs), the numbered accessors of StringTable, Str and SpectatorGUI; SecureEventRecord is no MonoBehaviour;
+    //  SlamChanging's ImpactEffects/TracerEffects take 2 and 5 arguments. The season switcher's ApplySeasonTextures (the scene cache keeps it,
+    //  nothing calls it) runs when sent: ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.materials=m1
+    //  ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.defaultTextures=t1 --send ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.ApplySeasonTextures@1
+    //  (no error; materials aren't printed: the test checks them). SeasonalDecoration, SpawnPool and SlitherState are data only.
+    //  SteerTowardsEnemy steers a launched projectile, and only the weapon's fire dispatch (A_71167a2f: private, 15 arguments, no caller)
+    //  launches one (the launch ALRANOR_af5c3337 takes 16): SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
     //  shows the unlaunched projectile switching itself off. SecureStore is reached through the value protection from the player's
     //  countdowns (CameraCtrl) and the web page's StartGame timers; the player object errors without the registry slot the player spawner gives.
     // Listed copies run through their built copies: starterScript's GoLevel and StormGasGunScript's per-hit damage as the world builder's
     // cell load and the weapon's hit-scan shot (private, no caller: the tests run them); TeslaModulator as the weapon's aim assist
-    // (FireWithAimAssist, no caller: the test calls it); Sickle as the hit zone ALRANOR_5a361f0d (Core3Tests' host command);
+    // (FireWithAimAssist, 9 arguments, no caller: the test calls it); Sickle as the hit zone ALRANOR_5a361f0d (Core3Tests' host command);
     // SirenAI/SirenAttack/SpecialZombie/SirenScript as the siren ALRANOR_3ea3b5d0 (Core2Tests, Hashed4Tests); StairDoor as Player_ClimbStairs
     // (Scripts4Tests); Shoot and SubsceneChangeTrigger as GameUtility and the explosive's hit routine (ALRANOR_e86b9d29…Tests' host command).
     // StateManager is the field list of the part registry ALRANOR_118f53c9 (Hashed1Tests).

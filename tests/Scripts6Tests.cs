@@ -13,17 +13,18 @@ namespace Tests
     //  gift notification:  dotnet run --project host -- EventManager+VisualNotificationBehaviour MeshRenderer VisualNotificationBehaviour.visualEffectGO=MeshRenderer "EventManager.state=~914b~~914c~" --frames 2
     //                      (the effect object stays on; without the state it is switched off)
     //  scoreboard timer:   dotnet run --project host -- UnityScoreboardMove MeshRenderer UnityScoreboardMove.quad=MeshRenderer --frames 2   (both switch off once the
-    //                      timer is out; ResetTimer, which keeps them 10 s, has no caller in the game: the test calls it)
+    //                      timer is out); ResetTimer, which keeps them 10 s, as a scene event sends it: ... --send UnityScoreboardMove.ResetTimer@1 --frames 300
+    //                      (both still on; with --frames 610 both inactive)
     //  see-through fader:  dotnet run --project host -- Wall:MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=Wall BoxCollider.isTrigger=true
     //                        "Player#~8d67~~8d68~:Rigidbody+BoxCollider" --frames 30   (the tag is FadeStrings.SecondTag's pool text; the wall's colour is not printed)
-    //  bullet tracer:      can't be started from the host: Emit's callers are the weapon's tracer step (its fire dispatch A_71167a2f has no caller),
+    //  bullet tracer:      can't be started from the host: Emit takes 3 or 6 arguments; its callers are the weapon's tracer step (its fire dispatch A_71167a2f has no caller),
     //                      the bandit's aim (set up by the bandit event's Initialize, see Scripts1Tests) and the pool's set-up (a zero-length line, off at once)
-    //  text table:         can't be started from the host: GetText60_* have no caller (the named accessors are read by the weapon's reload, ALRANOR_715ab3c1Tests)
+    //  text table:         can't be started from the host: GetText60_* are static and have no caller (the named accessors are read by the weapon's reload, ALRANOR_715ab3c1Tests)
     // Listed copies run through their built copies: VomitingEnemy (vomit, scream), ZombieSolo and TheIt as the siren ALRANOR_3ea3b5d0
     // (Core2Tests, Hashed4Tests); ZombieManager as the roster ALRANOR_2fa4c685 (its tests); WorldEdgeHandler as the game state's
     // A_37266217 (object counts, called by the search spot) and A_999bd34b (edge travel, called each frame by the player's CameraCtrl,
     // whose player object the host can't build: see ALRANOR_4183a5d8…Tests); WorldController's move-to-area is the world builder's
-    // A_ae25152d, which only the game state's A_ae25152d calls, and that has no caller; VertexJitter as GameUtility;
+    // A_ae25152d (5 arguments), which only the game state's static A_ae25152d calls, and that has no caller; VertexJitter as GameUtility;
     // VerticalImplosionAbility as the explosive's fields. WaffetStorage is data only; ZombieOfficer: see ZombieOfficerTests.
     public partial class Scripts6Tests
     {
@@ -322,8 +323,16 @@ namespace Tests
     //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1)
     //  HUD progress bars:   the first scene's HUD calls DrawProgressBar each frame; it draws while the player searches a spot, as textures (not printed)
     //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2   (tags, groups and textures not printed)
-    // Can't be started from the host, nothing in the game calls them: Tracker.Track, ValueDriver.ApplyPrimary/ApplySecondary,
-    //  ZedScript.CheckSetup and ZombieController.SpawnZombie; the tests call them.
+    // Nothing in the game calls these; sent as a scene event would:
+    //  setup check:         dotnet run --project host -- ZedScript bone: ZedScript.torsoBone=bone ZedScript.LThighBone=bone ZedScript.RThighBone=bone ZedScript.LLegBone=bone
+    //                         ZedScript.RLegBone=bone ZedScript.LShoulderBone=bone ZedScript.RShoulderBone=bone ZedScript.LArmBone=bone ZedScript.RArmBone=bone
+    //                         ZedScript.HeadBone=bone ZedScript.renderBody=bone --send ZedScript.CheckSetup@1 --frames 1   (logs the setup message; without HeadBone nothing)
+    //  zombie spawn:        dotnet run --project host -- FIRST AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
+    //                         Rigidbody.position=100,0,100 walker:ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ZombieController ZombieController.zombieBloodTextures=
+    //                         ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=walker --send ZombieController.SpawnZombie=walk@2 --frames 3   (a walker(Clone) at y 0.3 on the ring 8 from the player)
+    //  stat values:         dotnet run --project host -- ValueDriver --send ValueDriver.ApplyPrimary=2.5@1 --send ValueDriver.ApplySecondary=8@1 --frames 2   (runs; its
+    //                         values and stat curve aren't printed: the test checks them)
+    // Tracker.Track is static, so no scene event can call it; the test calls it.
     public partial class Scripts6Tests
     {
         public class Scripts
@@ -469,7 +478,7 @@ namespace Tests
     //    Rigidbody.isKinematic=true Rigidbody.position=1,0,1.2 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true
     //    BuildingBarricades.entranceBoxes=door BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
     //  (key 1001, odd: the door stays; at 2,0,2 the key is even and the door is gone)
-    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive) has no caller: nothing starts it;
+    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive: 4 arguments) has no caller: nothing starts it;
     // the test calls it.
     public partial class Scripts6Tests
     {
@@ -546,8 +555,8 @@ namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
     // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Can't be started from the host:
-    // nothing in the game calls Pump, Shotgun or UpdateFlameTimer, and the weapon's fire dispatch A_71167a2f (the fire-mode
-    // choice and pooled projectiles of the copy Weapon.cs) has no caller either; the tests call them as that routine and
+    // nothing in the game calls Pump, Shotgun (private, 9 arguments) or UpdateFlameTimer (private), and the weapon's fire dispatch
+    // A_71167a2f (private, 15 arguments: the fire-mode choice and pooled projectiles of the copy Weapon.cs) has no caller either; the tests call them as that routine and
     // the frame would, on a player's weapon before enemies. The weapon itself (set-up and stat check of the copies
     // weaponSpawner.cs/WeaponStatReporter.cs: see ALRANOR_715ab3c1…Tests):
     //  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource --frames 5

@@ -18,8 +18,11 @@ namespace Tests
     // ALRANOR_95e0ad9a's tests). In the first scene the handler and its connection stand on their named objects, the area
     // table in its plainest form: dotnet run --project host -- --frames 30
     // The barricade room variables and other users' events come only from a game server: no game code sets room variables,
-    // so the stand-in server never sends them in a host run (the tests raise them). The pieces nothing calls (OnRoomJoin,
-    // checkIntegrity, TickUsers, ...; see the part's notes) can't be started from the host.
+    // so the stand-in server never sends them in a host run (the tests raise them). Of the pieces nothing calls (part core4's notes),
+    // the public ones with one simple argument are sent as a scene event would, to the object named SFSMultiplayer:
+    //   ... --send SFSMultiplayer.SaveFollowName=bob@20 --frames 30   (the chat window shows the follow prefix's pool text and "bob");
+    //   SaveGameName only stores, and OnSFSReconnectionTryFailed=3, InstanceClearPlayers and AddRecentPlayerKey=2 log an error on
+    //   never-filled slots. The private ones (OnRoomJoin, checkIntegrity, TickUsers, ...) no scene event can call.
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)

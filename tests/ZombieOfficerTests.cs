@@ -7,7 +7,7 @@ namespace Tests
     //  dotnet run --project host -- Marker: Player: Officer:ZombieOfficer+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ZedScript
     //    ZombieOfficer.targetObject=Marker ZombieOfficer.mainPlayer=Player --frames 30
     //  (the marker moves to a random spot up to 5 off the officer on x and z; the burn and the cold come from the hits' calls,
-    //  which the test makes)
+    //  setBurn and handleTemperature, which take 2 arguments, so no scene event can call them: the test makes them)
     public class ZombieOfficerTests
     {
         [Fact]

@@ -9,14 +9,10 @@ using UnityEngine;
 public partial class GameStarter
 {
     public string startupGDSetting;
-    public int startLap;
-    public int startCheckpoint;
-    public float raceStartTime;
 
     public GameStarter()
     {
         startupGDSetting = GameConfig.GetStartupGraphicsSetting();
-        raceStartTime = -1f;
     }
 
     public virtual void Start()
@@ -64,12 +60,9 @@ public partial class GameStarter
         GameSession.Reset();
     }
 
-    /// <summary>The race is under way from here (GameSession.isReady), from the given lap and checkpoint.</summary>
+    /// <summary>The race is under way from here (GameSession.isReady).</summary>
     public virtual void BeginRace(int lap, int checkpoint)
     {
-        startLap = lap;
-        startCheckpoint = checkpoint;
-        raceStartTime = Time.time;
         GameSession.isReady = true;
     }
 }

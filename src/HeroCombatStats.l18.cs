@@ -2,7 +2,8 @@ using System;
 using UnityEngine;
 
 // The fighter's own state the stat routine reads (its saved-stat key prefix, player slot, bandit flag, set-match seed),
-// the sibling components it hands the results to, and its start: the stats are built once when the fighter starts.
+// the sibling components it hands the results to, and its start: the stats are built once when the fighter starts
+// (RecalculateStats is private and nothing else calls it).
 public partial class HeroCombatStats : MonoBehaviour
 {
     public string heroId;

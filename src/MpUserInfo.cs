@@ -8,7 +8,7 @@ public partial class MpUserInfo : MonoBehaviour
 	public static string StripSpecialCharacters(object text)
 	{
 		StringBuilder kept = new StringBuilder();
-		foreach (char c in System.Convert.ToString(text) ?? string.Empty) if (char.IsLetterOrDigit(c) || c == ' ' || c == '_') kept.Append(c);
+		foreach (char c in System.Convert.ToString(text)) if (char.IsLetterOrDigit(c) || c == ' ' || c == '_') kept.Append(c);
 		return kept.ToString();
 	}
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 // The character's own state the stat routine NPC reads (its saved-stat key prefix, player slot, bandit flag, set-match
 // seed and its draw), the sibling components it hands the results to (those of HeroCombatStats, the same routine), and
-// its start: the stats are built once when the character starts.
+// its start: the stats are built once when the character starts (NPC is private and nothing else calls it).
 public partial class NPCFactory : MonoBehaviour
 {
     public string statPrefix;

@@ -49,6 +49,6 @@ public partial class PlayerAppearanceManifest
 	public static string GetEntry(Dictionary<string, string> appearanceData, string key)
 	{
 		string value;
-		return appearanceData != null && key != null && appearanceData.TryGetValue(key, out value) && value != null ? value : string.Empty;
+		return appearanceData.TryGetValue(key, out value) ? value : string.Empty;
 	}
 }

@@ -10,14 +10,14 @@ public partial class Serialized
 	/// <summary>All the text after the first '_'; "_" when the value has no '_' (then the caller takes the whole value).</summary>
 	public static string GetAfterAll(string value)
 	{
-		int at = value == null ? -1 : value.IndexOf('_');
+		int at = value.IndexOf('_');
 		return at < 0 ? "_" : value.Substring(at + 1);
 	}
 
 	/// <summary>The text before the first '_' (the colour); empty when the value has no '_'.</summary>
 	public static string GetBeforeFirst(string value)
 	{
-		int at = value == null ? -1 : value.IndexOf('_');
+		int at = value.IndexOf('_');
 		return at < 0 ? string.Empty : value.Substring(0, at);
 	}
 

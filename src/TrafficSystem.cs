@@ -9,7 +9,6 @@ public static partial class TrafficSystem
 {
 	public static int capacity;
 	public static List<GameObject> vehicles = new List<GameObject>();
-	public static int route;
 
 	public static void Reset()
 	{
@@ -29,7 +28,6 @@ public static partial class TrafficSystem
 	/// <summary>A count below 0 fills the capacity; each vehicle stands one unit further along the lane.</summary>
 	public static void Spawn(int count, int lane, int routeIndex)
 	{
-		route = routeIndex;
 		if (count < 0) count = capacity - vehicles.Count;
 		for (int i = 0; i < count; i++)
 		{

@@ -96,13 +96,13 @@ public partial class ZombieOfficer : MonoBehaviour
         cryoSpeedMulti = 1f;
     }
 
-    // The officer's parts are on its own object, as the enemy body's are.
+    // Nothing else sets enemyComponents (it is not serialized): the officer's parts are on its own object, as the enemy body's are.
     public virtual void Awake()
     {
         enemyComponents = GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
     }
 
-    // A spawned officer starts from its reset.
+    // The officer's start-up: InitializeOfficer is private and nothing in the class calls it, so a spawned officer starts from it here.
     public virtual void Start()
     {
         InitializeOfficer();

@@ -113,7 +113,6 @@ namespace DungeonFortressGems.Scripts
         /// </summary>
         public static void BeautifyBlip(int num, Vector3[] positions, int positionIndex, float heightOffset, bool keepRotation, bool show)
         {
-            if (num < 0 || num >= blips.Count || !blips[num]) return;
             Transform blip = blips[num].transform;
             if (positionIndex < 0)
                 for (int i = 0; i < positions.Length; i++)

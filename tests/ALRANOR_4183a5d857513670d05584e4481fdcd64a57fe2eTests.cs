@@ -13,8 +13,9 @@ namespace Tests
     //    frame while the level is loaded, but the crossing reads the map tables and position the world builder's loads store,
     //    and nothing starts those loads: the test sets them and calls it as CameraCtrl does, with the scene cache's player placed
     //    by the warp
-    //  sound volume (A_34903b4c): not shown from the host: its callers (weapon shots and reloads, the player's hurt sounds and
-    //    steps, blood and explosion effects) play only on a shot, a hit, a step or an effect's call, none of which a host run makes
+    //  sound volume (A_34903b4c): a blood effect's Emit (one bool, sent as a scene event would) sets its sound's volume by it; 15
+    //    from $PLAYER the volume is 0.175 (printed vol=0.18; with no player 0.30): dotnet run --project host -- $SCENE
+    //    Blood:BloodEffectEmitter+AudioSource+ParticleEmitter+MeshRenderer+Rigidbody Rigidbody.position=15,0,0 $PLAYER --send Blood.Emit=true@3 --frames 6
     //  anti-cheat checks: A_649e4ef4 has no caller; A_37266217 is called by the search spot, which nothing reachable switches on
     //  tallies (A_92bd2e7e / A_b34478bb): can't be started from the host: the weapons' hits call them and no shot starts
     //    (read by the state sync, SmartFoxHandlerTests)

@@ -19,8 +19,8 @@ namespace Tests
     //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
     //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
     //     BuildingController BuildingController.playerReady=1 --frames 3
-    // The barricade build and removal can't be shown from the host: the stock is kept under GameStrings keys in SafeValue and
-    // the use and barricade buttons are GameStrings names, readable accessors that no command can set or press; the tests do.
+    // The barricade build and removal can't be shown from the host: the stock is kept under GameStrings keys in SafeValue, which
+    // no command sets (the buttons can be pressed: --key GameStrings.BarricadeButton@N); the tests do.
     public class BuildingControllerTests
     {
         static Exit Scene(int stock, int used)

@@ -21,7 +21,7 @@ namespace Tests
     //    loads the error scene (printed under == level ==):
     //    export PLAYERPREFS_DIR=$(mktemp -d); dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 20000000 &
     //    sleep 30; dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 2
-    //  pulsing alpha (6c2d070a): dotnet run --project host -- MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90   (colours aren't printed)
+    //  pulsing alpha (6c2d070a): dotnet run --project host -- MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90   (the printed alpha pulses: 0.02 at frame 1, 0.50 at 30, 1.00 at 60, 0.52 at 90)
     //  line material (7690cbf9): dotnet run --project host -- LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 --frames 1
     //    (its materials list is prefab data and materials aren't printed: the test gives two and checks them)
     //  speed cap (4ee093a6):   dotnet run --project host -- Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --frames 2   (velocities aren't printed)

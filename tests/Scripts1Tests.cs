@@ -23,17 +23,17 @@ namespace Tests
     //                    (the idle wind sways the bone: rot x 0.7; the drag of a running player needs the player moved: the test moves it)
     //  hidden object:    dotnet run --project host -- CharacterEvents --frames 2 (the object ends inactive)
     //  collision sound:  dotnet run --project host -- AudioSource+BoxCollider+CollisionSound '#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider' --frames 10
-    //                    (a body touching from the start comes before the 0.1 s arming, and the host moves nothing: the test moves it; audio isn't printed)
+    //                    (a body touching from the start comes before the 0.1 s arming, and the host moves nothing: the test moves it; the source is printed stopped)
     //  barricade sounds: dotnet run --project host -- AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c --frames 1 (played by BuildingController's barricade build: BuildingControllerTests)
     //  box registry:     dotnet run --project host -- Boxes:BoxManager Boxes2:BoxManager BoxItem --frames 2 (the second manager removes itself);
     //                    with --send Boxes.ClearBoxes@2 the registered BoxItem is gone too
     //  error screen:     dotnet run --project host -- CE CE.overrideSceneText=Lost CE.overrideSceneAdditionalText=Retry --frames 1 (the screen shows the two texts; without them, its own)
     //  aim cone:         dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2 (src/ControlAccuracyCone.cs; the line renderer isn't printed)
-    //  entrance trigger: can't be shown from the host: the visitor must be named GameTags.AIRayCasterName(), a readable accessor, not a pool one;
+    //  entrance trigger: can't be shown from the host: what it publishes is GUI state the host doesn't print (the visitor can be named GameTags.AIRayCasterName);
     //                    closest: dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
     //  card slots:       dotnet run --project host -- Card --frames 1; AddCard, its job, takes 2 arguments, so no scene event can call it: the test calls it
     //  colour helpers:   no component: static helpers called by BaseEffects.colorFromString and the dye code (ALRANOR_9e99459e); the test calls them
-    //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the volume isn't printed: the test reads it)
+    //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the source's volume, printed, rises from 0 to the master volume: vol 1.02 after its last step)
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
     //  billboard:        dotnet run --project host -- SCENE Board:CameraFacingBillboard --frames 1 (Board turns to face the scene cache's camera: rot y 180)
@@ -56,7 +56,7 @@ namespace Tests
     //                    values are in several UI Texts (the host sets only the first of a class): the test builds them;
     //                    closest: dotnet run --project host -- CoreGUI_Base --frames 1
     //  bandit health:    can't start from the host: Initialize takes 7 arguments, so no scene event can call it; the test calls it and TakeDamage
-    //  player input:     can't be shown from the host: its axes and buttons are pool accessors and --key takes plain names; the test presses the accessors' names
+    //  player input:     can't be shown from the host: --key takes the accessors, but the player's Awake needs its prefab (children under hidden names, the roster slot); the test presses them
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)
     //  angle mover:      dotnet run --project host -- SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider'
@@ -65,7 +65,7 @@ namespace Tests
     //  options screen:   dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
     //                    (_mainMenu.cs, a piece of the HUD class: the screen lists its rows; test: ALRANOR_95e0ad9aTests)
     //  building prompts: BuildingController: the exit prompt shows on the HUD from the host (the command in BuildingControllerTests' header);
-    //                    its use and barricade buttons are GameStrings accessors, which the host can't press: the tests press them
+    //                    its use and barricade buttons can be pressed (--key GameStrings.UseButton@N), but the stock is in SafeValue under GameStrings keys, which no command sets: the tests do
     //  no job of their own: bot, cac, CarSpeed (placeholders), CodeTask (a data class), Cookbook2 (string accessors), BuildingAccess (the list the world builder reads: Scripts6Tests)
     //  listed copies, whose job runs in the built class: _LevelManager (world builder ALRANOR_f3196d23's level load ad), AnimalSoundAI and AttackNew (the siren
     //  ALRANOR_3ea3b5d0's attack ef/eg), AttackHitbox.2 (ALRANOR_5d489bed), Barricade_Spawner (ALRANOR_4183a5d8.5), BombExplosion (ALRANOR_e86b9d29),

@@ -11,7 +11,8 @@ namespace Tests
     //          ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover
     //  READY   the level-ready flag, which no built code raises: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
     //          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
-    // The host prints no sound, material, light or value: jobs whose only effect is one of those run but show nothing.
+    // The host prints a source's volume and play state, lights and renderers' colours, but no clip, material or other value:
+    // jobs whose only effect is one of those run but show nothing.
     // Small scene components, started by the engine's messages as a scene would start them:
     //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; its blocker
     //    check needs TagStrings' blocking tag, and the host names tags by the strings class ALRANOR_f7129779 only)
@@ -274,7 +275,7 @@ namespace Tests
     //  dotnet run --project host -- FIRST PLAYER READY Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 --frames 180
     //    (DistChecker: the level piece registers with the scene's checker once the level is ready; 60 away it goes inactive)
     //  dotnet run --project host -- FIRST PLAYER Sound:AudioSource+DistanceAudio+Rigidbody Rigidbody.position=25,0,0 --frames 120
-    //    (DistanceAudio: the volume fades to 0.21 at 25 from the player; volumes aren't printed)
+    //    (DistanceAudio: the printed volume fades to 0.21 at 25 from the player)
     //  dotnet run --project host -- FIRST PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
     //    DFEnemyVoice.footstepSoundGO=Foot DFEnemyVoice.voiceSoundGO=Voice --frames 600   (DFEnemyVoice: the orbiting guard walks and
     //    steps; its clips are the manifest's assets, so the sources stay stopped). A reaction line, sent as a scene event:

@@ -14,7 +14,7 @@ namespace Tests
     // state, names objects only by pool accessors and presses only plainly named keys: where a job needs one of these, the
     // command starts it and the test reads or sets it.
     //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 (the velocity isn't printed: the test reads it)
-    //  Player_ClimbStairs (stair):      can't be shown from the host: the player must be named GameTags.PlayerName(), a readable accessor, not a pool one;
+    //  Player_ClimbStairs (stair):      can't be shown from the host: the claim needs PlayerState.GoDirection, which no file sets, and the stair state isn't printed;
     //                                   closest: dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1
     //  PlacementHelper:                 nothing in the game's files calls Obstructed or its string helpers, nor can a scene event: Obstructed takes
     //                                   a position and a radius, the helpers are static; the test calls them
@@ -25,7 +25,7 @@ namespace Tests
     //  PlacementCollisionCheck:         dotnet run --project host -- placed: placed/probe:BoxCollider+Rigidbody+PlacementCollisionCheck PlacementCollisionCheck.isActive=1
     //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
     //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
-    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer --frames 1 (no textures can be given from the host: it switches itself off; the test gives them)
+    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer "RandomMaterial.randomTextureArray=a;b" MeshRenderer.material=m --frames 1 (textures aren't printed: the test reads the pick)
     //  Preloader (web bootstrap):       the web player's first scene; the page's SendUrl/SendVersion/StartLoader messages, with the
     //                                   bundle under WWW_ROOT, end at the caching licence, which always refuses: nothing is loaded
     //                                   (no "Loading Game Data" on the screen, no level):
@@ -796,7 +796,7 @@ namespace Tests
     // PlayerCyberGuyLookState1 (a listed copy): its walk/run step is the movement component ALRANOR_3ee1b133's A_0f0f69a6,
     // which the player's input (CameraCtrl) and the synced remote players call each physics step. Not shown from the host:
     // the input's axes are hidden names --key can't press, and the remote players' steps come from the server's arrays.
-    //   closest: dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1
+    //   closest: dotnet run --project host -- ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+Rigidbody --frames 1 (Awake logs a NullReferenceException: no player prefab's sound children)
     public class Scripts4MovementTests
     {
         [Fact]

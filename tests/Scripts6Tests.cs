@@ -7,7 +7,7 @@ namespace Tests
 {
     // Part scripts6. Each job as a scene starts it (the host prints log, screen, level and objects; where a job's effect is a
     // colour, a light or a stored value it isn't in that print, and the test checks it):
-    //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1   (light colour not printed)
+    //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1   (the light takes the renderer's dye colour: printed RGBA(0,0,0,0), no dye being set; white without TestScript)
     //  windmill sway:      dotnet run --project host -- PlanetSpawn+LevelManager windmill_sway "PlanetSpawn.SpawnedPlanet=~914f~~9150~" LevelManager.Difficulty=2 --frames 30
     //                      (the desert planet's hidden name is pool entries 37199-37200 joined; any other planet or difficulty 0/1 keeps it still)
     //  gift notification:  dotnet run --project host -- EventManager+VisualNotificationBehaviour MeshRenderer VisualNotificationBehaviour.visualEffectGO=MeshRenderer "EventManager.state=~914b~~914c~" --frames 2
@@ -162,7 +162,7 @@ namespace Tests
     // frame-rate auto-adjust, passes on the current time of day and weather). Fog, sun, ambient light and sound and the
     // descriptions are not in the host's print, so the tests call SetConditions as those callers do, with the scene cache's
     // objects given: sun light, camera audio source, music object, world builder (its ambient clips) and HUD.
-    // Window lights indoors (graphics level 2 or more; the light is not in the host's print):
+    // Window lights indoors (graphics level 2 or more; runs, but the light prints unchanged: its targets come from the weather's SetConditions, static):
     //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light --frames 1
     public partial class Scripts6Tests
     {

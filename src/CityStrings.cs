@@ -1,27 +1,16 @@
 using UnityEngine;
 
 /// <summary>
-/// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// Readable names of the city's block categories: each is the hidden text the world builder
+/// looks for in a block key to pick the manifest's table of that category (suburban, urban,
+/// industrial, office, retail blocks).
 /// </summary>
 [System.Serializable]
 public partial class CityStrings : MonoBehaviour
 {
-	const int First = 36185;
-	static string[] texts = new string[5];
-
-	/// <summary>
-	/// Builds named text i once, on first use, by joining the two pool fragments kept for it
-	/// (no other accessor reads them), and returns the stored copy afterwards.
-	/// </summary>
-	static string Text(int i)
-	{
-		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
-	}
-
-	public static string Industrial() { return Text(0); }
-	public static string Office() { return Text(1); }
-	public static string Retail() { return Text(2); }
-	public static string Suburban() { return Text(3); }
-	public static string Urban() { return Text(4); }
+	public static string Industrial() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b94a71e9fbc2ed8098322fccc508ee54e7687d6df(); }
+	public static string Office() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6fd17ea380825758c98b8f9e965d71fe368994f4f(); }
+	public static string Retail() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_297b58c03b5667b11939340d3a582bad3f419a7ef(); }
+	public static string Suburban() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06a25ebf7052848e1fca8c092bf001fb74ed4207f(); }
+	public static string Urban() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2f230267afcb05b673142478c9a27f17a1455ee1f(); }
 }

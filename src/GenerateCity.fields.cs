@@ -8,7 +8,7 @@ public partial class GenerateCity
     /// <summary>The parcel's label: " " while empty, then "CBD 1" to "CBD 4" by the number of blocks placed.</summary>
     public static string[,] buildingType = new string[61, 57];
     /// <summary>The block placed in each of a parcel's four slots.</summary>
-    public static string[,,,] parcelBlocks = new string[61, 57, 2, 2];
+    public static string[,,,] parcelBlocks { get { return ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa; } }
     /// <summary>The paving rotation of a parcel (270 or 0).</summary>
     public static int[,] paved = new int[61, 57];
 

@@ -52,7 +52,10 @@ namespace UnityEngine
             answered = true;
             string root = Environment.GetEnvironmentVariable("WWW_ROOT");
             if (string.IsNullOrEmpty(root)) { failure = "Couldn't resolve host (WWW_ROOT is not set)"; return; }
-            string path = Uri.TryCreate(address, UriKind.Absolute, out Uri uri) ? Uri.UnescapeDataString(uri.AbsolutePath) : address.Split('?')[0];
+            // The path follows the URL's host; an address with no scheme is a path itself.
+            string path = address.Split('?')[0];
+            int scheme = path.IndexOf("://", StringComparison.Ordinal);
+            if (scheme >= 0) { int slash = path.IndexOf('/', scheme + 3); path = Uri.UnescapeDataString(slash < 0 ? "" : path.Substring(slash)); }
             string file = Path.Combine(root, path.TrimStart('/'));
             if (File.Exists(file)) data = File.ReadAllBytes(file);
             else failure = "404 Not Found";

@@ -25,7 +25,7 @@ internal static class Program
             if (a == "--frames") frames = int.Parse(args[++i]);
             else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(ObjectName(what), at); }
             else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(ObjectName(what), at); }
-            else if (a == "--send") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<string>()).Add(what); }
+            else if (a == "--send" || a == "--call") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<string>()).Add(a == "--call" ? "()" + what : what); }
             else if (a == "--mouse")
             {
                 var (what, at) = Split(args[++i]);
@@ -69,19 +69,21 @@ internal static class Program
             int eq = f.IndexOf('='), dot = f.LastIndexOf('.', eq);
             string cls = f.Substring(0, dot), member = f.Substring(dot + 1, eq - dot - 1);
             Component target = scripts.FirstOrDefault(c => c.GetType().Name == cls);
-            if (target == null)
+            FieldInfo shared = target == null ? GameType(cls)?.GetField(member, BindingFlags.Public | BindingFlags.Static) : null;
+            if (shared != null) shared.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), shared.FieldType));
+            else if (target == null)
             {
                 Console.Error.WriteLine("error: no script named " + cls + " was started");
                 return 2;
             }
-            Driver.SetField(target, member, string.Join(";", f.Substring(eq + 1).Split(';').Select(ObjectName)));
+            else Driver.SetField(target, member, string.Join(";", f.Substring(eq + 1).Split(';').Select(ObjectName)));
         }
         foreach (GameObject go in objects) go.SetActive(true);
 
         // The web page's messages (SendMessage from the page) reach their objects between frames: before the frame they name.
         for (int f = 1; f <= frames && !Driver.HasQuit; f++)
         {
-            if (sends.TryGetValue(f, out List<string> due)) foreach (string message in due) SendFromPage(message);
+            if (sends.TryGetValue(f, out List<string> due)) foreach (string message in due) if (message.StartsWith("()")) Call(message.Substring(2)); else SendFromPage(message);
             Driver.Run(1);
         }
 
@@ -149,6 +151,32 @@ internal static class Program
         GameObject go = GameObject.Find(ObjectName(target.Substring(0, dot)));
         if (go == null) Debug.LogError("SendMessage: object " + target.Substring(0, dot) + " not found");
         else go.SendMessage(target.Substring(dot + 1), eq < 0 ? null : ObjectName(message.Substring(eq + 1)));
+    }
+
+    private static Type GameType(string name)
+    {
+        return typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name);
+    }
+
+    // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
+    // object holding that script; args (`;` between them) are read as fields' values are. A coroutine it returns is started on
+    // that object; any other result is logged.
+    private static void Call(string call)
+    {
+        int eq = call.IndexOf('=');
+        string target = eq < 0 ? call : call.Substring(0, eq);
+        string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(ObjectName).ToArray();
+        int dot = target.LastIndexOf('.');
+        Type type = GameType(target.Substring(0, dot)) ?? Driver.FindScript(target.Substring(0, dot));
+        MethodInfo method = type?.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance)
+            .FirstOrDefault(m => m.Name == target.Substring(dot + 1) && m.GetParameters().Length == args.Length);
+        if (method == null) { Debug.LogError("call: no method " + target + " with " + args.Length + " arguments"); return; }
+        UnityEngine.Object self = method.IsStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
+        object result;
+        try { result = method.Invoke(self, method.GetParameters().Select((p, i) => Driver.Parse(args[i], p.ParameterType)).ToArray()); }
+        catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
+        if (result is System.Collections.IEnumerator routine && self is MonoBehaviour mb) mb.StartCoroutine(routine);
+        else if (method.ReturnType != typeof(void)) Debug.Log("call " + target + ": " + result);
     }
 
     private static (string, int) Split(string arg)

@@ -88,7 +88,7 @@ namespace UnityEngine
             object v = Parse(value, type);
             if (f != null) f.SetValue(target, v); else p.SetValue(target, v);
         }
-        static object Parse(string s, Type type)
+        public static object Parse(string s, Type type)
         {
             CultureInfo inv = CultureInfo.InvariantCulture;
             if (type == typeof(string) || type == typeof(object)) return s;

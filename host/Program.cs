@@ -159,24 +159,31 @@ internal static class Program
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
-    // object holding that script; args (`;` between them) are read as fields' values are. A coroutine it returns is started on
-    // that object; any other result is logged.
+    // object holding that script; args (`;` between them) are read as fields' values are, an untyped one as a number where it is
+    // one. A coroutine it returns is started on that object; any other result is logged. A field or property is logged likewise.
     private static void Call(string call)
     {
         int eq = call.IndexOf('=');
-        string target = eq < 0 ? call : call.Substring(0, eq);
+        string target = eq < 0 ? call : call.Substring(0, eq), name = target.Substring(target.LastIndexOf('.') + 1);
         string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(ObjectName).ToArray();
-        int dot = target.LastIndexOf('.');
-        Type type = GameType(target.Substring(0, dot)) ?? Driver.FindScript(target.Substring(0, dot));
-        MethodInfo method = type?.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance)
-            .FirstOrDefault(m => m.Name == target.Substring(dot + 1) && m.GetParameters().Length == args.Length);
-        if (method == null) { Debug.LogError("call: no method " + target + " with " + args.Length + " arguments"); return; }
-        UnityEngine.Object self = method.IsStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
+        Type type = GameType(target.Substring(0, target.LastIndexOf('.'))) ?? Driver.FindScript(target.Substring(0, target.LastIndexOf('.')));
+        const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+        MethodInfo method = type?.GetMethods(all).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+        MemberInfo value = method == null && args.Length == 0 ? (MemberInfo)type?.GetField(name, all) ?? type?.GetProperty(name, all) : null;
+        if (method == null && value == null) { Debug.LogError("call: no method " + target + " with " + args.Length + " arguments"); return; }
+        bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
+        UnityEngine.Object self = isStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
         object result;
-        try { result = method.Invoke(self, method.GetParameters().Select((p, i) => Driver.Parse(args[i], p.ParameterType)).ToArray()); }
+        try
+        {
+            result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self)
+                : method.Invoke(self, method.GetParameters().Select((p, i) => p.ParameterType != typeof(object) ? Driver.Parse(args[i], p.ParameterType)
+                    : int.TryParse(args[i], out int n) ? n : float.TryParse(args[i], NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x : (object)args[i]).ToArray());
+        }
         catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
         if (result is System.Collections.IEnumerator routine && self is MonoBehaviour mb) mb.StartCoroutine(routine);
-        else if (method.ReturnType != typeof(void)) Debug.Log("call " + target + ": " + result);
+        else if (method?.ReturnType != typeof(void))
+            Debug.Log("call " + target + ": " + (result is System.Collections.IEnumerable items && !(result is string) ? string.Join(",", items.Cast<object>()) : result));
     }
 
     private static (string, int) Split(string arg)

@@ -5,8 +5,11 @@ using Xunit;
 namespace Tests
 {
     // DungeonController spawns blip groups, checks blocked spots and resets the dungeon's blips. All of it is static and
-    // nothing in the game calls it (the class has no engine message), so no host command starts it (`dotnet run --project
-    // host -- DungeonFortressGems.Scripts.DungeonController --frames 1` only creates it); the tests call it as a dungeon would.
+    // nothing in the game calls it (the class has no engine message). The blocked-spot check from the host:
+    //   dotnet run --project host -- Blip:BoxCollider --call 'DungeonFortressGems.Scripts.DungeonController.IsPositionOccupied=0,0,0;2@2'
+    //     --call 'DungeonFortressGems.Scripts.DungeonController.IsPositionOccupied=10,0,0;2@2' --frames 2   (call …: 1, then 0)
+    // The spawn can't be called from the host: its rotation argument is a Quaternion, which a host line can't give; the reset
+    // (--call …ResetDungeon) runs but its counts aren't printed. The tests call them as a dungeon would.
     public class DungeonControllerTests
     {
         static void Fresh()

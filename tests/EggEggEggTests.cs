@@ -6,8 +6,11 @@ using Xunit;
 namespace Tests
 {
     // EggEggEgg brings a multiplayer character slot into play. Its only entry, the static RequestNextStat(index), has no
-    // caller in the game and the class has no engine message, so no host command starts it (`dotnet run --project host --
-    // EggEggEgg --frames 1` only creates it); the test calls the entry as a spawner would.
+    // caller in the game; the host starts it (first scene FIRST, host/Program.cs Bootstrap, on the command line):
+    //   dotnet run --project host -- FIRST Local:PlayerScript+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+    //     EggEggEgg.character=Local --call EggEggEgg.RequestNextStat=0@2 --frames 5
+    // but what it sets (the slot's flags, equipment, icons) isn't printed and the slot's movement needs the player's prefab
+    // (its Awake logs a NullReferenceException); the test builds the slots and reads them.
     public class EggEggEggTests
     {
         [Fact]

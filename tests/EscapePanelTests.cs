@@ -6,8 +6,11 @@ using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 
 namespace Tests
 {
-    // EscapePanel (scripts2), the readable twin of the web-data helper ALRANOR_80e9f7ca. Nothing in the game calls it, and its Claim
-    // and Sync are static, so no scene event can; its twin's claim and sync go out from the first scene (dotnet run --project host -- --frames 120).
+    // EscapePanel (scripts2), the readable twin of the web-data helper ALRANOR_80e9f7ca. Nothing in the game calls its static Claim
+    // and Sync; from the host, with the main loop started by the page's StartGame, the queued claim goes out and, with no WWW_ROOT,
+    // the log shows "Couldn't resolve host (WWW_ROOT is not set)" as it retries (none without the call; Sync@2 the same):
+    //   dotnet run --project host -- FIRST --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call EscapePanel.Claim=5@2 --frames 200
+    //   (FIRST: the first scene, host/Program.cs Bootstrap, on the command line)
     // Claim and Sync queue a request (the account fields first) for the main loop to pump; the claim answer stores the
     // keys it does not read, grants the amount to the claim's target and shows its message.
     public class EscapePanelTests

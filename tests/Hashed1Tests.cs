@@ -9,47 +9,43 @@ using Guard = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 namespace Tests
 {
-    // Part hashed1 (issue 19). Each job and the host command that starts it; <first scene> stands for the arguments of
-    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
-    //  dye follower (04820efa):  dotnet run --project host -- Renderer MeshRenderer+ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d.dyeParentRenderer=Renderer --frames 1
-    //                            (Awake/Start share the material; materials are not among what the host prints: the test checks it)
-    //  timed switch-off (12876488): dotnet run --project host -- ALRANOR_12876488c13d96f05c898d88432f782132fc5a16 --frames 61   (printed inactive;
-    //                            with ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true it is gone)
-    //  helmet registry (118f53c9): dotnet run --project host -- MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=MeshRenderer --frames 1
-    //                            (Main fills it at start; no file calls its GetObjectVar — CloneCharacter reads ALRANOR_e41a5a10's — so nothing prints it)
-    //  text helpers (0e59399f):  can't run from the host: static, so no scene event can call them, and nothing does (the game's callers join
-    //                            through the string table's own helpers).
-    //  penetrating shot (118c8eeb): can't run from the host: its message ALRANOR_fbfa8d57 takes 12 arguments, and no built file sends it.
-    //  player copy (27474b92, the fields and .2's jobs of the player handler ALRANOR_d7e1592b; .cs is left out):
-    //    flashlights: dotnet run --project host -- ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody Light Camera AudioSource LabGraOpts
-    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Light ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mFL=Camera
-    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.fFL=AudioSource LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
-    //    saved options: nothing calls the loader ALRANOR_bfa4bd4b; sent as a scene event would, it runs: the flashlights' command with
-    //      --send ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@1 (no error; no slot is
-    //      saved in a host run, so it loads nothing, and the options aren't printed: the test gives a slot and checks them).
-    //    PvP status, leaving the registry: can't run from the host: set by CameraCtrl's physics step on the spawned player, whose prefab
-    //      (child Scaler/Foot, model and movement parts) the host can't build; OnDestroy of that spawned player.
-    //  world manager (2f8b6486, a copy of the world builder ALRANOR_f3196d23; all its pieces are left out), each can't run from the host:
-    //    move-to-area start: its only caller, the global state's static ALRANOR_ae25152d (d3ab3dca.3, 5 arguments), is called by nothing;
-    //    cell load with its 2x2 blocks, event boxes, area fill: started by the cell load ALRANOR_6185e204 (private, called by nothing)
-    //      or the interior stream WorldStreamer.StreamInterior (4 arguments, called by nothing);
-    //    player placement at exits/entrances/spawn points: by the after-load routines, which those loads start;
-    //    interior materials: OnLevelWasLoaded of the builder, which a level load drops with the first scene; materials aren't printed.
-    //  target lock (301770e3.cs / 4c3c3878, pieces of the siren ALRANOR_3ea3b5d0):
-    //    dotnet run --project host -- <first scene> "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody" "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody"
-    //      SphereCollider.isTrigger=true ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 --frames 60
-    //      (runs; the lock is a protected field, not printed)
-    //  utility copies (301770e3, 4c3c3878): can't run from the host: static (the 301770e3 column helpers private), and nothing calls them
-    //                            (callers use ALRANOR_a9174991's).
-    //  attack shell (301770e3.2): no body, nothing to run.
-    //  scenery grid sort (3dda3fd7): dotnet run --project host -- <first scene> "sorter:ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer" --frames 3
-    //                            (prints the 21x21 cells, the sorter moved under cell 0_0)
-    //  anti-tamper (3ea95252): the baseline: dotnet run --project host -- --frames 1 (the first scene holds it); its check can't run from the
-    //                            host: the session's delayed check (ALRANOR_6c5a03e8) waits for GameSession.isReady, which the page's StartGame
-    //                            sets (<first scene> GameStarter --send GameStarter.StartGame@2 gets there), and for the scene cache's
-    //                            sessionState 1, which no file sets.
-    //  vomit spray (4c3c3878, the siren's VomitAttack): can't run from the host: the siren attacks a locked player chosen by its movement,
-    //                            and the player prefab's parts (child Scaler/Foot, model, status) can't be built by the host.
+    // Part hashed1 (issue 19). Each job and the host command that starts it (dotnet run --project host -- …). FIRST = the
+    // entries of host/Program.cs Bootstrap given on the command line; PLAYER as in Scripts2Tests' header.
+    //  dye follower (04820efa): Renderer:MeshRenderer Child:MeshRenderer+ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d
+    //    ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d.dyeParentRenderer=Renderer Dyer:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87+Rigidbody+BoxCollider
+    //    --call "ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87.ALRANOR_ce8d98a19be86733b74b68e6abca0f6e0b7da455=Renderer;1,0,0@2" --frames 2
+    //    (the game's dye routine colours only Renderer; Child, not its child, is printed red too: it shares the material)
+    //  timed switch-off (12876488): ALRANOR_12876488c13d96f05c898d88432f782132fc5a16 --frames 61   (printed inactive; with
+    //    ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true it is gone)
+    //  helmet registry (118f53c9): Helmet:MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=Helmet
+    //    --call ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.GetObjectVar=female_MegaHelmet@2 --frames 2   (logs "…GetObjectVar: Helmet";
+    //    an unset name logs an empty result)
+    //  text helpers (0e59399f): --call ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19=helmet@1
+    //    --call "ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0=1;2;3;4;5@1"   (logs Helmet, 12345)
+    //  penetrating shot (118c8eeb): can't run from the host: its 12 parameters are all object, which --call fills with text, and its
+    //    (Vector3) casts then throw (InvalidCastException logged); the test passes it the weapon's values.
+    //  player handler pieces (27474b92.2, built in ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163; .cs is left out), H = that class:
+    //    flashlights: H+Rigidbody Light Camera AudioSource LabGraOpts H.wDbg=true H.sL=Light H.mFL=Camera H.fFL=AudioSource
+    //      LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
+    //    PvP status: the flashlights' objects and H.wDbg/sL/mFL/fFL, then --call H.ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab=1@2
+    //      --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@3 --frames 3   (the aggressor check logs False before, True after)
+    //    saved options: --call H.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@3 runs, but it always stops at "no slot": the slot
+    //      table ALRANOR_9e99459e.ALRANOR_51d61950 is filled by no file (grep), and no host value fills a dictionary; the test fills it.
+    //    leaving the registry: the roster's spawn fills it; the registry is printed nowhere (the test checks OnDestroy).
+    //  world manager (2f8b6486): all pieces are copies of the world builder ALRANOR_f3196d23 (left out): its jobs are that class's.
+    //  target lock (301770e3.cs, a piece of the siren ALRANOR_3ea3b5d0): FIRST "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody"
+    //    "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody" SphereCollider.isTrigger=true
+    //    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 --frames 60
+    //    runs, but the lock is a protected field read only by the attacks, which need the player prefab's parts: the test checks it.
+    //  utility copies (301770e3.cs = 4c3c3878.cs, left out): --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=7@1"
+    //    --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
+    //    --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12.5@1   (logs 3, True)
+    //  attack shell (301770e3.2), vomit spray (4c3c3878.2/.3): copies of the siren's routines (left out): Core2Tests.
+    //  scenery grid sort (3dda3fd7): FIRST "sorter:ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer" --frames 3
+    //    (prints the 21x21 cells, the sorter moved under cell 0_0)
+    //  anti-tamper (3ea95252): ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 --call "ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95.RunCheck=0;0;0@3"
+    //    --call ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95.BuildNewAssemblyReport@3 --frames 3   (logs the base64 report of an
+    //    assembly loaded after Start's baseline, System.Threading)
     public class Hashed1Tests
     {
         [Fact]

@@ -15,49 +15,45 @@ using System.Collections.Generic;
 
 namespace Tests
 {
-    // Part hashed2 (issue 20). Each job and the host command that starts it; <first scene> stands for the arguments of
-    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
+    // Part hashed2 (issue 20). Each job and the host command that starts it (dotnet run --project host -- …); FIRST = the
+    // entries of host/Program.cs Bootstrap given on the command line.
     //  one-running-copy lock (83196110): the first copy holds the lock file, a second one started meanwhile logs the warning and
     //    loads the error scene (printed under == level ==):
     //    export PLAYERPREFS_DIR=$(mktemp -d); dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 20000000 &
     //    sleep 30; dotnet run --project host -- ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4 --frames 2
-    //  pulsing alpha (6c2d070a): dotnet run --project host -- MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90   (the printed alpha pulses: 0.02 at frame 1, 0.50 at 30, 1.00 at 60, 0.52 at 90)
-    //  line material (7690cbf9): dotnet run --project host -- LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 --frames 1
-    //    (its materials list is prefab data and materials aren't printed: the test gives two and checks them)
-    //  speed cap (4ee093a6):   dotnet run --project host -- Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --frames 2   (velocities aren't printed)
-    //  per-step flag reset (8836414a): dotnet run --project host -- <first scene> siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
-    //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren --frames 2   (the flag isn't printed)
-    //  enemy bomb (552704fe):  dotnet run --project host -- ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2+SphereCollider+AudioSource ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.explosionDamage=25
-    //    ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.doHitTimes=3 --frames 200   (the hit window opened by hand; the bomb is gone 3 s after it);
-    //    its fuse can't run from the host: ALRANOR_e3aa1ed9 takes 2 arguments, and nothing calls it.
-    //  enemy rocket (7946d1b7): dotnet run --project host -- ALRANOR_7946d1b7125148382675317434463519aff2ef1c+SphereCollider ALRANOR_7946d1b7125148382675317434463519aff2ef1c.explosionDamage=30
+    //  pulsing alpha (6c2d070a): MeshRenderer+ALRANOR_6c2d070abc18ade7d06f5dfb644896316a9826c0 --frames 90   (printed alpha 0.02 at frame 1, 0.50 at 30, 1.00 at 60, 0.52 at 90)
+    //  enemy bomb (552704fe): Bomb:ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2+SphereCollider+AudioSource AudioSource.clip=boom
+    //    ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.explosionDamage=25 --call "ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.ALRANOR_e3aa1ed956b16f93efd5fb81694593846277c3ea=0;0@2"
+    //    --frames 250   (the fuse sets the sound's volume, 0.30 printed at --frames 60, opens the hit window; the bomb is gone 3 s later;
+    //    its explode message has no receiver: the effect is prefab data)
+    //  seeded-table copies (552704fe, 8836414a; the 5d489bed/69891152.3 copies are left out, built as GameUtility):
+    //    --call ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=7@1
+    //    --call "ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
+    //    --call ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.IsNumeric=4.5@1 --call GameUtility.IsNumeric=abc@1   (logs 3, True, False)
+    //  enemy rocket (7946d1b7): ALRANOR_7946d1b7125148382675317434463519aff2ef1c+SphereCollider ALRANOR_7946d1b7125148382675317434463519aff2ef1c.explosionDamage=30
     //    ALRANOR_7946d1b7125148382675317434463519aff2ef1c.doHitTimes=3 --frames 200   (gone 3 s after its hit; the players it slows are spawned
     //    players whose prefab parts the host can't build: the test wires them)
-    //  combat tag (6c5a03e8):  dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --frames 60   (the session script idles);
-    //    in the game the tag comes from CameraCtrl on the spawned player (prefab parts the host can't build) and no file calls
-    //    CollectCombatObjects or GrantCombatImmunity; sent as scene events, the props named by GameStrings are gathered and hidden:
-    //    dotnet run --project host -- ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e GameStrings.CombatHiddenObjectName: GameStrings.CombatHiddenOtherObjectName:
-    //      --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.CollectCombatObjects@1 --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.TagCombat=false@2 --frames 60
-    //      (both props printed inactive; with --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.GrantCombatImmunity@30 both are back on). The countdowns run only
-    //      once GameSession.isReady is set (the page's StartGame, see Hashed1Tests' anti-tamper): the test sets it.
-    //  texture merger (62e4f7ed): dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2
-    //    (its Awake blends the blood overlays into the skins; the textures are prefab data and aren't printed: the test gives them)
-    //  portrait renderer (62e4f7ed): can't run from the host: no file calls its set-up ALRANOR_cde3d4a5 (static) or its render routines
-    //    (they take lists of materials).
-    //  object pools (69d90255): dotnet run --project host -- <first scene> Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
+    //  combat tag (6c5a03e8): ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e GameStrings.CombatHiddenObjectName: GameStrings.CombatHiddenOtherObjectName:
+    //    --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.CollectCombatObjects@1 --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.TagCombat=false@2 --frames 60
+    //    (both props printed inactive; with --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.GrantCombatImmunity@30 both are back on).
+    //    Its delayed security check is the watchdog's RunCheck (Hashed1Tests' anti-tamper command).
+    //  portrait renderer (62e4f7ed): FIRST Quad:MeshRenderer HUD.textureQuad=Quad --call ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368@3
+    //    --frames 3   (prints the set-up's camera at (30000, 30000.1, 30000) turned 90 and the quad at (29999.5, 30000, 29999.5)); its render
+    //    routines take lists of material settings and the merger takes textures' pixels, which no host value gives: the tests do.
+    //  object pools (69d90255): FIRST Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
-    //  enemy body (70e78101, ZedScript): dotnet run --project host -- ZedScript+Rigidbody --frames 2   (Awake records, physics and late ticks run);
-    //    its pool reset can't run from the host: ResetZed is private and named by no file.
-    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 (16 arguments) comes from the weapon's launch, whose firing routine
-    //    og/oh has no body (alone, SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 is switched off at the first physics step).
-    //  copies (on the README's list) run as their built class: the explosion of 52f21efc.2 (ALRANOR_e86b9d29: its tests' header); the
-    //    world loader 9170ebab and SkullSpawner.cs (ALRANOR_f3196d23: as Hashed1Tests' world manager, none can run from the host).
-    //    Can't run from the host: the text helpers of 52f21efc.cs and 69891152.cs/.3.cs, the seeded-table copy in 552704fe and the pasted
-    //    utilities of 5d489bed (static, and nothing calls these copies); the death sequence of 69891152.2 (ALRANOR_d7e1592b's death entry,
-    //    which nothing calls: it takes one pass value, but its run needs the player's model parts and the player manifest's corpse entry,
-    //    which a host line can't give; Core2Tests); the hit zone of 5d489bed (ALRANOR_5a361f0d, set up with 16 arguments by the weapon's
-    //    firing routine, which has no body).
+    //  Run, effect not printed (the tests check it): speed cap (4ee093a6): Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9
+    //    Rigidbody.velocity=9,-7,2 --frames 2 (velocities aren't printed); line material (7690cbf9): LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666
+    //    (placeholder materials all print white); per-step flag reset (8836414a): FIRST siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
+    //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren --frames 2 (the siren's flag isn't printed);
+    //    enemy body (70e78101, ZedScript): ZedScript+Rigidbody --frames 2; its pool reset --call ZedScript.ResetZed@2 needs the prefab's ~10 bone
+    //    Transforms, and restores scales no host line changes.
+    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 (16 arguments, from the weapon's launch, whose
+    //    firing routine og/oh has no body) needs a dictionary and a boxed float in object parameters, which --call fills with text.
+    //  copies, left out (README list), whose jobs are their built class's: 52f21efc.cs and 69891152.cs (text helpers of 0e59399f: Hashed1Tests),
+    //    52f21efc.2 (ALRANOR_e86b9d29's explosion), 5d489bed (the hit zone ALRANOR_5a361f0d), 69891152.2/.3 (ALRANOR_d7e1592b's death:
+    //    Core2Tests; GameUtility), 9170ebab and SkullSpawner.cs (the world builder ALRANOR_f3196d23: Core2Tests).
     public class Hashed2Tests : IDisposable
     {
         string lockFolder, prefsFolder;

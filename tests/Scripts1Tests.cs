@@ -9,9 +9,8 @@ namespace Tests
     // only when no script is named); "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor
     // of ALRANOR_f71297793f… standing for its text, and "Parent/Name:Scripts" makes it a child; lists of scene objects are
     // names separated by ';'; with a player in SCENE the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
-    // The host prints no audio, material, particle or line-renderer state, can't give a scene's textures or clips, moves
-    // nothing after the start, presses only plainly named keys and names objects only by pool accessors: where a job needs
-    // one of these, the command starts it and the test reads or sets it.
+    // The host prints no field, material, particle or line-renderer state, can't give a scene's textures or clips and moves
+    // nothing after the start: where a job needs one of these, the command starts it and the test reads or sets it.
     //  follow targets:   dotnet run --project host -- Rotator Rotator.rotationDirection=0,1,0 BoxCollider AttachToTargets AttachToTargets.enableaftertime_objects=BoxCollider AttachToTargets.enableaftertime_targets=Rotator --frames 60
     //                    (BoxCollider is moved under AttachToTargets and turns with its target: rot y 49)
     //  bone constraints: dotnet run --project host -- Rigidbody BoxCollider BoneConstrainer BoneConstrainer.bonesToModify=BoxCollider BoneConstrainer.boneParent=Rigidbody BoneConstrainer.bonesPosition=0,2,0 BoneConstrainer.bonesScale=2,2,2 BoneConstrainer.bonesRotation= --frames 2
@@ -31,8 +30,11 @@ namespace Tests
     //  aim cone:         dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2 (src/ControlAccuracyCone.cs; the line renderer isn't printed)
     //  entrance trigger: can't be shown from the host: what it publishes is GUI state the host doesn't print (the visitor can be named GameTags.AIRayCasterName);
     //                    closest: dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
-    //  card slots:       dotnet run --project host -- Card --frames 1; AddCard, its job, takes 2 arguments, so no scene event can call it: the test calls it
-    //  colour helpers:   no component: static helpers called by BaseEffects.colorFromString and the dye code (ALRANOR_9e99459e); the test calls them
+    //  card slots:       PLAYERPREFS_DIR=<folder with the cards' keys> dotnet run --project host -- Card "Card.cards=z;a;b;c" "Card.values=0;1;2;3" Card.playerCard=P
+    //                      --call 'Card.AddCard=1;0@2' --frames 3 runs it, but the slot it picks (index) isn't printed, and FindWinner's untyped
+    //                      arguments arrive as text (so it always searches backwards: "call Card.FindWinner: 3"): the test reads index
+    //  colour helpers:   dotnet run --project host -- Helper: --call ColorHelper.GetColorName=Teal@1 --call 'ColorHelper.HslToColor=0;1;0.5@1' --frames 1
+    //                    (log: "call ColorHelper.GetColorName: teal", "call ColorHelper.HslToColor: RGBA(0.900, 0.000, 0.000, 1.000)")
     //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the source's volume, printed, rises from 0 to the master volume: vol 1.02 after its last step)
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
@@ -44,19 +46,36 @@ namespace Tests
     //                    closest: dotnet run --project host -- MeshRenderer ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak Cloak.cloakerRenderer=MeshRenderer --frames 60
     //  coin:             dotnet run --project host -- Body:MeshRenderer Coin:Rigidbody+BoxCollider+CoinBehavior CoinBehavior.body=Body --send Coin.Activate=2@1 --frames 2
     //                    (its untyped argument is the scale: Coin at scale 2; at --frames 1000 Body's alpha is 0 and both are inactive)
-    //  tile boxes:       dotnet run --project host -- BoxCollider+TileBox --frames 1; BoxRegistry.HideBoxes is static, so no scene event can call it: the test calls it
-    //  AI attack asset:  can't start from the host: no component; nothing in the game's files calls UpdateBehavior (the AI that ticks it is not in them)
-    //  siege hitbox:     can't start from the host: AttackHitbox.StartAttack/EndAttack take 2 arguments, so no scene event can call them
-    //  blood blast:      can't start from the host: BloodExplosion.DoExplosion takes 2 arguments, so no scene event can call it
-    //  area bounds:      AreaSpawner.cs is a listed copy of the world builder ALRANOR_f3196d23's tile-fill steps A_034eda95/A_9b479105, which
-    //                    no engine message starts (its tile fill calls them): the test places the markers and calls them
-    //  clone parts:      can't start from the host: a message could call LoadSpecificPart, but the part must stand in the registry under the
-    //                    gender and a hidden model name, which no host line gives; the test calls LoadSpecificPart
-    //  status bars:      refreshed only by the player code ALRANOR_d3ab3dca/ALRANOR_c0e964bb (A_188bd1f4/A_8a1cef38), from "Core_*" objects whose
-    //                    values are in several UI Texts (the host sets only the first of a class): the test builds them;
-    //                    closest: dotnet run --project host -- CoreGUI_Base --frames 1
-    //  bandit health:    can't start from the host: Initialize takes 7 arguments, so no scene event can call it; the test calls it and TakeDamage
-    //  player input:     can't be shown from the host: --key takes the accessors, but the player's Awake needs its prefab (children under hidden names, the roster slot); the test presses them
+    //  tile boxes:       dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Box1:MeshRenderer+BoxCollider+TileBox Box2:MeshRenderer+BoxCollider+TileBox
+    //                      --call BoxRegistry.AddHideable=Box1@1 --call BoxRegistry.AddHideable=Box2@1 --call BoxRegistry.HideBoxes=1@2 --frames 2
+    //                    (Box1 renderer off, Box2 on; the cache alone logs errors for the scene it lacks)
+    //  AI attack asset:  can't start from the host: a ScriptableObject (no host line makes one, so --call finds none), and nothing in the game's
+    //                    files calls UpdateBehavior (the AI that ticks it is not in them)
+    //  siege hitbox:     --call 'AttackHitbox.StartAttack=7;x@3' runs (Siege:Siege_Engine_Main_Range+BattleHammerScript Siege/Hitbox:BoxCollider+AttackHitbox
+    //                    first, then SCENE and the player tagged TagData.tag_PlayerAttack), but the run prints the same as without it: the hit
+    //                    lands in encoded stats and the handler's health, which the host doesn't print; the test reads them.
+    //                    Its seeded table: dotnet run --project host -- X: --call AttackHitbox.SetSeed=1250@1 --call "AttackHitbox.RandomInt=2;5@1" (twice) --frames 1 (call …: 2, 3)
+    //  blood blast:      dotnet run --project host -- '#TagMgr.Enemy:Rigidbody+BoxCollider' Blast:SphereCollider+Detonator+AudioSource+BloodExplosion SphereCollider.isTrigger=true
+    //                      BloodExplosion.explosionRange=3 BloodExplosion.explosionDelayTime=0.2 --call 'BloodExplosion.DoExplosion=a;b@2' --frames 30
+    //                    (at the blast Blast's source is set to its place's volume: vol 1.00 -> 0.30; by --frames 400 Blast is gone)
+    //  area bounds:      AreaSpawner.cs is a listed copy of the world builder's tile-fill steps A_034eda95/A_9b479105:
+    //                    dotnet run --project host -- loader:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a end:AreaEnd+Rigidbody Rigidbody.position=60,0,60
+    //                      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.UseBounds=true --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632@2
+    //                      --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b=400@2 --frames 2   (call …: 38, 400 scaled to the 40 x 40 area)
+    //  clone parts:      can't start from the host: the part is looked up under gender + a hidden model name + part, while the registry
+    //                    (ALRANOR_118f53c9.Main) holds only plain keys such as "female_HeavyHelmetMain", so no host line gives it; the test fills it
+    //  status bars:      (refreshed by the player code ALRANOR_d3ab3dca/ALRANOR_c0e964bb; health and its maximum share one Text here)
+    //                    dotnet run --project host -- hud:HUD_Controller V:Text Text.text=30 Core_GameManager:Core_PlayerState Core_PlayerState.Health=V Core_PlayerState.MaxHealth=V
+    //                      BarState:Text BarFill:Image BarValue:Text Bar:Core_StatusUI Core_StatusUI.statusBarStateText=BarState Core_StatusUI.statusBarImage=BarFill
+    //                      Core_StatusUI.statusBarValueText=BarValue CoreGUI_Base CoreGUI_Base.healthStatusUIPrefab=Bar --call CoreGUI_Base.ALRANOR_188bd1f4232be5aa3a2b454e4fdd07dc23d03b74@2 --frames 2
+    //                    (screen: "High" and "30/30…")
+    //  bandit health:    dotnet run --project host -- SCENE Bandit:NPCScript+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+    //                      +ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697+ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a
+    //                      ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7= --call "ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.Initialize=1000;200;1;1;1;1;1@2"
+    //                      --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=400@3 --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=700@4 --frames 5
+    //                    (Bandit gone after the second hit, still listed after the first; its prefab parts log errors for children it lacks)
+    //  player input:     dotnet run --project host -- SCENE PLAYER READY --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 5…40) --frames 40
+    //                    (PLAYER, READY: Core4Tests' $PLAYER and Scripts2Tests' READY; the player walks forward to z 1.6 and the camera follows; 0 without the key)
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)
     //  angle mover:      dotnet run --project host -- SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider'
@@ -67,9 +86,16 @@ namespace Tests
     //  building prompts: BuildingController: the exit prompt shows on the HUD from the host (the command in BuildingControllerTests' header);
     //                    its use and barricade buttons can be pressed (--key GameStrings.UseButton@N), but the stock is in SafeValue under GameStrings keys, which no command sets: the tests do
     //  no job of their own: bot, cac, CarSpeed (placeholders), CodeTask (a data class), Cookbook2 (string accessors), BuildingAccess (the list the world builder reads: Scripts6Tests)
-    //  listed copies, whose job runs in the built class: _LevelManager (world builder ALRANOR_f3196d23's level load ad), AnimalSoundAI and AttackNew (the siren
-    //  ALRANOR_3ea3b5d0's attack ef/eg), AttackHitbox.2 (ALRANOR_5d489bed), Barricade_Spawner (ALRANOR_4183a5d8.5), BombExplosion (ALRANOR_e86b9d29),
-    //  ButtonTest (the siren's DropBox: Scripts4Tests), ChatBox (the HUD's chat line), cilly_coolchick (the player handler's death A_346f4674: Core2Tests)
+    //  listed copies, whose job runs in the built class: BombExplosion (ALRANOR_e86b9d29: its tests' header), ButtonTest (the siren's DropBox:
+    //  Scripts4Tests), ChatBox (the HUD's chat line: ALRANOR_95e0ad9aTests), AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg: Core2Tests;
+    //  it waits for a set-up only the tests wire), AttackHitbox.2 (ALRANOR_5d489bed: set up with 16 arguments by the weapon's firing, Hashed2Tests),
+    //  Barricade_Spawner (ALRANOR_4183a5d8.5: --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8 runs, prints nothing),
+    //  _LevelManager (the world builder's level load ad, started from the host:
+    //    dotnet run --project host -- SCENE ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=100;100;Interior;90@2" --frames 60
+    //    (the level root is renamed and turned 90 about (100.6, 0, 100.1): pos (0.5, 0, 200.7) rot y 90; then the player placement and the
+    //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674: with SCENE PLAYER READY,
+    //    --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@5
+    //    passes its check and stops on the death sound object (A_b5bf94ec) only the model prefab gives: Core2Tests)
     public class Scripts1Tests
     {
         [Fact]

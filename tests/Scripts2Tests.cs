@@ -25,11 +25,18 @@ namespace Tests
     //  dotnet run --project host -- Ring:CircleLineRenderer CircleLineRenderer.owner=Ring --frames 2   (its fill disc child)
     //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20
     //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
-    //  EntityHealth: its damage comes from the player handler's hits (ALRANOR_d7e1592b.k1's hit entry); only the value changes
-    //    (--send EntityHealth.TakeDamage=30@2 runs it, but the host prints no value).
+    //  EntityHealth (its damage comes from the player handler's hits, ALRANOR_d7e1592b.k1's hit entry):
+    //    dotnet run --project host -- Enemy:EntityHealth --send Enemy.TakeDamage=30@2 --call EntityHealth.GetHealthPercent@3 --frames 3   (call …: 70)
     //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed and
     //    the game's one switch to full screen (CameraCtrl's toggle key) comes after Start took the state, so there is no drop to restore.
-    //  FogOfWar: its material is an asset a host line can't give. GameUtility: static helpers the game's other scripts call.
+    //  FogOfWar: its material is an asset a host line can't give (dotnet run --project host -- FogOfWar --frames 3 logs errors on it).
+    //  GameUtility, the static helpers the game's other scripts call: dotnet run --project host -- X: --call 'GameUtility.SeededRange=1;6@1'
+    //    --call 'GameUtility.Rand=1;6@1' --frames 1   (call …: 5 and 5)
+    //  Cup.cs is a listed copy of the siren's pieces (ALRANOR_301770e3): its trigger lock runs as Hashed1Tests' target lock; its helpers:
+    //    dotnet run --project host -- X: --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=1250@1
+    //    --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1" (twice) --call
+    //    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12a@1 --frames 1   (call …: 1, 6, False)
+    //  No job of their own: DamageTrigger (a tag check with an empty body), DualWieldNozzleLink (a field), EmptyBehaviour, EmptyScript.
     public class Scripts2Tests
     {
         static Collider Thrown(string tag, Vector3 at)
@@ -287,8 +294,12 @@ namespace Tests
     //    dotnet run --project host -- DragonBreathFire --frames 10
     //  dotnet run --project host -- Boom:AudioSource+Detonator+ExplosionAudio --send Boom.Explode@1 --frames 1   (ExplosionAudio: vol 1.00 -> 0.30,
     //    the volume at its place; no clip, so it stays stopped)
-    //  DistanceCuller's registry and ErrorReporter (its callers are files left out) are static, CoroutineWithData is no component: no
-    //  scene event calls them; GlobalScript8 is static state the map and city code read.
+    //  dotnet run --project host -- Far:MeshRenderer+Rigidbody Rigidbody.position=40,0,0 Near:MeshRenderer FIRST PLAYER --call DistanceCuller.Register=Far@2
+    //    --call DistanceCuller.Register=Near@2 --call DistanceCuller.UpdateCulling@3 --frames 3   (DistanceCuller: Far, 40 from the player, inactive; Near stays)
+    //  dotnet run --project host -- G: --call 'GlobalScript8.ToOffsetPosition=3;4@1' --call GlobalScript8.CheckFlagPair@1 --frames 1
+    //    (GlobalScript8: call …: (1002.0, 984.0) and False)
+    //  ErrorReporter (its callers are files left out) takes the exception as its argument, which no host line gives (text fails:
+    //    "Method 'System.String.get_name' not found"), and drops the report; CoroutineWithData is no component, made only by code.
     public class Scripts2SceneTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)
@@ -510,7 +521,7 @@ namespace Tests
     //  dotnet run --project host -- SphereCollider+AudioSource+ElementalCone ElementalCone.effectLifetimeSecondsMechanic=1 --frames 70   (inactive
     //    at the end of its life; enemies that enter are slowed: ZedScriptTests)
     //  dotnet run --project host -- FIRST MAP Loot:EnemyLootMarker --frames 3   (its two markers, made from the HUD's circle prefab,
-    //    hidden while it has no ragdoll; showLootMarkers takes 2 arguments, so no scene event can call it)
+    //    hidden while it has no ragdoll)
     //  dotnet run --project host -- FIRST MAP MinimapController FPSDisplay --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
     //    with --key "Toggle FPS@30" they are gone)
     //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
@@ -521,7 +532,14 @@ namespace Tests
     //  dotnet run --project host -- FIRST Leaper:Rigidbody+EnemyUnit+EnemyStats+EnemyBehaviour+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+GoliathLeaperSacs
     //    Leaper/Sac1: Leaper/Sac2: GoliathLeaperSacs.goliathLeaperSac1=Sac1 GoliathLeaperSacs.goliathLeaperSac2=Sac2 --send Leaper.DetonateSacs@2 --frames 2
     //    (GoliathLeaperSacs: blown to nothing, the sacs regrow: scale 0.4 and 0.2)
-    //  EnemyDirector.PickCreditsEnemy and GenerateCity.Main are static, so no scene event can call them.
+    //  dotnet run --project host -- FIRST ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.basicEnemies=4 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.specialWildCards=60
+    //    ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.highLevelEnemies=90 --call EnemyDirector.PickCreditsEnemy@2 --frames 2
+    //    (EnemyDirector: call …: 4; with EnemyDirector.forcedEnemyId=12, 12)
+    //  GenerateCity.Main runs with --call, but its input and result are static 2-D grids (blockExists, parcelBlocks) the host neither sets nor prints.
+    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers takes the target and ragdoll untyped, so --call gives them as text.
+    //  Listed copies: EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, which waits for a set-up only the tests wire:
+    //  Core2Tests), Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header).
+    //  EmpowerEmbersDamageScript: the enemy body's slow ending, ZedScriptTests' command (the slows aren't printed).
     public class Scripts2EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -744,7 +762,12 @@ namespace Tests
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the session
     //    check drops the unsigned connection every 5 s and the handler logs in again (eight "Logged in." in 40 s):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
-    //  Enemy1.Warp: called by the global state's map warp, but its move-request and scene-ready flags are raised by no built code.
+    //  Enemy1.Warp (called by the global state's map edge crossing with numbers): PLAYERPREFS_DIR=<folder> dotnet run --project host -- W:
+    //    Enemy1.moveRequest=1 Enemy1.sceneReady=1 --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@2' --frames 3 sets the flags and starts it, but its untyped
+    //    arguments come as text and its map sum fails ("The input string '0-1' was not in a correct format"); the test passes numbers.
+    //  FadeOld.cs, FirstPersonCharacterController (4.FirstPersonCharacterController.cs): listed copies of the global state ALRANOR_4183a5d8's
+    //    character mode (with PLAYER its layer switch is refused: "A game object can only be in one layer") and of the movement ALRANOR_3ee1b133
+    //    (Core4Tests' movement set-up). GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
     //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
     //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.SendMPServers=10.0.0.9@1 --frames 60

@@ -77,7 +77,7 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
+        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Quaternion by Euler angles "x,y,z", Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
         public static void SetField(object target, string field, string value)
         {
             Type t = target.GetType();
@@ -96,11 +96,12 @@ namespace UnityEngine
             if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) { Type e = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0]; var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(e)); foreach (string item in s.Length == 0 ? new string[0] : s.Split(';')) items.Add(Parse(item, e)); if (!type.IsArray) return items; Array array = Array.CreateInstance(e, items.Count); items.CopyTo(array, 0); return array; }
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(bool)) return s == "1" || bool.Parse(s);
-            float[] n = type == typeof(Vector2) || type == typeof(Vector3) || type == typeof(Color)
+            float[] n = type == typeof(Vector2) || type == typeof(Vector3) || type == typeof(Color) || type == typeof(Quaternion)
                 ? s.Split(',').Select(x => float.Parse(x.Trim(), inv)).ToArray() : null;
             if (type == typeof(Vector2)) return new Vector2(n[0], n[1]);
             if (type == typeof(Vector3)) return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
             if (type == typeof(Color)) return new Color(n[0], n[1], n[2], n.Length > 3 ? n[3] : 1f);
+            if (type == typeof(Quaternion)) return Quaternion.Euler(n[0], n[1], n[2]);
             if (type.GetConstructor(new[] { typeof(string) }) is ConstructorInfo fromText) return fromText.Invoke(new object[] { s });
             return Convert.ChangeType(s, type, inv);
         }

@@ -159,8 +159,8 @@ internal static class Program
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
-    // object holding that script; args (`;` between them) are read as fields' values are, an untyped one as a number where it is
-    // one. A coroutine it returns is started on that object; any other result is logged. A field or property is logged likewise.
+    // object holding that script, the first overload whose parameters the args (`;` between them) can be read as (Arguments).
+    // A coroutine it returns is started on that object; any other result is logged. A field or property is logged likewise.
     private static void Call(string call)
     {
         int eq = call.IndexOf('=');
@@ -168,22 +168,32 @@ internal static class Program
         string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(ObjectName).ToArray();
         Type type = GameType(target.Substring(0, target.LastIndexOf('.'))) ?? Driver.FindScript(target.Substring(0, target.LastIndexOf('.')));
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-        MethodInfo method = type?.GetMethods(all).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+        object[] values = null;
+        MethodInfo method = type?.GetMethods(all).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length && (values = Arguments(m, args)) != null);
         MemberInfo value = method == null && args.Length == 0 ? (MemberInfo)type?.GetField(name, all) ?? type?.GetProperty(name, all) : null;
-        if (method == null && value == null) { Debug.LogError("call: no method " + target + " with " + args.Length + " arguments"); return; }
+        if (method == null && value == null) { Debug.LogError("call: no method " + target + " taking " + string.Join(";", args)); return; }
         bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
         UnityEngine.Object self = isStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
         object result;
-        try
-        {
-            result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self)
-                : method.Invoke(self, method.GetParameters().Select((p, i) => p.ParameterType != typeof(object) ? Driver.Parse(args[i], p.ParameterType)
-                    : int.TryParse(args[i], out int n) ? n : float.TryParse(args[i], NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x : (object)args[i]).ToArray());
-        }
+        try { result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self) : method.Invoke(self, values); }
         catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
         if (result is System.Collections.IEnumerator routine && self is MonoBehaviour mb) mb.StartCoroutine(routine);
         else if (method?.ReturnType != typeof(void))
             Debug.Log("call " + target + ": " + (result is System.Collections.IEnumerable items && !(result is string) ? string.Join(",", items.Cast<object>()) : result));
+    }
+
+    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a vector
+    // "x,y,z" or a scene object by name where the text is one, else the text.
+    private static object[] Arguments(MethodInfo method, string[] args)
+    {
+        try
+        {
+            return method.GetParameters().Select((p, i) => p.ParameterType != typeof(object) ? Driver.Parse(args[i], p.ParameterType)
+                : int.TryParse(args[i], out int n) ? n : float.TryParse(args[i], NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
+                : args[i].Split(',').Length == 3 && args[i].Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(args[i], typeof(Vector3))
+                : (object)GameObject.Find(args[i]) ?? args[i]).ToArray();
+        }
+        catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException) { return null; }
     }
 
     private static (string, int) Split(string arg)

@@ -19,8 +19,14 @@ namespace Tests
     // Part core1, the jobs and the host commands that start them. $SCENE is the first scene: the entries of host/Program.cs
     // Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map prefabs, which
     // the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
-    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). An accessor name of a strings class names an object (before
-    // ':'), tags it (after '#'), or stands for its text in a field, key or caption.
+    // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is Core4Tests' local player. $SHADERS are the
+    // player manifest's shader slots, which the scene's shader set-up would fill and no code does (blank placeholders):
+    // GlobalPlayerManifest.ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c=main GlobalPlayerManifest.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c=transparent
+    // GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=detail GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=dye
+    // GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=dt GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=extra
+    // An accessor name of a strings class names an object (before ':'), tags it (after '#'), or stands for its text in a
+    // field, key, caption or --call argument. F = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2, E = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c,
+    // S = ALRANOR_691fae3234a772cc84addbce07dc33943c804958, P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (write them out in a command).
     //  exit trigger (ALRANOR_11e35f9e): the unbarricaded exit hides its barricade's parts (Plank printed inactive); the player,
     //    named and tagged, stands in the exit's trigger and claims the exit; BuildingController prompts on the HUD
     //    "Press E to Exit Building" (screen):
@@ -30,28 +36,44 @@ namespace Tests
     //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody
     //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 BuildingController BuildingController.playerReady=1 --frames 5
-    //  loot roll (ALRANOR_2fa4c685, static): can't be started from the host: its callers are a bandit's death (a hit from player 0's
-    //    weapon, whose firing routine has no body; a reported health of 0 never kills) and the player handler's death entry, which
-    //    nothing calls; --send can pass its hidden pass text by accessor, but its run needs the model parts and corpse entry a host
-    //    line can't give (Hashed2Tests).
-    //  body snapshot (ALRANOR_2fa4c685, static): can't be started from the host: its callers are the world builder's placements, behind
-    //    loads nothing starts (A_6185e204, ad, A_ae25152d: 4 and 5 arguments; the placement A_fbe5a47d can be sent, Core2Tests, but the
-    //    snapshot stops on player 0's empty roster slot), and a remote player's puppet (PlayerScript) stuck away from a server position.
-    //  enemy setup (ALRANOR_691fae32): can't run from the host: its stats load (A_848781b7, two arguments, so no scene event can
-    //    call it), which gives Update the attack component the fade sets, has no caller (the roster's spawn A_870d469c
-    //    instantiates enemies without it), and its Awake reads the player manifest's shader slots, which no code fills; on the
-    //    rush's enemies (Core3Tests' enemy command) both fail each frame.
-    //  event counters (ALRANOR_805b70e8.2, static): nothing in the game calls the count (A_d4787802); the reload runs on a server answer
-    //    marked as new data and the save in Default's OnApplicationQuit; neither prints anything, so they run here.
-    //  rush hooks (ALRANOR_805b70e8.cs, static): can't be started from the host: nothing in the game calls them, and no scene event
-    //    can call a static.
+    //  loot roll (F, private static, no caller): a drop table as input, two rolls for 999 (stock 1), then one with a participant
+    //    (zNum 7): log "call F.ALRANOR_26cf8a1b…: True", "False", "True" (the participant, a bare bandit, logs its own errors):
+    //    dotnet run --project host -- Bandit:ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a F.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7="7;999"
+    //      F.ALRANOR_03eb47ca82b8bc2c26424559fe4e625ef0ba8a48="true;true" F.ALRANOR_02da84a59d426a52f8ebb255507b29e3f7214658="5;1"
+    //      F.ALRANOR_86809b6a5064552605939cda7fc39e2e4ca66f99="1;1" --call F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=999@1
+    //      --call F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=999@2 --call "F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=7;Bandit@3" --frames 3
+    //  body snapshot (F, static): player 0's roster slot holds P; its position check (A_4c652a77) logs False before the snapshot
+    //    (A_f43f0a2d) and True after it; the rest check (A_562ed441) runs on:
+    //    dotnet run --project host -- P:Rigidbody Rigidbody.position=12.5,1,40.25 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=P
+    //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@1 --call F.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca=0@2
+    //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@2 --call F.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42=0@3 --frames 3
+    //  enemy setup (S): its stats load (A_848781b7, two arguments, no caller) fades the body in (Body printed at alpha 0.53 at
+    //    frame 16, 1 once done); the light switch (A_99771e22) by day turns the enemy's light off and restarts the fade (alpha 0.03
+    //    at frame 40):
+    //    dotnet run --project host -- $SCENE $SHADERS Body:MeshRenderer Runner:Rigidbody+Light+ZedScript+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+S
+    //      ZedScript.renderBody=Body --call "S.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0=RUNNER;@1" --frames 16
+    //      (+ WeatherSystem.currentTimeOfDay=ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f --call S.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e@40 --frames 40)
+    //  event counters (E .2, static, no caller of the count): a saved list (profile Tester) is loaded, an event counts on the
+    //    entry of every type, and the save is read back: log "call P.ALRANOR_98130993…: […{"id":9,"type":-1,"count":1…}]":
+    //    dotnet run --project host -- Tracker:E --call P.SetUserKey=Tester@1
+    //      --call 'P.Save=ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f;[{"id":4,"type":2,"count":1,"parameters":""},{"id":9,"type":-1,"count":0,"parameters":""}];false@1'
+    //      --call E.ALRANOR_e550c7444f2085680c386cda059a94ceb33f92ad=@1 --call "E.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30=2;false@2"
+    //      --call "P.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f;false@3" --frames 3
+    //    (--call hands the untyped type and id arguments over as text, which never equals an entry's number: the typed count and
+    //    the parameter tags (A_2dc9389b) run only in the test.)
+    //  rush hooks (E .cs, static, no caller): the payout (addAction) clears the rush size, so the scene cache's rush step (the
+    //    rush command of ALRANOR_061ce231's tests, 26 Rusher(Clone) in 3 frames) spawns none with --call E.addAction@1 added.
+    //    limitRush, jumping and reloadAnimation run with --call E.<hook>@1, but only set statics nothing reads or prints
+    //    (TimerController.stoppedStage/stopMode, isResetPlayerSpeed/resetPSRushSize, missileState): run here.
     //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s (the body's printed alpha is 0.50 at
     //    --frames 60) and destroys the character (gone from the objects at 125):
     //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
     //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
-    //  integrity check (Main): can't be started from the host: it is static and private and nothing calls it; run here by reflection.
-    //  Utils (static helpers): can't be started from the host: their callers (Explosion's Explode, SmartFoxHandler.9's room join) have
-    //    no caller and take 2 and 3 arguments, so no scene event can call them.
+    //  integrity check (Main): --call Main.VerifyProtectedValues@1 runs but returns at once: its switches integrityMode and
+    //    integrityEnabled (src/Main.fields.cs) are private, no code sets them and the host sets public fields only; run here.
+    //  Utils (static helpers): log "call Utils.Rand: 3", "call Utils.IsNumeric: True", then False for "1,2"
+    //    (IndexOf/LookUp take arrays, which --call can't give: run here):
+    //    dotnet run --project host -- Utils --call "Utils.Rand=3;3@1" --call Utils.IsNumeric=12@1 --call Utils.IsNumeric=1,2@1
     public class Core1Tests
     {
         [Fact]

@@ -22,8 +22,8 @@ namespace Tests
     //    an unset name logs an empty result)
     //  text helpers (0e59399f): --call ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19=helmet@1
     //    --call "ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0=1;2;3;4;5@1"   (logs Helmet, 12345)
-    //  penetrating shot (118c8eeb): can't run from the host: its 12 parameters are all object, which --call fills with text, and its
-    //    (Vector3) casts then throw (InvalidCastException logged); the test passes it the weapon's values.
+    //  penetrating shot (118c8eeb): can't run from the host: its 12 parameters are all object, which --call fills with numbers or text,
+    //    so its (Vector3) casts throw (InvalidCastException logged); the test passes it the weapon's values.
     //  player handler pieces (27474b92.2, built in ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163; .cs is left out), H = that class:
     //    flashlights: H+Rigidbody Light Camera AudioSource LabGraOpts H.wDbg=true H.sL=Light H.mFL=Camera H.fFL=AudioSource
     //      LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
@@ -31,12 +31,17 @@ namespace Tests
     //      --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@3 --frames 3   (the aggressor check logs False before, True after)
     //    saved options: --call H.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@3 runs, but it always stops at "no slot": the slot
     //      table ALRANOR_9e99459e.ALRANOR_51d61950 is filled by no file (grep), and no host value fills a dictionary; the test fills it.
-    //    leaving the registry: the roster's spawn fills it; the registry is printed nowhere (the test checks OnDestroy).
+    //    leaving the registry: FIRST Prefab:H+Rigidbody with the flashlights' objects and fields, GlobalPlayerManifest.mainPlayerPrefab=Prefab
+    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98=1;0;0;0;0;0;0;;;0@3" (the roster's spawn)
+    //      --call ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a@4 --call ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ShowError=bye@5
+    //      --call ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a@7 --frames 7
+    //      (the registry logs [id, Prefab(Clone)], then empty once the level load destroyed the player)
     //  world manager (2f8b6486): all pieces are copies of the world builder ALRANOR_f3196d23 (left out): its jobs are that class's.
     //  target lock (301770e3.cs, a piece of the siren ALRANOR_3ea3b5d0): FIRST "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody"
     //    "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody" SphereCollider.isTrigger=true
-    //    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1 --frames 60
-    //    runs, but the lock is a protected field read only by the attacks, which need the player prefab's parts: the test checks it.
+    //    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.targetPlayer=player1 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.mainPlayer=player1
+    //    --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89@1 and @10 --frames 10
+    //    (the lock logs empty, then the protected form of player1 once its collider is inside the trigger)
     //  utility copies (301770e3.cs = 4c3c3878.cs, left out): --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=7@1"
     //    --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
     //    --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12.5@1   (logs 3, True)

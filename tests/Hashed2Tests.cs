@@ -43,14 +43,17 @@ namespace Tests
     //  object pools (69d90255): FIRST Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
-    //  Run, effect not printed (the tests check it): speed cap (4ee093a6): Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9
-    //    Rigidbody.velocity=9,-7,2 --frames 2 (velocities aren't printed); line material (7690cbf9): LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666
-    //    (placeholder materials all print white); per-step flag reset (8836414a): FIRST siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
-    //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren --frames 2 (the siren's flag isn't printed);
-    //    enemy body (70e78101, ZedScript): ZedScript+Rigidbody --frames 2; its pool reset --call ZedScript.ResetZed@2 needs the prefab's ~10 bone
-    //    Transforms, and restores scales no host line changes.
+    //  speed cap (4ee093a6): Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --call Rigidbody.velocity@1
+    //    --call Rigidbody.velocity@3 --frames 3   (logs (9.0, -7.0, 2.0), then (5.0, -5.0, 2.0))
+    //  line material (7690cbf9): LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 "ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666.materialsMatSwap=red;blue"
+    //    --call LineRenderer.sharedMaterial@2 --frames 2   (logs the picked placeholder, red or blue)
+    //  per-step flag reset (8836414a): FIRST siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
+    //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a=true
+    //    --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a@1 and @3 --frames 3   (logs True, then False)
+    //  enemy body (70e78101, ZedScript): ZedScript+Rigidbody --frames 2 runs Awake and the ticks; its pool reset --call ZedScript.ResetZed@2
+    //    throws without the prefab's bone Transforms (ALRANOR_70e78101….cs:50) and restores scales no host line changes: the test.
     //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 (16 arguments, from the weapon's launch, whose
-    //    firing routine og/oh has no body) needs a dictionary and a boxed float in object parameters, which --call fills with text.
+    //    firing routine og/oh has no body) needs a dictionary and a boxed float in object parameters, which --call fills with numbers or text.
     //  copies, left out (README list), whose jobs are their built class's: 52f21efc.cs and 69891152.cs (text helpers of 0e59399f: Hashed1Tests),
     //    52f21efc.2 (ALRANOR_e86b9d29's explosion), 5d489bed (the hit zone ALRANOR_5a361f0d), 69891152.2/.3 (ALRANOR_d7e1592b's death:
     //    Core2Tests; GameUtility), 9170ebab and SkullSpawner.cs (the world builder ALRANOR_f3196d23: Core2Tests).

@@ -4,10 +4,11 @@ using Xunit;
 
 namespace Tests
 {
-    // The enemy roster's rush (ported from ZombieManager.spawnRush). The siren's scream calls it with 3 (the siren can't
-    // attack from the host: Core2Tests) and the scene cache with -1 each frame in a session with a rush above 12; the first call
+    // The enemy roster's rush (ported from ZombieManager.spawnRush). The siren's scream calls it with 3 (the scream's command is
+    // in Core2Tests' header) and the scene cache with -1 each frame in a session with a rush above 12; the first call
     // only finds the player, the next ones spawn the rush at the map's edges (Rusher(Clone) objects, 18 or more from the
-    // player): the rush command of ALRANOR_061ce231's tests.
+    // player): the rush command of ALRANOR_061ce231's tests (26 Rusher(Clone) in 3 frames). The loot roll and body snapshot of
+    // this class are in Core1Tests.
     public class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests
     {
         static GameObject Scene(Vector3 playerAt)

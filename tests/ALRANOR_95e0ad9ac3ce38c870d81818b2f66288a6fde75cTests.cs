@@ -16,31 +16,55 @@ namespace Tests
     // the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map
     // HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it;
     // its input script CameraCtrl opens the pause menu on the menu button (A_9ecba947). Keys and captions of hidden texts are
-    // given by their accessors' names. A screen flag set on the command line is what its button sets.
-    //  inventory: the free-slot count (A_d29a39e5, static) has no caller; the popup notice comes on the web page's InventoryPopupResult
-    //    message to the web bridge's object, "1" (blocked): the screen shows the popup notice and its two buttons:
-    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
+    // given by their accessors' names. A screen flag set on the command line is what its button sets. H = this class and
+    // R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (the roster; write them out in a command).
+    //  inventory: opening it (A_6c49f3f1, static, no caller) or the web page's InventoryPopupResult "1" shows the popup notice and
+    //    its two buttons (screen): dotnet run --project host -- $SCENE $PLAYER --call H.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850@3 --frames 4
+    //    or: dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
+    //    The free-slot count (A_d29a39e5, static, no caller) runs with --call H.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9@1,
+    //    but its only effect is statics that nothing reads or draws (A_b028e6fe, A_114bb4ff, A_911aed44): run here.
     //  chat and status lines: the chat line (its flag set as OpenChat, static and with no caller, would) sends its text on Return through
     //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
-    //    (Core1Tests' exit trigger). The speech captions come from NPCs' lines (NPCScript on NPCs the roster's slotting spawns;
-    //    static, nothing calls it) and the chat log's add (A_245dfc00, static) has no caller:
+    //    (Core1Tests' exit trigger):
     //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
+    //    A speech caption (A_344422a3, static, no caller) over a player the roster's spawn puts in slot 2 (screen "come here";
+    //    name tags hidden, as the bare speaker has no status):
+    //    dotnet run --project host -- $SCENE Speaker: GlobalPlayerManifest.mainPlayerPrefab=Speaker --call "H.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97=true@2"
+    //      --call "R.ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98=2;5;5;0;;;;;;@2" --call "H.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e=2;come here@3" --frames 4
+    //    The chat log's add (A_245dfc00, static, no caller) runs with --call "H.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f=tester;hello@1",
+    //    but its six lists are drawn by nothing; a sender found in the roster gets a caption as above.
     //  pause menu and stats: the menu button opens the pause menu, whose stats button opens the stats screen listing the active
     //    bonus (screen "bonus one"):
     //    dotnet run --project host -- $SCENE $PLAYER Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_60481378244711afca0021689717891cb8c2a8a9=1.5
     //      "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_69c24c5f3028dff1976d9be0ebec41f44355028a=bonus one" --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3
     //      --click ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df@5 --frames 7
     //  settings: the pause menu's options button opens the options; a checkbox clicked there shows [x] and is saved into
-    //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters); the round's end (Finish, static)
-    //    has no caller:
+    //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController
     //      --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3 --click ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf@5 --click "[ ]@7" --frames 9
+    //    The round's end (Finish, static, no caller) runs with --call H.Finish@8, but only pins the player (mass), frees the
+    //    cursor and sets its flags, none of which the host prints: run here.
     //  minimap: HUD's Awake builds it (the map camera at (10000, 10005, 10000), the plane and marker copies): $SCENE --frames 1.
-    //    The players' markers are added by the main loop (A_8bbf462c), which starts on the web page's StartGame message; the full
-    //    map (the pause menu's map button, ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f) and the corner snippet read an
-    //    overview camera and plane (A_1292e0ef, A_243658ea) that nothing in the game sets, so they stop there.
-    //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers (static) have no caller.
+    //    A player's marker (A_0b8208f5, which the main loop calls) follows a player in roster slot 2 (OtherMarker(Clone) at
+    //    (9949, 10000.2, 9960); the bare player logs its missing status each frame):
+    //    dotnet run --project host -- $SCENE Other: GlobalPlayerManifest.mainPlayerPrefab=Other --call "R.ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98=2;50;60;0;;;;;;@2"
+    //      --call H.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97=true@2 --call H.ALRANOR_0b8208f5b994cd3a087212737adad29d4767dde3=2@2 --frames 3
+    //    The full map and the corner snippet read the overview camera, plane, focus, snippet and seven landmark objects (statics
+    //    of this class that the scene gives and no code sets). $MAP: MapCam:Camera MapPlane:MeshRenderer MapFocus: Snippet:
+    //      L1: … L7: H.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8=MapCam H.ALRANOR_243658ea30bdcf2b2c49095e3249db6d68ebc589=MapPlane
+    //      H.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103=MapFocus H.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f=Snippet and L1…L7 as
+    //      H.ALRANOR_d697ac780122cddee4948e962bc4ab1cbd8a42b4, _2ddb0799f1c262575401311c21f529811d482ead, _e245235bea3ed815c9c74e250b17ddaa9b104da9,
+    //      _833db6aa5d04b3b387d0fee0c3935d35d45927bd, _8bb82f49eabb201293b8a8dc2e931aee3e4d8665, _8e0e4b3d219262e2c8b9de18f674183c2a7abe37, _40df845dc5a9085bb6c0604c5b921024de8d63eb.
+    //    Full map (the pause menu's map button): zoom "5", pan sliders 19980.5/19959.5, labels and legend on the screen:
+    //    dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController $MAP --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3
+    //      --click ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f@5 --frames 8
+    //    Corner snippet: the snippet moves to (19979.5, 20000.1, 20019.5), the landmarks onto the map, its label on the screen:
+    //    dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController MinimapController.mapSnippetToggled=true $MAP
+    //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 --frames 3
+    //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers log "call H.GetPercentageChange:
+    //    -9900", "…GetStatusColour: RGBA(0.070, 1.000, 0.000, 1.000)", "…GetSign: +":
+    //    dotnet run --project host -- $SCENE --call "H.GetPercentageChange=100;true@2" --call H.GetStatusColour=0.5@2 --call H.GetSign=3@2 --frames 2
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {
         static Hub Scene()

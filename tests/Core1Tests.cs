@@ -42,9 +42,9 @@ namespace Tests
     //      F.ALRANOR_03eb47ca82b8bc2c26424559fe4e625ef0ba8a48="true;true" F.ALRANOR_02da84a59d426a52f8ebb255507b29e3f7214658="5;1"
     //      F.ALRANOR_86809b6a5064552605939cda7fc39e2e4ca66f99="1;1" --call F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=999@1
     //      --call F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=999@2 --call "F.ALRANOR_26cf8a1b69a39639c94d63966b428acdf93d94a7=7;Bandit@3" --frames 3
-    //  body snapshot (F, static): player 0's roster slot holds P; its position check (A_4c652a77) logs False before the snapshot
+    //  body snapshot (F, static): player 0's roster slot holds Body; its position check (A_4c652a77) logs False before the snapshot
     //    (A_f43f0a2d) and True after it; the rest check (A_562ed441) runs on:
-    //    dotnet run --project host -- P:Rigidbody Rigidbody.position=12.5,1,40.25 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=P
+    //    dotnet run --project host -- Body:Rigidbody Rigidbody.position=12.5,1,40.25 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=Body
     //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@1 --call F.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca=0@2
     //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@2 --call F.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42=0@3 --frames 3
     //  enemy setup (S): its stats load (A_848781b7, two arguments, no caller) fades the body in (Body printed at alpha 0.53 at

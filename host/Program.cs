@@ -69,7 +69,7 @@ internal static class Program
             int eq = f.IndexOf('='), dot = f.LastIndexOf('.', eq);
             string cls = f.Substring(0, dot), member = f.Substring(dot + 1, eq - dot - 1);
             Component target = scripts.FirstOrDefault(c => c.GetType().Name == cls);
-            FieldInfo shared = target == null ? GameType(cls)?.GetField(member, BindingFlags.Public | BindingFlags.Static) : null;
+            FieldInfo shared = target == null ? GameType(cls)?.GetField(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
             if (shared != null) shared.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), shared.FieldType));
             else if (target == null)
             {
@@ -183,17 +183,22 @@ internal static class Program
     }
 
     // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a vector
-    // "x,y,z" or a scene object by name where the text is one, else the text.
+    // "x,y,z" or a scene object by name where the text is one, else the text; an untyped array is such items split at ','.
     private static object[] Arguments(MethodInfo method, string[] args)
     {
         try
         {
-            return method.GetParameters().Select((p, i) => p.ParameterType != typeof(object) ? Driver.Parse(args[i], p.ParameterType)
-                : int.TryParse(args[i], out int n) ? n : float.TryParse(args[i], NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
-                : args[i].Split(',').Length == 3 && args[i].Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(args[i], typeof(Vector3))
-                : (object)GameObject.Find(args[i]) ?? args[i]).ToArray();
+            return method.GetParameters().Select((p, i) => p.ParameterType == typeof(object) ? Untyped(args[i])
+                : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Untyped).ToArray() : Driver.Parse(args[i], p.ParameterType)).ToArray();
         }
         catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException) { return null; }
+    }
+
+    private static object Untyped(string arg)
+    {
+        return int.TryParse(arg, out int n) ? n : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
+            : arg.Split(',').Length == 3 && arg.Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(arg, typeof(Vector3))
+            : (object)GameObject.Find(arg) ?? arg;
     }
 
     private static (string, int) Split(string arg)

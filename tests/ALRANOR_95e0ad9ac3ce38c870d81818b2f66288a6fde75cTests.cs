@@ -21,8 +21,13 @@ namespace Tests
     //  inventory: opening it (A_6c49f3f1, static, no caller) or the web page's InventoryPopupResult "1" shows the popup notice and
     //    its two buttons (screen): dotnet run --project host -- $SCENE $PLAYER --call H.ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850@3 --frames 4
     //    or: dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.InventoryPopupResult=1@2 --frames 5
-    //    The free-slot count (A_d29a39e5, static, no caller) runs with --call H.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9@1,
-    //    but its only effect is statics that nothing reads or draws (A_b028e6fe, A_114bb4ff, A_911aed44): run here.
+    //    The free-slot count (A_d29a39e5, static, no caller), with the store's slot count 4 and extra area -2 as input, logged:
+    //    "call H.ALRANOR_114bb4ff…: 4", "…ALRANOR_b028e6fe…: 0", "…ALRANOR_911aed44…: 0" (the per-slot keys join hidden text
+    //    and a number, which no host value gives, so every slot reads as taken; free slots are counted in the test):
+    //    dotnet run --project host -- $SCENE --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_a76a30a0e760e47f30bbd357ed8a523a17b27997f;4@1"
+    //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_bb8269a66fe589f12f951337cf040f6a937d3e69f;-2@1"
+    //      --call H.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9@2 --call H.ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f@2
+    //      --call H.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41@2 --call H.ALRANOR_911aed442568982218773dca1ad2b6e1c9f3b6e8@2 --frames 2
     //  chat and status lines: the chat line (its flag set as OpenChat, static and with no caller, would) sends its text on Return through
     //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
     //    (Core1Tests' exit trigger):
@@ -43,8 +48,10 @@ namespace Tests
     //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController
     //      --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3 --click ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf@5 --click "[ ]@7" --frames 9
-    //    The round's end (Finish, static, no caller) runs with --call H.Finish@8, but only pins the player (mass), frees the
-    //    cursor and sets its flags, none of which the host prints: run here.
+    //    The round's end (Finish, static, no caller) pins the player: log "call Rigidbody.mass: 5", then 99999, and the round
+    //    flag "…ALRANOR_d7e59d50…: 1":
+    //    dotnet run --project host -- $SCENE $PLAYER --call Rigidbody.mass@2 --call H.Finish@3 --call Rigidbody.mass@4
+    //      --call H.ALRANOR_d7e59d503257f4a8d7a6876987687dea4fd9074e@4 --frames 4
     //  minimap: HUD's Awake builds it (the map camera at (10000, 10005, 10000), the plane and marker copies): $SCENE --frames 1.
     //    A player's marker (A_0b8208f5, which the main loop calls) follows a player in roster slot 2 (OtherMarker(Clone) at
     //    (9949, 10000.2, 9960); the bare player logs its missing status each frame):

@@ -4,10 +4,12 @@ using Xunit;
 namespace Tests
 {
     // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….x1.cs) runs on every physics frame of the player
-    // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, static, which nothing calls). A player made on the host command line
-    // ($PLAYER of Core4Tests' header) has no slot: out of its debug mode its step removes it at once as a stale copy, and in debug
-    // mode the step skips the box and the slot check, so the step's job can't be shown from the host; the tests put the player
-    // into its slot as the spawn does. Closest host command: dotnet run --project host -- $SCENE $PLAYER --frames 2
+    // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, static, which nothing calls; --call starts it). The spawned
+    // player at (200, 0, 5), outside the box, is put back on its edge (Pl(Clone) printed at (192, 0, 10)); the prefab Pl, which a
+    // scene would not hold active, logs index errors for its unset player number ($SCENE as in Core1Tests' header):
+    //  dotnet run --project host -- $SCENE Pl:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 Pl/Scaler: Pl/Scaler/Foot:AudioSource
+    //    GlobalPlayerManifest.mainPlayerPrefab=Pl --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;200;5;0@2" --frames 4
+    // The removal of a stale copy the slot no longer holds is run here.
     public class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163Tests
     {
         static ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 Player(string name, Vector3 at, SFSMultiplayer multiplayer)

@@ -53,24 +53,27 @@ namespace Tests
     //    dotnet run --project host -- $SCENE $SHADERS Body:MeshRenderer Runner:Rigidbody+Light+ZedScript+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+S
     //      ZedScript.renderBody=Body --call "S.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0=RUNNER;@1" --frames 16
     //      (+ WeatherSystem.currentTimeOfDay=ALRANOR_40e49dadcd74caff20b234ad692aeea73cb77845f --call S.ALRANOR_99771e223d871844ec9a78c9f12c42b90725173e@40 --frames 40)
-    //  event counters (E .2, static, no caller of the count): a saved list (profile Tester) is loaded, an event counts on the
-    //    entry of every type, and the save is read back: log "call P.ALRANOR_98130993…: […{"id":9,"type":-1,"count":1…}]":
+    //  event counters (E .2, static, no caller of the count): a saved list (profile Tester) is loaded, a type-2 event counts on
+    //    entry 4 and on the entry of every type, id 9 gets the tag _5_, and the save is read back: log "call P.ALRANOR_98130993…:
+    //    [{"id":4,"type":2,"count":2,…},{"id":9,"type":-1,"count":1,"parameters":"_5_"}]":
     //    dotnet run --project host -- Tracker:E --call P.SetUserKey=Tester@1
     //      --call 'P.Save=ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f;[{"id":4,"type":2,"count":1,"parameters":""},{"id":9,"type":-1,"count":0,"parameters":""}];false@1'
     //      --call E.ALRANOR_e550c7444f2085680c386cda059a94ceb33f92ad=@1 --call "E.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30=2;false@2"
-    //      --call "P.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f;false@3" --frames 3
-    //    (--call hands the untyped type and id arguments over as text, which never equals an entry's number: the typed count and
-    //    the parameter tags (A_2dc9389b) run only in the test.)
+    //      --call "E.ALRANOR_2dc9389b3edeb672fd0fd361906ba49208fa5579=9;5@2" --call "P.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f;false@3" --frames 3
     //  rush hooks (E .cs, static, no caller): the payout (addAction) clears the rush size, so the scene cache's rush step (the
     //    rush command of ALRANOR_061ce231's tests, 26 Rusher(Clone) in 3 frames) spawns none with --call E.addAction@1 added.
-    //    limitRush, jumping and reloadAnimation run with --call E.<hook>@1, but only set statics nothing reads or prints
-    //    (TimerController.stoppedStage/stopMode, isResetPlayerSpeed/resetPSRushSize, missileState): run here.
+    //    The other three, with their statics logged: "call TimerController.stoppedStage: 4", "…isResetPlayerSpeed: True",
+    //    "…resetPSRushSize: 6", "…missileState: 86" (96 before):
+    //    dotnet run --project host -- Tracker:E StageController.currentStage=4 E.rushSize=6 --call E.limitRush@1 --call E.jumping@1
+    //      --call E.missileState@1 --call E.reloadAnimation@1 --call TimerController.stoppedStage@2 --call E.isResetPlayerSpeed@2
+    //      --call E.resetPSRushSize@2 --call E.missileState@2 --frames 2
     //  character fade (ALRANOR_dcb27fec): its Update fades the renderers out over 2 s (the body's printed alpha is 0.50 at
     //    --frames 60) and destroys the character (gone from the objects at 125):
     //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
     //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
     //  integrity check (Main): --call Main.VerifyProtectedValues@1 runs but returns at once: its switches integrityMode and
-    //    integrityEnabled (src/Main.fields.cs) are private, no code sets them and the host sets public fields only; run here.
+    //    integrityEnabled (src/Main.fields.cs) are private, no code sets them and the host sets public fields only (--call
+    //    Main.integrityMode logs 0); run here.
     //  Utils (static helpers): log "call Utils.Rand: 3", "call Utils.IsNumeric: True", then False for "1,2"
     //    (IndexOf/LookUp take arrays, which --call can't give: run here):
     //    dotnet run --project host -- Utils --call "Utils.Rand=3;3@1" --call Utils.IsNumeric=12@1 --call Utils.IsNumeric=1,2@1

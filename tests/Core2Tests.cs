@@ -13,23 +13,44 @@ namespace Tests
     // Part core2 (issue 10), its jobs and the host commands that start them. $SCENE is the first scene: the entries of
     // host/Program.cs Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map
     // prefabs, which the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer
-    // HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker).
-    //  siren attacks (ALRANOR_3ea3b5d0), its acid projectile (ALRANOR_036f197c), spray box (ALRANOR_96cb3fd3) and parts directory
-    //    (ALRANOR_e9ade821): an enemy the roster's rush spawns (the rush runs from the host: ALRANOR_2fa4c685's tests), but its
-    //    set-up ALRANOR_691fae32 stops in Awake on the player manifest's shader slots, which no code fills, and in every Update on
-    //    the attack component only its stats load sets, which nothing calls (the rush's spawn neither): the attacks wait for a
-    //    faded-in enemy, so the tests wire the set-up as the spawner would. The projectile starts only from the siren's shot.
+    // HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is Core4Tests' local player,
+    // $SHADERS the player manifest's shader slots (Core1Tests' header). Short names, to be written out in a command:
+    // A = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 (siren), PD = ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 (parts directory),
+    // S = ALRANOR_691fae3234a772cc84addbce07dc33943c804958 (set-up), SB = ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 (spray box),
+    // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (world builder), R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (roster).
+    // $SIREN, an enemy as the spawner builds it, faded in by its stats load (A_848781b7, no caller) and made ready (ResetState):
+    //   Body:MeshRenderer Siren:Rigidbody+Animation+PD+ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+S+A ZedScript.renderBody=Body
+    //   PD.enemyAnimationMesh=Siren $SHADERS --call "S.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0=SIREN;@1" --call A.ResetState@2
+    //  siren scream (frost): the snow start shows (Start active at frame 100), then the blast snow (Current active at 170), both
+    //    hidden again by 260:
+    //    dotnet run --project host -- $SCENE $SIREN Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start
+    //      A.snowScreamCurrent=Current --call A.ScreamAttack@40 --frames 170
+    //  siren spray and its spray box: the player (made after the siren, so the box's trigger setting is the box's) stands in the
+    //    box; the box flags the touch and the siren sprays: Emitter printed active from about frame 39 (inactive at 20, and
+    //    throughout without $PLAYER):
+    //    dotnet run --project host -- $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+SB BoxCollider.isTrigger=true
+    //      BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60
+    //  siren acid shot and its projectile (ALRANOR_036f197c): can't run from the host: the shot (--call A.SpecialAttack) takes its
+    //    projectile from the pool ALRANOR_69d90255, whose Start stops filling its pools at the loot markers it makes itself
+    //    (ALRANOR_69d90255….cs:435, EnemyLootMarker's marker children are null), before the acid pool (line 313).
     //  siren reset for reuse (ResetState; no pool in the game calls it): sent to a frost siren, it hides its two snow-scream
     //    objects (Start and Current printed inactive):
     //    dotnet run --project host -- $SCENE Siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren/Start: Siren/Current:
     //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.isFrostbiteSiren=true ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.snowScreamStart=Start
     //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.snowScreamCurrent=Current --send Siren.ResetState@2 --frames 3
-    //  siren health (SetHealth/SetMaxHealth, one float): --send Siren.SetHealth=40@1 runs, but the host prints no health.
-    //  spray box's utility copies: can't be started from the host: static, so no scene event can call them.
-    //  save-hash combine (ALRANOR_2f8e2c9b): the profile store's hash, saved by CameraCtrl's 10 s check: see Core4Tests' profile store.
-    //  searchable spot (ALRANOR_710bda0b): can't be started from the host: it is switched on (A_1b13d04a, no argument) only by the
-    //    world builder's event boxes and a bandit's loot (neither reachable), and --send can't reach it: its Awake renames it to a
-    //    hidden prefix plus a counter, which no name on a host line gives. Its request leaves through the main loop (StartGame).
+    //  siren health, parts directory, spray box's utility copies and the save-hash combine (log "call A.GetHealth: 40",
+    //    "call PD.ALRANOR_accf4387…: Siren (A)", "…ALRANOR_0f599880…: Siren (ZedScript)", the seeded draws, "call
+    //    ALRANOR_2f8e2c9b….ALRANOR_a6292733…: abcxyz"; the host picks the untyped is-numeric copy, which takes "1,5"; the
+    //    typed one that refuses commas runs here):
+    //    dotnet run --project host -- $SCENE Siren:Rigidbody+Animation+PD+ZedScript+A Siren/Box:BoxCollider+SB A.vBx=Box --send Siren.SetHealth=40@1
+    //      --call A.GetHealth@2 --call PD.ALRANOR_accf43874bd32c32517829289b91cacbf1d9168e@2 --call PD.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5@2
+    //      --call SB.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=7@2 --call "SB.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;100@2"
+    //      --call "SB.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=1,5@2" --call "ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa=abc;xyz@2" --frames 2
+    //    The save-hash combine in its job: the profile store's hash, saved by CameraCtrl's 10 s check (Core4Tests' profile store).
+    //  searchable spot (ALRANOR_710bda0b): can't run from the host: switched on with --call ALRANOR_710bda0b….ALRANOR_1b13d04a…@2
+    //    and stood in, its Update stops each frame in the global state's peak check (ALRANOR_4183a5d8.2.cs:24, FormatException):
+    //    the stored peak's key joins two private statics of ALRANOR_4183a5d8, so no host value can set it, and unset it reads as
+    //    text. Its request leaves through the main loop (StartGame).
     //  web bridge (ALRANOR_993021ff; $SCENE holds it on ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f): its entry points (Send*, PauseRender, StartGame,
     //    InventoryPopupResult) are the web page's messages, sent with --send: StartGame starts the main loop (Core4Tests'
     //    command), SendMPServers sets the server list (Scripts2Tests), InventoryPopupResult=1 shows the popup notice:
@@ -38,15 +59,36 @@ namespace Tests
     //    session-end check (A_d6d44289, no caller in the game) drops the connection while the session state is 0 (the log shows
     //    a second "Logged in." as the handler logs in again):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@20 --frames 400
-    //  player handler's death (ALRANOR_d7e1592b): can't be started from the host: nothing calls its entry (A_346f4674), whose one
-    //    argument must equal a hidden text (ALRANOR_5b996f3a…, which --send can name), and whose run needs the model parts and the
-    //    manifest's corpse entry a host line can't give.
-    //  world builder (ALRANOR_f3196d23; $SCENE holds it): can't be started from the host: its tile load (A_6185e204) is private with no
-    //    caller, its level load (ad) starts from WorldStreamer.StreamInterior and the transition (A_ae25152d) from ALRANOR_d3ab3dca's,
-    //    neither called (4 and 5 arguments, so no scene event can); the event boxes (A_f88779b7) can be sent but stop at once without
-    //    the settings key and world flag only a load gives; the after-load placement (A_fbe5a47d=true) parks the player at
-    //    (50, 999, 50), then stops on player 0's roster slot, which only the roster's static spawn fills; the interior restyle runs
-    //    on OnLevelWasLoaded, and no level is loaded in a host run (the copies' jobs: Scripts2, Scripts4, Scripts6, Hashed4 tests).
+    //  player handler's death (ALRANOR_d7e1592b): can't run from the host: --call ALRANOR_d7e1592b….ALRANOR_346f4674…=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f
+    //    on $PLAYER starts it, but it swaps the model for the manifest's corpse entry, a GlobalPlayerManifest.objectVars
+    //    (Hashtable) entry that no code fills and no host value can give (it first stops on the missing Scaler/Foot sound).
+    //  world builder (W; $SCENE holds it):
+    //    tile load (A_6185e204, private, no caller): the tile's root, named by its accessor, is turned 90 degrees about
+    //    (100.6, 0, 100.1) (printed at (0.5, 0, 200.7)); it then stops at the city blocks, whose keys (ALRANOR_eaa86e2e's
+    //    block tables) nothing fills:
+    //    dotnet run --project host -- $SCENE ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf: --call "W.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;2;city;90@2" --frames 30
+    //    $SLOT0: player 0's roster slot filled by the roster's spawn (static, no caller): Body:Rigidbody+BoxCollider
+    //      GlobalPlayerManifest.mainPlayerPrefab=Body --call "R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;50;50;0@1"
+    //    placement (A_fbe5a47d) at a car exit, the exit number being input a level gives: the player is put at (30.3, 0.1, 40):
+    //    dotnet run --project host -- Exit:Rigidbody+BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 Rigidbody.position=30,0,40
+    //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219=2
+    //      $SCENE $PLAYER $SLOT0 --call W.ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f=true@3 --frames 60
+    //    level load (ad, from WorldStreamer.StreamInterior): the same line with ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: and
+    //      --call "W.StreamInteriorRoutine=1;2;interior;0@2" instead: the interior's root is renamed (~052f~~0531~), the
+    //      player placed at the exit, then the tile fill stops in GameUtility.SeededRange (GameUtility.hashed.cs:33).
+    //    transition (A_ae25152d, five arguments, no caller): the player is faded and placed at (30, 0.1, 40):
+    //    dotnet run --project host -- $SCENE $PLAYER $SLOT0 --call "W.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=0;30;40;0;0@2" --frames 120
+    //    event boxes (A_f88779b7): 44 EventBox(Clone), 3 placed and active, 41 kept inactive; the season's box, its settings key
+    //    and count and the world flag are input a level gives:
+    //    dotnet run --project host -- $SCENE EventBox: EventBox/Spot:Rigidbody+BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //      GlobalExteriorManifest.christmas22_seasonalBox=EventBox ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777=true
+    //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f;SeasonKeys.Christmas22@2"
+    //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f;3@2"
+    //      --call W.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042@3 --frames 8
+    //    interior restyle (OnLevelWasLoaded, A_2fb8f67b): runs with --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=1@2, but it
+    //    swaps a renderer's material only when that very material is in its palette, and each material a host line names is a
+    //    new placeholder, so none is found (--call MeshRenderer.sharedMaterial keeps logging M1): run in Scripts2Tests.
+    //  With a roster slot filled, the HUD's caption drawer logs an error each frame (see the report of this part).
     public class Core2Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()

@@ -45,7 +45,7 @@ namespace UnityEngine
             foreach (GameObject g in objects.ToArray()) if (g.transform.parent == null) DestroyNow(g);
             objects.Clear(); doomed.Clear(); log.Clear(); drawing = new List<string>(); screen = new List<string>();
             keys.Clear(); clicks.Clear(); mouse.Clear(); clicksLeft.Clear(); levelsPending.Clear(); levelNames.Clear();
-            coroutines.Clear();
+            coroutines.Clear(); sceneAssets.Clear();
             time = unscaledTime = fixedTime = 0;
             frame = 0; frameDelta = DeltaTime;
             inFixed = quitRequested = HasQuit = false;
@@ -77,7 +77,7 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Quaternion by Euler angles "x,y,z", a table "k:v,k:v", Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
+        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Quaternion by Euler angles "x,y,z", a table "k:v,k:v" (a Hashtable's values scene objects by name where there is one), Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
         public static void SetField(object target, string field, string value)
         {
             Type t = target.GetType();
@@ -94,6 +94,7 @@ namespace UnityEngine
             if (type == typeof(string) || type == typeof(object)) return s;
             if (typeof(Object).IsAssignableFrom(type)) return Reference(s, type);
             if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) { Type e = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0]; var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(e)); foreach (string item in s.Length == 0 ? new string[0] : s.Split(';')) items.Add(Parse(item, e)); if (!type.IsArray) return items; Array array = Array.CreateInstance(e, items.Count); items.CopyTo(array, 0); return array; }
+            if (type == typeof(Hashtable)) { var table = new Hashtable(); foreach (string entry in s.Length == 0 ? new string[0] : s.Split(',')) { string v = entry.Substring(entry.IndexOf(':') + 1); table[entry.Substring(0, entry.IndexOf(':'))] = (object)objects.FirstOrDefault(o => o.name == v) ?? v; } return table; }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>)) { var table = (System.Collections.IDictionary)Activator.CreateInstance(type); Type[] kv = type.GetGenericArguments(); foreach (string entry in s.Length == 0 ? new string[0] : s.Split(',')) table[Parse(entry.Substring(0, entry.IndexOf(':')), kv[0])] = Parse(entry.Substring(entry.IndexOf(':') + 1), kv[1]); return table; }
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(bool)) return s == "1" || bool.Parse(s);

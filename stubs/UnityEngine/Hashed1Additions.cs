@@ -5,11 +5,15 @@ namespace UnityEngine
 {
     public static partial class Driver
     {
+        static readonly System.Collections.Generic.Dictionary<(Type, string), Object> sceneAssets = new System.Collections.Generic.Dictionary<(Type, string), Object>();
+
         /// <summary>A field of an engine object type set from text names a scene object (active or not, as the host sets fields before activating), or, for an asset, a blank placeholder of that name: that GameObject, or its component of the field's type.</summary>
         static object Reference(string name, Type type)
         {
             // An asset (texture, clip, material...) is no scene object: the scene's asset is missing art, a blank placeholder.
-            if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject) && type != typeof(Object)) return Placeholder(type, name);
+            // One name is one asset, as a scene refers to the same asset from several fields.
+            if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject) && type != typeof(Object))
+                return sceneAssets.TryGetValue((type, name), out Object asset) ? asset : sceneAssets[(type, name)] = Placeholder(type, name);
             GameObject go = null;
             foreach (GameObject o in Objects) if (o.name == name) { go = o; break; }
             if (go == null) throw new ArgumentException("No object named '" + name + "' for a field of type " + type.Name);

@@ -189,7 +189,8 @@ internal static class Program
         try
         {
             return method.GetParameters().Select((p, i) => p.ParameterType == typeof(object) ? Untyped(args[i])
-                : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Untyped).ToArray() : Driver.Parse(args[i], p.ParameterType)).ToArray();
+                : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Untyped).ToArray()
+                : p.ParameterType == typeof(UnityScript.Lang.Array) ? new UnityScript.Lang.Array(args[i].Split(',').Select(Untyped)) : Driver.Parse(args[i], p.ParameterType)).ToArray();
         }
         catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException) { return null; }
     }

@@ -9,13 +9,14 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
 {
     /// <summary>
     /// Spawns the player prefab of the global player manifest into slot index, on the ground at x, z and turned by angle
-    /// about the vertical axis, and fills the slot's tables with it and its components.
+    /// about the vertical axis, and fills the slot's tables with it and its components; its caption starts empty.
     /// </summary>
     private static void ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraData, object extra)
     {
         GameObject prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.mainPlayerPrefab;
         GameObject player = (GameObject)UnityEngine.Object.Instantiate(prefab, new Vector3(Convert.ToSingle(x), 0, Convert.ToSingle(z)), Quaternion.AngleAxis(Convert.ToSingle(angle), Vector3.up));
         ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[index] = player;
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ClearEntry(index);
         ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[index] = player.GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
         ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[index] = player.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
         ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index] = player.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();

@@ -3,9 +3,11 @@ using Xunit;
 
 namespace Tests
 {
-    // HeroCombatStats: rebuilds a fighter's combat stats from its saved hero data when it starts.
-    //   dotnet run --project host -- HeroCombatStats+HeroInfo+CombatController+DebuffIndicator HeroCombatStats.heroId=h1 HeroCombatStats.playerNum=1 --frames 1
-    // (the saved stats are read from the stat store under heroId; an empty store gives zero stats.)
+    // HeroCombatStats: rebuilds a fighter's combat stats from its saved hero data when it starts; for player 0 it publishes them:
+    //   dotnet run --project host -- F:HeroCombatStats+HeroInfo+CombatController+CombatWeapon+DebuffIndicator HeroCombatStats.heroId=h1
+    //     HeroCombatStats.playerNum=0 --call SecureStore.GetString=GameStrings.DamageMultiplierKey@2 --frames 2
+    //   ("call SecureStore.GetString: NaN", the damage multiplier it published: the empty hero h1 has weapon level 0; before it
+    //   ran, @1, the store's missing marker)
     public class HeroCombatStatsTests
     {
         static void Save(string heroId, string key, string value) { SecureStore.Set(GameStrings.StatKey(heroId, key), value); }

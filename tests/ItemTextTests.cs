@@ -2,9 +2,10 @@ using Xunit;
 
 namespace Tests
 {
-    // ItemText: item texts looked up by the item's place in the game's item tables (ALRANOR_9e99459e). Static, no scene
-    // object; from the host it runs through the stat routine, which describes each equipped item:
-    //   dotnet run --project host -- HeroCombatStats+HeroInfo+CombatController HeroCombatStats.playerNum=1 --frames 1
+    // ItemText: item texts looked up by the item's place in the game's item tables (ALRANOR_9e99459e). Static, no scene object;
+    // the stat routine (HeroCombatStatsTests) describes each equipped item with it, and the host calls it directly:
+    //   dotnet run --project host -- Login --call ItemText.GetName=4711@1 --call ItemText.GetDescription=@1
+    //   ("call ItemText.GetName: …~-1~…", the localized key of an item in no table, index -1; an empty id gives the missing text)
     public class ItemTextTests
     {
         [Fact]

@@ -3,9 +3,10 @@ using Xunit;
 
 namespace Tests
 {
-    // JuiceFeedback: the per-player slot table the game's scripts fill by multiplayer number; static,
-    // no scene object of its own (its values are protected, so it builds with the value protection
-    // ALRANOR_5afe3d5d): JuiceFeedback.SetJuice(mpnum, key, value). Not from the host: SetJuice is static with 3 arguments, so no scene event can call it.
+    // JuiceFeedback: the per-player slot table the game's scripts fill by multiplayer number; static, no scene object of its own
+    // (its values are protected by ALRANOR_5afe3d5d):
+    //   dotnet run --project host -- Login --call "JuiceFeedback.SetJuice=7;JuiceKeys.ScoreKey;40@1" --call "JuiceFeedback.GetJuiceSlot=7;false@1"
+    //     --call "JuiceFeedback.GetJuiceSlot=8;false@1"   ("call JuiceFeedback.GetJuiceSlot: 0", then -1: player 8 has no slot)
     public class JuiceFeedbackTests
     {
         [Fact]

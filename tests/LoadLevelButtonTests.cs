@@ -6,10 +6,14 @@ using Roster = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
 
 namespace Tests
 {
-    // LoadLevelButton (scripts3): stair loading, save lines of the queued search spots, the peak object count. Its statics have
-    // no caller (the selection default runs as ALRANOR_4183a5d8.RefreshSelection, tested there), so none is started from the
-    // host; the nearest host command makes the stair and the loading object the stair load reaches:
-    //  dotnet run --project host -- Stair Stair.stairNum=2 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a --frames 1
+    // LoadLevelButton (scripts3): stair loading, save lines of the queued search spots, the peak object count; statics that
+    // nothing calls (the selection default runs as ALRANOR_4183a5d8.RefreshSelection, tested there). The stair load from the host:
+    //  dotnet run --project host -- FIRST Stair:Stair+Rigidbody Stair.stairNum=2 Rigidbody.position=50,4,60
+    //    ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody+Animation+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631
+    //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMesh=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f (animationBody the same)
+    //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.enabled=false Mover: MainCamera.angleMover=Mover --call LoadLevelButton.LoadStair=2@2 --frames 5
+    //    (FIRST: Scripts2Tests.cs; the player ends at (50.0, 4.1, 60.0), the camera over it; the movement part logs NullReferenceExceptions,
+    //    it has no sound children). The save lines and the count go to the store and the searched list, which aren't printed: the tests read them.
     public class LoadLevelButtonTests
     {
         [Fact]

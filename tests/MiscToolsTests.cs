@@ -4,10 +4,11 @@ using Xunit;
 
 namespace Tests
 {
-    // MiscTools: a weapon's sound pitch by weapon kind and its upgrade lookup, plus the shared seeded draw. Nothing in
-    // the built code calls them; the pitch is private, the draw static, and SearchItem only returns its lookup (a message
-    // would print nothing), so the host only creates it (its Main runs, nothing else):
-    //   dotnet run --project host -- AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+MiscTools --frames 1
+    // MiscTools: a weapon's sound pitch by weapon kind and its upgrade lookup, plus the shared seeded draw. Nothing in the
+    // built code calls them; the host does:
+    //   dotnet run --project host -- AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+MiscTools --call MiscTools.AudioAttributeTest=AudioSource@1
+    //     --call AudioSource.get_pitch@1 --call MiscTools.SearchItem@1 --call "MiscTools.SeededRand=0;100@1" --call MiscTools.isNumeric=x1@1
+    //   ("...AudioAttributeTest: True", a pitch 0.95-1.05 e.g. 0.975, "SearchItem: -1" with no upgrades, a draw, "isNumeric: False")
     public class MiscToolsTests
     {
         static bool PitchTest(MiscTools tools, AudioSource source)

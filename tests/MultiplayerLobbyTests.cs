@@ -9,9 +9,10 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 
 namespace Tests
 {
-    // Part scripts3, MultiplayerLobby: its screens and starts are statics that nothing in the game calls or draws (no
-    // OnGUI, no caller). The host only places the component, which draws nothing by itself:
-    //   dotnet run --project host -- MultiplayerLobby --frames 1
+    // Part scripts3, MultiplayerLobby: its screens and starts are statics that nothing in the game calls or draws (no OnGUI, no
+    // caller). From the host, FIRST (Scripts2Tests.cs) --call MultiplayerLobby.CreateMultiplayerInstance@2 --call MultiplayerLobby.DrawReadyScreen=bg@3
+    // --frames 4 runs them, but shows nothing: the player's mass and lock, the room name and the saved flags aren't printed, and a
+    // screen drawn by --call between frames is dropped (Driver.Step starts each frame's drawing afresh, stubs/UnityEngine/Driver.cs:149);
     // so these tests call the statics, the screens from a test script's OnGUI (Driver.ScreenText shows what they draw).
     public class MultiplayerLobbyTests : System.IDisposable
     {

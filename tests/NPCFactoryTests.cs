@@ -3,8 +3,9 @@ using Xunit;
 
 namespace Tests
 {
-    // NPCFactory: the same stat routine under NPC names, run when the character starts.
-    //   dotnet run --project host -- NPCFactory+HeroInfo+CombatController NPCFactory.statPrefix=n1 NPCFactory.playerNum=1 --frames 1
+    // NPCFactory: the same stat routine under NPC names, run when the character starts; for player 0 it publishes the damage:
+    //   dotnet run --project host -- F:NPCFactory+HeroInfo+CombatController+CombatWeapon+DebuffIndicator NPCFactory.statPrefix=n1
+    //     NPCFactory.playerNum=0 --call SecureStore.ValueGet=Strings.Key_PlayerDamage@2 --frames 2   ("call SecureStore.ValueGet: NaN": the empty n1)
     public class NPCFactoryTests
     {
         [Fact]

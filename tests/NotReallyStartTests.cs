@@ -4,10 +4,10 @@ using Reporter = ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee;
 
 namespace Tests
 {
-    // NotReallyStart (scripts3), the start-up loader. Host command (the scene holds the settings object it loads):
-    //    dotnet run --project host -- GameSettings+NotReallyStart --frames 2
-    // Awake starts the reporter afresh, loads the settings and stages and commits the content value in the store
-    // (ExtraContentLoader = SecureStore); StartLoading tracks the content ids 1-4 (ContentLoader = Tracker).
+    // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads):
+    //    dotnet run --project host -- GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call "NotReallyStart.StartLoading=;;@1" --frames 3
+    //    ("call SecureStore.Get: 1", the content value Awake committed; StartLoading's loop then stamps the content ids 1-4, under keys
+    //    the host can't compose: the test reads them)
     public class NotReallyStartTests
     {
         [Fact]

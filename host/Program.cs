@@ -25,6 +25,7 @@ internal static class Program
             if (a == "--frames") frames = int.Parse(args[++i]);
             else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(ObjectName(what), at); }
             else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(ObjectName(what), at); }
+            else if (a == "--draw") { var (what, at) = Split(args[++i]); Driver.GuiAt(() => Call(what), at); }
             else if (a == "--send" || a == "--call") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<string>()).Add(a == "--call" ? "()" + what : what); }
             else if (a == "--mouse")
             {
@@ -70,7 +71,9 @@ internal static class Program
             string cls = f.Substring(0, dot), member = f.Substring(dot + 1, eq - dot - 1);
             Component target = scripts.FirstOrDefault(c => c.GetType().Name == cls);
             FieldInfo shared = target == null ? GameType(cls)?.GetField(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
+            PropertyInfo sharedProperty = target == null && shared == null ? GameType(cls)?.GetProperty(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
             if (shared != null) shared.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), shared.FieldType));
+            else if (sharedProperty != null) sharedProperty.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), sharedProperty.PropertyType));
             else if (target == null)
             {
                 Console.Error.WriteLine("error: no script named " + cls + " was started");
@@ -174,6 +177,7 @@ internal static class Program
         if (method == null && value == null) { Debug.LogError("call: no method " + target + " taking " + string.Join(";", args)); return; }
         bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
         UnityEngine.Object self = isStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
+        if (!isStatic && self == null) { Debug.LogError("call: no active object holds " + type.Name); return; }
         object result;
         try { result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self) : method.Invoke(self, values); }
         catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
@@ -183,7 +187,8 @@ internal static class Program
     }
 
     // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a vector
-    // "x,y,z" or a scene object by name where the text is one, else the text; an untyped array is such items split at ','.
+    // "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v" where the text is one, else the text; an
+    // untyped array is such items split at ','.
     private static object[] Arguments(MethodInfo method, string[] args)
     {
         try
@@ -192,14 +197,22 @@ internal static class Program
                 : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Untyped).ToArray()
                 : p.ParameterType == typeof(UnityScript.Lang.Array) ? new UnityScript.Lang.Array(args[i].Split(',').Select(Untyped)) : Driver.Parse(args[i], p.ParameterType)).ToArray();
         }
-        catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException) { return null; }
+        catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is InvalidCastException) { return null; }
     }
 
     private static object Untyped(string arg)
     {
         return int.TryParse(arg, out int n) ? n : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
             : arg.Split(',').Length == 3 && arg.Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(arg, typeof(Vector3))
-            : (object)GameObject.Find(arg) ?? arg;
+            : (object)GameObject.Find(arg) ?? (arg.Contains(':') ? Component(arg) ?? Driver.Parse(arg, typeof(Dictionary<string, string>)) : arg);
+    }
+
+    // "Object:Script": that script of the scene object of that name, if there is one.
+    private static object Component(string arg)
+    {
+        string[] named = arg.Split(':');
+        Type script = named.Length == 2 ? Driver.FindScript(named[1]) : null;
+        return script == null ? null : GameObject.Find(named[0])?.GetComponent(script);
     }
 
     private static (string, int) Split(string arg)

@@ -22,15 +22,25 @@ namespace Tests
     //    an unset name logs an empty result)
     //  text helpers (0e59399f): --call ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19=helmet@1
     //    --call "ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0=1;2;3;4;5@1"   (logs Helmet, 12345)
-    //  penetrating shot (118c8eeb): can't run from the host: its 12 parameters are all object, which --call fills with numbers or text,
-    //    so its (Vector3) casts throw (InvalidCastException logged); the test passes it the weapon's values.
+    //  penetrating shot (118c8eeb), still a gap: camera:Camera hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
+    //    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_mainCamera=camera shooter:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+    //    "enemy#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ZedScript" shield:ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80
+    //    --call "ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80.ALRANOR_fbfa8d57e726342c86c71cafe2a31e9946106daf=30;1;shooter;1,0,0;0,0,0;1,0,0;0;1;0;0;-5,0,0;@2"
+    //    --frames 2: the vectors now pass and the ray reaches the tagged enemy, but the untyped weapon argument comes as the GameObject
+    //    "shooter", and the cast to the weapon script (118c8eeb.cs:18) throws (InvalidCastException logged); the test passes the script.
     //  player handler pieces (27474b92.2, built in ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163; .cs is left out), H = that class:
     //    flashlights: H+Rigidbody Light Camera AudioSource LabGraOpts H.wDbg=true H.sL=Light H.mFL=Camera H.fFL=AudioSource
     //      LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
     //    PvP status: the flashlights' objects and H.wDbg/sL/mFL/fFL, then --call H.ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab=1@2
     //      --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@3 --frames 3   (the aggressor check logs False before, True after)
-    //    saved options: --call H.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@3 runs, but it always stops at "no slot": the slot
-    //      table ALRANOR_9e99459e.ALRANOR_51d61950 is filled by no file (grep), and no host value fills a dictionary; the test fills it.
+    //    saved options: H+Rigidbody with the flashlights' objects and fields, the slot table and the two stored texts server data gives:
+    //      ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3=slot:4
+    //      --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=~8f71~~8f72~~04fc~~04fd~;slot;0@1"
+    //      --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=~1c85~~6b0b~~5e94~~2897~~3168~~0342~4~01ba~~01bb~;a = 1,b=2,c,d=1=2,b=3;0@1"
+    //      --call SecureStore.Save@1 --call H.ALRANOR_bfa4bd4b56f9e917ee2d31f1bcfadf8eb73edf67@3 --call H.ALRANOR_f1111ba207e61df340650b6a7e613d51ae568529@4
+    //      --frames 4   (logs the option table [j, :],[i, 8]: a=1 and b=3 in protected form, bad pairs skipped; empty without the slot entry).
+    //      The keys are the built texts (placeholder tokens, printed by --call of each piece) of H.ALRANOR_5745cdaa + ALRANOR_d353abf5 and of
+    //      ALRANOR_de282dd0 + slot + ALRANOR_4c25969d.
     //    leaving the registry: FIRST Prefab:H+Rigidbody with the flashlights' objects and fields, GlobalPlayerManifest.mainPlayerPrefab=Prefab
     //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98=1;0;0;0;0;0;0;;;0@3" (the roster's spawn)
     //      --call ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a@4 --call ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ShowError=bye@5
@@ -119,7 +129,8 @@ namespace Tests
     }
 
     // The penetrating shot (ALRANOR_118c8eeb): the shooting weapon's hit passes through an object carrying it; the call
-    // comes by message name with 12 arguments, which no built file sends (the host can't start it), so the test makes it as the weapon would.
+    // comes by message name with 12 arguments, which no built file sends (the host's call gives the GameObject, not the weapon script), so the
+    // test makes it as the weapon would.
     public class Hashed1PenetrationTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()

@@ -37,9 +37,16 @@ namespace Tests
     //    --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.CollectCombatObjects@1 --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.TagCombat=false@2 --frames 60
     //    (both props printed inactive; with --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.GrantCombatImmunity@30 both are back on).
     //    Its delayed security check is the watchdog's RunCheck (Hashed1Tests' anti-tamper command).
-    //  portrait renderer (62e4f7ed): FIRST Quad:MeshRenderer HUD.textureQuad=Quad --call ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368@3
-    //    --frames 3   (prints the set-up's camera at (30000, 30000.1, 30000) turned 90 and the quad at (29999.5, 30000, 29999.5)); its render
-    //    routines take lists of material settings and the merger takes textures' pixels, which no host value gives: the tests do.
+    //  portrait renderer (62e4f7ed): FIRST Quad:MeshRenderer HUD.textureQuad=Quad Portraits:ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17
+    //    Avatar:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.isUpdatingAvatar=true
+    //    --call ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368@3
+    //    --call "ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_3c4e5ced2d17850b0c5c3b2c1961c021973c2d79=Avatar;@4"
+    //    --call PlayerAvatar.primaryTexture@4 and @7 --frames 7   (the set-up's camera at (30000, 30000.1, 30000) turned 90 and the quad at
+    //    (29999.5, 30000, 29999.5); the outline render hands Avatar its portrait: primaryTexture logs empty, then the named Texture2D, and
+    //    isUpdatingAvatar goes False). The settings list is left empty: a KeyValuePair<Material,float[]> entry has no host form.
+    //    Image merger ALRANOR_f45081a1, still a gap: --call "ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e=bottom;top;0@1"
+    //    logs an empty 0x0 texture: textures on a host line are blank 0x0 placeholders (missing art), so a size above 0 throws
+    //    "SetPixels: 0 colours" and its caller ZombieController (skins 128, 256 or 512 wide) merges none; the test gives pixel textures.
     //  object pools (69d90255): FIRST Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
@@ -50,10 +57,17 @@ namespace Tests
     //  per-step flag reset (8836414a): FIRST siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_8836414a4c0e51017cec1b690755f58754b10626
     //    ALRANOR_8836414a4c0e51017cec1b690755f58754b10626.ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72=siren ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a=true
     //    --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a115c933bf6728563ad56a6e41452e5af56c6e4a@1 and @3 --frames 3   (logs True, then False)
-    //  enemy body (70e78101, ZedScript): ZedScript+Rigidbody --frames 2 runs Awake and the ticks; its pool reset --call ZedScript.ResetZed@2
-    //    throws without the prefab's bone Transforms (ALRANOR_70e78101….cs:50) and restores scales no host line changes: the test.
-    //  weapon projectile (8469f832): can't run from the host: its set-up ALRANOR_af5c3337 (16 arguments, from the weapon's launch, whose
-    //    firing routine og/oh has no body) needs a dictionary and a boxed float in object parameters, which --call fills with numbers or text.
+    //  enemy body (70e78101, ZedScript) pool reset: enemy:ZedScript+Rigidbody and the prefab's parts as its children enemy/Torso: enemy/LThigh:
+    //    enemy/RThigh: enemy/LLeg: enemy/RLeg: enemy/LShoulder: enemy/RShoulder: enemy/LArm: enemy/RArm: enemy/Head: enemy/Body:MeshRenderer
+    //    enemy/Fx:Light enemy/Bolt:, ZedScript.torsoBone=Torso (LThighBone … HeadBone likewise) ZedScript.renderBody=Body
+    //    ZedScript.statusEffect1=Fx … statusEffect10=Fx ZedScript.boltsInsideOfMe=Bolt ZedScript.headGone=true --call ZedScript.ResetZed@3
+    //    --call ZedScript.headGone@3 and @4 --frames 4   (logs True, False; Head printed back at scale 1, 0 without the reset; Fx light off;
+    //    Bolt detached at the origin, scale (1.5, 1.5, 1.6))
+    //  weapon projectile (8469f832), still a gap: shooter:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 proj:ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+BoxCollider
+    //    --call "ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540=1;1,0,0;20;0,0,0;0;0;10;0,0,0;a:1;x;shooter;1;b:2;0.5;1;0@1"
+    //    places and turns the shot, then stops: its two attribute tables are object parameters (8469f832.cs:225), which --call fills with
+    //    text ("k:v" makes a table only for a Dictionary parameter): InvalidCastException at 8469f832.cs:253. The weapon's launch that calls
+    //    it (ALRANOR_715ab3c1's 71167a2f → 9876691b, called by no file) takes the weapon and the tables as object too.
     //  copies, left out (README list), whose jobs are their built class's: 52f21efc.cs and 69891152.cs (text helpers of 0e59399f: Hashed1Tests),
     //    52f21efc.2 (ALRANOR_e86b9d29's explosion), 5d489bed (the hit zone ALRANOR_5a361f0d), 69891152.2/.3 (ALRANOR_d7e1592b's death:
     //    Core2Tests; GameUtility), 9170ebab and SkullSpawner.cs (the world builder ALRANOR_f3196d23: Core2Tests).

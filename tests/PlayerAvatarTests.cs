@@ -7,7 +7,7 @@ namespace Tests
 {
     // PlayerAvatar's dressing pieces (part scripts4): PlayerAppearance.cs dresses one gear slot from the saved gear,
     // PlayerPropLoader.cs one prop (hair, beard, skin) from the appearance entries. Neither can start from the host:
-    // a message could call AddColorMaterialToCharacter or ProcessPotentialPlayerProp, but they dress from gear saved under
+    // a message or --call could call AddColorMaterialToCharacter or ProcessPotentialPlayerProp, but they dress from gear saved under
     // hidden keys and from the manifest's and part registry's tables, which no host line fills, so the tests call them;
     // closest: dotnet run --project host -- PlayerAvatar --frames 1 (the avatar alone, undressed).
     public class PlayerAvatarTests

@@ -13,15 +13,20 @@ namespace Tests
     // for its text, and "Parent/Name:Scripts" makes it a child. The host prints no velocity, material, particle, audio or scale
     // state, names objects only by pool accessors and presses only plainly named keys: where a job needs one of these, the
     // command starts it and the test reads or sets it.
-    //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 (the velocity isn't printed: the test reads it)
-    //  Player_ClimbStairs (stair):      can't be shown from the host: the claim needs PlayerState.GoDirection, which no file sets, and the stair state isn't printed;
-    //                                   closest: dotnet run --project host -- Player_ClimbStairs+BoxCollider --frames 1
-    //  PlacementHelper:                 nothing in the game's files calls Obstructed or its string helpers, nor can a scene event: Obstructed takes
-    //                                   a position and a radius, the helpers are static; the test calls them
+    //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 runs it; the velocity is a plain
+    //                                   field of the stand-in Rigidbody, which neither the printout nor --call reads: the test reads it
+    //  Player_ClimbStairs (stair):      dotnet run --project host -- Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true
+    //                                     "GameTags.PlayerName#GameTags.PlayerTag:BoxCollider+Rigidbody" PlayerState.GoDirection=1 --frames 2 (the direction
+    //                                   is input no file sets); the claim, PlayerState.gosocorrectbool, is a plain static that no file reads: nothing printed
+    //  PlacementHelper:                 dotnet run --project host -- Unit:PlacementHelper Wall:BoxCollider+Rigidbody Rigidbody.position=10,0,0
+    //                                     --call "PlacementHelper.Obstructed=10,0,0;1@1" --call "PlacementHelper.Obstructed=30,0,0;1@1"
+    //                                     --call PlacementHelper.Capitalize=word@1 --call "PlacementHelper.Concat=a;b;c@1" ("Obstructed: 1", "0", "Word", "abc")
     //  OutlinedLabel (outlined text):   static; the HUD draws its outlined texts with it (as ALRANOR_9a840181): the building prompt of
     //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
-    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (the registry isn't printed: the test reads it)
-    //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower --frames 1 (particles aren't printed)
+    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (BehaviourRegistry's list is read by no file and has
+    //                                   no getter, so nothing prints it: the test reads it)
+    //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower
+    //                                     --call ParticleSystem.get_startSize@2 --frames 2 ("call ParticleSystem.get_startSize: 1.7320508", the scale's magnitude)
     //  PlacementCollisionCheck:         dotnet run --project host -- placed: placed/probe:BoxCollider+Rigidbody+PlacementCollisionCheck PlacementCollisionCheck.isActive=1
     //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
     //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
@@ -37,8 +42,14 @@ namespace Tests
     //                                   switched off by --frames 100; a sent text is no type number 0-3: the test passes 0)
     //  PumpkinWitchBoss (bomb volleys): dotnet run --project host -- bomb: spawn: PumpkinWitchBoss PumpkinWitchBoss.pumpkinBombPrefab=bomb PumpkinWitchBoss.pumpkinBombSpawnPoint=spawn --frames 152
     //                                   (four bomb copies land 6.5 out on the four sides)
-    //  RiotShieldObjectScript (armour): hits come only from the weapons' hit code (RifleCommonFunctions, a piece of ALRANOR_715ab3c1): the test hits it;
+    //  RiotShieldObjectScript (armour): hits come only from the weapons' hit code (RifleCommonFunctions, a piece of ALRANOR_715ab3c1); as it would:
+    //                                   dotnet run --project host -- shield:BoxCollider Z:ZedScript+RiotShieldObjectScript RiotShieldObjectScript.riotShieldGO=shield
+    //                                     RiotShieldObjectScript.extraShieldGOs= --call RiotShieldObjectScript.TakeArmourDamage=200@2 --frames 2
+    //                                   (a hit over 150 breaks it: shield inactive; a hit of 100 leaves it);
     //                                   the shield's arms: see RiotZedArmAttachScript below
+    //  RifleCommonFunctions (hit code): a piece of the weapon ALRANOR_715ab3c1, reached only from its shot, whose firing routine og/oh has
+    //                                   no body in any file (Core3Tests' header), and its entries take a RaycastHit, which no host argument can
+    //                                   give: Core3WeaponTests and Hashed1PenetrationTests make the hits as the shot would
     //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled;
     //                                   the mass isn't printed and nothing grabs from the host: the test grabs and drops
     //  PlayerScript (remote avatar):    nothing in the game's files calls Initialize, which fetches the components its server sync needs and
@@ -377,8 +388,9 @@ namespace Tests
 
     // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
     // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. It can't start from the host: nothing in the game's
-    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), and it is
-    // static, so no scene event can either; the test draws it as a scene script would.
+    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), and --call runs
+    // between frames, where what is drawn is dropped (Driver.Step starts each frame's drawing afresh, stubs/UnityEngine/Driver.cs:149);
+    // the test draws it as a scene script would.
     public class Scripts4OverlayTests
     {
         public class OverlayDrawer : MonoBehaviour
@@ -468,8 +480,8 @@ namespace Tests
     }
 
     // The HUD's status bars (src/PlayerHUD.cs, a piece of the HUD class ALRANOR_95e0ad9a): DrawStatusBars and
-    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them, and they
-    // are static, so no scene event can either; the test draws them as a scene script would.
+    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them, and what
+    // --call draws between frames is dropped (stubs/UnityEngine/Driver.cs:149); the test draws them as a scene script would.
     public class Scripts4StatusBarTests
     {
         public class BarsDrawer : MonoBehaviour
@@ -525,13 +537,18 @@ namespace Tests
     //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 Bush:Rigidbody+ObstacleEffectSoon
     //        Rigidbody.position=60,0,0 ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: --frames 200
     //      (Bush, 60 from the player, ends inactive; with the level flag at 0 it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
-    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1 (the alpha isn't printed)
+    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1
+    //      runs it; the alpha goes to the material property ShaderProperties names with hidden text, not the printed colour: the test reads it
     //  PoolManager (pools):            dotnet run --project host -- SCENE Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker PoolManager --frames 2
     //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
-    //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore,
-    //      which no command can set: the test sets them; closest: dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript --frames 1
-    //  ProgressReporter (report text): can't start from the host: nothing in the game's files calls AddCount or GetReport; AddCount
-    //      is static and GetReport's text is its result, which a sent message drops
+    //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore:
+    //      dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript speed:Text PowerupDescriptionHandlerScript.speedBoostTextPrefab=speed
+    //        (a Text object likewise for each of its 11 …BoostTextPrefab fields) --call "SecureStore.Set=TextStrings.SpeedBoostKey;1.15@1"
+    //        --call PowerupDescriptionHandlerScript.RefreshDescriptions@1 --frames 1 (screen: the speed line "…15…"; the unset boosts show NaN)
+    //  ProgressReporter (report text): dotnet run --project host -- P:Rigidbody Rigidbody.position=5,0,7 ProgressReporter+ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
+    //        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_player0=P --call ProgressReporter.AddCount=3@1 --call ProgressReporter.GetReport@2
+    //        --call ProgressReporter.GetReport@2 --frames 2 ("call ProgressReporter.GetReport: …^(5,2,7)" with the count as AddCount adds it, encoded by ALRANOR_5afe3d5d, then 0^(5,2,7); the bare
+    //        cache logs NullReferenceExceptions)
     //  RiotZedArmAttachScript:         dotnet run --project host -- shield:BoxCollider upperArm: forearm: ZedScript+RiotShieldObjectScript+RiotZedArmAttachScript
     //        RiotShieldObjectScript.riotShieldGO=shield RiotShieldObjectScript.extraShieldGOs= RiotZedArmAttachScript.riotZedUpperArmTrans=upperArm
     //        RiotZedArmAttachScript.riotZedForearmTrans=forearm RiotZedArmAttachScript.riotShieldModelCollider=shield RiotZedArmAttachScript.upperArmPosition=0,1,0

@@ -5,39 +5,48 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts5: each job as the host starts it.
-    //  SE message:        dotnet run --project host -- SE --frames 1   (the screen shows the pooled message)
-    //  DPS meter:         dotnet run --project host -- SysanoDPSTest --frames 200   (shows DPS/iDPS/Total: zeros; no game code adds damage)
-    //                     fed as a scene event would: ... --send SysanoDPSTest.AddDamage=450@1 --send SysanoDPSTest.AddHit@1 --send SysanoDPSTest.AddHit@2   (iDPS: 150, Total: 0.67)
-    //  snow plane:        dotnet run --project host -- SnowFallPlane SnowFallPlane.snowXPingPongRange=0.5 --frames 130   (falls below the limit, switches off)
-    //  speed overlay:     dotnet run --project host -- SpeedDisplay --frames 60   (never switched on: the screen stays empty)
-    //  slither crawl:     dotnet run --project host -- SlitherEnemy Bone0: Bone1: Bone2: Bone3: Bone4: Bone5: "SlitherEnemy.slitherBones=Bone0;Bone1;Bone2;Bone3;Bone4;Bone5" --frames 30
-    //  slither leap/leech: the same with Target:Rigidbody Rigidbody.isKinematic=true Rigidbody.position=3,0,4 SlitherEnemy.slitherState=Leap SlitherEnemy.slitherLeapTarget=Target --frames 60
-    //  slither death:     the same as the crawl with --send SlitherEnemy.Die@1 --frames 90   (body down to y 0.3, bones curled to z 90; StartLeap takes a
-    //                     Transform, so no scene event sends it: the leap's state is set as a scene would)
-    //  season toggle:     dotnet run --project host -- SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: it switches off)
-    //  smoke:             dotnet run --project host -- SmokeEffect+ParticleSystem --frames 400   (stays on while its system plays)
-    //                     ... --send SmokeEffect.FireSmokeStop@100 --frames 450   (printed inactive once its particles die); with --send SmokeEffect.FireSmokeEmit=5@300
-    //                     it stays on; --send SmokeEffect.FireSmokeEnumerator=1.5@100 --frames 500 stops it 1.5 s later (inactive); FireSmokePlay restarts it
-    //  status bar:        Core_StatusUI.updateStatusBar is called by CoreGUI_Base's refreshes, from the player's damage routine and the web page's
-    //                     StartGame timers; the host reaches neither (see Scripts1Tests' status bars): the test calls it.
-    // Can't be started from the host, nothing in the game starts them: static, so no scene event can call them: ScriptSpawner's steps,
-    //  SkillsTooltip.tooltip_content_choice, StringPieces.JoinSix/JoinSeven, the HUD's UpdateObjectiveTexts and DrawUnitStatus
-    //  (SimpleSmoothMouseLook.cs), the numbered accessors of StringTable, Str and SpectatorGUI; SecureEventRecord is no MonoBehaviour;
-    //  SlamChanging's ImpactEffects/TracerEffects take 2 and 5 arguments. The season switcher's ApplySeasonTextures (the scene cache keeps it,
-    //  nothing calls it) runs when sent: ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.materials=m1
-    //  ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.defaultTextures=t1 --send ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e.ApplySeasonTextures@1
-    //  (no error; materials aren't printed: the test checks them). SeasonalDecoration, SpawnPool and SlitherState are data only.
-    //  SteerTowardsEnemy steers a launched projectile, and only the weapon's fire dispatch (A_71167a2f: private, 15 arguments, no caller)
-    //  launches one (the launch ALRANOR_af5c3337 takes 16): SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
-    //  shows the unlaunched projectile switching itself off. SecureStore is reached through the value protection from the player's
-    //  countdowns (CameraCtrl) and the web page's StartGame timers; the player object errors without the registry slot the player spawner gives.
-    // Listed copies run through their built copies: starterScript's GoLevel and StormGasGunScript's per-hit damage as the world builder's
-    // cell load and the weapon's hit-scan shot (private, no caller: the tests run them); TeslaModulator as the weapon's aim assist
-    // (FireWithAimAssist, 9 arguments, no caller: the test calls it); Sickle as the hit zone ALRANOR_5a361f0d (Core3Tests' host command);
-    // SirenAI/SirenAttack/SpecialZombie/SirenScript as the siren ALRANOR_3ea3b5d0 (Core2Tests, Hashed4Tests); StairDoor as Player_ClimbStairs
-    // (Scripts4Tests); Shoot and SubsceneChangeTrigger as GameUtility and the explosive's hit routine (ALRANOR_e86b9d29…Tests' host command).
-    // StateManager is the field list of the part registry ALRANOR_118f53c9 (Hashed1Tests).
+    // Part scripts5: each job as the host starts it (dotnet run --project host -- …; X: is an empty object, so the first scene isn't built;
+    // FIRST is the first scene's objects as in Scripts2Tests' header; --call Class.Method=a;b@frame as the README says).
+    //  SE message:       SE --frames 1   (screen: the pooled message)
+    //  DPS meter:        SysanoDPSTest --send SysanoDPSTest.AddDamage=450@1 --send SysanoDPSTest.AddHit@1 --send SysanoDPSTest.AddHit@2 --frames 200   (iDPS: 150, Total: 0.67)
+    //  snow plane:       SnowFallPlane SnowFallPlane.snowXPingPongRange=0.5 --frames 130   (falls below the limit: inactive)
+    //  speed overlay:    SpeedDisplay --frames 60   (screen empty: its switch showSpeeds is private and nothing sets it)
+    //  slither:          SlitherEnemy Bone0: Bone1: Bone2: Bone3: Bone4: Bone5: "SlitherEnemy.slitherBones=Bone0;Bone1;Bone2;Bone3;Bone4;Bone5" --frames 37
+    //                    (the tail wiggles: Bone4 z 5.1, Bone5 z 355.7); leap/leech: add Target:Rigidbody Rigidbody.isKinematic=true Rigidbody.position=3,0,4
+    //                    SlitherEnemy.slitherState=Leap SlitherEnemy.slitherLeapTarget=Target --frames 60 (on the target: (3,2,4), turned y 36.9);
+    //                    death: --send SlitherEnemy.Die@1 --frames 90   (body at y 0.3, Bone5 rot z 90)
+    //  season toggle:    SeasonalToggle SeasonalToggle.seasonToToggleOnFor=winter --frames 1   (no season stored: inactive)
+    //  smoke:            SmokeEffect+ParticleSystem --send SmokeEffect.FireSmokeStop@100 --frames 450   (inactive once its particles die)
+    //  status bar:       Status:Core_StatusUI State:Text Bar:Image Value:Text Core_StatusUI.statusBarStateText=State Core_StatusUI.statusBarImage=Bar
+    //                    Core_StatusUI.statusBarValueText=Value --call "Core_StatusUI.updateStatusBar=Bleeding;0;30;50;1,0,0@1"   (screen: Bleeding, 0/30/…)
+    //  rig set-up:       X: --call ScriptSpawner.Spawn_RigSetup=31@1 --call "ScriptSpawner.GetLocalResult=31;PlayerDatabase.AccelKey@2" --frames 2 (logs 1); the seat
+    //                    steps take a GameObject/int slot through `object` values (the host gives text) and the number logs are arrays: the tests
+    //  value store:      X: --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=s5-count;41;0@1" --call SecureStore.Get=s5-count@1
+    //                    --call SecureStore.Save@2 --call SecureStore.Get=s5-count@2 --frames 2   (staged: the missing text; after Save: 41)
+    //  string pools:     X: --call SpectatorGUI.Mudar@1 --call Str.Text70_01@1 --call StringTable.Text501@1 --call StringTable.GetText6401@1
+    //                    --call "StringPieces.JoinSix=a;b;c;d;e;f@1"   (logs the pooled texts, abcdef); GetEntryNN build only from an empty cache:
+    //                    StringTable.Entry01= --call StringTable.GetEntry01@1 (Entry01..24 start null, so without it they return null)
+    //  helpers (Shoot, SubsceneChangeTrigger = GameUtility): X: --call GameUtility.SetSeed=5@1 --call "GameUtility.SeededRange=1;100@1"
+    //                    --call "GameUtility.Rand=1;10@1" --call GameUtility.IsNumeric=4x@1   (46, 7, False)
+    //  electric tracer:  Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Bolt:LineController BoltHolder:
+    //                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.lightningTracerPrefab=Bolt ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.lightningTracerPoolHolder=BoltHolder
+    //                    Slam:SlamChanging --call "SlamChanging.TracerEffects=1,0,1;0,0,8;8;BoltHolder;true@1"
+    //                    (Bolt(Clone) at (1,0,1) under BoltHolder; the pool's own Start logs errors for the prefabs it isn't given). Its impacts
+    //                    need an effect type in wUniqueAttributes, a dictionary no file fills for BaseEffects and the host can't set: the tests
+    //  city cell (starterScript's GoLevel = the world builder's A_6185e204): FIRST ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:Rigidbody
+    //                    Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
+    //                    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=58;38;area;90@2" --frames 12
+    //                    (the tile turned to (110.6,0,100.1) rot y 90; then an error at ….2.cs:111: the block grid, a static 4-D table, is empty)
+    //  siren vomit/scream (SirenAttack, SpecialZombie): the built siren ALRANOR_3ea3b5d0's --call A.ScreamAttack and spray commands in Core2Tests.
+    // Not shown from the host:
+    //  - `object` parameters get the host's text, and these cast them to Vector3: TeslaModulator (weapon FireWithAimAssist, logs
+    //    InvalidCastException), StormGasGunScript (weapon FireHitscan), Sickle (zone activation A_1b13d04a, 16 values; Core3Tests).
+    //  - effects only in statics, textures or the frame's GUI: SkillsTooltip's lines (static strings; percentage_to_string/increase_to_percentage
+    //    do log), the HUD's UpdateObjectiveTexts (static arrays nothing reads) and DrawUnitStatus (a --call runs before the frame, whose
+    //    screen starts empty; no OnGUI calls it), the season switcher's textures, StairDoor's claim (Player_ClimbStairs, PlayerState.gosocorrectbool).
+    //  - SecureEventRecord: a plain class nothing creates and with no static; SteerTowardsEnemy: the launch ALRANOR_af5c3337 takes 16 values
+    //    (dictionaries, the weapon); SirenAI's melee/grab: the locked target player's prefab parts (Hashed4Tests).
+    //  - data only: SeasonalDecoration, SpawnPool, SlitherState, SirenScript; StateManager is the field list of ALRANOR_118f53c9 (Hashed1Tests).
     public class Scripts5Tests
     {
         [Fact]

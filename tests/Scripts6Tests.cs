@@ -6,7 +6,8 @@ using Xunit;
 namespace Tests
 {
     // Part scripts6. Each job as a scene starts it (the host prints log, screen, level and objects; where a job's effect is a
-    // colour, a light or a stored value it isn't in that print, and the test checks it):
+    // colour, a light or a stored value it isn't in that print, and the test checks it). X: is an empty object (so the first scene
+    // isn't built), FIRST the first scene's objects as in Scripts2Tests' header; --call Class.Method=a;b@frame as the README says:
     //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1   (the light takes the renderer's dye colour: printed RGBA(0,0,0,0), no dye being set; white without TestScript)
     //  windmill sway:      dotnet run --project host -- PlanetSpawn+LevelManager windmill_sway "PlanetSpawn.SpawnedPlanet=~914f~~9150~" LevelManager.Difficulty=2 --frames 30
     //                      (the desert planet's hidden name is pool entries 37199-37200 joined; any other planet or difficulty 0/1 keeps it still)
@@ -16,16 +17,35 @@ namespace Tests
     //                      timer is out); ResetTimer, which keeps them 10 s, as a scene event sends it: ... --send UnityScoreboardMove.ResetTimer@1 --frames 300
     //                      (both still on; with --frames 610 both inactive)
     //  see-through fader:  dotnet run --project host -- Wall:MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=Wall BoxCollider.isTrigger=true
-    //                        "Player#~8d67~~8d68~:Rigidbody+BoxCollider" --frames 30   (the tag is FadeStrings.SecondTag's pool text; the wall's colour is not printed)
-    //  bullet tracer:      can't be started from the host: Emit takes 3 or 6 arguments; its callers are the weapon's tracer step (its fire dispatch A_71167a2f has no caller),
-    //                      the bandit's aim (set up by the bandit event's Initialize, see Scripts1Tests) and the pool's set-up (a zero-length line, off at once)
-    //  text table:         can't be started from the host: GetText60_* are static and have no caller (the named accessors are read by the weapon's reload, ALRANOR_715ab3c1Tests)
-    // Listed copies run through their built copies: VomitingEnemy (vomit, scream), ZombieSolo and TheIt as the siren ALRANOR_3ea3b5d0
-    // (Core2Tests, Hashed4Tests); ZombieManager as the roster ALRANOR_2fa4c685 (its tests); WorldEdgeHandler as the game state's
-    // A_37266217 (object counts, called by the search spot) and A_999bd34b (edge travel, called each frame by the player's CameraCtrl,
-    // whose player object the host can't build: see ALRANOR_4183a5d8…Tests); WorldController's move-to-area is the world builder's
-    // A_ae25152d (5 arguments), which only the game state's static A_ae25152d calls, and that has no caller; VertexJitter as GameUtility;
-    // VerticalImplosionAbility as the explosive's fields. WaffetStorage is data only; ZombieOfficer: see ZombieOfficerTests.
+    //                        "Player#~8d67~~8d68~:Rigidbody+BoxCollider" --frames 30   (the tag is FadeStrings.SecondTag's pool text; runs, but the fade
+    //                        goes to the colour property FadeStrings.ColorProperty names, not the main colour the host prints: the test checks it)
+    //  text table:         dotnet run --project host -- X: --call TextTable.GetText60_05@1 --call TextTable.GetText60_06@1   (logs the two pooled texts)
+    //  tracking:           dotnet run --project host -- X: --call "SecureStore.Set=Keys.SuppressKey;0@1" --call Tracker.Initialize@1 --call Tracker.Track=4711@1
+    //                        --call Tracker.GetLoadedCount=4711@1 --call Tracker.Track=4711@2 --frames 2   (count 1 after the first; the repeat logs "…: 4711";
+    //                        each commit also logs the store's tamper report, no security checker being in the scene)
+    //  helpers (VertexJitter = GameUtility): as Scripts5Tests' header ("helpers").
+    //  move to area (WorldController = the game state's static A_ae25152d, to the world builder's): dotnet run --project host -- FIRST
+    //                        ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Mover: MainCamera.angleMover=Mover
+    //                        --call "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=0;50;60;90;0@2" --frames 60
+    //                        (the player at (50,0.1,60), the camera after it; the turn then stops at ….int.cs:117, the host's player having no handler)
+    //  object counts (WorldEdgeHandler = A_37266217): dotnet run --project host -- A:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //                        B:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 C:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 --call "SecureStore.Set=GameplayStats_ls;0@1"
+    //                        --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3@1 --call SecureStore.Get=GameplayStats_ls@2
+    //                        --frames 2   (logs 3; the peak's key is the class's two plain fragments joined; unset, the read fails to parse)
+    //  horde rush (ZombieManager.spawnRush = the roster's A_054ce52a): the rush command of ALRANOR_061ce231…Tests (26 Rusher(Clone) in 3 frames)
+    //  siren vomit and scream (VomitingEnemy, the built siren ALRANOR_3ea3b5d0): Core2Tests' spray and --call A.ScreamAttack commands.
+    // Not shown from the host:
+    //  - `object` parameters get the host's text, and these cast them to Vector3: TracerController.Emit, the weapon's Pump/Shotgun
+    //    (WeaponRaycastShot), its fire dispatch A_71167a2f (Weapon: fire mode, pooled projectiles; 15 values, no caller).
+    //  - WorldEdgeHandler's edge travel (A_999bd34b): it reads the map tables and position the world builder's loads store, and
+    //    nothing starts those loads (ALRANOR_4183a5d8…Tests); Vx's synced step (movement A_1e92f62c, --call logs a NullReference at
+    //    ….k1.cs:232: the host's player has no model handler; see the Vx block below).
+    //  - ZombieManager's cook release (no caller, no respawn-point class) and mind control (its copy's rule needs x>px+r and x<px-r at
+    //    once; the built horde call A_c3d6c1b1 only sets targets, not printed); ZombieSolo's and TheIt's melee/grab: the siren's locked
+    //    target player's prefab parts (Hashed4Tests).
+    //  - weaponSpawner/WeaponStatReporter (the weapon's set-up A_4c7f03ea and its 5 s check, ALRANOR_715ab3c1…Tests): the set-up reads
+    //    catalog keys joined from accessors and numbers, which no command line names, and its stats are protected fields.
+    //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {
         [Fact]
@@ -155,15 +175,16 @@ namespace Tests
 
 namespace Tests
 {
-    // The weather (WeatherSystem, static) and the window lights it refreshes (WindowController). The first scene starts
-    // the easing: the scene cache's Update calls WeatherSystem's step every frame:
-    //  dotnet run --project host -- --frames 60
-    // New conditions come from the graphics options (LabGraOpts.ApplyQualityLevel, from the HUD's options screen and the
-    // frame-rate auto-adjust, passes on the current time of day and weather). Fog, sun, ambient light and sound and the
-    // descriptions are not in the host's print, so the tests call SetConditions as those callers do, with the scene cache's
-    // objects given: sun light, camera audio source, music object, world builder (its ambient clips) and HUD.
-    // Window lights indoors (graphics level 2 or more; runs, but the light prints unchanged: its targets come from the weather's SetConditions, static):
-    //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light --frames 1
+    // The weather (WeatherSystem, static) and the window lights it refreshes (WindowController). New conditions come from the
+    // graphics options (LabGraOpts.ApplyQualityLevel); here as that call, with the first scene, whose cache's Update eases the
+    // lighting each frame (night and fog, by the strings class's accessors):
+    //  dotnet run --project host -- --call "WeatherSystem.SetConditions=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_141d92a6cc3244e81fcc06c37aab5f3899516e89f;
+    //    ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f6a69fc8495fdc6129275d312e7cc0a4b5a9581ff;false@2" (one word)
+    //    --call WeatherSystem.GetTimeOfDayDescription@3 --call WeatherSystem.GetWeatherDescription@3 --frames 60   (logs "Night: …" and
+    //    "Fog: …"; the sun light ~0428~~0429~ eased from 1.00 white to 0.00 black; fog, ambient and sound aren't printed: the tests)
+    // Window lights indoors, as the weather's refresh (A_0863c4d2) calls them with the interior time of day:
+    //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light WeatherSystem.interiorTimeOfDay=TimeCycleNames.Morning
+    //    --call WindowController.SetWindowSettings@1 --frames 600   (the light fades toward morning's: 0.92, RGBA(1.000, 0.936, 0.728); unchanged without the call)
     public partial class Scripts6Tests
     {
         public class Weather : System.IDisposable
@@ -329,10 +350,11 @@ namespace Tests
     //                         ZedScript.HeadBone=bone ZedScript.renderBody=bone --send ZedScript.CheckSetup@1 --frames 1   (logs the setup message; without HeadBone nothing)
     //  zombie spawn:        dotnet run --project host -- FIRST AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
     //                         Rigidbody.position=100,0,100 walker:ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ZombieController ZombieController.zombieBloodTextures=
-    //                         ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=walker --send ZombieController.SpawnZombie=walk@2 --frames 3   (a walker(Clone) at y 0.3 on the ring 8 from the player)
+    //                         ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=walker --send ZombieController.SpawnZombie=walk@2 --frames 3   (walker(Clone) printed at (96.0, 0.3, 92.0))
     //  stat values:         dotnet run --project host -- ValueDriver --send ValueDriver.ApplyPrimary=2.5@1 --send ValueDriver.ApplySecondary=8@1 --frames 2   (runs; its
-    //                         values and stat curve aren't printed: the test checks them)
-    // Tracker.Track is static, so no scene event can call it; the test calls it.
+    //                         values aren't printed and its stat curve, an AnimationCurve, can't be given on the command line: --call ValueDriver.Evaluate=2.5@1
+    //                         logs 0 on the empty curve; the host's --call takes the first overload with that many arguments, so ValueConverter.Convert
+    //                         gets the int one and the host stops on 2.5: the test checks them)
     public partial class Scripts6Tests
     {
         public class Scripts
@@ -477,9 +499,11 @@ namespace Tests
     //  dotnet run --project host -- ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a shop:BuildingBarricades+Rigidbody door:BuildingEntranceTrigger
     //    Rigidbody.isKinematic=true Rigidbody.position=1,0,1.2 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.interiorsComplete=shop BuildingBarricades.noDist=true
     //    BuildingBarricades.entranceBoxes=door BuildingBarricades.entranceBarricades= BuildingBarricades.miscBarricades= --frames 2
-    //  (key 1001, odd: the door stays; at 2,0,2 the key is even and the door is gone)
-    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive: 4 arguments) has no caller: nothing starts it;
-    // the test calls it.
+    //  (key 1001, odd: the door stays; at 2,0,2 the key is even and the door is gone; Transition2D's entrance rule is this one)
+    // The interior load it starts (StreamInterior, the copy Transition2D's LoadLevelAdditive) has no caller; as a call:
+    //  dotnet run --project host -- FIRST ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f:Rigidbody Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
+    //    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInterior=58;38;shop;90@2" --frames 30   (the loaded root, ~052f~~0531~, printed at
+    //    (110.6,0,100.1) rot y 90; the fill and the player's placement then log errors: no props in the manifest, no player)
     public partial class Scripts6Tests
     {
         public class Streaming
@@ -554,12 +578,15 @@ namespace Tests
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
-    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Can't be started from the host:
-    // nothing in the game calls Pump, Shotgun (private, 9 arguments) or UpdateFlameTimer (private), and the weapon's fire dispatch
-    // A_71167a2f (private, 15 arguments: the fire-mode choice and pooled projectiles of the copy Weapon.cs) has no caller either; the tests call them as that routine and
-    // the frame would, on a player's weapon before enemies. The weapon itself (set-up and stat check of the copies
-    // weaponSpawner.cs/WeaponStatReporter.cs: see ALRANOR_715ab3c1…Tests):
-    //  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource --frames 5
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls Pump, Shotgun or
+    // UpdateFlameTimer, nor the weapon's fire dispatch A_71167a2f (the fire-mode choice and pooled projectiles of the copy Weapon.cs).
+    // Pump, Shotgun and A_71167a2f take `object` values that they cast to Vector3, and the host's --call gives text (InvalidCastException):
+    // the tests call them as that routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
+    // first scene (its player manifest) and a fire timer above 0:
+    //  dotnet run --project host -- FIRST Flame:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046=Flame
+    //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozzAudioSource=Flame ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9=1
+    //    --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.UpdateFlameTimer@3 --frames 3   (the flame loop's source set up: Flame printed
+    //    vol=0.30, by the distance rule, instead of 1.00; it stays stopped, the manifest having no clips without the asset bundles)
     public partial class Scripts6Tests
     {
         public class WeaponShots
@@ -657,7 +684,8 @@ namespace Tests
     // ALRANOR_3ee1b133's Update and A_1e92f62c (PlayerScript's server sync calls the step for other players). It lives on the
     // player object, which the host can build with its sound children, but whose handler then needs the registry slot the
     // player spawner gives (ALRANOR_6fdf1066's arrays by playerNum) and whose model needs its inventory UI; run energy and
-    // speed are not printed either, so the test builds that object. Closest host command:
+    // speed are not printed either, so the test builds that object. Closest host command (with --call "ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.
+    // ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827=1,0,0;5;0;0@30" (one word) the step logs a NullReference at ….k1.cs:232, no model handler):
     //  dotnet run --project host -- FIRST "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody"
     //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource" "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource"
     //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Scaler:" "Scaler/Foot:AudioSource" Rigidbody.isKinematic=true --frames 60   (FIRST: the first scene, host/Program.cs Bootstrap)

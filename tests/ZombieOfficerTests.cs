@@ -5,9 +5,10 @@ namespace Tests
 {
     // The officer enemy's reset and its burn and cold (part scripts6), as a spawned officer starts it:
     //  dotnet run --project host -- Marker: Player: Officer:ZombieOfficer+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+ZedScript
-    //    ZombieOfficer.targetObject=Marker ZombieOfficer.mainPlayer=Player --frames 30
-    //  (the marker moves to a random spot up to 5 off the officer on x and z; the burn and the cold come from the hits' calls,
-    //  setBurn and handleTemperature, which take 2 arguments, so no scene event can call them: the test makes them)
+    //    ZombieOfficer.targetObject=Marker ZombieOfficer.mainPlayer=Player --call ZombieOfficer.MoveSpeed@2 --call "ZombieOfficer.handleTemperature=-40;0@3"
+    //    --call ZombieOfficer.MoveSpeed@4 --call ZombieOfficer.MoveSpeed@5 --call ZombieOfficer.handleInteract@5 --frames 30
+    //  (the marker moves to a random spot up to 5 off the officer on x and z, printed (-5,0,-4); the cold slow compounds: MoveSpeed
+    //  logs 1, then 0.6 and 0.36; handleInteract logs False. The burn's damage over time is on the health, not printed: the test)
     public class ZombieOfficerTests
     {
         [Fact]

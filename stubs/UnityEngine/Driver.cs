@@ -45,7 +45,7 @@ namespace UnityEngine
             foreach (GameObject g in objects.ToArray()) if (g.transform.parent == null) DestroyNow(g);
             objects.Clear(); doomed.Clear(); log.Clear(); drawing = new List<string>(); screen = new List<string>();
             keys.Clear(); clicks.Clear(); mouse.Clear(); clicksLeft.Clear(); levelsPending.Clear(); levelNames.Clear();
-            coroutines.Clear(); sceneAssets.Clear();
+            coroutines.Clear(); sceneAssets.Clear(); guiCalls.Clear();
             time = unscaledTime = fixedTime = 0;
             frame = 0; frameDelta = DeltaTime;
             inFixed = quitRequested = HasQuit = false;
@@ -130,6 +130,9 @@ namespace UnityEngine
             return at;
         }
 
+        static readonly Dictionary<int, List<Action>> guiCalls = new Dictionary<int, List<Action>>();
+        /// <summary>Runs a call in that frame's GUI pass, after the scripts' OnGUI, as a script's OnGUI would.</summary>
+        public static void GuiAt(Action call, int frame) { (guiCalls.TryGetValue(frame, out List<Action> list) ? list : guiCalls[frame] = new List<Action>()).Add(call); }
         /// <summary>Adds a line of text to the screen of the frame being drawn (GUI, GUILayout and UI draw calls).</summary>
         public static void Draw(string text) { drawing.Add(text); }
         /// <summary>True in the frame the host clicks a button with this caption (once per click).</summary>
@@ -164,6 +167,7 @@ namespace UnityEngine
             StartPass();
             Broadcast("LateUpdate");
             Broadcast("OnGUI");
+            if (guiCalls.TryGetValue(frame, out List<Action> calls)) foreach (Action call in calls) call();
             screen = drawing;
             Resume(co => co.wait == Coroutine.Wait.EndOfFrame);
             foreach (Object o in doomed.ToArray()) { doomed.Remove(o); DestroyNow(o); }

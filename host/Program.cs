@@ -70,7 +70,12 @@ internal static class Program
             int eq = f.IndexOf('='), dot = f.LastIndexOf('.', eq);
             string cls = f.Substring(0, dot), member = f.Substring(dot + 1, eq - dot - 1);
             Component target = scripts.FirstOrDefault(c => c.GetType().Name == cls);
-            FieldInfo shared = target == null ? GameType(cls)?.GetField(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
+            FieldInfo shared = target == null ? GameType(cls)?.GetField(member.Split('[')[0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
+            if (shared != null && member.Contains('[') && shared.GetValue(null) is Array cells) // one cell of a static table: Class.table[i,j]=value
+            {
+                cells.SetValue(Driver.Parse(ObjectName(f.Substring(eq + 1)), cells.GetType().GetElementType()), member.Substring(member.IndexOf('[') + 1).TrimEnd(']').Split(',').Select(int.Parse).ToArray());
+                continue;
+            }
             PropertyInfo sharedProperty = target == null && shared == null ? GameType(cls)?.GetProperty(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
             if (shared != null) shared.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), shared.FieldType));
             else if (sharedProperty != null) sharedProperty.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), sharedProperty.PropertyType));
@@ -156,9 +161,12 @@ internal static class Program
         else go.SendMessage(target.Substring(dot + 1), eq < 0 ? null : ObjectName(message.Substring(eq + 1)));
     }
 
+    private static readonly Dictionary<Type, object> made = new Dictionary<Type, object>();
+
+    // A class of the game by name, else of the engine.
     private static Type GameType(string name)
     {
-        return typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name);
+        return typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + name);
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
@@ -176,8 +184,11 @@ internal static class Program
         MemberInfo value = method == null && args.Length == 0 ? (MemberInfo)type?.GetField(name, all) ?? type?.GetProperty(name, all) : null;
         if (method == null && value == null) { Debug.LogError("call: no method " + target + " taking " + string.Join(";", args)); return; }
         bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
-        UnityEngine.Object self = isStatic ? null : UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault();
-        if (!isStatic && self == null) { Debug.LogError("call: no active object holds " + type.Name); return; }
+        // The first active holder, else an inactive one; a class no object holds (a plain or asset class) is made once.
+        object self = isStatic ? null : typeof(Component).IsAssignableFrom(type)
+            ? UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault() ?? Driver.Objects.Select(o => o.GetComponent(type)).FirstOrDefault(c => c != null)
+            : made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
+        if (!isStatic && self == null) { Debug.LogError("call: no object holds " + type.Name); return; }
         object result;
         try { result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self) : method.Invoke(self, values); }
         catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }

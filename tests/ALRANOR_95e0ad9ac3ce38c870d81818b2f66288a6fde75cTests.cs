@@ -146,14 +146,19 @@ namespace Tests
         {
             Hub hub = Scene();
             Driven();
-            GameObject speaker = new GameObject("Speaker");
-            speaker.transform.position = new Vector3(5f, 0f, 5f);
-            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = speaker;
+            // With the HUD hidden (no name tags, which read the players' status) the captions still show. The speaker joins
+            // through the roster's spawn, into a slot whose caption was never set (as at the game's start), and a frame is drawn.
+            Hud.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(true);
+            hub.cached_globalPlayerManifest = hub.gameObject.AddComponent<GlobalPlayerManifest>();
+            hub.cached_globalPlayerManifest.mainPlayerPrefab = new GameObject("Speaker");
+            Hud.ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[2] = null;
+            typeof(Roster).GetMethod("ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { 2, 5f, 5f, 0f, null, null, null, null, null, null });
+            Driver.Run(1);
+            Assert.DoesNotContain(Driver.Log, l => l.Contains("Exception"));
             GameObject far = new GameObject("Far");
             far.transform.position = new Vector3(40f, 0f, 5f);
             Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = far;
-            // With the HUD hidden (no name tags, which read the players' status) the captions still show.
-            Hud.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(true);
             Hud.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(2, "come over here!");
             Hud.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(3, "too far away");
             Assert.Equal(6f, Hud.ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[2]);

@@ -5,10 +5,13 @@ namespace Tests
 {
     // The weapon explosive ALRANOR_e86b9d29 (fuse, trigger hook, hit routine; its copies 52f21efc.2, e406d44e.2, dfe7663d). Its prefab
     // carries a trigger sphere, the Detonator effect and a sound, and what it catches carries a Rigidbody (the enemies' and players'
-    // bodies), as a trigger needs one side with a body. The hit step on a window the host opens (the object is printed gone 3 s later):
-    //  dotnet run --project host -- ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411+SphereCollider+Detonator+AudioSource ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.explosionDamage=20 ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.doHitTimes=1 --frames 200
-    // The fuse can't run from the host: its Begin is called by the shot that leaves it, which no file holds, and takes two
-    // arguments, so no scene event can call it (the tests call it).
+    // bodies), as a trigger needs one side with a body. Its Begin (2 arguments) is called by the shot that leaves it, which no file holds;
+    // the host calls it (E = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411, FIRST as in Scripts2Tests' header, for the scene cache's camera):
+    //  dotnet run --project host -- FIRST Blast:E+SphereCollider+Detonator+AudioSource SphereCollider.isTrigger=true E.explosionDamage=20 E.explosionRange=3
+    //    E.explosionDelayTime=0.5 "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+Rigidbody+ZedScript" Rigidbody.position=1,0,0 ZedScript.health=1000
+    //    --call "E.Begin=;@1" --frames 240
+    //  (the fuse goes off after 0.5 s: Blast's sound at vol 0.30, 1.00 without the call; the blast is printed gone 3 s later. With the enemy's
+    //  default health of 0 the hit kills it and the kill stops at the prefab's missing bones, ALRANOR_70e78101....2.cs:11; the shares: the tests.)
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

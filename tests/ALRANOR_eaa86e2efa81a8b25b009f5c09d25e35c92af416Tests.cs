@@ -3,9 +3,11 @@ using Xunit;
 
 namespace Tests
 {
-    // The world state ALRANOR_eaa86e2e. Its scenery spawn ALRANOR_e3810f15 (static) can't run from the host: its callers, the world
-    // builder ALRANOR_f3196d23's tile fills (7 arguments), are started by nothing (Hashed1Tests' world manager). The placement check on a spawned copy runs on
-    // physics steps and removes itself after three (printed gone; hitting something solid removes its parent, which the host can't give):
+    // The world state ALRANOR_eaa86e2e. Its scenery spawn ALRANOR_e3810f15 (static; called by the world builder's tile fill, Hashed4Tests'
+    // cell build) places a copy inside the play area:
+    //  dotnet run --project host -- Crate: --call "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9=Crate;1;true;0;0;0@1" --frames 2
+    //  (logs Crate(Clone), printed within 20..180 on x and z). The placement check on a spawned copy runs on physics steps and removes itself
+    //  after three (printed gone; hitting something solid removes its parent, which the host can't give):
     //  dotnet run --project host -- PlacementCollisionCheck+BoxCollider+Rigidbody PlacementCollisionCheck.isActive=1 --frames 3
     public class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416Tests
     {

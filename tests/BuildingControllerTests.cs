@@ -19,8 +19,12 @@ namespace Tests
     //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
     //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
     //     BuildingController BuildingController.playerReady=1 --frames 3
-    // The barricade build and removal can't be shown from the host: the stock is kept under GameStrings keys in SafeValue, which
-    // no command sets (the buttons can be pressed: --key GameStrings.BarricadeButton@N); the tests do.
+    // The barricade build: the same command with the barricade (its sounds, src/Barricade.cs) at the exit and the saved stock, held 10 s:
+    //     Barricade:AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c Barricade/Planks: ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeBuild=Build
+    //     ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeFinish=Finish ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Barricade
+    //     --call 'SafeValue.SetValue=GameStrings.BarricadeStockKey;3@1' --call 'SafeValue.SetValue=GameStrings.BarricadesUsedKey;1@1'
+    //     --key GameStrings.BarricadeButton@N (N = 3…610) --call SafeValue.GetString=GameStrings.BarricadesUsedKey@612 --frames 612
+    // (Barricade [audio playing] at --frames 300; at 612 Planks active and "call SafeValue.GetString: 2"; without the key Planks inactive and 1.)
     public class BuildingControllerTests
     {
         static Exit Scene(int stock, int used)

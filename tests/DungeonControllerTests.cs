@@ -8,8 +8,13 @@ namespace Tests
     // nothing in the game calls it (the class has no engine message). The blocked-spot check from the host:
     //   dotnet run --project host -- Blip:BoxCollider --call 'DungeonFortressGems.Scripts.DungeonController.IsPositionOccupied=0,0,0;2@2'
     //     --call 'DungeonFortressGems.Scripts.DungeonController.IsPositionOccupied=10,0,0;2@2' --frames 2   (call …: 1, then 0)
-    // The spawn can't be called from the host: its rotation argument is a Quaternion, which a host line can't give; the reset
-    // (--call …ResetDungeon) runs but its counts aren't printed. The tests call them as a dungeon would.
+    // The spawn (rotation as Euler angles) and the reset:
+    //   dotnet run --project host -- X: --call 'DungeonFortressGems.Scripts.DungeonController.SpawnBlipGroup=164;10,2,0;0,90,0;s;0;false;0;false;false;3;2@1'
+    //     --call 'DungeonFortressGems.Scripts.DungeonController.SpawnBlipGroup=3;0,0,0;0,0,0;s;0;false;0;false;true;9;1@2' (twice)
+    //     --call DungeonFortressGems.Scripts.DungeonController.activeStackCount@3 --call DungeonFortressGems.Scripts.DungeonController.ResetDungeon@4
+    //     --call DungeonFortressGems.Scripts.DungeonController.activeStackCount@5 --frames 5
+    //   (Blip164, Blip160, Blip160 fanned out round (10, 2, 0) turned 90; the second type-3 blip stacks: call …: 1, then 0 after the
+    //   reset, which removed the stacked Blip3)
     public class DungeonControllerTests
     {
         static void Fresh()

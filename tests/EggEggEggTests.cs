@@ -8,9 +8,10 @@ namespace Tests
     // EggEggEgg brings a multiplayer character slot into play. Its only entry, the static RequestNextStat(index), has no
     // caller in the game; the host starts it (first scene FIRST, host/Program.cs Bootstrap, on the command line):
     //   dotnet run --project host -- FIRST Local:PlayerScript+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
-    //     EggEggEgg.character=Local --call EggEggEgg.RequestNextStat=0@2 --frames 5
-    // but what it sets (the slot's flags, equipment, icons) isn't printed and the slot's movement needs the player's prefab
-    // (its Awake logs a NullReferenceException); the test builds the slots and reads them.
+    //     EggEggEgg.character=Local --call 'SecureStore.Set=NetKeys.SavedLoadout;7@1' --call EggEggEgg.RequestNextStat=0@2
+    //     --call PlayerScript.isLocalPlayer@4 --call PlayerScript.isMultiplayerCharacter@4 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.equippedWeapons@4 --frames 4
+    // (call …: True, False, 7,0,0,0: the local slot is set up and equipped from the saved loadout; the slot's movement needs the
+    // player's prefab and logs NullReferenceExceptions; the server-named slots and the icons are the test's)
     public class EggEggEggTests
     {
         [Fact]

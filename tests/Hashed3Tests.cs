@@ -5,30 +5,49 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed3 (issue 21). Each job and the host command that starts it, or why none can:
-    //  hide by scale (ca1e6cda): dotnet run --project host -- ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --frames 1   (Awake switches it
-    //    off, as in a scene); only its setter ALRANOR_ecbf2754(true) switches it on, and no file calls it; sent as a scene event:
-    //    ... --send ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04.ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25=true@1 --frames 2   (printed at scale 0.0: 0.01 each axis)
-    //  kill tally (bd750149): dotnet run --project host -- ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 --frames 1   (Awake sets the singleton);
-    //    no file calls the tally, report or confirm. The tallies run when sent (... --send ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25=3@1,
-    //    no error) but are private, and the report is a return value no message prints, so nothing shows: the test reads them.
-    //  text digest (c0aa1033): no engine messages; called by ALRANOR_6261e6d1's prefs hash and ALRANOR_4183a5d8's external link (below).
-    //  files fingerprint (92e25e03): can't run from the host: static, and no file calls it.
-    //  spawn entry (9b6c6560): a data record no file uses; no job of its own.
-    //  utility copies (a10b4c96, d485a3ba): can't run from the host: static, and nothing calls these copies (callers use ALRANOR_a9174991's).
-    //  global state (ALRANOR_4183a5d8, part core4; d3ab3dca's .2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4.cs copies):
-    //    edge travel, sound volume, anti-cheat check, tallies: as ALRANOR_4183a5d8…Tests' header; the connection cache: SmartFoxHandlerTests';
-    //    named-level travel, progress flag, searched-objects restore, level transition: can't run from the host: static, and no file calls them;
-    //    one-time grant: can't run from the host: CameraCtrl's fourth countdown ends in it, on the spawned player whose prefab parts
-    //      (child Scaler/Foot, model, movement) the host can't build;
-    //    external link and page script: can't run from the host: static; the HUD's popup notice buttons (ALRANOR_95e0ad9a.2, static) are drawn by nothing;
-    //    player damage: can't run from the host: ALRANOR_cbf1835c (static) is reached by the player handler's take-damage ALRANOR_d7e1592b.ALRANOR_78e3e208 (6 arguments)
-    //      from enemies' hits on the spawned player (prefab parts as above).
-    //  siren (dd565d19, copy of ALRANOR_3ea3b5d0; Core2Tests) vomit and scream: can't run from the host: they start on a locked target
-    //    player chosen by its movement, whose prefab parts the host can't build.
-    //  melee (cc915e16, copy of ALRANOR_5d489bed; its hit zone ALRANOR_5a361f0d): can't run from the host: the weapon's firing routine that
-    //    switches it on has no body.
-    //  explosion damage (dfe7663d, copy of ALRANOR_e86b9d29): as ALRANOR_e86b9d29…Tests' header.
+    // Part hashed3 (issue 21). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST, MAP, READY: Scripts2Tests'
+    // header; $PLAYER: Core4Tests'; $SCENE, $SIREN: Core2Tests' ($SIREN with GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s5
+    // GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s6, the two shader slots its fade also reads). Short names:
+    // S = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e (global state; d3ab3dca.2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4 copies),
+    // T = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993, F = ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab,
+    // D = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610, A = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 (siren; dd565d19 copies it);
+    // SET k;v = --call "SecureStore.Set=k;v@1" (a stored or settings value the login gives), GET k@N = --call SecureStore.Get=k@N (prints it).
+    //  hide by scale (ca1e6cda): ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04 --send ALRANOR_ca1e6cda8cd44d868fa5e4c9377a817ee58e9e04.ALRANOR_ecbf27542a799eb152a9f538a42e63191502ef25=true@1 --frames 2   (scale 0.0)
+    //  kill tally: FIRST "ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=;Walker;;Brute" ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.bossEnemies=3 T
+    //    --call T.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25=1@1 --call T.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25=3@1 --call T.ALRANOR_032437fcccf32e412ab6663617dcb891fc9de319=Bob@1
+    //    --call T.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f@1 --call T.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6@2 --call T.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25=1@2
+    //    --call T.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f@2 --frames 2   (report "<kill>Walker:1^<boss kill>Brute:1^<name>Bob:1"; after the confirm "<kill>Walker:1")
+    //  text digest: --call D.ALRANOR_7f403a0faf496936819346e14d1d0318e0e59f26=abc@1 --call D.ALRANOR_9fa86816bd06b19bcdc5c2bed69fe93ffccc72e0=abc@1   (900150983cd2..., a9993e364706...)
+    //  files fingerprint: --call F.ALRANOR_7832c36720c16cc12d4fb011bf57fc6b6d11dc55@1 --call F.ALRANOR_fb5a6038b4a31340e1ccf41e3d424ae78decb35a@1 --call F.ALRANOR_9441e1a2874536522916682aa22ecdc25b900bd8@1
+    //    (no data sub-folder: DirectoryNotFoundException, started True, ready False; with it: ready True, F.ALRANOR_75b8601bf932c00fa78660941083ea4d074f6b03 prints the fingerprint)
+    //  spawn entry (9b6c6560), utility copies (a10b4c96, d485a3ba: GameUtility's, e.g. --call "GameUtility.Rand=1;6@1"): no job of their own.
+    //  global state:
+    //    edge travel, refusal: FIRST MAP MinimapController $PLAYER READY S.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 Rigidbody.position=190,0,50
+    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0=true --frames 4
+    //      (CameraCtrl passes x 190; the screen shows ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text). The crossing itself and named-level travel
+    //      (S.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad) can't: Enemy1.cs:67 needs cell 1 in the walkable table ALRANOR_eaa86e2e.ALRANOR_e8336f05
+    //      (state.cs:46), which no file fills and no field value can (2-D).
+    //    progress flag: SET ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df;level7 --call S.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df=true@1 GET level7@2   (1)
+    //    anti-cheat check: --call S.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826=100@1
+    //      --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab=ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df@2   (report "60_0")
+    //    sound volume: --call S.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c=15,0,0@1   (0.3 with no player; ALRANOR_4183a5d8...Tests' blood emitter with one)
+    //    level transition: FIRST $PLAYER --call "S.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=true;30;40;90;0@2" --frames 120   (player printed at 30, 0.1, 40)
+    //    one-time grant: --call S.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb@1 GET ALRANOR_efed5c198c1e97a1f0bc1cdf0bcf06891d86373ef@2   (1)
+    //    external link: FIRST S.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039=true --call S.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76@2, then the grant @2 and
+    //      its GET @3: not stored (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
+    //    player damage: FIRST $PLAYER READY SET ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1 SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
+    //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
+    //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=10;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (90)
+    //    searched-objects restore (S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce) runs, but its table is read only by a search spot by a key of hidden
+    //      labels and position: nothing printed. Connection cache and join tallies (S.ALRANOR_63caf82a..., ALRANOR_92bd2e7e...) run; their effect is
+    //      the state message the stand-in server records and the host doesn't print (SmartFoxHandlerTests reads it).
+    //  siren vomit: $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 BoxCollider.isTrigger=true
+    //    BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60   (Emitter printed active)
+    //  siren scream: $SCENE $SIREN Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current
+    //    --call A.ScreamAttack@40 --frames 170   (Current active, Start inactive)
+    //  melee (cc915e16, copy of ALRANOR_5d489bed; its hit zone ALRANOR_5a361f0d): can't: nothing switches the zone on (the weapon's firing routine og/oh
+    //    has no body), and its activation ALRANOR_1b13d04a casts a Vector3 from an object argument (ALRANOR_5a361f0d.2.cs:45), which --call gives as text.
+    //  explosion damage (dfe7663d, copy of ALRANOR_e86b9d29): ALRANOR_e86b9d29...Tests' header.
     public class Hashed3Tests
     {
         [Fact]

@@ -5,29 +5,43 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed4 (issue 22). Each job and the host command that starts it; <first scene> stands for the arguments of
-    // host/Program.cs Bootstrap (what the host builds when no script is named), given before the job's own.
-    //  physics-step placeholder (e2b081f0): dotnet run --project host -- ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
-    //  handler scheduler (e69cc961): dotnet run --project host -- ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
-    //    (the second copy destroys its object: one is printed); running handlers can't from the host: nothing in the game registers any.
-    //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29…Tests' header.
-    //  helper statics (e406d44e, e86b9d29): can't run from the host: static, and nothing calls these copies (callers use ALRANOR_a9174991's).
+    // Part hashed4 (issue 22). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST: Scripts2Tests' header;
+    // $PLAYER: Core4Tests'; $SCENE, $SIREN, A: Core2Tests'; S and SET: Hashed3Tests'. Short names: E = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411,
+    // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the world builder in FIRST; f706ccf1 is its copy), G = GlobalExteriorManifest.
+    //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
+    //  handler scheduler (e69cc961): ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
+    //    (the second copy destroys its object: one is printed); running handlers can't: ALRANOR_cfd0eccd is abstract and no file subclasses it.
+    //  helper statics (e86b9d29; e406d44e's copy): --call E.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=25@1 --call "E.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
+    //    --call "E.Rand=1;6@1" --call E.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12@1   (5, 5, True)
+    //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29...Tests' header.
     //  HUD weapon panel (e9f99466): player 0 by its hidden name with its weapon, found by the scene cache; prints the slot names:
-    //    dotnet run --project host -- <first scene> mover: MainCamera.angleMover=mover "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource"
+    //    FIRST mover: MainCamera.angleMover=mover "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource"
     //      HUD_Controller Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3"
     //      ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture
     //      "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife" --frames 3
-    //  world state (eaa86e2e): as ALRANOR_eaa86e2e…Tests' header.
-    //  siren (e4b7d873's fields and melee/grab, fde8f40f's copies of them and its vomit and scream, ebf18e82's per-frame half; all run by the
-    //    built ALRANOR_3ea3b5d0): its Update runs with dotnet run --project host -- <first scene> "siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+SphereCollider+Rigidbody" --frames 60;
-    //    the attacks can't run from the host: they start on a locked target player chosen by the siren's movement, and that spawned
-    //    player's prefab parts (child Scaler/Foot, model, status) the host can't build; the hits are run here.
+    //  world state (eaa86e2e): as ALRANOR_eaa86e2e...Tests' header.
+    //  siren (e4b7d873's fields and melee/grab, fde8f40f's copies and its vomit and scream, ebf18e82's per-frame half: all the built A):
+    //    vomit (started by A's Update, the per-frame half) and scream: Hashed3Tests' siren lines. The melee/grab can't: A starts it on the target its
+    //    movement takes from the roster's slots (ALRANOR_010e1053.4.cs:232), which only the roster's spawn ALRANOR_5749797e fills, instantiating the
+    //    player prefab; a field value can't set one slot of the 99 (a shorter array throws each frame). The test runs it.
     //  player fields (f2d0a12d, copy of ALRANOR_d7e1592b's field header, left out): no job of its own.
-    //  loading object (f706ccf1, copy of the world builder ALRANOR_f3196d23): cell build, tile fill, event crates, start placement,
-    //    interior restyle, fade/teleport: can't run from the host, as Hashed1Tests' world manager says (marker placement d4a1e10f is
-    //    called by the after-load routines ap..ay, which nothing constructs, and by the tile fill); its ambient clips are read by the weather:
-    //    dotnet run --project host -- <first scene> WeatherSystem --frames 30   (audio isn't printed).
-    //  global state (fb227c5f, copy of ALRANOR_4183a5d8): as ALRANOR_4183a5d8…Tests' header.
+    //  loading object (f706ccf1, all through W):
+    //    cell build and tile fill: FIRST $PLAYER Car: G.<list>=Car for each of the 48 manifest lists W.7.cs reads (gem.*) ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:
+    //      --call "W.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;40;tile7;90@2" --frames 60   (the tile turned 90 about (100.6, 0, 100.1), printed
+    //      at 0.5, 0, 200.7; the fill places about 850 Car copies; the after-load placement then stops at the roster's empty slot 0,
+    //      ALRANOR_2fa4c685.cs:198). Rows up to 39 also load city blocks, keyed by the block grid GenerateCity.Main fills from the manifest's block
+    //      lists (JoinTests); with none the key is null (W.2.cs:111).
+    //    start placement: FIRST $PLAYER Exit:ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.yHeightBonus=2 Rigidbody.position=60,0,70
+    //      --call "W.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136=Exit;ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f;0@2" --frames 3
+    //      (the player printed at 0, 2.1, 0 beside the exit; then the same roster slot error)
+    //    event crates: FIRST Box: Box/Spot:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87+Rigidbody G.christmas22_seasonalBox=Box
+    //      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777=true SET ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f;SeasonKeys.Christmas22
+    //      SET ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f;5 --call W.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042@2 --frames 8
+    //      (47 boxes: 5 placed active at random turns beside the prefab, 41 hidden reserves)
+    //    fade/teleport: Hashed3Tests' level transition (S.ALRANOR_ae25152d hands it to W); its ambient clips are read by the weather:
+    //      FIRST WeatherSystem --frames 30 (audio isn't printed).
+    //    interior restyle (W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da) runs, but it only swaps materials, which the host doesn't print.
+    //  global state (fb227c5f, copy of S): Hashed3Tests' global state lines.
     public class Hashed4Tests
     {
         sealed class CountingHandler : ALRANOR_cfd0eccd5acbc067ba4e14dd564b9daedfc2717f

@@ -9,8 +9,8 @@ namespace Tests
     // only when no script is named); "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor
     // of ALRANOR_f71297793f… standing for its text, and "Parent/Name:Scripts" makes it a child; lists of scene objects are
     // names separated by ';'; with a player in SCENE the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
-    // The host prints no field, material, particle or line-renderer state, can't give a scene's textures or clips and moves
-    // nothing after the start: where a job needs one of these, the command starts it and the test reads or sets it.
+    // The host prints renderers' colours but no other material, particle or line-renderer state: --call Class.member@N logs a field
+    // or property (also a private one) of the first object holding the class. Blank assets (clips, textures) are given by name.
     //  follow targets:   dotnet run --project host -- Rotator Rotator.rotationDirection=0,1,0 BoxCollider AttachToTargets AttachToTargets.enableaftertime_objects=BoxCollider AttachToTargets.enableaftertime_targets=Rotator --frames 60
     //                    (BoxCollider is moved under AttachToTargets and turns with its target: rot y 49)
     //  bone constraints: dotnet run --project host -- Rigidbody BoxCollider BoneConstrainer BoneConstrainer.bonesToModify=BoxCollider BoneConstrainer.boneParent=Rigidbody BoneConstrainer.bonesPosition=0,2,0 BoneConstrainer.bonesScale=2,2,2 BoneConstrainer.bonesRotation= --frames 2
@@ -21,29 +21,36 @@ namespace Tests
     //  cape:             dotnet run --project host -- Rigidbody CapeRotation3Bones CapeRotation3Bones.playerTransform=Rigidbody CapeRotation3Bones.capeBottomBone=CapeRotation3Bones --frames 60
     //                    (the idle wind sways the bone: rot x 0.7; the drag of a running player needs the player moved: the test moves it)
     //  hidden object:    dotnet run --project host -- CharacterEvents --frames 2 (the object ends inactive)
-    //  collision sound:  dotnet run --project host -- AudioSource+BoxCollider+CollisionSound '#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider' --frames 10
-    //                    (a body touching from the start comes before the 0.1 s arming, and the host moves nothing: the test moves it; the source is printed stopped)
-    //  barricade sounds: dotnet run --project host -- AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c --frames 1 (played by BuildingController's barricade build: BuildingControllerTests)
+    //  collision sound:  dotnet run --project host -- Crate:AudioSource+BoxCollider+CollisionSound AudioSource.clip=Bump '#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
+    //                      Rigidbody.position=0,3,0 --call Rigidbody.MovePosition=0,0.5,0@20 --call AudioSource.isPlaying@21 --frames 21
+    //                    (the tagged body moved onto the crate after the 0.1 s arming starts its sound: call …: True; moved @3, before the arming: False)
+    //  barricade sounds: played by BuildingController's barricade build: BuildingControllerTests' header (Barricade printed [audio playing] while the button is held)
     //  box registry:     dotnet run --project host -- Boxes:BoxManager Boxes2:BoxManager BoxItem --frames 2 (the second manager removes itself);
     //                    with --send Boxes.ClearBoxes@2 the registered BoxItem is gone too
     //  error screen:     dotnet run --project host -- CE CE.overrideSceneText=Lost CE.overrideSceneAdditionalText=Retry --frames 1 (the screen shows the two texts; without them, its own)
-    //  aim cone:         dotnet run --project host -- AccuracyCone AccuracyCone.endWidth=2 --frames 2 (src/ControlAccuracyCone.cs; the line renderer isn't printed)
-    //  entrance trigger: can't be shown from the host: what it publishes is GUI state the host doesn't print (the visitor can be named GameTags.AIRayCasterName);
-    //                    closest: dotnet run --project host -- BoxCollider+BuildingEntranceTrigger Rigidbody+BoxCollider --frames 2
-    //  card slots:       PLAYERPREFS_DIR=<folder with the cards' keys> dotnet run --project host -- Card "Card.cards=z;a;b;c" "Card.values=0;1;2;3" Card.playerCard=P
-    //                      --call 'Card.AddCard=1;0@2' --frames 3 runs it, but the slot it picks (index) isn't printed, and FindWinner's untyped
-    //                      arguments arrive as text (so it always searches backwards: "call Card.FindWinner: 3"): the test reads index
+    //  aim cone:         dotnet run --project host -- Gun:Rigidbody+AccuracyCone AccuracyCone.endWidth=2 Rigidbody.position=0,1,0 --call LineRenderer.endWidth@2
+    //                      --call LineRenderer.positions@2 --call LineRenderer.startColor@2 --frames 2   (src/ControlAccuracyCone.cs; call …: 2,
+    //                      (0.0, 1.0, 0.0),(0.0, 1.0, 15.0) and RGBA(0.500, 0.000, 0.000, 0.050): a cone 15 ahead of the gun)
+    //  entrance trigger: dotnet run --project host -- Door:BoxCollider+BuildingEntranceTrigger BoxCollider.isTrigger=true BuildingEntranceTrigger.buildingType=Shop
+    //                      BuildingEntranceTrigger.buildingID=7 "GameTags.AIRayCasterName#GameTags.EnemyTag:Rigidbody+BoxCollider"
+    //                      --call BuildingGUIState.insideGUIBuilding@3 --call BuildingGUIState.insideGUIBuildingID@3 --frames 3   (call …: Shop, 7; empty without the visitor)
+    //  card slots:       PLAYERPREFS_DIR=<folder whose playerprefs.json holds the test's card keys, e.g. "P-2-Type":["string","6"]> dotnet run --project host --
+    //                      Card "Card.cards=;a;b;c" "Card.values=0;1;2;3" Card.playerCard=P --call 'Card.AddCard=1;0@2' --call Card.index@3
+    //                      --call 'Card.AddCard=1;0@3' --call Card.index@4 --call 'Card.AddCard=1;0@4' --call Card.index@5 --frames 5   (call …: 2, 3, 2)
     //  colour helpers:   dotnet run --project host -- Helper: --call ColorHelper.GetColorName=Teal@1 --call 'ColorHelper.HslToColor=0;1;0.5@1' --frames 1
     //                    (log: "call ColorHelper.GetColorName: teal", "call ColorHelper.HslToColor: RGBA(0.900, 0.000, 0.000, 1.000)")
     //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the source's volume, printed, rises from 0 to the master volume: vol 1.02 after its last step)
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
     //  billboard:        dotnet run --project host -- SCENE Board:CameraFacingBillboard --frames 1 (Board turns to face the scene cache's camera: rot y 180)
-    //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --frames 1 (colours aren't printed)
+    //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --call ParticleSystem.startColor@2 --frames 2
+    //                    (the particles take the dye parent's colour: RGBA(0,0,0,0) from the blank material, white without BlobEffect; a dye colour is a
+    //                    named material property no host line sets, so the brightening is the test's)
     //  blood burst:      dotnet run --project host -- Blood:AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --send Blood.Emit=true@100 --frames 130
     //                    (the burst restarts the 2 s timer: still active, audio vol 0.30; Emit=false: 0.20; without the burst hidden after 2 s)
-    //  cloak:            needs its enemy's scene (ALRANOR_010e1053's Start reads it) and shows only a material's alpha: the test builds both;
-    //                    closest: dotnet run --project host -- MeshRenderer ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak Cloak.cloakerRenderer=MeshRenderer --frames 60
+    //  cloak:            dotnet run --project host -- Skin:MeshRenderer Target:Rigidbody Rigidbody.position=2,0,0 Cloaker:ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak
+    //                      ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer=Target Cloak.cloakerRenderer=Skin --frames 60
+    //                    (Skin's printed alpha 0.900 with the target 2 away, 0.200 at 3; the enemy's Start logs one error for the scene it lacks)
     //  coin:             dotnet run --project host -- Body:MeshRenderer Coin:Rigidbody+BoxCollider+CoinBehavior CoinBehavior.body=Body --send Coin.Activate=2@1 --frames 2
     //                    (its untyped argument is the scale: Coin at scale 2; at --frames 1000 Body's alpha is 0 and both are inactive)
     //  tile boxes:       dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Box1:MeshRenderer+BoxCollider+TileBox Box2:MeshRenderer+BoxCollider+TileBox
@@ -51,9 +58,11 @@ namespace Tests
     //                    (Box1 renderer off, Box2 on; the cache alone logs errors for the scene it lacks)
     //  AI attack asset:  can't start from the host: a ScriptableObject (no host line makes one, so --call finds none), and nothing in the game's
     //                    files calls UpdateBehavior (the AI that ticks it is not in them)
-    //  siege hitbox:     --call 'AttackHitbox.StartAttack=7;x@3' runs (Siege:Siege_Engine_Main_Range+BattleHammerScript Siege/Hitbox:BoxCollider+AttackHitbox
-    //                    first, then SCENE and the player tagged TagData.tag_PlayerAttack), but the run prints the same as without it: the hit
-    //                    lands in encoded stats and the handler's health, which the host doesn't print; the test reads them.
+    //  siege hitbox:     dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Siege:Siege_Engine_Main_Range+BattleHammerScript Siege/Hitbox:BoxCollider+AttackHitbox
+    //                      BoxCollider.isTrigger=true "Player#TagData.tag_PlayerAttack:Rigidbody+BoxCollider+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163"
+    //                      --call 'AttackHitbox.StartAttack=7;x@3' --call AttackHitbox.db@6 --call AttackHitbox.rndEnemy@6 --frames 6
+    //                    (call …: 1 and "Player (UnityEngine.GameObject),,,,": the player is hit once in the swing; 0 without StartAttack; the handler
+    //                    alone logs errors each frame)
     //                    Its seeded table: dotnet run --project host -- X: --call AttackHitbox.SetSeed=1250@1 --call "AttackHitbox.RandomInt=2;5@1" (twice) --frames 1 (call …: 2, 3)
     //  blood blast:      dotnet run --project host -- '#TagMgr.Enemy:Rigidbody+BoxCollider' Blast:SphereCollider+Detonator+AudioSource+BloodExplosion SphereCollider.isTrigger=true
     //                      BloodExplosion.explosionRange=3 BloodExplosion.explosionDelayTime=0.2 --call 'BloodExplosion.DoExplosion=a;b@2' --frames 30
@@ -83,19 +92,30 @@ namespace Tests
     //                    (the mover touches the tagged wall and the camera closes in from z -4 to 0; without the wall it stays at -4; test: Core3Tests)
     //  options screen:   dotnet run --project host -- HUD+ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 1
     //                    (_mainMenu.cs, a piece of the HUD class: the screen lists its rows; test: ALRANOR_95e0ad9aTests)
-    //  building prompts: BuildingController: the exit prompt shows on the HUD from the host (the command in BuildingControllerTests' header);
-    //                    its use and barricade buttons can be pressed (--key GameStrings.UseButton@N), but the stock is in SafeValue under GameStrings keys, which no command sets: the tests do
+    //  building prompts: BuildingController: the exit prompt and the barricade build, from the host: BuildingControllerTests' header
     //  no job of their own: bot, cac, CarSpeed (placeholders), CodeTask (a data class), Cookbook2 (string accessors), BuildingAccess (the list the world builder reads: Scripts6Tests)
-    //  listed copies, whose job runs in the built class: BombExplosion (ALRANOR_e86b9d29: its tests' header), ButtonTest (the siren's DropBox:
-    //  Scripts4Tests), ChatBox (the HUD's chat line: ALRANOR_95e0ad9aTests), AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg: Core2Tests;
-    //  it waits for a set-up only the tests wire), AttackHitbox.2 (ALRANOR_5d489bed: set up with 16 arguments by the weapon's firing, Hashed2Tests),
-    //  Barricade_Spawner (ALRANOR_4183a5d8.5: --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8 runs, prints nothing),
+    //  listed copies, whose job runs in the built class: BombExplosion (ALRANOR_e86b9d29: its tests' header), ChatBox (the HUD's chat line: ALRANOR_95e0ad9aTests),
+    //  ButtonTest (the siren's DropBox, Scripts4Tests; the grabbed player gets its mass back: call …: 20, 99999 without DropBox):
+    //    dotnet run --project host -- player:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 Rigidbody.mass=99999
+    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1 ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.isGrabbed=true siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
+    //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50=player --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DropBox@2 --call Rigidbody.mass@3 --frames 3
+    //  AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg: Core2Tests) can't start from the host: the attack stops at its busy guard while
+    //  the siren's damage (A_166f69f2) is 0, and only the set-up's stats load gives it (ALRANOR_691fae32….cs:195), from SecureStore under a key of a hidden
+    //  prefix, the enemy's name and a hidden column, which no host line can compose. AttackHitbox.2 (ALRANOR_5d489bed, the hit zone ALRANOR_5a361f0d:
+    //  Core3Tests) can't start from the host: the zone hides itself in Awake, --call finds only active objects ("Non-static method requires a target"),
+    //  and its activation casts an untyped argument to Vector3; the weapon's firing routine that switches it on has no body.
+    //  Barricade_Spawner (ALRANOR_4183a5d8.5, the nearest spawn to the roster's first player, searched once 3 s have passed: call …: 8, 9):
+    //    dotnet run --project host -- P: ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=P Near:ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+Rigidbody
+    //      Rigidbody.position=8,0,9 --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8@200
+    //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_59764dac391a5cd2ded0c7eb0196141ec3c541e5@201 --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a35042263bc2686c0d24b1a86119819f819accc7@201 --frames 201
     //  _LevelManager (the world builder's level load ad, started from the host:
     //    dotnet run --project host -- SCENE ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=100;100;Interior;90@2" --frames 60
     //    (the level root is renamed and turned 90 about (100.6, 0, 100.1): pos (0.5, 0, 200.7) rot y 90; then the player placement and the
-    //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674: with SCENE PLAYER READY,
+    //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674, Core2Tests): can't finish from the host: with
+    //    SCENE, PLAYER out of debug mode with a child Scaler/Foot:AudioSource, the roster slot given (ALRANOR_6fdf1066….ALRANOR_8f723e3e…=player) and
     //    --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@5
-    //    passes its check and stops on the death sound object (A_b5bf94ec) only the model prefab gives: Core2Tests)
+    //    it plays the death sound and stops on the corpse prefab, read from GlobalPlayerManifest.objectVars, a Hashtable nothing in the files
+    //    fills ("The Object you want to instantiate is null", ALRANOR_d7e1592b….2.cs:80)
     public class Scripts1Tests
     {
         [Fact]

@@ -11,8 +11,8 @@ namespace Tests
     //          ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover
     //  READY   the level-ready flag, which no built code raises: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
     //          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
-    // The host prints a source's volume and play state, lights and renderers' colours, but no clip, material or other value:
-    // jobs whose only effect is one of those run but show nothing.
+    // The host prints a source's volume and play state, lights and renderers' colours; --call Class.member@N logs a field or property
+    // (a private one too) of the first active object holding the class, or a static one. Material values and render textures stay unprinted.
     // Small scene components, started by the engine's messages as a scene would start them:
     //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; its blocker
     //    check needs TagStrings' blocking tag, and the host names tags by the strings class ALRANOR_f7129779 only)
@@ -27,9 +27,12 @@ namespace Tests
     //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
     //  EntityHealth (its damage comes from the player handler's hits, ALRANOR_d7e1592b.k1's hit entry):
     //    dotnet run --project host -- Enemy:EntityHealth --send Enemy.TakeDamage=30@2 --call EntityHealth.GetHealthPercent@3 --frames 3   (call …: 70)
-    //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed and
-    //    the game's one switch to full screen (CameraCtrl's toggle key) comes after Start took the state, so there is no drop to restore.
-    //  FogOfWar: its material is an asset a host line can't give (dotnet run --project host -- FogOfWar --frames 3 logs errors on it).
+    //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed, no host
+    //    line sets Screen.fullScreen (Class.field=value reaches the game's classes only) and the game's one switch to full screen (CameraCtrl's
+    //    toggle key) comes after Start took the state, so there is no drop to restore.
+    //  FogOfWar: dotnet run --project host -- Fog:FogOfWar+Rigidbody Rigidbody.position=3,0,4 FogOfWar.fogOfWarMaterial=FogMat FogOfWar.fogOfWarTexture=FogTex
+    //    --frames 3 runs without errors (blank assets), but what it does is set the material's shader values and draw into the render texture,
+    //    which neither the print nor --call (it logs the field, "FogMat (UnityEngine.Material)") shows.
     //  GameUtility, the static helpers the game's other scripts call: dotnet run --project host -- X: --call 'GameUtility.SeededRange=1;6@1'
     //    --call 'GameUtility.Rand=1;6@1' --frames 1   (call …: 5 and 5)
     //  Cup.cs is a listed copy of the siren's pieces (ALRANOR_301770e3): its trigger lock runs as Hashed1Tests' target lock; its helpers:
@@ -288,18 +291,24 @@ namespace Tests
     //    steps; its clips are the manifest's assets, so the sources stay stopped). A reaction line, sent as a scene event:
     //    ... DFEnemyVoice.voiceSoundGO=Voice --send Guard.PlayVoiceLineInvestigateReaction@3 --frames 3   (Voice vol 1.00 -> 0.60 by distance;
     //    ReactionToLight=1@3 sets Foot to 0.30)
-    //  dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye   (colours aren't printed)
-    //  Dot: its player is the roster's slot (ALRANOR_6fdf1066), which only the roster's spawns fill: no host line fills a slot.
-    //  DragonBreathFire: the weapon's shot flash (ALRANOR_715ab3c1.shotFlash), fired by the weapon's burst; alone it waits inactive:
-    //    dotnet run --project host -- DragonBreathFire --frames 10
+    //  DyeParentController: dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye runs,
+    //    but it copies the parent's dye, a named material colour no host line sets, into its own material's named colour (or shader), neither printed.
+    //  Dot (the map dot of roster slot 3, the roster's tables given as the roster's spawn would fill them):
+    //    dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c remote:PlayerStatus+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody
+    //      PlayerStatus.colourIndex=3 Rigidbody.position=50,0,60 "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=remote;remote;remote;remote"
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145=remote;remote;remote;remote" dot:MeshRenderer+Dot --call Dot.SetPlayer=3@1 --frames 2
+    //    (dot at (9949, 0, 9960) in map space, renderer RGBA(0.823, 0.012, 0.000, 1.000), the status colour; the handler alone logs errors)
+    //  DragonBreathFire: the weapon's shot flash (ALRANOR_715ab3c1.shotFlash), switched on and fired only by the weapon's burst (.6.cs:217), whose
+    //    firing routine has no body (Core3Tests); alone it hides itself in Awake and --call finds only active objects: dotnet run --project host -- DragonBreathFire --frames 10
     //  dotnet run --project host -- Boom:AudioSource+Detonator+ExplosionAudio --send Boom.Explode@1 --frames 1   (ExplosionAudio: vol 1.00 -> 0.30,
     //    the volume at its place; no clip, so it stays stopped)
     //  dotnet run --project host -- Far:MeshRenderer+Rigidbody Rigidbody.position=40,0,0 Near:MeshRenderer FIRST PLAYER --call DistanceCuller.Register=Far@2
     //    --call DistanceCuller.Register=Near@2 --call DistanceCuller.UpdateCulling@3 --frames 3   (DistanceCuller: Far, 40 from the player, inactive; Near stays)
     //  dotnet run --project host -- G: --call 'GlobalScript8.ToOffsetPosition=3;4@1' --call GlobalScript8.CheckFlagPair@1 --frames 1
     //    (GlobalScript8: call …: (1002.0, 984.0) and False)
-    //  ErrorReporter (its callers are files left out) takes the exception as its argument, which no host line gives (text fails:
-    //    "Method 'System.String.get_name' not found"), and drops the report; CoroutineWithData is no component, made only by code.
+    //  ErrorReporter (the reporter ALRANOR_e76ab7de under NotReallyStart's names): dotnet run --project host -- X: --call ErrorReporter.Initialize@1
+    //    --call ErrorReporter.ShowError=bye@2 --call "ErrorReporter.Err=boom;detail@2" --frames 3   (log "Error: boomdetail", the error level loaded);
+    //    its ReportException builds a text into a local and returns nothing (src/ALRANOR.2.cs): no job. CoroutineWithData: no file creates one.
     public class Scripts2SceneTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)
@@ -535,11 +544,18 @@ namespace Tests
     //  dotnet run --project host -- FIRST ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.basicEnemies=4 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.specialWildCards=60
     //    ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.highLevelEnemies=90 --call EnemyDirector.PickCreditsEnemy@2 --frames 2
     //    (EnemyDirector: call …: 4; with EnemyDirector.forcedEnemyId=12, 12)
-    //  GenerateCity.Main runs with --call, but its input and result are static 2-D grids (blockExists, parcelBlocks) the host neither sets nor prints.
-    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers takes the target and ragdoll untyped, so --call gives them as text.
-    //  Listed copies: EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, which waits for a set-up only the tests wire:
-    //  Core2Tests), Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header).
-    //  EmpowerEmbersDamageScript: the enemy body's slow ending, ZedScriptTests' command (the slows aren't printed).
+    //  GenerateCity.Main runs with --call and its counts can be logged (--call GenerateCity.oneBlockParcels), but its input is the static 2-D grids
+    //    blockExists and buildingType, which nothing in the files fills and no host value can (it reads lists, not 2-D arrays): empty, it places nothing.
+    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers, called by no file, takes the target and ragdoll untyped, so --call gives the
+    //    target as text: with FIRST MAP Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Target: Loot:EnemyLootMarker EnemyLootMarker.enemyRagdoll=Rag
+    //    --call "EnemyLootMarker.showLootMarkers=Target;Rag@2" it fails: "Method 'System.String.get_transform' not found".
+    //  Listed copies: Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header);
+    //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests) can't start from the host: the attack stops at its busy guard
+    //  while the siren's damage (A_166f69f2) is 0, which only the set-up's stats load sets (ALRANOR_691fae32….cs:195) from SecureStore keys of a
+    //  hidden prefix, the enemy's name and a hidden column, which no host line can compose.
+    //  EmpowerEmbersDamageScript (the enemy body's slow ending, built in ZedScript): ZedScriptTests' command with --call ZedScript.elementalEffectActive@3
+    //    --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.cryoSpeedMulti@3 --call ZedScript.elementalRegularSlowMulti@3 and the same @200 --frames 200
+    //    (call …: True, 0.4, 0.6 while slowed; False, 1, 1 once it wore off)
     public class Scripts2EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()
@@ -757,17 +773,22 @@ namespace Tests
     //  dotnet run --project host -- FIRST GameSettings Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
     //    FlameParticle.flameParticleRenderer=Flame FlameParticle.flameParticleMinMaxMoveSpeed=2,2 FlameParticle.flameParticleMinRandomMovement=0,1,0
     //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
-    //  dotnet run --project host -- Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile --frames 2   (pooled: inactive under its parent; its
-    //    materials come with the cast of the dragon projectile ALRANOR_8469f832, which a weapon's shot launches)
+    //  dotnet run --project host -- Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile --frames 2   (pooled: inactive under its parent). Its
+    //    materials come with the cast of the projectile ALRANOR_8469f832 (ApplyCastMaterials, 8469f832.cs:306), which stops before them when
+    //    started from the host: its attribute tables are untyped and come as text (Hashed2Tests' header, InvalidCastException at 8469f832.cs:253);
+    //    --call can't reach ApplyCastMaterials itself, as the inactive pooled object is not found.
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the session
     //    check drops the unsigned connection every 5 s and the handler logs in again (eight "Logged in." in 40 s):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
-    //  Enemy1.Warp (called by the global state's map edge crossing with numbers): PLAYERPREFS_DIR=<folder> dotnet run --project host -- W:
-    //    Enemy1.moveRequest=1 Enemy1.sceneReady=1 --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@2' --frames 3 sets the flags and starts it, but its untyped
-    //    arguments come as text and its map sum fails ("The input string '0-1' was not in a correct format"); the test passes numbers.
+    //  Enemy1.Warp (called by the global state's map edge crossing with numbers), from the saved new-game cell 1000,1000:
+    //    dotnet run --project host -- W: Enemy1.moveRequest=1 Enemy1.sceneReady=1 --call 'SecureStore.Set=SaveKeys.MapX;1000@1' --call 'SecureStore.Set=SaveKeys.MapY;1000@1'
+    //      --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@2' --call Enemy1.moveRequest@3 --call SecureStore.Get=SaveKeys.MapX@3
+    //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9@3 --frames 3
+    //    (call …: 0, 0, 1: the move is taken, the map cell reset and the new-game flag raised; the save logs errors for its hidden texts)
     //  FadeOld.cs, FirstPersonCharacterController (4.FirstPersonCharacterController.cs): listed copies of the global state ALRANOR_4183a5d8's
-    //    character mode (with PLAYER its layer switch is refused: "A game object can only be in one layer") and of the movement ALRANOR_3ee1b133
-    //    (Core4Tests' movement set-up). GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
+    //    character mode and of the movement ALRANOR_3ee1b133 (Core4Tests' movement set-up). The character mode can't show from the host: it puts
+    //    player-tagged objects on layers named in the engine's project settings, which no file holds; the stand-in gives -1 for those names and
+    //    refuses the switch ("A game object can only be in one layer"). GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
     //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
     //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.SendMPServers=10.0.0.9@1 --frames 60
@@ -959,8 +980,8 @@ namespace Tests
 
     // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder ALRANOR_f3196d23's restyle
     // and player release: their jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named
-    // by a hidden name and a number, with palette materials: a host line can't name by a hidden name and a number or give materials,
-    // so the test builds them.
+    // by a hidden name and a number, with palette materials: a host line names an object by a whole accessor or plain text only (not an
+    // accessor's text plus a number), and the restyle is material state the print doesn't show, so the test builds them.
     public class Scripts2WorldTests
     {
         [Fact]

@@ -73,18 +73,18 @@ internal static class Program
             FieldInfo shared = target == null ? GameType(cls)?.GetField(member.Split('[')[0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
             if (shared != null && member.Contains('[') && shared.GetValue(null) is Array cells) // one cell of a static table: Class.table[i,j]=value
             {
-                cells.SetValue(Driver.Parse(ObjectName(f.Substring(eq + 1)), cells.GetType().GetElementType()), member.Substring(member.IndexOf('[') + 1).TrimEnd(']').Split(',').Select(int.Parse).ToArray());
+                cells.SetValue(Driver.Parse(Named(f.Substring(eq + 1)), cells.GetType().GetElementType()), member.Substring(member.IndexOf('[') + 1).TrimEnd(']').Split(',').Select(int.Parse).ToArray());
                 continue;
             }
             PropertyInfo sharedProperty = target == null && shared == null ? GameType(cls)?.GetProperty(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) : null;
-            if (shared != null) shared.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), shared.FieldType));
-            else if (sharedProperty != null) sharedProperty.SetValue(null, Driver.Parse(ObjectName(f.Substring(eq + 1)), sharedProperty.PropertyType));
+            if (shared != null) shared.SetValue(null, Driver.Parse(Named(f.Substring(eq + 1)), shared.FieldType));
+            else if (sharedProperty != null) sharedProperty.SetValue(null, Driver.Parse(Named(f.Substring(eq + 1)), sharedProperty.PropertyType));
             else if (target == null)
             {
                 Console.Error.WriteLine("error: no script named " + cls + " was started");
                 return 2;
             }
-            else Driver.SetField(target, member, string.Join(";", f.Substring(eq + 1).Split(';').Select(ObjectName)));
+            else Driver.SetField(target, member, Named(f.Substring(eq + 1)));
         }
         foreach (GameObject go in objects) go.SetActive(true);
 
@@ -149,6 +149,12 @@ internal static class Program
         return accessor == null || accessor.ReturnType != typeof(string) ? name : (string)accessor.Invoke(null, null);
     }
 
+    // A value with each of its items, table keys and values (between ; , and :) read by ObjectName.
+    private static string Named(string value)
+    {
+        return System.Text.RegularExpressions.Regex.Replace(value, "[^;,:]+", m => ObjectName(m.Value));
+    }
+
     // What the engine does for the page's SendMessage("Object", "Method", arg): finds the object by name and sends it the message
     // (the argument, as names and values, may name a strings accessor).
     private static void SendFromPage(string message)
@@ -176,7 +182,7 @@ internal static class Program
     {
         int eq = call.IndexOf('=');
         string target = eq < 0 ? call : call.Substring(0, eq), name = target.Substring(target.LastIndexOf('.') + 1);
-        string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(ObjectName).ToArray();
+        string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(Named).ToArray();
         Type type = GameType(target.Substring(0, target.LastIndexOf('.'))) ?? Driver.FindScript(target.Substring(0, target.LastIndexOf('.')));
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         object[] values = null;

@@ -33,8 +33,8 @@ namespace Tests
     //    (Core1Tests' exit trigger):
     //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
-    //    A speech caption (A_344422a3, static, no caller) over a player the roster's spawn puts in slot 2 (screen "come here";
-    //    name tags hidden, as the bare speaker has no status):
+    //    A speech caption (A_344422a3, static, no caller) over a player the roster's spawn puts in slot 2 (screen "come here",
+    //    no error in the log: the spawn empties the slot's caption; name tags hidden, as the bare speaker has no status):
     //    dotnet run --project host -- $SCENE Speaker: GlobalPlayerManifest.mainPlayerPrefab=Speaker --call "H.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97=true@2"
     //      --call "R.ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98=2;5;5;0;;;;;;@2" --call "H.ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e=2;come here@3" --frames 4
     //    The chat log's add (A_245dfc00, static, no caller) runs with --call "H.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f=tester;hello@1",

@@ -71,12 +71,17 @@ namespace Tests
     //    --frames 60) and destroys the character (gone from the objects at 125):
     //    dotnet run --project host -- Body:MeshRenderer Character:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.visibleRenderers=Body
     //      ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeAlpha=1 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.fadeDirection=-1 --frames 125
-    //  integrity check (Main): --call Main.VerifyProtectedValues@1 runs but returns at once: its switches integrityMode and
-    //    integrityEnabled (src/Main.fields.cs) are private, no code sets them and the host sets public fields only (--call
-    //    Main.integrityMode logs 0); run here.
-    //  Utils (static helpers): log "call Utils.Rand: 3", "call Utils.IsNumeric: True", then False for "1,2"
-    //    (IndexOf/LookUp take arrays, which --call can't give: run here):
+    //  integrity check (Main, private static, no caller): its switches and the 15 stored keys and check values are private
+    //    statics the host sets: every key the stored text "abc" (its check value 2495: --call Main.Scramble=jgm, jgm being
+    //    --call ProtectedValues.Get=abc), value 9 off by one: log "Error: SF … ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e 9"
+    //    and the session report (call ALRANOR_e76ab7de….reports):
+    //    dotnet run --project host -- X: Main.integrityMode=1 Main.integrityEnabled=true Main.checkKey1=abc … Main.checkKey15=abc
+    //      Main.expectedValue1=2495 … Main.expectedValue15=2495 Main.expectedValue9=2496 --call Main.VerifyProtectedValues@1
+    //      --call ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports@1 --frames 1
+    //  Utils (static helpers): log "call Utils.Rand: 3", "call Utils.IsNumeric: True", then False for "1,2", IndexOf 1 and -1,
+    //    LookUp "z" and -1 (arrays as items split at ','):
     //    dotnet run --project host -- Utils --call "Utils.Rand=3;3@1" --call Utils.IsNumeric=12@1 --call Utils.IsNumeric=1,2@1
+    //      --call "Utils.IndexOf=a,b,c;b@1" --call "Utils.IndexOf=a,b;z@1" --call "Utils.LookUp=a,b,c;x,y,z;c@1" --call "Utils.LookUp=a,b,c;x,y,z;q@1"
     public class Core1Tests
     {
         [Fact]

@@ -30,9 +30,18 @@ namespace Tests
     //    throughout without $PLAYER):
     //    dotnet run --project host -- $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+SB BoxCollider.isTrigger=true
     //      BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60
-    //  siren acid shot and its projectile (ALRANOR_036f197c): can't run from the host: the shot (--call A.SpecialAttack) takes its
-    //    projectile from the pool ALRANOR_69d90255, whose Start stops filling its pools at the loot markers it makes itself
-    //    (ALRANOR_69d90255….cs:435, EnemyLootMarker's marker children are null), before the acid pool (line 313).
+    //  siren acid shot and its projectile (ALRANOR_036f197c): the player stands 6 ahead of the siren's nozzle (its movement's
+    //    target); the shot takes its projectile from the pool ALRANOR_69d90255 (P), whose loot markers are made from the
+    //    HUD's circle (MAP of Scripts2Tests); the projectile hits the player and switches itself off (Acid(Clone) printed
+    //    inactive at (0, 1.5, 5); the handler's hit kind "call ALRANOR_d7e1592b….ALRANOR_d20aae2a…: 0" before, 4 after; P's other
+    //    pools, whose prefabs are not given, log one error at start):
+    //    dotnet run --project host -- $SCENE MapPlane:MeshRenderer Circle:MeshRenderer HUD.mapMarkerCirclePrefab=Circle $PLAYER
+    //      Rigidbody.position=0,1.5,6 $SIREN Siren/Nozzle: ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.lookNozzle=Nozzle
+    //      ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.target=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
+    //      ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
+    //      A.specialAttackSpeed=10 A.specialAttackAnimDuration=0.2 Pool:P Acid:SphereCollider+ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422
+    //      SphereCollider.isTrigger=true P.enemyAcidProjectilePrefab=Acid --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@40
+    //      --call A.SpecialAttack@40 --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@90 --frames 90
     //  siren reset for reuse (ResetState; no pool in the game calls it): sent to a frost siren, it hides its two snow-scream
     //    objects (Start and Current printed inactive):
     //    dotnet run --project host -- $SCENE Siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 Siren/Start: Siren/Current:
@@ -47,10 +56,17 @@ namespace Tests
     //      --call SB.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=7@2 --call "SB.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;100@2"
     //      --call "SB.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=1,5@2" --call "ALRANOR_2f8e2c9b63c6fd6022bf0c391fb0b42804974035.ALRANOR_a629273317750e5e1066a20072fd22221f206aaa=abc;xyz@2" --frames 2
     //    The save-hash combine in its job: the profile store's hash, saved by CameraCtrl's 10 s check (Core4Tests' profile store).
-    //  searchable spot (ALRANOR_710bda0b): can't run from the host: switched on with --call ALRANOR_710bda0b….ALRANOR_1b13d04a…@2
-    //    and stood in, its Update stops each frame in the global state's peak check (ALRANOR_4183a5d8.2.cs:24, FormatException):
-    //    the stored peak's key joins two private statics of ALRANOR_4183a5d8, so no host value can set it, and unset it reads as
-    //    text. Its request leaves through the main loop (StartGame).
+    //  searchable spot (ALRANOR_710bda0b, switched on by A_1b13d04a): the searcher (named by accessor) stands in it and holds
+    //    the use button; the bar fills (5 times as fast, the stored speed factor), the stored peak count, under a key joined
+    //    from two private statics set here to Peak and Count, goes from 0 to 1 ("call G.ALRANOR_0b20e9c4…: 1"), the request
+    //    leaves through the main loop; with no server the bridge gives up, and the spot is looted: the crate printed grey
+    //    (0.588), the spot gone, a loot line on the screen. G = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7, ST = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e:
+    //    dotnet run --project host -- $SCENE Crate:MeshRenderer Crate/Spot:Rigidbody+BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //      BoxCollider.isTrigger=true ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f:BoxCollider+Rigidbody
+    //      ST.ALRANOR_768b07bc5374f98dc95d3b233f7d513b1f124323=Peak ST.ALRANOR_1b5fb0e08d1b1baa53fe6ff8f721fd56e6e2ab53=Count
+    //      --call "G.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=PeakCount;0@1" --call "G.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf;5@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e@2
+    //      --key ALRANOR_93c0cbdc26bf21868f362c8cd63cad868c1ed31df@N for every N from 3 to 500 --call G.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab=PeakCount@60 --frames 500
     //  web bridge (ALRANOR_993021ff; $SCENE holds it on ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f): its entry points (Send*, PauseRender, StartGame,
     //    InventoryPopupResult) are the web page's messages, sent with --send: StartGame starts the main loop (Core4Tests'
     //    command), SendMPServers sets the server list (Scripts2Tests), InventoryPopupResult=1 shows the popup notice:
@@ -59,9 +75,13 @@ namespace Tests
     //    session-end check (A_d6d44289, no caller in the game) drops the connection while the session state is 0 (the log shows
     //    a second "Logged in." as the handler logs in again):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@20 --frames 400
-    //  player handler's death (ALRANOR_d7e1592b): can't run from the host: --call ALRANOR_d7e1592b….ALRANOR_346f4674…=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f
-    //    on $PLAYER starts it, but it swaps the model for the manifest's corpse entry, a GlobalPlayerManifest.objectVars
-    //    (Hashtable) entry that no code fills and no host value can give (it first stops on the missing Scaler/Foot sound).
+    //  player handler's death (ALRANOR_d7e1592b): can't run from the host: on a player out of debug mode (Pl:Rigidbody+BoxCollider+
+    //    ALRANOR_82b9bd62…+ALRANOR_d7e1592b…, Pl/Scaler: Scaler/Foot:AudioSource, its model as mainFemale, gender= empty),
+    //    --call ALRANOR_d7e1592b….ALRANOR_346f4674…=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 runs to the corpse, which
+    //    it takes from GlobalPlayerManifest.objectVars under gender + the hidden text of ALRANOR_a3f62203…f; the host reads a
+    //    table's keys literally (GlobalPlayerManifest.objectVars=ALRANOR_a3f62203…f:Corpse stores the accessor's name, and
+    //    --call GlobalPlayerManifest.ALRANOR_c4c01286…=ALRANOR_a3f62203…f logs nothing), so it stops at "The Object you want
+    //    to instantiate is null" (ALRANOR_d7e1592b….2.cs:80).
     //  world builder (W; $SCENE holds it):
     //    tile load (A_6185e204, private, no caller): the tile's root, named by its accessor, is turned 90 degrees about
     //    (100.6, 0, 100.1) (printed at (0.5, 0, 200.7)); it then stops at the city blocks, whose keys (ALRANOR_eaa86e2e's
@@ -85,10 +105,11 @@ namespace Tests
     //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f;SeasonKeys.Christmas22@2"
     //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f;3@2"
     //      --call W.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042@3 --frames 8
-    //    interior restyle (OnLevelWasLoaded, A_2fb8f67b): runs with --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=1@2, but it
-    //    swaps a renderer's material only when that very material is in its palette, and each material a host line names is a
-    //    new placeholder, so none is found (--call MeshRenderer.sharedMaterial keeps logging M1): run in Scripts2Tests.
-    //  With a roster slot filled, the HUD's caption drawer logs an error each frame (see the report of this part).
+    //    interior restyle (OnLevelWasLoaded, A_2fb8f67b): the fixtures (found by accessor) swap a bed's material within its
+    //    palette: "call MeshRenderer.sharedMaterial: M1", then M2 (the palette's M1 is the bed's; shared floors: Scripts2Tests):
+    //    dotnet run --project host -- ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df: ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df/Bed:MeshRenderer
+    //      MeshRenderer.sharedMaterial=M1 $SCENE "W.bedMaterials=M1;M2;M3" --call MeshRenderer.sharedMaterial@1
+    //      --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=1@2 --call MeshRenderer.sharedMaterial@3 --frames 3
     public class Core2Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub()

@@ -9,17 +9,25 @@ namespace Tests
     // (with no script named the host builds just those) and the HUD's map prefabs, which the scene's HUD holds in its Inspector
     // (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker
     // HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it.
-    // The enemy's movement component ALRANOR_010e1053 (on the enemy prefab with its parts ALRANOR_e9ade821, ALRANOR_691fae32,
-    // ALRANOR_70e78101, ALRANOR_4a1235a1). Its Start takes the scene cache's player, so it runs on enemies the roster's rush
-    // spawns once the player is there (the prefab Rusher); the range watchdog respawns the ones more than 43.75 from the player
-    // on x (new Rusher(Clone) objects each second). Closest host command; it can't run cleanly: each enemy's set-up
-    // ALRANOR_691fae32 logs an error in Awake (the player manifest's shader slots, which no code fills) and in every Update (the
-    // attack component its stats load sets, which nothing calls), and the hearing test passes only while A_18c5ce93 reveals to 919,
-    // which nothing sets, so no chase starts:
-    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
-    //    Rigidbody.position=100,0,100 Body:MeshRenderer Rusher:AudioSource+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
-    //    ZedScript.renderBody=Body ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
-    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
+    // The enemy's movement component ALRANOR_010e1053 on the enemy prefab with its parts. $ENEMY is that prefab as a scene holds
+    // it, with the attack part its stats load would link and the scene's shader slots (statics of the player manifest):
+    //   Enemy:AudioSource+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
+    //   ALRANOR_691fae3234a772cc84addbce07dc33943c804958.attackComponent=Enemy Body:MeshRenderer ZedScript.renderBody=Body
+    //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
+    //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
+    //  detection: player 0 spawned by the roster's spawn 1.4 away (prefab Hero), the integrity gate A_18c5ce93 given its protected
+    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate;
+    //    the HUD logs an error a frame: the spawned slot has no caption):
+    //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
+    //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
+    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
+    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher) around the player at (100, 0, 100) are
+    //    respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; each clone logs an error a frame
+    //    in ALRANOR_691fae32.UpdateFade, its attack part not linked):
+    //    dotnet run --project host -- $SCENE $ENEMY(named Rusher) AngleMover:Transform MainCamera.angleMover=AngleMover
+    //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
     public class Core3EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(GameObject player)
@@ -144,7 +152,12 @@ namespace Tests
     // it; inside a tagged obstacle the camera comes in over the player (printed at (0, 11, 0), 90 degrees down):
     //  dotnet run --project host -- $SCENE "Wall#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider" BoxCollider.size=30,30,30 BoxCollider.isTrigger=true
     //    AngleMover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Light --frames 60
-    // The storm needs a storm level's name, which only the world builder's loads set (nothing starts them), so it runs here.
+    // The storm: the world builder's interior load (StreamInteriorRoutine, nothing calls it) records a storm level's name, weather
+    // on and stormy; the lightning flashes the environment light (printed [light on 2.00], 1.00 without the load; the load's
+    // rotation step logs one error, its "0" read as text):
+    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:
+    //    GameSettings.weatherOn=1 WeatherSystem.currentWeather=ALRANOR_c046cf2fe61207c7690472a7739b61ef932861dff MainCamera.sound_thunder1=t1
+    //    MainCamera.sound_thunder2=t2 --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=0;0;Strings.StormLevelA;0@2" --frames 1240
     public class Core3CameraTests
     {
         static MainCamera Camera(Vector3 playerAt, out ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c hub)
@@ -229,7 +242,8 @@ namespace Tests
     // The weapon's short-range hit zone ALRANOR_5a361f0d, two levels under the player (player > nozzle > zone, with a trigger
     // collider and a body). Its Awake hides it; the weapon's firing routine switches it on with the activation A_1b13d04a
     // (16 boxed values), which the tests call as that routine would. Can't be started from the host: that firing routine (og/oh)
-    // has no body, so nothing switches the zone on.
+    // has no body, and --call finds no holder for A_1b13d04a: the zone's Awake hides it and host/Program.cs Call looks only among
+    // active objects (FindObjectsOfType), so the run stops with an unhandled TargetException.
     public class Core3HitZoneTests
     {
         static ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 Zone(out ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)
@@ -307,13 +321,29 @@ namespace Tests
         }
     }
 
-    // The static services of the part, as their callers reach them: the web-data helper ALRANOR_80e9f7ca (request queue the
-    // main loop pumps, version table, section cache, the batch save of an answer, the stats fingerprint), the item/stat
-    // tables ALRANOR_9e99459e and value protection's position check ALRANOR_5afe3d5d.A_b480c5ff. The queue is pumped and answered
-    // by the main loop and the web bridge, which start on the web page's StartGame message (Scripts3Tests' host_to_east command
-    // runs the idle message through them); the fingerprint and the position check have no caller (static: no scene event can
-    // call them); the tables are read by the weapon's set-up (its routine oa is created by nothing) and by the profile store's
-    // hash, which CameraCtrl's 10 s save runs (Core4Tests' profile store).
+    // The static services of the part. Web-data helper $W = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750, from the host with
+    // FIRST and READY (Scripts2Tests):
+    //  request queue: a claim queued by A_48106939 ("call …A_2b99cf72: ALRANOR_981e92c0…"), pumped by the main loop once the page's
+    //    StartGame comes and sent through the web bridge (log "Couldn't resolve host (WWW_ROOT is not set)", queue empty after):
+    //    dotnet run --project host -- FIRST READY --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2" --call $W.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa@3
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@4 --call $W.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa@60 --frames 120
+    //    (its version table and section cache: --call $W.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53=0@1 prints 0,
+    //    --call "$W.ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f=s;k@1" prints sk)
+    //  batch save: the same claim answered from tests/www (Scripts3Tests' host_to_east command with the claim call added) is stored
+    //    under the shared prefix: the first-load time ALRANOR_805b70e8.A_76f27b5f goes 0 -> 0.3 and the section cache A_8421dff7
+    //    holds the prefix's section (both unchanged without the claim):
+    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/answer?q=@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //      --call ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7@200 --call $W.ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966@200 --frames 200
+    //  stats fingerprint (no caller): with the stats' names given, an MD5 ("call …: 2c7a3ea4…"):
+    //    dotnet run --project host -- $SCENE "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce=a;b;c;d"
+    //      --call $W.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d@2 --frames 2
+    //  item/stat tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 and value protection's position check (no callers): "5_2_3_9" normalises to "5_2_3",
+    //    a missing key answers -1, a key's display text; a gap over 5 logs "Error: … (0.0, 0.0, 5.1) … (0.0, 0.0, 0.0)" twice:
+    //    dotnet run --project host -- GameController --call "$T.ALRANOR_cdc1b205df3b6ce56ed54dc95a056b0e8a1c8efa=5_2_3_9@1" --call "$T.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1=5_2_0@1"
+    //      --call "$T.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3=ALRANOR_6101d3f5570112308ff00380d2d70b7097ba8a01f@1"
+    //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_b480c5ffbbcb1211aced789bb6d3f20e04a9ab60=0,0,5.1;0,0,0@1" --frames 1
     public class Core3ServicesTests
     {
         [Fact]
@@ -407,10 +437,39 @@ namespace Tests
         }
     }
 
-    // The weapon ALRANOR_715ab3c1's shot resolution and special fire. Can't be started from the host: its firing routine og/oh
-    // (the only caller of the category dispatch A_71167a2f, the hit-scan ray A_920d01b8 and the burst oi) has no body in the
-    // class or any copy, so nothing in the game starts a shot; the tests call these entries as that routine would, on a
-    // player's weapon (its muzzle gNozz) in front of enemies.
+    // The weapon $G = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18: shot resolution and special fire. Its firing routine og/oh
+    // (the only caller of the entries below) has no body, so they are called from the host as it would. $GUN is a player's weapon
+    // with its muzzle, owner, slot 2 and the effect pools, and an enemy 4 ahead with 1000 health (protected 640.9466…); the
+    // enemy's damage taken prints in protected form (73.11833 = 100, 10.6397915 = 15, 31.279583 = 20, 21.279583 = 30); the effect
+    // pools log an error a frame (their loot markers want the HUD's circle prefab):
+    //   $SCENE Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Smoke: SmokeHolder: ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePool=Smoke
+    //   ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePrefab=Smoke ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePoolHolder=SmokeHolder
+    //   Player:$G+AudioSource Nozzle: $G.gNozz=Nozzle $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.playerNum=1
+    //   $G.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=2 $G.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221= Owner:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163
+    //   ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true $G.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=Owner
+    //   "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+Rigidbody+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
+    //   Rigidbody.position=0,0,4 ZedScript.health=640.9466552734375 --call "SecureStore.Set=ALRANOR_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf;0@1"
+    //  hit-scan ray A_920d01b8 ("slotHits: 0,0,1,0", damage taken 73.11833):
+    //    dotnet run --project host -- $GUN --call "$G.ALRANOR_920d01b89184c5c4086661b89f3d5d5045361718=0,0,1;100;0,0,0;1;0;20;;-1@2"
+    //      --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
+    //  selective-fire burst oi through the category dispatch A_71167a2f (burst values protected: 3 shots, 0.1 s, split
+    //    0.5;0.3;0.2, one pellet, 10 rounds in slot 2): damage taken 21.279583 (15 + 9 + 6) after 25 frames; calling the burst
+    //    A_f62aad61 itself also prints the rounds left, 0,0,13.6397915,0 (8):
+    //    dotnet run --project host -- $GUN $G.wSelectiveFireAmount=2.4099478721618652 $G.wSelectiveFireDuration=0.07370062917470932
+    //      "$G.wSelectiveFireSplit=;+;89%653'9" $G.wShotsFired=795564573 "$G.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247=;;7;"
+    //      "$G.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13=0;0;15.639791488647461;0" $G.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6=true
+    //      $G.ALRANOR_d3427f7e4be59d573751fa5fa803466d5a81141e=ALRANOR_096b9c2c10ab4ae8a93e7d4b7f95c5c09210c6d5f
+    //      --call "$G.ALRANOR_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506=Player;0,0,1;30;0,0,0;1;0;20;0,0,0;;;;;0;false;@2" --call ZedScript.damageTaken@25 --frames 25
+    //  knockback and falloff (typed helpers): "(0.0, 0.0, 42000.0)" for a crit charged 5 at force 10 with knockback 1
+    //    ($G.ALRANOR_00f217410a945edb7cf3de99675bdc8e934c31aa=1.7049739360809326, protected 1); falloff 100 at 30 prints 50:
+    //    dotnet run --project host -- "Player:$G+AudioSource" $G.ALRANOR_00f217410a945edb7cf3de99675bdc8e934c31aa=1.7049739360809326
+    //      --call "$G.ALRANOR_901883bcabdefa0f87dc87e11e7ab3c938d05e1d=1;5;0,0,1;10;gun@1" --call "$G.ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26=100;30;0.2;10;20@1" --frames 1
+    //  tesla chain ok through FireWithAimAssist (chain 5, delay 0.1, 3 hits, no falloff, protected): the first enemy takes 20
+    //    (damage taken 31.279583); the jump to a second enemy needs the enemies on the game's layer 17, which the host can't set:
+    //    dotnet run --project host -- $GUN $G.wTeslaChainRange=7.8198957443237305 $G.wTeslaChainDelay=0.07370062917470932 $G.weaponHitAmount=2.4099478721618652
+    //      $G.wDamageFalloffAmount=-1.7049739360809326 --call "$G.FireWithAimAssist=0,0,1;20;0,0,0;1;0;20;;-1;@2" --call ZedScript.damageTaken@30 --frames 30
+    //  not started from the host: the sphere hit-scan FireHitscan counts what it meets on layer 0 as an obstacle (mask 262145), so
+    //    the enemy only gets the impact puff (damage taken 0); the tests put enemies on layer 17.
     public class Core3WeaponTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
@@ -520,11 +579,17 @@ namespace Tests
         }
     }
 
-    // The player manifest GlobalPlayerManifest: its name lookup (objectVars, which the player death code reaches by
-    // reflection) and the shader sorting the dressing code uses. It has no engine messages; $SCENE holds it (the scene cache
-    // keeps it), and its readers (the player's hurt sounds, which need hits, the death, which nothing calls and --send can't
-    // start as its argument must be a hidden text (Core2Tests), and the enemy set-up's fade above) don't run from the host, so
-    // the lookups run here. GlobalEffectManifest, an Inspector holder with no job, is in $SCENE too.
+    // The player manifest GlobalPlayerManifest ($SCENE holds it; no engine messages). Its readers (hurt sounds, death, dressing)
+    // aren't started from the host, so its lookups are called as they call them ($GP = GlobalPlayerManifest):
+    //  name lookup in objectVars (a public table no code fills and Unity doesn't serialize; given here): prints "Skin (…GameObject)":
+    //    dotnet run --project host -- $GP Skin: "$GP.objectVars=skin:Skin" --call "$GP.ALRANOR_c4c01286ead4116ac7fc9967f9b93f1a7c99966f=skin@1" --frames 1
+    //  name lists and colour names: "((Red))" resolves to "red"; the name checks answer on their lists (pantsDelCheck=bob True,
+    //    checkFireCase=bob False): the nine lists are private and filled by no code, so they stay empty:
+    //    dotnet run --project host -- $GP --call "$GP.ResolveColour=((Red))@1" --call "$GP.pantsDelCheck=bob@1" --call "$GP.checkFireCase=bob@1" --frames 1
+    //  shader sorting with the scene's shader slots (blank placeholders): "IsTransparentShader: True", "GetReplacementShader: clear":
+    //    dotnet run --project host -- $GP $GP.ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c=plain $GP.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c=clear
+    //      --call "$GP.IsTransparentShader=clear@1" --call "$GP.GetReplacementShader=clear@1" --frames 1
+    // GlobalEffectManifest: an Inspector holder with no code of its own (empty Update/Main); $SCENE holds it.
     public class Core3ManifestTests
     {
         [Fact]
@@ -569,8 +634,9 @@ namespace Tests
     // next-track load in range):
     //  dotnet run --project host -- $SCENE Music:MusicPlayer+AudioSource MusicAI.cachedLowClips=Intro "MusicAI.lowTracks=t;t;t;t;t;t;t;t;t;t;t"
     //    "MusicAI.midTracks=t;t;t;t;t;t;t;t;t;t;t" "MusicAI.highTracks=t;t;t;t;t;t;t;t;t;t;t" --send Music.PlayMe=intro@2 --frames 60
-    // FadeIn (no caller) takes two arguments, so no scene event can call it; the test calls it. Outpost: see OutpostTests;
-    // GameController's edge spawn and object counts run as ALRANOR_4183a5d8's (its tests).
+    // FadeIn (no caller) fades the source to 0.5 (printed vol=0.50 after 10 s, 1.00 without the call):
+    //  dotnet run --project host -- $SCENE Music:MusicPlayer+AudioSource --call "MusicPlayer.FadeIn=0.5;0@2" --frames 600
+    // Outpost: see OutpostTests. GameController: see GameControllerTests.
     public class Core3MusicTests
     {
         [Fact]

@@ -22,12 +22,13 @@ namespace Tests
     //    an unset name logs an empty result)
     //  text helpers (0e59399f): --call ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19=helmet@1
     //    --call "ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0=1;2;3;4;5@1"   (logs Helmet, 12345)
-    //  penetrating shot (118c8eeb), still a gap: camera:Camera hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
+    //  penetrating shot (118c8eeb): camera:Camera hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c
     //    ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_mainCamera=camera shooter:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
-    //    "enemy#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ZedScript" shield:ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80
-    //    --call "ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80.ALRANOR_fbfa8d57e726342c86c71cafe2a31e9946106daf=30;1;shooter;1,0,0;0,0,0;1,0,0;0;1;0;0;-5,0,0;@2"
-    //    --frames 2: the vectors now pass and the ray reaches the tagged enemy, but the untyped weapon argument comes as the GameObject
-    //    "shooter", and the cast to the weapon script (118c8eeb.cs:18) throws (InvalidCastException logged); the test passes the script.
+    //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.playerNum=1 "enemy#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ZedScript"
+    //    ZedScript.health=73.1183319 (100 in protected form) shield:ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80
+    //    --call "ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80.ALRANOR_fbfa8d57e726342c86c71cafe2a31e9946106daf=30;1;shooter:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18;1,0,0;0,0,0;1,0,0;0;1;0;0;-5,0,0;@2"
+    //    --call ZedScript.health@3 --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1=107.11833@3 --frames 3
+    //    (the weapon applies the hit to the enemy behind: health logs 107.11833, decoded 70; the hub logs NREs for its missing scene objects)
     //  player handler pieces (27474b92.2, built in ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163; .cs is left out), H = that class:
     //    flashlights: H+Rigidbody Light Camera AudioSource LabGraOpts H.wDbg=true H.sL=Light H.mFL=Camera H.fFL=AudioSource
     //      LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)

@@ -13,11 +13,19 @@ namespace UnityEngine
             // An asset (texture, clip, material...) is no scene object: the scene's asset is missing art, a blank placeholder.
             // One name is one asset, as a scene refers to the same asset from several fields.
             if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject) && type != typeof(Object))
-                return sceneAssets.TryGetValue((type, name), out Object asset) ? asset : sceneAssets[(type, name)] = Placeholder(type, name);
+                return sceneAssets.TryGetValue((type, name), out Object asset) ? asset : sceneAssets[(type, name)] = Sized(type, name) ?? Placeholder(type, name);
             GameObject go = null;
             foreach (GameObject o in Objects) if (o.name == name) { go = o; break; }
             if (go == null) throw new ArgumentException("No object named '" + name + "' for a field of type " + type.Name);
             return type.IsAssignableFrom(typeof(GameObject)) ? go : (object)go.GetComponent(type);
+        }
+
+        /// <summary>A texture named "name@WxH": a blank one of that size (its pixels clear).</summary>
+        static Object Sized(Type type, string name)
+        {
+            var size = System.Text.RegularExpressions.Regex.Match(name, @"^(.*)@(\d+)x(\d+)$");
+            if (!size.Success || !type.IsAssignableFrom(typeof(Texture2D))) return null;
+            return new Texture2D(int.Parse(size.Groups[2].Value), int.Parse(size.Groups[3].Value)) { name = size.Groups[1].Value };
         }
     }
 }

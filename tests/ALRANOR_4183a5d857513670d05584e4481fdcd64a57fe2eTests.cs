@@ -5,24 +5,44 @@ using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
-    // The global session state ALRANOR_4183a5d8: statics that the game's scripts call (no scene event can call a static, so
-    // those with no caller below stay unstarted); it has no scene object of its own (a
-    // host command that sets its statics adds it, e.g. State:ALRANOR_4183a5d8… in Core1Tests' exit trigger, which claims its exit
-    // slot). $SCENE is the first scene as Core1Tests' header defines it.
-    //  world-edge travel: CameraCtrl on the player ($PLAYER of Core4Tests' header) calls A_999bd34b with the player's x, z each
-    //    frame while the level is loaded, but the crossing reads the map tables and position the world builder's loads store,
-    //    and nothing starts those loads: the test sets them and calls it as CameraCtrl does, with the scene cache's player placed
-    //    by the warp
+    // The global session state $S = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e: statics the game's scripts call (no scene
+    // object of its own), started here as their callers would. $SCENE is the first scene as Core1Tests' header defines it.
+    //  world-edge travel A_999bd34b (CameraCtrl calls it with the player's x, z): from the home map (1000, 1000), with the east
+    //    neighbour marked in the map table the world builder's loads fill, x 195 crosses east: the saved map x becomes 1001
+    //    ("call SecureStore.Get: 1001") and the player (named by its accessor) enters at (20, 0, 173.5) turned 90; x 5 instead
+    //    leaves the home map west, back to the start ("… 0"):
+    //    dotnet run --project host -- $SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: AngleMover:Transform MainCamera.angleMover=AngleMover
+    //      Enemy1.moveRequest=1 Enemy1.sceneReady=1 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10
+    //      "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
+    //      --call "SecureStore.Set=SaveKeys.MapX;1000@2" --call "SecureStore.Set=SaveKeys.MapY;1000@2"
+    //      --call "$S.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd=195;150@3" --call SecureStore.Get=SaveKeys.MapX@4 --frames 4
     //  sound volume (A_34903b4c): a blood effect's Emit (one bool, sent as a scene event would) sets its sound's volume by it; 15
     //    from $PLAYER the volume is 0.175 (printed vol=0.18; with no player 0.30): dotnet run --project host -- $SCENE
     //    Blood:BloodEffectEmitter+AudioSource+ParticleEmitter+MeshRenderer+Rigidbody Rigidbody.position=15,0,0 $PLAYER --send Blood.Emit=true@3 --frames 6
-    //  anti-cheat checks: A_649e4ef4 has no caller; A_37266217 is called by the search spot, which nothing reachable switches on
-    //  tallies (A_92bd2e7e / A_b34478bb): can't be started from the host: the weapons' hits call them and no shot starts
-    //    (read by the state sync, SmartFoxHandlerTests)
-    //  barricade log: restored (A_737575ca / A_091096ee, SyncBarricadeLog) and saved on the server's barricade room variables,
-    //    which the stand-in server sends only when a client sets them (no game code does), and saved after a barricade is built
-    //    (BuildingController, with a barricade stock no reachable code stores): not started from the host
-    //  nearest spawn: A_f40fe1cc has no caller; the registry it reads, ALRANOR_7fec0a90, is joined on Awake (Core4Tests)
+    //  anti-cheat: the level-scaled check A_649e4ef4 flags 1000 (expected 600 at the lowest rank, level value 0: "600_0" read
+    //    back), and the peak count A_37266217 records two search spots over a stored peak of 0 (read back "2"; each spot logs an
+    //    error without its scene):
+    //    dotnet run --project host -- GameController --call "$S.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826=1000@1"
+    //      --call "SecureStore.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab=ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df@2" --frames 2
+    //    dotnet run --project host -- Spot:BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 Spot2:BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //      --call "SecureStore.Set=GameplayStats_ls;0@1" --call $S.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3@2 --call SecureStore.Get=GameplayStats_ls@3 --frames 3
+    //  tallies (the weapons' hits call them): player 2 counted twice and key k once print "[2, 2]" and "[k, 1]":
+    //    dotnet run --project host -- GameController --call "$S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=2@1" (twice)
+    //      --call "$S.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72=k@1" --call $S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@2
+    //      --call $S.ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78@2 --frames 2
+    //  nearest spawn A_f40fe1cc (no caller) over the registry ALRANOR_7fec0a90: player 0 spawned by the roster at (1, 1), an exit
+    //    at (10, 0, 4) that joined the registry on Awake; after its 3 s wait it picks the exit ("…59764dac…: 10", "…a3504226…: 4"):
+    //    dotnet run --project host -- $SCENE Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
+    //      GlobalPlayerManifest.mainPlayerPrefab=Hero Exit:Rigidbody+ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad Rigidbody.position=10,0,4
+    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call $S.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8@200
+    //      --call $S.ALRANOR_59764dac391a5cd2ded0c7eb0196141ec3c541e5@201 --call $S.ALRANOR_a35042263bc2686c0d24b1a86119819f819accc7@201 --frames 201
+    //  HUD toggle A_95e2f870 (GameController.2's SetHudVisible): stores the switch under the key its setting names ("0" read back;
+    //    the store's integrity check logs an error and a warning on this second commit):
+    //    dotnet run --project host -- GameController --call "SecureStore.Set=ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df;hudkey@1"
+    //      --call "$S.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df=false@2" --call SecureStore.Get=hudkey@3 --frames 3
+    //  barricade log: not started from the host. The restore (A_091096ee / A_737575ca) finds the exit's entry in barricadeLog, but
+    //    the server's room variables give its values as numbers and a host table gives text ("MissingMethodException: System.String
+    //    op_GreaterThan System.Int32"); the save follows a barricade build (BuildingController) with a stock no reachable code stores.
     //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3):
     //    not started from the host: A_9b87c0d3 is called by the barricade build above and by ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2,
     //    whose entries nothing calls

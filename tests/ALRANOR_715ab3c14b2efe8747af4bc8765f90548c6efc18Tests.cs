@@ -6,9 +6,10 @@ using Xunit;
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
-    // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up runs on ALRANOR_4c7f03ea (two arguments, so no scene
-    // event can call it) from the tables-loaded routine oa, which nothing creates, and the check every 5 s once the set-up
-    // started it: neither can be started from the host. On the player object the input script CameraCtrl calls the reload on the use button and the toggle on the weapon
+    // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up ALRANOR_4c7f03ea is called by the tables-loaded
+    // routine oa, which nothing creates; --call starts it, but it reads the weapon catalog under keys joined from the strings
+    // class (prefix, slot number, stat), which no command line can store, so the set-up and the 5 s check it starts run in the
+    // tests. On the player object the input script CameraCtrl calls the reload on the use button and the toggle on the weapon
     // button; from the host they run on the player ($PLAYER of Core4Tests' header, with the weapon ALRANOR_715ab3c1…+AudioSource
     // added to the player's scripts), but a weapon that was never set up has no magazine or alt-fire to show, so the tests set
     // it up first and call the entries as CameraCtrl does. Closest host command ($SCENE as in Core1Tests' header):

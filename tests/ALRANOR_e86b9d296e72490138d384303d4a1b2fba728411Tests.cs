@@ -8,10 +8,12 @@ namespace Tests
     // bodies), as a trigger needs one side with a body. Its Begin (2 arguments) is called by the shot that leaves it, which no file holds;
     // the host calls it (E = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411, FIRST as in Scripts2Tests' header, for the scene cache's camera):
     //  dotnet run --project host -- FIRST Blast:E+SphereCollider+Detonator+AudioSource SphereCollider.isTrigger=true E.explosionDamage=20 E.explosionRange=3
-    //    E.explosionDelayTime=0.5 "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+Rigidbody+ZedScript" Rigidbody.position=1,0,0 ZedScript.health=1000
-    //    --call "E.Begin=;@1" --frames 240
-    //  (the fuse goes off after 0.5 s: Blast's sound at vol 0.30, 1.00 without the call; the blast is printed gone 3 s later. With the enemy's
-    //  default health of 0 the hit kills it and the kill stops at the prefab's missing bones, ALRANOR_70e78101....2.cs:11; the shares: the tests.)
+    //    E.explosionDelayTime=0.5 "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+Rigidbody+ZedScript" Rigidbody.position=1,0,0 ZedScript.health=640.94666
+    //    --call "E.Begin=;@1" --call ZedScript.damageTaken@240 --frames 240
+    //  (the fuse goes off after 0.5 s: Blast's sound at vol 0.30, 1.00 without the call; the blast is printed gone 3 s later. Health and damage
+    //  are kept protected: 640.94666 is 1000, and the damage printed, 107.11833, reads back as 70 with
+    //  --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1=107.11833@1. An enemy at health 0 dies
+    //  and the kill stops at the prefab's missing bones, ALRANOR_70e78101....2.cs:11; the shares by distance and player: the tests.)
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

@@ -9,6 +9,9 @@ namespace Tests
     //  (logs Crate(Clone), printed within 20..180 on x and z). The placement check on a spawned copy runs on physics steps and removes itself
     //  after three (printed gone; hitting something solid removes its parent, which the host can't give):
     //  dotnet run --project host -- PlacementCollisionCheck+BoxCollider+Rigidbody PlacementCollisionCheck.isActive=1 --frames 3
+    // Its map tables, which no file of the build fills, take single cells on the command line: the walkable table ALRANOR_e8336f05 (int[60,57],
+    // "ALRANOR_eaa86e2e….ALRANOR_e8336f05…[2,20]=1", Hashed3Tests' edge crossing) and the block grid ALRANOR_5edf0903 (string[61,57,2,2],
+    // Hashed4Tests' city blocks).
     public class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416Tests
     {
         static GameObject Prefab()

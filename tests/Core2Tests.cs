@@ -75,13 +75,13 @@ namespace Tests
     //    session-end check (A_d6d44289, no caller in the game) drops the connection while the session state is 0 (the log shows
     //    a second "Logged in." as the handler logs in again):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@20 --frames 400
-    //  player handler's death (ALRANOR_d7e1592b): can't run from the host: on a player out of debug mode (Pl:Rigidbody+BoxCollider+
-    //    ALRANOR_82b9bd62…+ALRANOR_d7e1592b…, Pl/Scaler: Scaler/Foot:AudioSource, its model as mainFemale, gender= empty),
-    //    --call ALRANOR_d7e1592b….ALRANOR_346f4674…=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 runs to the corpse, which
-    //    it takes from GlobalPlayerManifest.objectVars under gender + the hidden text of ALRANOR_a3f62203…f; the host reads a
-    //    table's keys literally (GlobalPlayerManifest.objectVars=ALRANOR_a3f62203…f:Corpse stores the accessor's name, and
-    //    --call GlobalPlayerManifest.ALRANOR_c4c01286…=ALRANOR_a3f62203…f logs nothing), so it stops at "The Object you want
-    //    to instantiate is null" (ALRANOR_d7e1592b….2.cs:80).
+    //  player handler's death (ALRANOR_d7e1592b), still a gap: with the corpse entry keyed by its accessor (gender empty), the
+    //    key is found and the corpse copied (Corpse(Clone) printed), but a host table value is a GameObject and the death casts the
+    //    copy to Transform (the manifest's corpse is a Transform, as in the test): "InvalidCastException: … 'UnityEngine.GameObject'
+    //    to type 'UnityEngine.Transform'" (ALRANOR_d7e1592b….2.cs:84); the model stays active. D = ALRANOR_d7e1592b…, M = ALRANOR_82b9bd62…:
+    //    dotnet run --project host -- $SCENE Pl:Rigidbody+BoxCollider+M+D Pl/Scaler: Pl/Scaler/Foot:AudioSource Pl/Model: M.mainFemale=Model
+    //      D.gender= Corpse: GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse
+    //      --call D.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 --frames 4
     //  world builder (W; $SCENE holds it):
     //    tile load (A_6185e204, private, no caller): the tile's root, named by its accessor, is turned 90 degrees about
     //    (100.6, 0, 100.1) (printed at (0.5, 0, 200.7)); it then stops at the city blocks, whose keys (ALRANOR_eaa86e2e's

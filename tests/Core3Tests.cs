@@ -241,9 +241,15 @@ namespace Tests
 
     // The weapon's short-range hit zone ALRANOR_5a361f0d, two levels under the player (player > nozzle > zone, with a trigger
     // collider and a body). Its Awake hides it; the weapon's firing routine switches it on with the activation A_1b13d04a
-    // (16 boxed values), which the tests call as that routine would. Can't be started from the host: that firing routine (og/oh)
-    // has no body, and --call finds no holder for A_1b13d04a: the zone's Awake hides it and host/Program.cs Call looks only among
-    // active objects (FindObjectsOfType), so the run stops with an unhandled TargetException.
+    // (16 boxed values); that routine (og/oh) has no body, so the host calls it as it would: the zone collects the enemy in front
+    // for its ticks, then hits it for 100 (damage taken 0 at frame 3, 73.11833 = 100 at frame 8, the weapon's "slotHits: 1,0,0,0")
+    // and hides again (Zone printed inactive):
+    //  dotnet run --project host -- $SCENE Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource Player/Nozzle:
+    //    Nozzle/Zone:Rigidbody+BoxCollider+$Z BoxCollider.isTrigger=true Rigidbody.isKinematic=true $Z.pWeapon=Player
+    //    "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript" ZedScript.health=640.9466552734375
+    //    --call "$Z.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e=100;0,0,1;0;1;false;;0;0;0;0;0;false;0;-1;;5@2" --call ZedScript.damageTaken@3
+    //    --call ZedScript.damageTaken@8 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.slotHits@8 --frames 8
+    //  ($Z = ALRANOR_5a361f0d8c729d117794a04092c830a264941e88)
     public class Core3HitZoneTests
     {
         static ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 Zone(out ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon)

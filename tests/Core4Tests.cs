@@ -24,9 +24,11 @@ namespace Tests
     //   ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.playerMathObject=Math ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true Settings:GameSettings
     // (Each run with $PLAYER logs one error: the global state's character mode puts tagged objects on the game's own layers,
     // which the engine stand-in doesn't know.) Each job and what starts it:
-    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object, which finds its two sound children by hidden names,
-    //    protects its speeds and starts its self-check (no "SF" report while the speeds keep their ghost copies):
-    //    dotnet run --project host -- $SCENE $PLAYER --frames 400
+    //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object finds its two sound children by hidden names, protects
+    //    its speeds and starts its self-check (no "SF" report while the speeds keep their ghost copies; the found child and the
+    //    protected walk speed print: "…firstSoundObject: ~0065~~0067~ (…GameObject)", "…hidden_walkSpeed: 2.4099479" = 3):
+    //    dotnet run --project host -- $SCENE $PLAYER --call ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.firstSoundObject@5
+    //      --call ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.hidden_walkSpeed@5 --frames 400
     //  profile store ALRANOR_6261e6d1: CameraCtrl on the player saves the profile's integrity hash every 10 s while controls are on,
     //    the level loaded and the player alive (the hash, which the save-hash combine ALRANOR_2f8e2c9b joins, lands in
     //    PLAYERPREFS_DIR/playerprefs.json):
@@ -34,24 +36,31 @@ namespace Tests
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
     //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
     //    object; from then on the 5 s session check drops the connection (no account stored) and the handler logs in again
-    //    (the log's "Logged in." eight times in 40 s, once without the message); the other timers wait for the level-ready flags:
+    //    (the log's "Logged in." 21 times in 40 s, 3 times without the message); the other timers wait for the level-ready flags:
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
-    //  roster ALRANOR_6fdf1066 (static, so no scene event can call it): can't be started from the host: its player spawn
-    //    (A_5749797e) and NPC slotting (A_9645de48) have no caller, the PvP rule (A_189903f0) is asked by weapon hits (no shot starts), its timers
-    //    (A_bd57cb78) are counted down by the main loop (above) and its snapshots by the player prefab's physics step.
-    //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake and leave it on OnDestroy (nothing printed;
-    //    its readers, the nearest spawn and the world builder's placements, are not started by anything):
-    //    dotnet run --project host -- ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e --frames 1
+    //  roster $R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (static, started by --call): its player spawn A_5749797e puts the
+    //    player manifest's prefab into slot 0 (Hero(Clone) printed at (1, 0, 1); the roster's table prints it), and its PvP rule
+    //    allows a hit between two players of PvP status 2 ("True", "False" against status 1):
+    //    dotnet run --project host -- $SCENE Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
+    //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "$R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call $R.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145@3 --frames 3
+    //    dotnet run --project host -- Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
+    //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.pvpStatus=2 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1
+    //      --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;2;0@1" --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;1;0@1" --frames 1
+    //    (its timers A_bd57cb78 are counted down by the main loop above, its snapshots by the player prefab's physics step)
+    //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake and leave it on OnDestroy; the nearest-spawn
+    //    search reads it (ALRANOR_4183a5d8…Tests' header: an exit at (10, 0, 4) is picked)
     //  corpse ALRANOR_bc593618: settles, freezes, fades and is destroyed (gone from the printed objects after 10 s):
     //    dotnet run --project host -- "#Body:MeshRenderer" "#Bone1:Rigidbody+BoxCollider" ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.body=Body ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Bone1 --frames 600
-    //  exterior catalogue GlobalExteriorManifest: $SCENE holds it, and its Awake keys the seasonal boxes; the world builders that
-    //    read them are not started by anything (Core2Tests): dotnet run --project host -- $SCENE --frames 1
+    //  exterior catalogue GlobalExteriorManifest: its Awake keys the 14 seasonal boxes (printed, the last holding Box):
+    //    dotnet run --project host -- Box: GlobalExteriorManifest GlobalExteriorManifest.easter26_seasonalBox=Box --call GlobalExteriorManifest.seasonalBuildingBoxes@1 --frames 1
     //  HUD: $SCENE draws it (screen); two idle minutes online in a menu (here the stats screen) switch to single player and
     //    disconnect (the single-player key lands in PLAYERPREFS_DIR/playerprefs.json):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_31b3a0afc82633c727d43789d40282828389f461=1 --frames 7300
-    //    Its texture download (FetchTexture) can't be started from the host: it takes two arguments, and its caller, EggEggEgg's
-    //    SetUpCharacter, is static with no caller, so no scene event can call either.
-    //  GameState: no job (copies of other classes' statics).
+    //    Its texture download FetchTexture (its caller, EggEggEgg's SetUpCharacter, has none) reads <image server><platform>/<key>
+    //    and caches the texture ("textureCache: [skin, tex (…Texture2D)]"; a missing file caches nothing):
+    //    WWW_ROOT=<folder with img/LinuxPlayer/skin> dotnet run --project host -- $SCENE Global.s_imageServer=http://localhost/img/
+    //      --call "HUD.FetchTexture=tex;skin@2" --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.textureCache@10 --frames 10
+    //  GameState: no job (copies of other classes' statics). The global state ALRANOR_4183a5d8 and SmartFoxHandler: their files.
     public class Core4Tests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Cache()

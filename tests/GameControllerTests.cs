@@ -5,8 +5,16 @@ using Roster = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
 namespace Tests
 {
     // GameController's character slot pool (part core3). Nothing in the game calls makeEntity or updateEntity (the roster's
-    // spawn ALRANOR_2fa4c685.A_870d469c instantiates instead), and the pool is static, so no host command fills it; the
-    // class itself starts with: dotnet run --project host -- GameController --frames 1
+    // spawn ALRANOR_2fa4c685.A_870d469c instantiates instead), so the host calls them on a one-slot pool the scene would give
+    // ($GC = GameController; the slot is renamed and tagged by the game's strings and placed at (5, 0.3, 5) turned 90; the
+    // update sets its health, printed "…b7daa13f…: 55"):
+    //  dotnet run --project host -- Slot: $GC.ALRANOR_4d30ba95a43d9f0d252f84045853aa3b622cf70c=Slot $GC.ALRANOR_7627e17d2943d3eed74124a16992fa48ae7e3205=false
+    //    $GC.ALRANOR_9ffeb41e0fdd81627395b07dd6f76aa668f2c27b=false $GC.ALRANOR_420055a98f3a00b093daad6acc9feba63e39d436=x $GC.ALRANOR_ee84d9c1a3c01a40375923aa45c5f6dee9df1ab7=0
+    //    $GC.ALRANOR_c65611ddec277d9cb612534ae61872f4da2839b1=false $GC.ALRANOR_f03a0681a467878b664aa9aacd32762d018ee706=false $GC.ALRANOR_85fb4e1ad7f4c0ed2388eb33577805b66601c4c3=0
+    //    $GC.ALRANOR_2660f4cf606b055ef82327d7af2058d4f779078b=0 $GC.ALRANOR_a95530a74cd17226cb6de17f267e99b88018ece5=0 $GC.ALRANOR_b7daa13f161e7129b3dade763de7e8418cafc065=0
+    //    --call "$GC.makeEntity=7;5,0,5;0,90,0;s;0;false;2.9;false;false@1" --call "$GC.updateEntity=7;55@2" --call $GC.ALRANOR_b7daa13f161e7129b3dade763de7e8418cafc065@2 --frames 2
+    // Its map-edge spawn, object-count records and HUD toggle are GameController.2.cs, a copy left out of the build: they run as
+    // ALRANOR_4183a5d8's A_999bd34b, A_37266217 and A_95e2f870 (commands in ALRANOR_4183a5d8…Tests' header).
     public class GameControllerTests
     {
         static GameObject[] Pool(int size)

@@ -44,12 +44,11 @@ namespace Tests
     //    --call PlayerAvatar.primaryTexture@4 and @7 --frames 7   (the set-up's camera at (30000, 30000.1, 30000) turned 90 and the quad at
     //    (29999.5, 30000, 29999.5); the outline render hands Avatar its portrait: primaryTexture logs empty, then the named Texture2D, and
     //    isUpdatingAvatar goes False). The settings list is left empty: a KeyValuePair<Material,float[]> entry has no host form.
-    //    Image merger ALRANOR_f45081a1, still a gap: --call "ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_f45081a1aa6d3f8f1d1548e64ea225c07e8ce52e=bottom;top;0@1"
-    //    logs an empty 0x0 texture; with size 4, "SetPixels: 0 colours for a mip level of 16 pixels". A Texture2D on a host line is always
-    //    a blank 0x0 placeholder: Driver.Parse sends every engine Object type to Reference → Placeholder (Texture2D's private 0x0
-    //    constructor) before its from-text branch, and Texture2D has no constructor from text; its only sizer, LoadImage, is reached by
-    //    HUD.LoadTexture / HUD_Controller.LoadImageFromURL, whose texture is an untyped argument, which can't name a placeholder. So its
-    //    caller ZombieController (skins 128, 256 or 512 wide) merges none; the test gives pixel textures.
+    //    Image merger ALRANOR_f45081a1, through its caller ZombieController's Awake (one skin a frame; sized textures "name@WxH"):
+    //    ZombieController "ZombieController.zombieBloodTextures=skinA@128x128;skinB@256x256;skinC@512x512;skinD@64x64"
+    //    ZombieController.bloodOverlay=blood@128x128 ZombieController.bloodOverlay256=blood256@256x256 ZombieController.bloodOverlay512=blood512@512x512
+    //    --call ZombieController.zombieBloodTextures@1 --call ZombieController.zombieBloodTextures@5 --frames 5   (logs skinB, skinC, skinD
+    //    after the merged first one, then three merged (unnamed) textures and skinD, whose width has no overlay)
     //  object pools (69d90255): FIRST Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)

@@ -6,8 +6,7 @@ using Xunit;
 namespace Tests
 {
     // Part hashed3 (issue 21). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST, MAP, READY: Scripts2Tests'
-    // header; $PLAYER: Core4Tests'; $SCENE, $SIREN: Core2Tests' ($SIREN with GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s5
-    // GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s6, the two shader slots its fade also reads). Short names:
+    // header; $PLAYER: Core4Tests'; $SCENE, $SIREN: Core2Tests'. Short names:
     // S = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e (global state; d3ab3dca.2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4 copies),
     // T = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993, F = ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab,
     // D = ALRANOR_c0aa103304aa772ac428bdb77154b167f8a5d610, A = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 (siren; dd565d19 copies it);
@@ -24,9 +23,14 @@ namespace Tests
     //  global state:
     //    edge travel, refusal: FIRST MAP MinimapController $PLAYER READY S.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 Rigidbody.position=190,0,50
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0=true --frames 4
-    //      (CameraCtrl passes x 190; the screen shows ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text). The crossing itself and named-level travel
-    //      (S.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad) can't: Enemy1.cs:67 needs cell 1 in the walkable table ALRANOR_eaa86e2e.ALRANOR_e8336f05
-    //      (state.cs:46), which no file fills and no field value can (2-D).
+    //      (CameraCtrl passes x 190; the screen shows ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text).
+    //    edge crossing: the same without the event flag (ALRANOR_eaa86e2e....ALRANOR_2e210d5a), plus the warp's request and scene-ready flags and one walkable
+    //      cell (which no file sets): Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
+    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1" --call SecureStore.Get=SaveKeys.MapX@4 --call Enemy1.moved@4
+    //      (1001, True; the player printed at 20, 0, 29.5 turned 90; without the cell: 1000, False, the player stays at 190).
+    //    named travel: FIRST Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[1,20]=1" and the two SETs above, then
+    //      --call "S.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad=level7;3;1;2@2" --call SecureStore.Get=SaveKeys.AreaName@3 --call SecureStore.Get=SaveKeys.AreaId@3
+    //      --call ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.entrance@3 --frames 3   (level7, 3, 2)
     //    progress flag: SET ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df;level7 --call S.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df=true@1 GET level7@2   (1)
     //    anti-cheat check: --call S.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826=100@1
     //      --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab=ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df@2   (report "60_0")
@@ -38,15 +42,23 @@ namespace Tests
     //    player damage: FIRST $PLAYER READY SET ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1 SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
     //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
     //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=10;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (90)
-    //    searched-objects restore (S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce) runs, but its table is read only by a search spot by a key of hidden
-    //      labels and position: nothing printed. Connection cache and join tallies (S.ALRANOR_63caf82a..., ALRANOR_92bd2e7e...) run; their effect is
-    //      the state message the stand-in server records and the host doesn't print (SmartFoxHandlerTests reads it).
+    //    searched-objects restore: P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (profile store): --call P.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1
+    //      --call "P.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb=ALRANOR_1df3ed46ffb8770b487ef6332991a4e0ff345c3bf;crate3,,box9;true@1" --call S.searchedObjects@2
+    //      --call S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce@2 --call S.searchedObjects@2 --frames 2   (empty, then [crate3, True],[box9, True])
+    //    join tallies and connection cache/state sync: FIRST $PLAYER S.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d=true S.spawnState=1 S.syncEnabled=1
+    //      --call S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=3@20 (twice) --call S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@20
+    //      --call S.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f@20 --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@21 --frames 21
+    //      (tally [3, 2]; the state table, empty before, holds the 24 entries of the state message sent, one of them the protocol 4; the sent message itself: SmartFoxHandlerTests)
     //  siren vomit: $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 BoxCollider.isTrigger=true
     //    BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60   (Emitter printed active)
     //  siren scream: $SCENE $SIREN Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current
     //    --call A.ScreamAttack@40 --frames 170   (Current active, Start inactive)
-    //  melee (cc915e16, copy of ALRANOR_5d489bed; its hit zone ALRANOR_5a361f0d): can't: nothing switches the zone on (the weapon's firing routine og/oh
-    //    has no body), and its activation ALRANOR_1b13d04a casts a Vector3 from an object argument (ALRANOR_5a361f0d.2.cs:45), which --call gives as text.
+    //  melee (cc915e16, copy of ALRANOR_5d489bed; built: the hit zone Z = ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, which hides itself in Awake;
+    //    the weapon routine og/oh that would switch it on has no body, so the host calls its activation): FIRST
+    //    "Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource" Player/Nozzle: "Player/Nozzle/Zone:Rigidbody+BoxCollider+Z" Rigidbody.isKinematic=true
+    //    BoxCollider.isTrigger=true Z.pWeapon=Player "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
+    //    ZedScript.health=640.94666 (1000 protected) --call "Z.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e=80;0,0,1;0;1;false;0;0;0;0;0;0;false;0;-1;0;5@2"
+    //    --call ZedScript.damageTaken@8 --frames 8   (125.11833, i.e. 80 read back with --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1=125.11833; the zone printed inactive)
     //  explosion damage (dfe7663d, copy of ALRANOR_e86b9d29): ALRANOR_e86b9d29...Tests' header.
     public class Hashed3Tests
     {

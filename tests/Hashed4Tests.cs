@@ -10,7 +10,8 @@ namespace Tests
     // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the world builder in FIRST; f706ccf1 is its copy), G = GlobalExteriorManifest.
     //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
     //  handler scheduler (e69cc961): ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
-    //    (the second copy destroys its object: one is printed); running handlers can't: ALRANOR_cfd0eccd is abstract and no file subclasses it.
+    //    (the second copy destroys its object: one is printed). Running handlers can't: nothing hands it one. Its AddHandler has no caller in any
+    //    file and takes ALRANOR_cfd0eccd, abstract and subclassed by no file, which --call can't make (the test runs one of its own).
     //  helper statics (e86b9d29; e406d44e's copy): --call E.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=25@1 --call "E.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
     //    --call "E.Rand=1;6@1" --call E.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12@1   (5, 5, True)
     //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29...Tests' header.
@@ -21,16 +22,31 @@ namespace Tests
     //      "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife" --frames 3
     //  world state (eaa86e2e): as ALRANOR_eaa86e2e...Tests' header.
     //  siren (e4b7d873's fields and melee/grab, fde8f40f's copies and its vomit and scream, ebf18e82's per-frame half: all the built A):
-    //    vomit (started by A's Update, the per-frame half) and scream: Hashed3Tests' siren lines. The melee/grab can't: A starts it on the target its
-    //    movement takes from the roster's slots (ALRANOR_010e1053.4.cs:232), which only the roster's spawn ALRANOR_5749797e fills, instantiating the
-    //    player prefab; a field value can't set one slot of the 99 (a shorter array throws each frame). The test runs it.
+    //    vomit (started by A's Update, the per-frame half) and scream: Hashed3Tests' siren lines.
+    //    melee/grab: the siren as $SIREN but with its own trigger, faded in and with a strike damage (the stats load that gives both reads a
+    //    server table), its movement's target in roster slot 0, and the player stepping into the trigger after the siren took its target
+    //    (M = ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f, R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34, P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f,
+    //    SS = ALRANOR_691fae3234a772cc84addbce07dc33943c804958, PD = ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088, PL = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163):
+    //    $SCENE $PLAYER Rigidbody.position=8,1.5,0 PL.playerNum=0 Body:MeshRenderer "Siren:Rigidbody+SphereCollider+Animation+PD+ZedScript+M+SS+A"
+    //      SphereCollider.isTrigger=true SphereCollider.radius=2 ZedScript.renderBody=Body PD.enemyAnimationMesh=Siren $SHADERS SS.attackComponent=Siren
+    //      SS.fadeAlpha=1 SS.fadeDirection=0 A.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67=15.6397915 (10 protected) --call A.ResetState@2 Siren/Nozzle:
+    //      M.lookNozzle=Nozzle M.targetPlayer=P M.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0 "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P"
+    //      A.screamRatio=0 --call Rigidbody.MovePosition=1,1.5,0@5 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@8
+    //      --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@40 --frames 40   (busy True, the player's hit reaction 4: the strike went through)
+    //    grab (frost): the same plus Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current and
+    //      --call Rigidbody.mass@20 --call Rigidbody.mass@22 --call A.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50@30 --frames 30
+    //      (the player's mass 5, then 99999 from frame 22: pinned; the held player printed)
     //  player fields (f2d0a12d, copy of ALRANOR_d7e1592b's field header, left out): no job of its own.
     //  loading object (f706ccf1, all through W):
     //    cell build and tile fill: FIRST $PLAYER Car: G.<list>=Car for each of the 48 manifest lists W.7.cs reads (gem.*) ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:
     //      --call "W.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;40;tile7;90@2" --frames 60   (the tile turned 90 about (100.6, 0, 100.1), printed
     //      at 0.5, 0, 200.7; the fill places about 850 Car copies; the after-load placement then stops at the roster's empty slot 0,
-    //      ALRANOR_2fa4c685.cs:198). Rows up to 39 also load city blocks, keyed by the block grid GenerateCity.Main fills from the manifest's block
-    //      lists (JoinTests); with none the key is null (W.2.cs:111).
+    //      ALRANOR_2fa4c685.cs:198).
+    //    city blocks (rows up to 39), keyed by the world state's block grid, which GenerateCity.Main fills (JoinTests); its cells set by hand:
+    //      FIRST $PLAYER ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf: ALRANOR_8bc4258d768905c94dad6f9c1fef5f755112f8b8f: (the block the load brings, by its accessor)
+    //      "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5edf09031130b93e69d3c7ad0091ee96196169aa[1,39,T,U]=ALRANOR_3c5168e4849691de672d760e7558188e799a6e3af" for T,U
+    //      in 0,0 1,0 0,1 1,1 (one block over the 2x2 cells) --call "W.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;39;tile7;90@2" --frames 10
+    //      (the block printed renamed at 179.3, 0, -25.0 turned 270: a two-cell block about (100.6, 0, 100.1); the tile fill then needs the lists above)
     //    start placement: FIRST $PLAYER Exit:ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.yHeightBonus=2 Rigidbody.position=60,0,70
     //      --call "W.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136=Exit;ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f;0@2" --frames 3
     //      (the player printed at 0, 2.1, 0 beside the exit; then the same roster slot error)
@@ -40,7 +56,10 @@ namespace Tests
     //      (47 boxes: 5 placed active at random turns beside the prefab, 41 hidden reserves)
     //    fade/teleport: Hashed3Tests' level transition (S.ALRANOR_ae25152d hands it to W); its ambient clips are read by the weather:
     //      FIRST WeatherSystem --frames 30 (audio isn't printed).
-    //    interior restyle (W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da) runs, but it only swaps materials, which the host doesn't print.
+    //    interior restyle: Core2Tests' command (FIRST ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df: ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df/Bed:MeshRenderer
+    //      MeshRenderer.sharedMaterial=bedA "W.bedMaterials=bedA;bedB;bedC" --call MeshRenderer.sharedMaterial@1 --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=1@2
+    //      --call MeshRenderer.sharedMaterial@2 --frames 2: bedA, then bedB). The rooms pass finds rooms by an accessor's text plus a number, a name
+    //      the host can't give; Scripts2Tests runs it.
     //  global state (fb227c5f, copy of S): Hashed3Tests' global state lines.
     public class Hashed4Tests
     {

@@ -10,10 +10,16 @@ using Prefs = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 namespace Tests
 {
     // Part scripts3, MultiplayerLobby: its screens and starts are statics that nothing in the game calls or draws (no OnGUI, no
-    // caller). From the host, FIRST (Scripts2Tests.cs) --call MultiplayerLobby.CreateMultiplayerInstance@2 --call MultiplayerLobby.DrawReadyScreen=bg@3
-    // --frames 4 runs them, but shows nothing: the player's mass and lock, the room name and the saved flags aren't printed, and a
-    // screen drawn by --call between frames is dropped (Driver.Step starts each frame's drawing afresh, stubs/UnityEngine/Driver.cs:149);
-    // so these tests call the statics, the screens from a test script's OnGUI (Driver.ScreenText shows what they draw).
+    // caller). From the host, with FIRST and PLAYER's mover (Scripts2Tests.cs), a player in the cache and the stored world/level:
+    //  dotnet run --project host -- FIRST Mover: MainCamera.angleMover=Mover Player:Rigidbody ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_player0=Player
+    //    MultiplayerConfig.multiplayerOn=1 MatchTimer.timeLimit=300 --call "GameSettings.SetValue=Keys.WorldKey;2@1" (LevelKey 3, InstanceNumberKey 4 likewise)
+    //    --call MultiplayerLobby.CreateMultiplayerInstance@2 --call Rigidbody.mass@3 --call MultiplayerLobby.readyState@3
+    //    --draw MultiplayerLobby.DrawReadyScreen=bg@3 --call SFSMultiplayer.MPGameName@4 --call Rigidbody.isKinematic@4 --call MultiplayerLobby.levelBuilt@4 --frames 4
+    //    ("mass: 99999", "readyState: 1"; screen at --frames 3: the level label + "2-3"; then "MPGameName: 2_3t" (a menu level: no instance
+    //    number; timed), "isKinematic: False", "levelBuilt: 1")
+    //  waiting: MultiplayerLobby.waitingForPlayers=1 MultiplayerLobby.dotCount=2 --draw MultiplayerLobby.DrawWaitingScreen=bg@1 --frames 1 (text + "..")
+    //  single player: --call MultiplayerLobby.StartSinglePlayer@1 --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e@2
+    //    --frames 2 ("…: 1", the setup screen, as instances are off; 0 without the call)
     public class MultiplayerLobbyTests : System.IDisposable
     {
         // The lobby's globals go back to their start for the tests that follow.

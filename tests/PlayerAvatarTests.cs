@@ -6,10 +6,17 @@ using Protect = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 namespace Tests
 {
     // PlayerAvatar's dressing pieces (part scripts4): PlayerAppearance.cs dresses one gear slot from the saved gear,
-    // PlayerPropLoader.cs one prop (hair, beard, skin) from the appearance entries. Neither can start from the host:
-    // a message or --call could call AddColorMaterialToCharacter or ProcessPotentialPlayerProp, but they dress from gear saved under
-    // hidden keys and from the manifest's and part registry's tables, which no host line fills, so the tests call them;
-    // closest: dotnet run --project host -- PlayerAvatar --frames 1 (the avatar alone, undressed).
+    // PlayerPropLoader.cs one prop (hair, beard, skin) from the appearance entries. From the host (R = ALRANOR_118f53c9…, the part
+    // registry, P = ALRANOR_6261e6d1…, the saved data, in full; ~8bc1~~8bc2~ is GameText.HatKey's text, ~91e6~ TEXTURE_HAIR's, and
+    // Gj`dAjl| "LongHair" as ALRANOR_5afe3d5d.ALRANOR_06109c1a stores it: --call each prints it):
+    //  gear: PLAYERPREFS_DIR=<dir> dotnet run --project host -- manifest:GlobalPlayerManifest parts:R hat:MeshRenderer R.objectVars=m_bandana:hat
+    //    avatar:PlayerAvatar PlayerAvatar.gender=m PlayerAvatar.globalManifest=manifest PlayerAvatar.playerManager=parts --call P.SetUserKey=p1@1
+    //    --call "P.Save=MainPlayerStats_~8bc1~~8bc2~;255^128^0^0.8_Bandana;true@1" --call PlayerAvatar.AddColorMaterialToCharacter=Handed@2
+    //    --call PlayerAvatar.visibleRenderers@3 --call PlayerAvatar.needsRebuild@3 --frames 3 ("visibleRenderers: hat …", "needsRebuild: True")
+    //  prop: the same avatar, R.objectVars=m_LongHair:hair hair:MeshRenderer 'PlayerAvatar.appearanceData=~91e6~:Gj`dAjl|'
+    //    --call PlayerAvatar.ProcessPotentialPlayerProp=PlayerAppearanceManifest.get_TYPE_HAIR@2 --call PlayerAvatar.visibleRenderersHair@3 ("hair …")
+    // The catalogue materials (shine, cutoff, colour) sit in the manifest's Hashtable, whose values the host gives only as scene
+    // objects or text, and materials aren't printed: the tests cover them.
     public class PlayerAvatarTests
     {
         // The avatar with its manifest (material catalogue) and model-part registry, a part under "gender_Name" and

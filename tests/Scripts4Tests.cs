@@ -13,24 +13,28 @@ namespace Tests
     // for its text, and "Parent/Name:Scripts" makes it a child. The host prints no velocity, material, particle, audio or scale
     // state, names objects only by pool accessors and presses only plainly named keys: where a job needs one of these, the
     // command starts it and the test reads or sets it.
-    //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --frames 2 runs it; the velocity is a plain
-    //                                   field of the stand-in Rigidbody, which neither the printout nor --call reads: the test reads it
-    //  Player_ClimbStairs (stair):      dotnet run --project host -- Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true
-    //                                     "GameTags.PlayerName#GameTags.PlayerTag:BoxCollider+Rigidbody" PlayerState.GoDirection=1 --frames 2 (the direction
-    //                                   is input no file sets); the claim, PlayerState.gosocorrectbool, is a plain static that no file reads: nothing printed
+    //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --call Rigidbody.velocity@1
+    //                                     --call Rigidbody.velocity@2 --frames 2 ("(0.0, 10.0, 0.0)", then "(0.0, 3.0, 0.0)")
+    //  Player_ClimbStairs (stair):      dotnet run --project host -- Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true Player_ClimbStairs.stairNum=2
+    //                                     "GameTags.PlayerName#GameTags.PlayerTag:BoxCollider+Rigidbody" PlayerState.GoDirection=1 --call PlayerState.gosocorrectbool@2
+    //                                     --call StairManager.stairs@2 --frames 2 ("gosocorrectbool: 2", the claim; 0 without the direction, input no file
+    //                                   sets; the registry lists the stair)
     //  PlacementHelper:                 dotnet run --project host -- Unit:PlacementHelper Wall:BoxCollider+Rigidbody Rigidbody.position=10,0,0
     //                                     --call "PlacementHelper.Obstructed=10,0,0;1@1" --call "PlacementHelper.Obstructed=30,0,0;1@1"
     //                                     --call PlacementHelper.Capitalize=word@1 --call "PlacementHelper.Concat=a;b;c@1" ("Obstructed: 1", "0", "Word", "abc")
     //  OutlinedLabel (outlined text):   static; the HUD draws its outlined texts with it (as ALRANOR_9a840181): the building prompt of
     //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
-    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 (BehaviourRegistry's list is read by no file and has
-    //                                   no getter, so nothing prints it: the test reads it)
+    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 runs it; the list is an instance field of the plain
+    //                                   object BehaviourRegistry.instance, which --call can't reach ("no active object holds BehaviourRegistry";
+    //                                   --call BehaviourRegistry.instance prints only its type): the test reads it
     //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower
     //                                     --call ParticleSystem.get_startSize@2 --frames 2 ("call ParticleSystem.get_startSize: 1.7320508", the scale's magnitude)
     //  PlacementCollisionCheck:         dotnet run --project host -- placed: placed/probe:BoxCollider+Rigidbody+PlacementCollisionCheck PlacementCollisionCheck.isActive=1
     //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
     //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
-    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer "RandomMaterial.randomTextureArray=a;b" MeshRenderer.material=m --frames 1 (textures aren't printed: the test reads the pick)
+    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer "RandomMaterial.randomTextureArray=a;b" MeshRenderer.material=m --frames 1
+    //                                   runs it; the pick is the material's texture, and a material isn't a script --call can reach (only its name
+    //                                   prints) nor does the printout show textures: the test reads the pick
     //  Preloader (web bootstrap):       the web player's first scene; the page's SendUrl/SendVersion/StartLoader messages, with the
     //                                   bundle under WWW_ROOT, end at the caching licence, which always refuses: nothing is loaded
     //                                   (no "Loading Game Data" on the screen, no level):
@@ -50,8 +54,12 @@ namespace Tests
     //  RifleCommonFunctions (hit code): a piece of the weapon ALRANOR_715ab3c1, reached only from its shot, whose firing routine og/oh has
     //                                   no body in any file (Core3Tests' header), and its entries take a RaycastHit, which no host argument can
     //                                   give: Core3WeaponTests and Hashed1PenetrationTests make the hits as the shot would
-    //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled;
-    //                                   the mass isn't printed and nothing grabs from the host: the test grabs and drops
+    //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled
+    //                                   (OnDisable calls DropBox); the grab set up as its attack leaves it (full names):
+    //                                   dotnet run --project host -- player:Rigidbody+ALRANOR_d7e1592b…+ALRANOR_3ee1b133… Rigidbody.mass=99999 ALRANOR_d7e1592b….playerNum=1
+    //                                     ALRANOR_3ee1b133….isGrabbed=true siren:ALRANOR_3ea3b5d0… ALRANOR_3ea3b5d0….ALRANOR_b3902a99…=player --call ALRANOR_3ea3b5d0….DropBox@1
+    //                                     --call Rigidbody.mass@2 --call ALRANOR_3ee1b133….isGrabbed@2 --frames 2 ("mass: 20", "isGrabbed: False"; the bare
+    //                                   handler and siren log NullReferenceExceptions)
     //  PlayerScript (remote avatar):    nothing in the game's files calls Initialize, which fetches the components its server sync needs and
     //                                   drops the character's sL/mL objects; sent as a scene event would:
     //                                   dotnet run --project host -- SCENE Shadow: Glow: Avatar:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+PlayerScript Avatar/Scaler: Scaler/Foot:
@@ -387,10 +395,12 @@ namespace Tests
     }
 
     // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
-    // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1. It can't start from the host: nothing in the game's
-    // files calls DrawOptionsOverlay (the HUD draws its own options screen, _mainMenu.cs: see Scripts1Tests), and --call runs
-    // between frames, where what is drawn is dropped (Driver.Step starts each frame's drawing afresh, stubs/UnityEngine/Driver.cs:149);
-    // the test draws it as a scene script would.
+    // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1; nothing in the game's files calls it (the HUD draws its own
+    // options screen, _mainMenu.cs: see Scripts1Tests). Drawn by the host in the GUI pass (SCENE: above; MAP: Scripts2Tests.cs):
+    //  dotnet run --project host -- SCENE MAP Mover: MainCamera.angleMover=Mover GameSettings+MinimapController Cross:Bo3Crosshairs
+    //    ALRANOR_95e0ad9a….menuState=1 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@2 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@3
+    //    --click "Back to main menu@3" --call ALRANOR_95e0ad9a….menuState@4 --call Bo3Crosshairs.crosshairMenuOpen@4 --frames 4
+    //  (at --frames 2 the screen holds its rows: "Vsync", "Chapter Mode" five times…; the click: "menuState: 0", "crosshairMenuOpen: True")
     public class Scripts4OverlayTests
     {
         public class OverlayDrawer : MonoBehaviour
@@ -480,8 +490,11 @@ namespace Tests
     }
 
     // The HUD's status bars (src/PlayerHUD.cs, a piece of the HUD class ALRANOR_95e0ad9a): DrawStatusBars and
-    // DrawRushBar, drawn from an OnGUI. They can't start from the host: nothing in the game's files calls them, and what
-    // --call draws between frames is dropped (stubs/UnityEngine/Driver.cs:149); the test draws them as a scene script would.
+    // DrawRushBar, drawn from an OnGUI; nothing in the game's files calls them. Drawn by the host in the GUI pass (H = ALRANOR_95e0ad9a…, in full):
+    //  dotnet run --project host -- GameSettings+MinimapController GameSettings.inventoryCountHUDOn=true H.ALRANOR_e19dac88…=mapMat
+    //    H.healthLevel=20 H.healthValue=20 H.foodLevel=60 H.tempFoodAmount=-1 H.ALRANOR_7aee2d37…=0 ALRANOR_2fa4c685….rushSize=30
+    //    --draw H.DrawStatusBars@1 --draw H.DrawRushBar@1 --frames 1
+    //  (screen: the critical health label and "20/100", the food and backpack labels, the rush label and "30/150")
     public class Scripts4StatusBarTests
     {
         public class BarsDrawer : MonoBehaviour
@@ -538,7 +551,8 @@ namespace Tests
     //        Rigidbody.position=60,0,0 ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: --frames 200
     //      (Bush, 60 from the player, ends inactive; with the level flag at 0 it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
     //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1
-    //      runs it; the alpha goes to the material property ShaderProperties names with hidden text, not the printed colour: the test reads it
+    //      runs it; the alpha goes to the material property ShaderProperties names with hidden text, not the printed colour, and a material
+    //      isn't a script --call reaches ("call: no method Material.GetColor …"): the test reads it
     //  PoolManager (pools):            dotnet run --project host -- SCENE Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker PoolManager --frames 2
     //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
     //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore:
@@ -553,7 +567,8 @@ namespace Tests
     //        RiotShieldObjectScript.riotShieldGO=shield RiotShieldObjectScript.extraShieldGOs= RiotZedArmAttachScript.riotZedUpperArmTrans=upperArm
     //        RiotZedArmAttachScript.riotZedForearmTrans=forearm RiotZedArmAttachScript.riotShieldModelCollider=shield RiotZedArmAttachScript.upperArmPosition=0,1,0
     //        RiotZedArmAttachScript.forearmRotation=0,90,0 --frames 2 (upperArm ends at (0,1,0), forearm turned 90)
-    //  ScaleCamIn (magazine display):  dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ScaleCamIn --frames 1 (the weapon's list isn't printed)
+    //  ScaleCamIn (magazine display):  dotnet run --project host -- mag1: mag2: Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ScaleCamIn
+    //        "ScaleCamIn.magazineDisplayItems=mag1;mag2" --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.magDisplayGOs@1 --frames 1 ("mag1 …,mag2 …")
     //  PlayerAvatar (appearance state): dotnet run --project host -- PlayerAvatar --frames 1 (its shaders and state aren't printed; the player handler beside it needs the player's scene: the test builds it)
     public class Scripts4MoreTests
     {
@@ -780,8 +795,8 @@ namespace Tests
     }
 
     // PlayerDresser (the scene cache's cached_addDetail): the quality buttons of the options screen (_mainMenu, through
-    // LabGraOpts.ApplyQualityLevel) call its shader clean-up. Not shown from the host: those buttons' captions are hidden
-    // text, which --click can't name, and shaders aren't printed. The scene has it: dotnet run --project host -- --frames 1
+    // LabGraOpts.ApplyQualityLevel) call its shader clean-up. Not shown from the host: shaders aren't printed, and a material isn't
+    // a script --call reaches (only its name prints). The scene has it: dotnet run --project host -- --frames 1
     // (--send ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f.Shaders_Clean_Outdated_Files@1 starts the clean-up, to no printed effect)
     public class Scripts4DresserTests
     {

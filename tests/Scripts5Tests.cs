@@ -19,8 +19,21 @@ namespace Tests
     //  smoke:            SmokeEffect+ParticleSystem --send SmokeEffect.FireSmokeStop@100 --frames 450   (inactive once its particles die)
     //  status bar:       Status:Core_StatusUI State:Text Bar:Image Value:Text Core_StatusUI.statusBarStateText=State Core_StatusUI.statusBarImage=Bar
     //                    Core_StatusUI.statusBarValueText=Value --call "Core_StatusUI.updateStatusBar=Bleeding;0;30;50;1,0,0@1"   (screen: Bleeding, 0/30/…)
-    //  rig set-up:       X: --call ScriptSpawner.Spawn_RigSetup=31@1 --call "ScriptSpawner.GetLocalResult=31;PlayerDatabase.AccelKey@2" --frames 2 (logs 1); the seat
-    //                    steps take a GameObject/int slot through `object` values (the host gives text) and the number logs are arrays: the tests
+    //  rig set-up:       X: --call ScriptSpawner.Spawn_RigSetup=31@1 --call "ScriptSpawner.GetLocalResult=31;PlayerDatabase.AccelKey@2" --frames 2 (logs 1);
+    //                    seat: Seat:SeatSync --call "ScriptSpawner.AddMonoScript=31;PlayerDatabase.ServerKey;Seat@1" --call ScriptSpawner.Spawn_NetworkSetup=31@1
+    //                    --call SeatSync.inUse@1 --call SeatSync.player@1 --call "ScriptSpawner.GetNetworkResult=31;PlayerDatabase.WheelKey@1"   (True, 31, 1);
+    //                    numbers: X: --call ScriptSpawner.DestroyHeadAndReset=77@1 --call ScriptSpawner.Spawn_Wheel=88@1 --call ScriptSpawner.mnsAllocated@1
+    //                    --call ScriptSpawner.hostIndex@1   (77,0,0,…; 1)
+    //  tooltip:          X: SkillsTooltip.damageMultiplier=1.5 SkillsTooltip.damagedMultiplier=0.8 --call SkillsTooltip.tooltip_content_choice@1
+    //                    --call SkillsTooltip.dmgDesc@1 --call SkillsTooltip.dmgReductionDesc@1   (+…% Damage Boost, +…% Incoming Damage Reduction)
+    //  objectives:       X: --call "SecureStore.Set=ObjectiveKey.get_Count;2@1" --call "SecureStore.Set=ObjectiveKey.get_SecondName;Barricade@1"
+    //                    --call "SecureStore.Set=ObjectiveKey.get_SecondGoal;5@1" --call "SecureStore.Set=ObjectiveKey.get_SecondProgress;7@1"
+    //                    --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdateObjectiveTexts@1 --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de@1
+    //                    --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605@1   (Barricade…5/5), in green)
+    //  unit panel:       dotnet run --project host -- --draw "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawUnitStatus=10,10,0;icon;2,2;0,1,1;Sniper Bob;45;60;75@2" --frames 2
+    //                    (first scene; screen: Sniper Bob and the 45/60 (75) line, each with its outline copies)
+    //  stair claim (StairDoor = Player_ClimbStairs): Stair:Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true
+    //                    "GameTags.PlayerName#GameTags.PlayerTag:Rigidbody+BoxCollider" PlayerState.GoDirection=1 --call PlayerState.gosocorrectbool@3 --frames 3   (1)
     //  value store:      X: --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=s5-count;41;0@1" --call SecureStore.Get=s5-count@1
     //                    --call SecureStore.Save@2 --call SecureStore.Get=s5-count@2 --frames 2   (staged: the missing text; after Save: 41)
     //  string pools:     X: --call SpectatorGUI.Mudar@1 --call Str.Text70_01@1 --call StringTable.Text501@1 --call StringTable.GetText6401@1
@@ -31,21 +44,27 @@ namespace Tests
     //  electric tracer:  Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Bolt:LineController BoltHolder:
     //                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.lightningTracerPrefab=Bolt ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.lightningTracerPoolHolder=BoltHolder
     //                    Slam:SlamChanging --call "SlamChanging.TracerEffects=1,0,1;0,0,8;8;BoltHolder;true@1"
-    //                    (Bolt(Clone) at (1,0,1) under BoltHolder; the pool's own Start logs errors for the prefabs it isn't given). Its impacts
-    //                    need an effect type in wUniqueAttributes, a dictionary no file fills for BaseEffects and the host can't set: the tests
+    //                    (Bolt(Clone) at (1,0,1) under BoltHolder; the pool's own Start logs errors for the prefabs it isn't given)
+    //  electric impact:  Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Spark:Light Spark/Sparks:ParticleSystem "Spark/Sparks~91bd~~91be~:ParticleSystem"
+    //                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.lightningHitPrefab=Spark Slam:SlamChanging "SlamChanging.wUniqueAttributes=~91af~~91b0~:~91b5~~91b6~,~91b1~~91b2~:1^0^0^1"
+    //                    --call "SlamChanging.ImpactEffects=5,0,2;0,0,-1@2" --frames 2   (Spark(Clone) at (5,0,2), light 1.20 red; the ~…~ texts are
+    //                    Effects.extraHit, effectTypeAttr, electricEffect and hitStartColorAttrb, which --call Effects.<name>@1 logs)
+    //  tesla chain (TeslaModulator = weapon FireWithAimAssist): Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Puff: PuffHolder: ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePrefab=Puff
+    //                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePoolHolder=PuffHolder Tesla:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle: ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozz=Nozzle
+    //                    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes=~05d4~~05d6~:2"
+    //                    --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.FireWithAimAssist=0,0,1;10;1;0;0;20;0;-1;0@2" --frames 2   (range attribute 2: the miss puff at (0,1.5,2); without
+    //                    it at the full 20; the pull onto a target needs it on the enemy layer 12, which the host can't set: the test)
     //  city cell (starterScript's GoLevel = the world builder's A_6185e204): FIRST ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:Rigidbody
     //                    Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
     //                    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=58;38;area;90@2" --frames 12
     //                    (the tile turned to (110.6,0,100.1) rot y 90; then an error at ….2.cs:111: the block grid, a static 4-D table, is empty)
     //  siren vomit/scream (SirenAttack, SpecialZombie): the built siren ALRANOR_3ea3b5d0's --call A.ScreamAttack and spray commands in Core2Tests.
     // Not shown from the host:
-    //  - `object` parameters get the host's text, and these cast them to Vector3: TeslaModulator (weapon FireWithAimAssist, logs
-    //    InvalidCastException), StormGasGunScript (weapon FireHitscan), Sickle (zone activation A_1b13d04a, 16 values; Core3Tests).
-    //  - effects only in statics, textures or the frame's GUI: SkillsTooltip's lines (static strings; percentage_to_string/increase_to_percentage
-    //    do log), the HUD's UpdateObjectiveTexts (static arrays nothing reads) and DrawUnitStatus (a --call runs before the frame, whose
-    //    screen starts empty; no OnGUI calls it), the season switcher's textures, StairDoor's claim (Player_ClimbStairs, PlayerState.gosocorrectbool).
-    //  - SecureEventRecord: a plain class nothing creates and with no static; SteerTowardsEnemy: the launch ALRANOR_af5c3337 takes 16 values
-    //    (dictionaries, the weapon); SirenAI's melee/grab: the locked target player's prefab parts (Hashed4Tests).
+    //  - StormGasGunScript (weapon FireHitscan) and SteerTowardsEnemy's homing (its projectile launched by the weapon's dispatch, as in
+    //    Scripts6Tests' pooled-projectile command, flies straight): their targets must be on the enemy layers (12, 17), which the host can't set.
+    //  - Sickle (zone ALRANOR_5a361f0d): its Awake hides the zone and --call needs an active object ("call: no active object holds …").
+    //  - the season switcher's textures (not printed); SecureEventRecord: a plain class nothing creates, with no static; SirenAI's
+    //    melee/grab: the locked target player's prefab parts (Hashed4Tests).
     //  - data only: SeasonalDecoration, SpawnPool, SlitherState, SirenScript; StateManager is the field list of ALRANOR_118f53c9 (Hashed1Tests).
     public class Scripts5Tests
     {

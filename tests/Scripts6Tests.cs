@@ -34,9 +34,18 @@ namespace Tests
     //                        --frames 2   (logs 3; the peak's key is the class's two plain fragments joined; unset, the read fails to parse)
     //  horde rush (ZombieManager.spawnRush = the roster's A_054ce52a): the rush command of ALRANOR_061ce231…Tests (26 Rusher(Clone) in 3 frames)
     //  siren vomit and scream (VomitingEnemy, the built siren ALRANOR_3ea3b5d0): Core2Tests' spray and --call A.ScreamAttack commands.
+    //  bullet tracer:      dotnet run --project host -- Tracer:BulletTracer --call "BulletTracer.Emit=0,0,0;0,0,1;10@2" --call BulletTracer.tracerEndColor@2
+    //                        --call BulletTracer.tracerEndColor@3 --frames 20   (end alpha 0.700, then 0.533; the faded tracer switches itself off: inactive)
+    //  fire dispatch (Weapon: fire mode by the weapon's category, then a pooled projectile by type; A_71167a2f, no caller):
+    //                        dotnet run --project host -- Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Seeker:SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.seekerProjectilePrefab=Seeker Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle:
+    //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_d3427f7e4be59d573751fa5fa803466d5a81141e=~8979~~897a~"
+    //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506=0;0,0,1;10;0,0,0;0;0;20;0,0,0;a:b;Default;0;0;0;0;1@2" --frames 12
+    //                        (the category is Strings.SeekerType's text: a Seeker(Clone) from the seeker pool, under Gun, flying on z: (0,1.5,1.0) at 12, (0,1.5,0.2) at 3)
+    //  ray shots (WeaponRaycastShot: Pump, Shotgun), a miss: dotnet run --project host -- Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle: ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozz=Nozzle
+    //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Pump=0,0,1;10;1;0;0;20;0;-1;rifle@2" --call BulletTracer.tracerEndColor@2 --frames 2   (the pool's PooledTracer
+    //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). Hits need targets on the enemy
+    //                        layers, which the host can't set: the tests.
     // Not shown from the host:
-    //  - `object` parameters get the host's text, and these cast them to Vector3: TracerController.Emit, the weapon's Pump/Shotgun
-    //    (WeaponRaycastShot), its fire dispatch A_71167a2f (Weapon: fire mode, pooled projectiles; 15 values, no caller).
     //  - WorldEdgeHandler's edge travel (A_999bd34b): it reads the map tables and position the world builder's loads store, and
     //    nothing starts those loads (ALRANOR_4183a5d8…Tests); Vx's synced step (movement A_1e92f62c, --call logs a NullReference at
     //    ….k1.cs:232: the host's player has no model handler; see the Vx block below).
@@ -44,7 +53,8 @@ namespace Tests
     //    once; the built horde call A_c3d6c1b1 only sets targets, not printed); ZombieSolo's and TheIt's melee/grab: the siren's locked
     //    target player's prefab parts (Hashed4Tests).
     //  - weaponSpawner/WeaponStatReporter (the weapon's set-up A_4c7f03ea and its 5 s check, ALRANOR_715ab3c1…Tests): the set-up reads
-    //    catalog keys joined from accessors and numbers, which no command line names, and its stats are protected fields.
+    //    some ten catalog entries under keys joined from accessor texts and numbers plus the name registry ALRANOR_9e99459e, and its
+    //    stats are protected fields: no host command written for it yet; the tests run it.
     //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {
@@ -343,7 +353,8 @@ namespace Tests
     //  HUD message box:     dotnet run --project host -- FIRST ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11=take cover"
     //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1)
     //  HUD progress bars:   the first scene's HUD calls DrawProgressBar each frame; it draws while the player searches a spot, as textures (not printed)
-    //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --frames 2   (tags, groups and textures not printed)
+    //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --call ZombieController.zombieGroup01@2
+    //                         --call ZombieController.enemyGroupCounts@2 --frames 2   (0,1,…,21,61,61,61 and [162, 4],[79, 3],…; zombieTags logs the decoded tags)
     // Nothing in the game calls these; sent as a scene event would:
     //  setup check:         dotnet run --project host -- ZedScript bone: ZedScript.torsoBone=bone ZedScript.LThighBone=bone ZedScript.RThighBone=bone ZedScript.LLegBone=bone
     //                         ZedScript.RLegBone=bone ZedScript.LShoulderBone=bone ZedScript.RShoulderBone=bone ZedScript.LArmBone=bone ZedScript.RArmBone=bone
@@ -352,9 +363,8 @@ namespace Tests
     //                         Rigidbody.position=100,0,100 walker:ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ZombieController ZombieController.zombieBloodTextures=
     //                         ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=walker --send ZombieController.SpawnZombie=walk@2 --frames 3   (walker(Clone) printed at (96.0, 0.3, 92.0))
     //  stat values:         dotnet run --project host -- ValueDriver --send ValueDriver.ApplyPrimary=2.5@1 --send ValueDriver.ApplySecondary=8@1 --frames 2   (runs; its
-    //                         values aren't printed and its stat curve, an AnimationCurve, can't be given on the command line: --call ValueDriver.Evaluate=2.5@1
-    //                         logs 0 on the empty curve; the host's --call takes the first overload with that many arguments, so ValueConverter.Convert
-    //                         gets the int one and the host stops on 2.5: the test checks them)
+    //                         values, logged by --call ValueDriver.primaryConverted@1 --call ValueDriver.primaryEvaluated@1: 3.9099479 (the protected form)
+    //                         and 0, its stat curve, an AnimationCurve, not being given on the command line: the test)
     public partial class Scripts6Tests
     {
         public class Scripts
@@ -580,8 +590,8 @@ namespace Tests
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
     // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls Pump, Shotgun or
     // UpdateFlameTimer, nor the weapon's fire dispatch A_71167a2f (the fire-mode choice and pooled projectiles of the copy Weapon.cs).
-    // Pump, Shotgun and A_71167a2f take `object` values that they cast to Vector3, and the host's --call gives text (InvalidCastException):
-    // the tests call them as that routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
+    // Their host commands are in the part header above; their hits need enemies on the enemy layers, which the host can't set, so the
+    // tests call them as that routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
     // first scene (its player manifest) and a fire timer above 0:
     //  dotnet run --project host -- FIRST Flame:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046=Flame
     //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozzAudioSource=Flame ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9=1

@@ -176,35 +176,52 @@ internal static class Program
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
-    // object holding that script, the first overload whose parameters the args (`;` between them) can be read as (Arguments).
+    // object holding that script (Holder), or on the object the members after the class lead to; the first overload whose parameters the args (`;` between them) can be read as (Arguments).
     // A coroutine it returns is started on that object; any other result is logged. A field or property is logged likewise.
     private static void Call(string call)
     {
         int eq = call.IndexOf('=');
-        string target = eq < 0 ? call : call.Substring(0, eq), name = target.Substring(target.LastIndexOf('.') + 1);
-        string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(Named).ToArray();
-        Type type = GameType(target.Substring(0, target.LastIndexOf('.'))) ?? Driver.FindScript(target.Substring(0, target.LastIndexOf('.')));
-        const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-        object[] values = null;
-        MethodInfo method = type?.GetMethods(all).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length && (values = Arguments(m, args)) != null);
-        MemberInfo value = method == null && args.Length == 0 ? (MemberInfo)type?.GetField(name, all) ?? type?.GetProperty(name, all) : null;
-        if (method == null && value == null) { Debug.LogError("call: no method " + target + " taking " + string.Join(";", args)); return; }
-        bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
-        // The first active holder, else an inactive one; a class no object holds (a plain or asset class) is made once.
-        object self = isStatic ? null : typeof(Component).IsAssignableFrom(type)
-            ? UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault() ?? Driver.Objects.Select(o => o.GetComponent(type)).FirstOrDefault(c => c != null)
-            : made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
-        if (!isStatic && self == null) { Debug.LogError("call: no object holds " + type.Name); return; }
-        object result;
-        try { result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self) : method.Invoke(self, values); }
-        catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
-        if (result is System.Collections.IEnumerator routine && self is MonoBehaviour mb) mb.StartCoroutine(routine);
-        else if (method?.ReturnType != typeof(void))
-            Debug.Log("call " + target + ": " + (result is System.Collections.IEnumerable items && !(result is string) ? string.Join(",", items.Cast<object>()) : result));
+        string target = eq < 0 ? call : call.Substring(0, eq);
+        string[] args = eq < 0 ? new string[0] : call.Substring(eq + 1).Split(';').Select(Named).ToArray(), parts = target.Split('.');
+        // Class[.member...].name: the longest leading part that names a class, then the members that lead to the object called.
+        int n = parts.Length - 1;
+        Type type = null;
+        while (n > 0 && (type = GameType(string.Join(".", parts.Take(n))) ?? Driver.FindScript(string.Join(".", parts.Take(n)))) == null) n--;
+        object self = null;
+        for (int i = n; type != null && i < parts.Length; i++)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+            object[] values = null;
+            MethodInfo method = i < parts.Length - 1 ? null : type.GetMethods(all).FirstOrDefault(m => m.Name == parts[i] && m.GetParameters().Length == args.Length && (values = Arguments(m, args)) != null);
+            MemberInfo value = method == null && (args.Length == 0 || i < parts.Length - 1) ? (MemberInfo)type.GetField(parts[i], all) ?? type.GetProperty(parts[i], all) : null;
+            if (method == null && value == null) break;
+            bool isStatic = method?.IsStatic ?? (value as FieldInfo)?.IsStatic ?? ((PropertyInfo)value).GetMethod.IsStatic;
+            if (isStatic) self = null;
+            else if (self == null) self = Holder(type);
+            if (!isStatic && self == null) { Debug.LogError("call: no object holds " + type.Name); return; }
+            object result;
+            try { result = value is FieldInfo field ? field.GetValue(self) : value is PropertyInfo property ? property.GetValue(self) : method.Invoke(self, values); }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return; }
+            if (i < parts.Length - 1) { self = result; type = result?.GetType(); continue; }
+            if (result is System.Collections.IEnumerator routine && self is MonoBehaviour mb) mb.StartCoroutine(routine);
+            else if (method?.ReturnType != typeof(void))
+                Debug.Log("call " + target + ": " + (result is System.Collections.IEnumerable items && !(result is string) ? string.Join(",", items.Cast<object>()) : result));
+            return;
+        }
+        Debug.LogError("call: no method " + target + " taking " + string.Join(";", args));
+    }
+
+    // The first active holder of a script, else an inactive one; a class no object holds (a plain or asset class) is made once.
+    private static object Holder(Type type)
+    {
+        if (typeof(Component).IsAssignableFrom(type))
+            return UnityEngine.Object.FindObjectsOfType(type).FirstOrDefault() ?? Driver.Objects.Select(o => o.GetComponent(type)).FirstOrDefault(c => c != null);
+        return made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
     }
 
     // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a vector
-    // "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v" where the text is one, else the text; an
+    // "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v", a texture "name@WxH" where the text is
+    // one, else the text; an
     // untyped array is such items split at ','.
     private static object[] Arguments(MethodInfo method, string[] args)
     {
@@ -221,7 +238,8 @@ internal static class Program
     {
         return int.TryParse(arg, out int n) ? n : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
             : arg.Split(',').Length == 3 && arg.Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(arg, typeof(Vector3))
-            : (object)GameObject.Find(arg) ?? (arg.Contains(':') ? Component(arg) ?? Driver.Parse(arg, typeof(Dictionary<string, string>)) : arg);
+            : (object)GameObject.Find(arg) ?? (arg.Contains(':') ? Component(arg) ?? Driver.Parse(arg, typeof(Dictionary<string, string>))
+            : System.Text.RegularExpressions.Regex.IsMatch(arg, @"@\d+x\d+$") ? Driver.Parse(arg, typeof(Texture2D)) : arg);
     }
 
     // "Object:Script": that script of the scene object of that name, if there is one.

@@ -474,8 +474,9 @@ namespace Tests
     //    (damage taken 31.279583); the jump to a second enemy needs the enemies on the game's layer 17, which the host can't set:
     //    dotnet run --project host -- $GUN $G.wTeslaChainRange=7.8198957443237305 $G.wTeslaChainDelay=0.07370062917470932 $G.weaponHitAmount=2.4099478721618652
     //      $G.wDamageFalloffAmount=-1.7049739360809326 --call "$G.FireWithAimAssist=0,0,1;20;0,0,0;1;0;20;;-1;@2" --call ZedScript.damageTaken@30 --frames 30
-    //  not started from the host: the sphere hit-scan FireHitscan counts what it meets on layer 0 as an obstacle (mask 262145), so
-    //    the enemy only gets the impact puff (damage taken 0); the tests put enemies on layer 17.
+    //  not started from the host: the sphere hit-scan FireHitscan casts for targets on layers 12 and 17 only (mask 135168) and
+    //    counts layer 0 as an obstacle (mask 262145): an enemy the host makes (layer 0) only gets the impact puff (damage taken
+    //    0, also with PvP status 2); the host can't set a layer.
     public class Core3WeaponTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()

@@ -45,6 +45,19 @@ namespace Tests
     //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Pump=0,0,1;10;1;0;0;20;0;-1;rifle@2" --call BulletTracer.tracerEndColor@2 --frames 2   (the pool's PooledTracer
     //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). Hits need targets on the enemy
     //                        layers, which the host can't set: the tests.
+    //  weapon set-up and stat check (weaponSpawner = A_4c7f03ea, WeaponStatReporter = VerifyWeaponStats; neither has a caller): the store's
+    //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~908f~~9090~ WeaponPrefix, ~9091~~9092~
+    //                        WeaponSlotKey, ~908d~~908e~ WeaponNameSuffix, ~9029~~902a~ ShotTimeKey, ~9085~~9086~ UniqueAttributesKey, ~8fef~~8ff0~
+    //                        PierceAttribute, ~039a~~039b~ the fire-speed stat, ~9097~~9098~ TextTable.ReloadPassword):
+    //                        dotnet run --project host -- FIRST "player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18" mover:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.movementComponent=mover
+    //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=p0_ ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1 "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.equippedWeapons=0;2"
+    //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1=true ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d=41:3
+    //                        "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;" --call "SecureStore.Set=p0_~039a~~039b~;0.1@1"
+    //                        --call "SecureStore.Set=p0_~9091~~9092~2~908d~~908e~;41@1" --call "SecureStore.Set=~908f~~9090~3~9029~~902a~;30@1"
+    //                        --call "SecureStore.Set=~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~9097~~9098~;0@2"
+    //                        --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wShotTime@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.VerifyWeaponStats@2 --frames 640
+    //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 16.279583, the protected 27 = 30 x 0.9; every 5 s the check
+    //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests)
     // Not shown from the host:
     //  - WorldEdgeHandler's edge travel (A_999bd34b): it reads the map tables and position the world builder's loads store, and
     //    nothing starts those loads (ALRANOR_4183a5d8…Tests); Vx's synced step (movement A_1e92f62c, --call logs a NullReference at
@@ -52,9 +65,6 @@ namespace Tests
     //  - ZombieManager's cook release (no caller, no respawn-point class) and mind control (its copy's rule needs x>px+r and x<px-r at
     //    once; the built horde call A_c3d6c1b1 only sets targets, not printed); ZombieSolo's and TheIt's melee/grab: the siren's locked
     //    target player's prefab parts (Hashed4Tests).
-    //  - weaponSpawner/WeaponStatReporter (the weapon's set-up A_4c7f03ea and its 5 s check, ALRANOR_715ab3c1…Tests): the set-up reads
-    //    some ten catalog entries under keys joined from accessor texts and numbers plus the name registry ALRANOR_9e99459e, and its
-    //    stats are protected fields: no host command written for it yet; the tests run it.
     //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {

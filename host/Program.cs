@@ -57,11 +57,12 @@ internal static class Program
             }
             // As a scene holds them: the scripts' fields are set before Awake, which runs when the object is activated.
             string[] nameAndTag = named.Length == 1 ? new[] { list.Split('+')[0] } : named[0].Split('#');
-            string[] path = (nameAndTag[0] != "" ? nameAndTag[0] : nameAndTag[1]).Split('/');
+            string[] path = (nameAndTag[0] != "" ? nameAndTag[0] : nameAndTag[1]).Split('%')[0].Split('/');
             var go = new GameObject(ObjectName(path[path.Length - 1]));
             go.SetActive(false);
             if (path.Length > 1) go.transform.parent = objects.Last(o => o.name == ObjectName(path[path.Length - 2])).transform;
-            if (nameAndTag.Length > 1) go.tag = ObjectName(nameAndTag[1]);
+            if (nameAndTag.Length > 1) go.tag = ObjectName(nameAndTag[1].Split('%')[0]);
+            if (named[0].Contains('%')) go.layer = int.Parse(named[0].Substring(named[0].IndexOf('%') + 1));
             foreach (Type t in types) scripts.Add(SceneFilled(go.AddComponent(t)));
             objects.Add(go);
         }

@@ -75,12 +75,11 @@ namespace Tests
     //    session-end check (A_d6d44289, no caller in the game) drops the connection while the session state is 0 (the log shows
     //    a second "Logged in." as the handler logs in again):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@20 --frames 400
-    //  player handler's death (ALRANOR_d7e1592b), still a gap: with the corpse entry keyed by its accessor (gender empty), the
-    //    key is found and the corpse copied (Corpse(Clone) printed), but a host table value is a GameObject and the death casts the
-    //    copy to Transform (the manifest's corpse is a Transform, as in the test): "InvalidCastException: … 'UnityEngine.GameObject'
-    //    to type 'UnityEngine.Transform'" (ALRANOR_d7e1592b….2.cs:84); the model stays active. D = ALRANOR_d7e1592b…, M = ALRANOR_82b9bd62…:
+    //  player handler's death (ALRANOR_d7e1592b): with the manifest's corpse entry keyed by its accessor (gender empty) and
+    //    given as the Corpse object's Transform, the model is switched off (Model printed inactive) and the corpse copied
+    //    (Corpse(Clone) printed). D = ALRANOR_d7e1592b…, M = ALRANOR_82b9bd62…:
     //    dotnet run --project host -- $SCENE Pl:Rigidbody+BoxCollider+M+D Pl/Scaler: Pl/Scaler/Foot:AudioSource Pl/Model: M.mainFemale=Model
-    //      D.gender= Corpse: GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse
+    //      D.gender= Corpse: GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform
     //      --call D.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 --frames 4
     //  world builder (W; $SCENE holds it):
     //    tile load (A_6185e204, private, no caller): the tile's root, named by its accessor, is turned 90 degrees about

@@ -43,9 +43,9 @@ namespace Tests
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)
     //  billboard:        dotnet run --project host -- SCENE Board:CameraFacingBillboard --frames 1 (Board turns to face the scene cache's camera: rot y 180)
-    //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer --call ParticleSystem.startColor@2 --frames 2
-    //                    (the particles take the dye parent's colour: RGBA(0,0,0,0) from the blank material, white without BlobEffect; a dye colour is a
-    //                    named material property no host line sets, so the brightening is the test's)
+    //  dye blob:         dotnet run --project host -- MeshRenderer ParticleSystem+BlobEffect BlobEffect.dyeParentRenderer=MeshRenderer
+    //                      --call "MeshRenderer.material.SetColor=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7e42226c60726d7fa819a862d6d5f705acdd3f7df;0.2,0.1,0.05@1"
+    //                      --call ParticleSystem.startColor@2 --frames 2   (the parent's dye, brightened: RGBA(1.000, 0.500, 0.250, 1.000); RGBA(0,0,0,0) undyed)
     //  blood burst:      dotnet run --project host -- Blood:AudioSource+ParticleEmitter+MeshRenderer+BloodEffectEmitter --send Blood.Emit=true@100 --frames 130
     //                    (the burst restarts the 2 s timer: still active, audio vol 0.30; Emit=false: 0.20; without the burst hidden after 2 s)
     //  cloak:            dotnet run --project host -- Skin:MeshRenderer Target:Rigidbody Rigidbody.position=2,0,0 Cloaker:ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088+Cloak
@@ -56,8 +56,12 @@ namespace Tests
     //  tile boxes:       dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Box1:MeshRenderer+BoxCollider+TileBox Box2:MeshRenderer+BoxCollider+TileBox
     //                      --call BoxRegistry.AddHideable=Box1@1 --call BoxRegistry.AddHideable=Box2@1 --call BoxRegistry.HideBoxes=1@2 --frames 2
     //                    (Box1 renderer off, Box2 on; the cache alone logs errors for the scene it lacks)
-    //  AI attack asset:  can't start from the host: a ScriptableObject (no host line makes one, so --call finds none), and nothing in the game's
-    //                    files calls UpdateBehavior (the AI that ticks it is not in them)
+    //  AI attack asset (AIAttackBehavior's state dispatch and AIAttackAnimationBehavior's steps; the host makes the asset, as no object holds
+    //  one): on $SIREN of Core2Tests' header (A = ALRANOR_3ea3b5d0…, whose attackBehaviorState the asset reads and writes):
+    //    dotnet run --project host -- SCENE $SIREN A.attackBehaviorState=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05955fbf6a2f39acec02ef87e4106e24d4b1573df
+    //      --call A.attackBehaviorState@3 --call AIAttackAnimationBehavior.UpdateBehavior=Siren@4 --call A.attackBehaviorState@5 --frames 5
+    //    (the play step logs its line and moves the state on: call …: ~0024~~0025~ then ~0203~~0204~; from the end state
+    //    ALRANOR_435c414097f462369f6e2b010160b6d1f0a605fef the end step gives ~0279~~027d~)
     //  siege hitbox:     dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Siege:Siege_Engine_Main_Range+BattleHammerScript Siege/Hitbox:BoxCollider+AttackHitbox
     //                      BoxCollider.isTrigger=true "Player#TagData.tag_PlayerAttack:Rigidbody+BoxCollider+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163"
     //                      --call 'AttackHitbox.StartAttack=7;x@3' --call AttackHitbox.db@6 --call AttackHitbox.rndEnemy@6 --frames 6
@@ -71,8 +75,9 @@ namespace Tests
     //                    dotnet run --project host -- loader:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a end:AreaEnd+Rigidbody Rigidbody.position=60,0,60
     //                      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.UseBounds=true --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632@2
     //                      --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b=400@2 --frames 2   (call …: 38, 400 scaled to the 40 x 40 area)
-    //  clone parts:      can't start from the host: the part is looked up under gender + a hidden model name + part, while the registry
-    //                    (ALRANOR_118f53c9.Main) holds only plain keys such as "female_HeavyHelmetMain", so no host line gives it; the test fills it
+    //  clone parts:      dotnet run --project host -- Base:MeshRenderer Clone:CloneCharacter+ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2
+    //                      CloneCharacter.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7=Clone CloneCharacter.gender= ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.objectVars=CharacterBuilder.GetModelName:Base
+    //                      --call CloneCharacter.UnloadAllParts@2 --call CloneCharacter.LoadBaseModel@3 --frames 3   (Base inactive at --frames 2, shown again at 3)
     //  status bars:      (refreshed by the player code ALRANOR_d3ab3dca/ALRANOR_c0e964bb; health and its maximum share one Text here)
     //                    dotnet run --project host -- hud:HUD_Controller V:Text Text.text=30 Core_GameManager:Core_PlayerState Core_PlayerState.Health=V Core_PlayerState.MaxHealth=V
     //                      BarState:Text BarFill:Image BarValue:Text Bar:Core_StatusUI Core_StatusUI.statusBarStateText=BarState Core_StatusUI.statusBarImage=BarFill
@@ -99,11 +104,20 @@ namespace Tests
     //    dotnet run --project host -- player:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 Rigidbody.mass=99999
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1 ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.isGrabbed=true siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
     //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50=player --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DropBox@2 --call Rigidbody.mass@3 --frames 3
-    //  AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg: Core2Tests) can't start from the host: the attack stops at its busy guard while
-    //  the siren's damage (A_166f69f2) is 0, and only the set-up's stats load gives it (ALRANOR_691fae32….cs:195), from SecureStore under a key of a hidden
-    //  prefix, the enemy's name and a hidden column, which no host line can compose. AttackHitbox.2 (ALRANOR_5d489bed, the hit zone ALRANOR_5a361f0d:
-    //  Core3Tests) can't start from the host: the zone hides itself in Awake, --call finds only active objects ("Non-static method requires a target"),
-    //  and its activation casts an untyped argument to Vector3; the weapon's firing routine that switches it on has no body.
+    //  AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests), with its damage set directly (A = ALRANOR_3ea3b5d0…,
+    //  D = ALRANOR_d7e1592b…): the attack strikes the locked player; its hit kind goes 0 -> 4 (call …: 8 steps, 4; without the damage the busy guard
+    //  refuses every frame: 145, 0; the player handler alone logs errors):
+    //    dotnet run --project host -- SCENE "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody+D" "siren:A+SphereCollider+Rigidbody+Animation+ZedScript"
+    //      siren/Nozzle: A.lookNozzle=Nozzle SphereCollider.isTrigger=true A.targetPlayer=player1 A.mainPlayer=player1 A.wDbg=true
+    //      A.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a=true A.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0 A.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67=30
+    //      --call A.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b@30 --call D.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@30 --frames 30
+    //  AttackHitbox.2 (ALRANOR_5d489bed, the hit zone Z = ALRANOR_5a361f0d: Core3Tests), its activation called on the hidden zone as the weapon's
+    //  firing routine would: the zone opens, hits the enemy in it and closes (call …: 1,0,0,0 and 125.11833, the protected 80; 0,0,0,0 without it):
+    //    dotnet run --project host -- hub:Camera+ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_mainCamera=hub
+    //      player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 player/nozzle: nozzle/zone:Rigidbody+BoxCollider+Z Rigidbody.isKinematic=true
+    //      BoxCollider.isTrigger=true Z.pWeapon=player "enemy#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
+    //      ZedScript.health=100 --call "Z.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e=80;0,0,1;0;1;false;;0;0;0;0;0;false;0;-1;;5@2"
+    //      --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.slotHits@8 --call ZedScript.damageTaken@8 --frames 8
     //  Barricade_Spawner (ALRANOR_4183a5d8.5, the nearest spawn to the roster's first player, searched once 3 s have passed: call …: 8, 9):
     //    dotnet run --project host -- P: ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=P Near:ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+Rigidbody
     //      Rigidbody.position=8,0,9 --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8@200
@@ -111,11 +125,12 @@ namespace Tests
     //  _LevelManager (the world builder's level load ad, started from the host:
     //    dotnet run --project host -- SCENE ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=100;100;Interior;90@2" --frames 60
     //    (the level root is renamed and turned 90 about (100.6, 0, 100.1): pos (0.5, 0, 200.7) rot y 90; then the player placement and the
-    //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674, Core2Tests): can't finish from the host: with
-    //    SCENE, PLAYER out of debug mode with a child Scaler/Foot:AudioSource, the roster slot given (ALRANOR_6fdf1066….ALRANOR_8f723e3e…=player) and
-    //    --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@5
-    //    it plays the death sound and stops on the corpse prefab, read from GlobalPlayerManifest.objectVars, a Hashtable nothing in the files
-    //    fills ("The Object you want to instantiate is null", ALRANOR_d7e1592b….2.cs:80)
+    //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674, Core2Tests; D = ALRANOR_d7e1592b…,
+    //    M = ALRANOR_82b9bd62…), the corpse put in the manifest's table as a Transform, as the game's table holds it:
+    //    dotnet run --project host -- SCENE Pl:Rigidbody+BoxCollider+M+D Pl/Scaler: Pl/Scaler/Foot:AudioSource Pl/Model: M.mainFemale=Model D.gender= Corpse:
+    //      --call "GlobalPlayerManifest.objectVars.Add=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf;Corpse:Transform@1"
+    //      --call D.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 --call Rigidbody.mass@4 --frames 4
+    //    (Model inactive, Corpse(Clone) listed, "call: no object holds Rigidbody": the body is removed; the handler alone logs errors)
     public class Scripts1Tests
     {
         [Fact]

@@ -27,12 +27,12 @@ namespace Tests
     //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
     //  EntityHealth (its damage comes from the player handler's hits, ALRANOR_d7e1592b.k1's hit entry):
     //    dotnet run --project host -- Enemy:EntityHealth --send Enemy.TakeDamage=30@2 --call EntityHealth.GetHealthPercent@3 --frames 3   (call …: 70)
-    //  FullScreenKeeper: dotnet run --project host -- FullScreenKeeper --frames 2 runs it, but the stand-in screen starts windowed, no host
-    //    line sets Screen.fullScreen (Class.field=value reaches the game's classes only) and the game's one switch to full screen (CameraCtrl's
-    //    toggle key) comes after Start took the state, so there is no drop to restore.
+    //  FullScreenKeeper: a full-screen start dropped to a window is restored on focus:
+    //    dotnet run --project host -- FullScreenKeeper Screen.fullScreen=true --call "Screen.SetResolution=640;480;false@3" --call Screen.fullScreen@3
+    //      --call FullScreenKeeper.RestoreOnFocus=true@4 --call Screen.fullScreen@5 --frames 5   (call …: False, then True; False without Screen.fullScreen=true)
     //  FogOfWar: dotnet run --project host -- Fog:FogOfWar+Rigidbody Rigidbody.position=3,0,4 FogOfWar.fogOfWarMaterial=FogMat FogOfWar.fogOfWarTexture=FogTex
-    //    --frames 3 runs without errors (blank assets), but what it does is set the material's shader values and draw into the render texture,
-    //    which neither the print nor --call (it logs the field, "FogMat (UnityEngine.Material)") shows.
+    //    FogOfWar.fogRadius=7 --call FogOfWar.fogOfWarMaterial.HasProperty=_PlayerPosition@2 --call FogOfWar.fogOfWarMaterial.GetFloat=_Radius@2 --frames 2
+    //    (call …: True, 7: the shader values are set; the draw into the render texture is the engine's renderer, a no-op stand-in)
     //  GameUtility, the static helpers the game's other scripts call: dotnet run --project host -- X: --call 'GameUtility.SeededRange=1;6@1'
     //    --call 'GameUtility.Rand=1;6@1' --frames 1   (call …: 5 and 5)
     //  Cup.cs is a listed copy of the siren's pieces (ALRANOR_301770e3): its trigger lock runs as Hashed1Tests' target lock; its helpers:
@@ -291,15 +291,21 @@ namespace Tests
     //    steps; its clips are the manifest's assets, so the sources stay stopped). A reaction line, sent as a scene event:
     //    ... DFEnemyVoice.voiceSoundGO=Voice --send Guard.PlayVoiceLineInvestigateReaction@3 --frames 3   (Voice vol 1.00 -> 0.60 by distance;
     //    ReactionToLight=1@3 sets Foot to 0.30)
-    //  DyeParentController: dotnet run --project host -- Dye:MeshRenderer MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye runs,
-    //    but it copies the parent's dye, a named material colour no host line sets, into its own material's named colour (or shader), neither printed.
+    //  DyeParentController (DYE, TINT = the strings accessors ALRANOR_7e42226c…f and ALRANOR_415facef…f, written out):
+    //    dotnet run --project host -- Dye:MeshRenderer Child:MeshRenderer+DyeParentController DyeParentController.dyeParentRenderer=Dye
+    //      GlobalPlayerManifest.ALRANOR_5d8cad605186aba4d6f44d52f4520b16bc911428=DarkDye --call "MeshRenderer.material.SetColor=DYE;0.2,0.1,0.05@1"
+    //      --call DyeParentController.ownRenderer.material.GetColor=TINT@2 --call DyeParentController.ownRenderer.material.shader@2 --frames 2
+    //    (call …: RGBA(1.000, 0.500, 0.250, 1.000), the dye brightened; without the SetColor the dark dye gives the manifest's shader "DarkDye")
     //  Dot (the map dot of roster slot 3, the roster's tables given as the roster's spawn would fill them):
     //    dotnet run --project host -- ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c remote:PlayerStatus+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody
     //      PlayerStatus.colourIndex=3 Rigidbody.position=50,0,60 "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=remote;remote;remote;remote"
     //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145=remote;remote;remote;remote" dot:MeshRenderer+Dot --call Dot.SetPlayer=3@1 --frames 2
     //    (dot at (9949, 0, 9960) in map space, renderer RGBA(0.823, 0.012, 0.000, 1.000), the status colour; the handler alone logs errors)
-    //  DragonBreathFire: the weapon's shot flash (ALRANOR_715ab3c1.shotFlash), switched on and fired only by the weapon's burst (.6.cs:217), whose
-    //    firing routine has no body (Core3Tests); alone it hides itself in Awake and --call finds only active objects: dotnet run --project host -- DragonBreathFire --frames 10
+    //  DragonBreathFire, the weapon's shot flash, shown by the weapon's burst from its second step: Core3Tests' selective-fire burst command
+    //    (its $GUN and burst values) with Flash:DragonBreathFire+Light DragonBreathFire.tlight=Flash ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.shotFlash=Flash
+    //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e=-1.7049739360809326 (protected -1) and
+    //    --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e=0,0,1;30;0,0,0;1;0;20;;;false@2"
+    //    --call DragonBreathFire.aliveTime@9 --frames 9   (Flash active, call …: 0.058333337; at --frames 12 it has hidden itself again)
     //  dotnet run --project host -- Boom:AudioSource+Detonator+ExplosionAudio --send Boom.Explode@1 --frames 1   (ExplosionAudio: vol 1.00 -> 0.30,
     //    the volume at its place; no clip, so it stays stopped)
     //  dotnet run --project host -- Far:MeshRenderer+Rigidbody Rigidbody.position=40,0,0 Near:MeshRenderer FIRST PLAYER --call DistanceCuller.Register=Far@2
@@ -544,15 +550,17 @@ namespace Tests
     //  dotnet run --project host -- FIRST ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.basicEnemies=4 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.specialWildCards=60
     //    ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.highLevelEnemies=90 --call EnemyDirector.PickCreditsEnemy@2 --frames 2
     //    (EnemyDirector: call …: 4; with EnemyDirector.forcedEnemyId=12, 12)
-    //  GenerateCity.Main runs with --call and its counts can be logged (--call GenerateCity.oneBlockParcels), but its input is the static 2-D grids
-    //    blockExists and buildingType, which nothing in the files fills and no host value can (it reads lists, not 2-D arrays): empty, it places nothing.
-    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers, called by no file, takes the target and ragdoll untyped, so --call gives the
-    //    target as text: with FIRST MAP Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Target: Loot:EnemyLootMarker EnemyLootMarker.enemyRagdoll=Rag
-    //    --call "EnemyLootMarker.showLootMarkers=Target;Rag@2" it fails: "Method 'System.String.get_transform' not found".
+    //  GenerateCity (a free parcel gets its blocks and label; its grids set cell by cell):
+    //    dotnet run --project host -- FIRST "GlobalExteriorManifest.miscBlocksSize=1;1" GenerateCity.noParks=true "GenerateCity.blockExists[10,45]=1"
+    //      "GenerateCity.buildingType[10,45]= " --call GenerateCity.Main@2 --call GenerateCity.buildingType@3 --call GenerateCity.parcelBlocks@3 --frames 3
+    //    (the grids logged: "CBD 1" in buildingType, four "0_parkBase_" in parcelBlocks; nothing without the cells)
+    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers (no caller in the files) puts the map markers over the target (10049, 10030):
+    //    dotnet run --project host -- FIRST MAP Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Target:Rigidbody Rigidbody.position=150,0,130 Loot:EnemyLootMarker
+    //      EnemyLootMarker.enemyRagdoll=Rag --call "EnemyLootMarker.showLootMarkers=Target;Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251@2" --frames 3
+    //    (Loot's two Circle(Clone) markers at (10049, 10000.9, 10030) and (10049, 10000.7, 10030); the pools log errors)
     //  Listed copies: Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header);
-    //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests) can't start from the host: the attack stops at its busy guard
-    //  while the siren's damage (A_166f69f2) is 0, which only the set-up's stats load sets (ALRANOR_691fae32….cs:195) from SecureStore keys of a
-    //  hidden prefix, the enemy's name and a hidden column, which no host line can compose.
+    //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests), with its damage field set directly: Scripts1Tests' header
+    //    (AnimalSoundAI and AttackNew), the attack strikes the player: call …: 8 steps, hit kind 4 (145 and 0 without the damage).
     //  EmpowerEmbersDamageScript (the enemy body's slow ending, built in ZedScript): ZedScriptTests' command with --call ZedScript.elementalEffectActive@3
     //    --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.cryoSpeedMulti@3 --call ZedScript.elementalRegularSlowMulti@3 and the same @200 --frames 200
     //    (call …: True, 0.4, 0.6 while slowed; False, 1, 1 once it wore off)
@@ -773,10 +781,14 @@ namespace Tests
     //  dotnet run --project host -- FIRST GameSettings Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
     //    FlameParticle.flameParticleRenderer=Flame FlameParticle.flameParticleMinMaxMoveSpeed=2,2 FlameParticle.flameParticleMinRandomMovement=0,1,0
     //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
-    //  dotnet run --project host -- Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile --frames 2   (pooled: inactive under its parent). Its
-    //    materials come with the cast of the projectile ALRANOR_8469f832 (ApplyCastMaterials, 8469f832.cs:306), which stops before them when
-    //    started from the host: its attribute tables are untyped and come as text (Hashed2Tests' header, InvalidCastException at 8469f832.cs:253);
-    //    --call can't reach ApplyCastMaterials itself, as the inactive pooled object is not found.
+    //  DragonProjectile, the cast's look (ApplyCastMaterials, called by the projectile cast ALRANOR_8469f832) on the pooled, hidden shot:
+    //    dotnet run --project host -- Settings:GameSettings GameSettings.particleTransparency=0.5 Weapon:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18
+    //      ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b=plain ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=0
+    //      Dragon: Dragon/Shot:MeshRenderer+Light+DragonProjectile DragonProjectile.projectileRenderers=Shot DragonProjectile.projectileSmokeRenderers=
+    //      DragonProjectile.frostColor=0,0.5,1 DragonProjectile.flameColor=1,0.4,0 DragonProjectile.frostMaterial=Frost DragonProjectile.flameMaterial=Flame
+    //      --call "DragonProjectile.ApplyCastMaterials=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df:x;Weapon@2"
+    //      --call Light.color@3 --call MeshRenderer.sharedMaterial@3 --call "DragonProjectile.ApplyCastMaterials=;Weapon@4" --call MeshRenderer.sharedMaterial@5 --frames 5
+    //    (frost tag: light RGBA(0.000, 0.500, 1.000, 1.000), material Frost; no tag: Flame, Shot's light printed RGBA(1.000, 0.400, 0.000, 1.000))
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the session
     //    check drops the unsigned connection every 5 s and the handler logs in again (eight "Logged in." in 40 s):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
@@ -786,9 +798,13 @@ namespace Tests
     //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9@3 --frames 3
     //    (call …: 0, 0, 1: the move is taken, the map cell reset and the new-game flag raised; the save logs errors for its hidden texts)
     //  FadeOld.cs, FirstPersonCharacterController (4.FirstPersonCharacterController.cs): listed copies of the global state ALRANOR_4183a5d8's
-    //    character mode and of the movement ALRANOR_3ee1b133 (Core4Tests' movement set-up). The character mode can't show from the host: it puts
-    //    player-tagged objects on layers named in the engine's project settings, which no file holds; the stand-in gives -1 for those names and
-    //    refuses the switch ("A game object can only be in one layer"). GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
+    //    character mode and of the movement ALRANOR_3ee1b133 (Core4Tests' movement set-up). The mode (3, protected -1908273577) reaches the player:
+    //    dotnet run --project host -- hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c P:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163
+    //      ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_player0=P ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.characterMode=-1908273577
+    //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8@2 --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.pvpStatus@3 --frames 3
+    //    (call …: 3, 0 before). Its layer step can't show: the layer names are in the engine's project settings (no file); the stand-in gives
+    //    -1 and refuses a player-tagged object ("A game object can only be in one layer").
+    //  GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
     //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
     //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.SendMPServers=10.0.0.9@1 --frames 60
@@ -978,10 +994,15 @@ namespace Tests
         }
     }
 
-    // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder ALRANOR_f3196d23's restyle
-    // and player release: their jobs run through the built copy, whose OnLevelWasLoaded restyles the rooms. The rooms are children named
-    // by a hidden name and a number, with palette materials: a host line names an object by a whole accessor or plain text only (not an
-    // accessor's text plus a number), and the restyle is material state the print doesn't show, so the test builds them.
+    // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder W = ALRANOR_f3196d23's restyle
+    // and player release (W on the command line as loader:W). Release: with READY's flag (=1) the held body is freed after 1.5 s (0: still held):
+    //   dotnet run --project host -- moved:Rigidbody Rigidbody.isKinematic=true loader:W ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //     --call W.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e=moved@2 --call Rigidbody.isKinematic@100 --frames 100   (call …: False)
+    // Restyle, fixture pass (the fixtures root is named by the accessor ALRANOR_de5f001c…f, FX; the other fixture palettes given empty,
+    // W.sinkMaterials= and so on for bath, largeWindow1-3, smallWindow1-3): dotnet run --project host -- FX: FX/Bed:MeshRenderer MeshRenderer.sharedMaterial=BedA
+    //   loader:W "W.bedMaterials=BedA;BedB" ... --call GameUtility.SetSeed=1@2 --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=true@2
+    //   --call MeshRenderer.sharedMaterial@3 --frames 3   (call …: BedB; seed 0 keeps BedA). The room pass needs rooms named by a hidden name
+    // and a number, which a host line can't name (a whole accessor or plain text only), so the test builds them.
     public class Scripts2WorldTests
     {
         [Fact]

@@ -53,18 +53,30 @@ namespace Tests
     //                    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePoolHolder=PuffHolder Tesla:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle: ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozz=Nozzle
     //                    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes=~05d4~~05d6~:2"
     //                    --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.FireWithAimAssist=0,0,1;10;1;0;0;20;0;-1;0@2" --frames 2   (range attribute 2: the miss puff at (0,1.5,2); without
-    //                    it at the full 20; the pull onto a target needs it on the enemy layer 12, which the host can't set: the test)
+    //                    it at the full 20; the pull onto a target (Target%12:BoxCollider): the test)
     //  city cell (starterScript's GoLevel = the world builder's A_6185e204): FIRST ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:Rigidbody
     //                    Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
     //                    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=58;38;area;90@2" --frames 12
     //                    (the tile turned to (110.6,0,100.1) rot y 90; then an error at ….2.cs:111: the block grid, a static 4-D table, is empty)
     //  siren vomit/scream (SirenAttack, SpecialZombie): the built siren ALRANOR_3ea3b5d0's --call A.ScreamAttack and spray commands in Core2Tests.
-    // Not shown from the host:
-    //  - StormGasGunScript (weapon FireHitscan) and SteerTowardsEnemy's homing (its projectile launched by the weapon's dispatch, as in
-    //    Scripts6Tests' pooled-projectile command, flies straight): their targets must be on the enemy layers (12, 17), which the host can't set.
-    //  - Sickle (zone ALRANOR_5a361f0d): its Awake hides the zone and --call needs an active object ("call: no active object holds …").
-    //  - the season switcher's textures (not printed); SecureEventRecord: a plain class nothing creates, with no static; SirenAI's
-    //    melee/grab: the locked target player's prefab parts (Hashed4Tests).
+    //  Words: FIRST, PLAYER (Core4Tests' $PLAYER), W = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18, P = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.
+    //  ray shot (StormGasGunScript = W.FireHitscan): FIRST Pools:P Puff: PuffHolder: P.gunSmokePrefab=Puff P.gunSmokePoolHolder=PuffHolder Player:W Nozzle: W.gNozz=Nozzle
+    //                    W.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle W.playerNum=1 W.wDamageFalloffAmount=-1.7049739 (-1 protected: no falloff)
+    //                    "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%17:BoxCollider+Rigidbody+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript" Rigidbody.isKinematic=true
+    //                    Rigidbody.position=0,0,3 ZedScript.health=640.94666 --call "W.FireHitscan=0,0,1;100;0,0,0;1;0;20;0;-1;0;0@2" --call ZedScript.damageTaken@3 --call ZedScript.health@3 --frames 3
+    //                    (73.11833 and 748.94666 = 100 taken, health 900, read back by ALRANOR_5afe3d5d…A_59ea6407; the last argument 0, not "false", which reads as text = true)
+    //  homing (SteerTowardsEnemy): Scripts6Tests' fire-dispatch command with Seeker:SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
+    //                    SteerTowardsEnemy.seekerVisualTransform=Seeker and "Zed%17:BoxCollider+Rigidbody+EnemyStats" Rigidbody.isKinematic=true Rigidbody.position=3,1.5,3
+    //                    (Seeker(Clone) at (0.3,1.5,0.9) turned y 32 at frame 12; without %17 it flies straight: (0,1.5,1.0))
+    //  sickle (zone ALRANOR_5a361f0d, hidden in its Awake): Hashed3Tests' melee command (FIRST … --call "Z.ALRANOR_1b13d04a…=80;…@2" --call ZedScript.damageTaken@8)
+    //                    (125.11833 = 80 taken; the zone printed inactive again)
+    //  season textures (A = ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e): FIRST Seasons:A+MeshRenderer MeshRenderer.sharedMaterial=road A.materials=road
+    //                    A.defaultTextures=plain@1x1 A.winterTextures=snowy@1x1 --call "SecureStore.Set=StringResources.SeasonVariableName;StringResources.WinterSeason@1"
+    //                    --call A.ApplySeasonTextures=0@2 --call MeshRenderer.sharedMaterial.GetTexture=StringResources.MainTextureProperty@2 (the same with =1@3, read @3)   (snowy, then plain)
+    //  event record: X: --call "SecureEventRecord.SetText=first blood@1" --call SecureEventRecord.SetEventId=12@1 --call SecureEventRecord.evid@1
+    //                    --call SecureEventRecord.encodedText@1 --call SecureEventRecord.GetText@2 --call SecureEventRecord.GetEventId@2   (0, the encoded text, first blood, 12)
+    //  siren melee/grab (SirenAI = the built siren ALRANOR_3ea3b5d0): Hashed4Tests' melee/grab command (busy True, the player's hit reaction 4; grab: mass 5 → 99999)
+    // No job of their own:
     //  - data only: SeasonalDecoration, SpawnPool, SlitherState, SirenScript; StateManager is the field list of ALRANOR_118f53c9 (Hashed1Tests).
     public class Scripts5Tests
     {

@@ -17,8 +17,9 @@ namespace Tests
     //                      timer is out); ResetTimer, which keeps them 10 s, as a scene event sends it: ... --send UnityScoreboardMove.ResetTimer@1 --frames 300
     //                      (both still on; with --frames 610 both inactive)
     //  see-through fader:  dotnet run --project host -- Wall:MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=Wall BoxCollider.isTrigger=true
-    //                        "Player#~8d67~~8d68~:Rigidbody+BoxCollider" --frames 30   (the tag is FadeStrings.SecondTag's pool text; runs, but the fade
-    //                        goes to the colour property FadeStrings.ColorProperty names, not the main colour the host prints: the test checks it)
+    //                        "Player#FadeStrings.SecondTag:Rigidbody+BoxCollider" --call "MeshRenderer.material.SetColor=FadeStrings.ColorProperty;1,1,1,1@1"
+    //                        --call MeshRenderer.material.GetColor=FadeStrings.ColorProperty@60 (and @120) --frames 120   (alpha 1.000 → 0.163 → 0.150; the colour
+    //                        set after Awake took the original, so the way back is the test's)
     //  text table:         dotnet run --project host -- X: --call TextTable.GetText60_05@1 --call TextTable.GetText60_06@1   (logs the two pooled texts)
     //  tracking:           dotnet run --project host -- X: --call "SecureStore.Set=Keys.SuppressKey;0@1" --call Tracker.Initialize@1 --call Tracker.Track=4711@1
     //                        --call Tracker.GetLoadedCount=4711@1 --call Tracker.Track=4711@2 --frames 2   (count 1 after the first; the repeat logs "…: 4711";
@@ -58,13 +59,16 @@ namespace Tests
     //                        --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wShotTime@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.VerifyWeaponStats@2 --frames 640
     //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 16.279583, the protected 27 = 30 x 0.9; every 5 s the check
     //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests)
+    //  edge travel (WorldEdgeHandler = A_999bd34b): Hashed3Tests' edge-crossing command (FIRST MAP MinimapController $PLAYER READY … one walkable cell
+    //                        "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1")   (MapX 1001, moved True, player at (20,0,29.5) turned 90)
+    //  Vx's synced step: FIRST $PLAYER (Core4Tests': its model handler ALRANOR_82b9bd62 on the player) Rigidbody.isKinematic=true
+    //                        --call "ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827=1,0,0;5;0;0@30" --frames 60
+    //                        (player at (5,0,0), model Male turned y 264.9; without the call (0,0,0), y 181)
+    //  ZombieSolo's and TheIt's melee/grab (the built siren ALRANOR_3ea3b5d0): Hashed4Tests' melee/grab command (busy True, hit reaction 4; grab: mass 99999)
     // Not shown from the host:
-    //  - WorldEdgeHandler's edge travel (A_999bd34b): it reads the map tables and position the world builder's loads store, and
-    //    nothing starts those loads (ALRANOR_4183a5d8…Tests); Vx's synced step (movement A_1e92f62c, --call logs a NullReference at
-    //    ….k1.cs:232: the host's player has no model handler; see the Vx block below).
-    //  - ZombieManager's cook release (no caller, no respawn-point class) and mind control (its copy's rule needs x>px+r and x<px-r at
-    //    once; the built horde call A_c3d6c1b1 only sets targets, not printed); ZombieSolo's and TheIt's melee/grab: the siren's locked
-    //    target player's prefab parts (Hashed4Tests).
+    //  - ZombieManager's cook release: no caller, no respawn-point class (README); mind control: its copy's rule needs x>px+r and x<px-r at
+    //    once; the built horde call A_c3d6c1b1 reads the enemy registry, which a host-built enemy doesn't enter (--call …targetPlayer stays empty).
+    //  - Test's progress bars: drawn with GUI.DrawTexture only, which the engine stand-in doesn't record (stubs/UnityEngine/GUI.cs:85).
     //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {
@@ -362,7 +366,6 @@ namespace Tests
     // More jobs of scripts6 (FIRST stands for the first scene's objects, host/Program.cs Bootstrap, given on the command line):
     //  HUD message box:     dotnet run --project host -- FIRST ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11=take cover"
     //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1)
-    //  HUD progress bars:   the first scene's HUD calls DrawProgressBar each frame; it draws while the player searches a spot, as textures (not printed)
     //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --call ZombieController.zombieGroup01@2
     //                         --call ZombieController.enemyGroupCounts@2 --frames 2   (0,1,…,21,61,61,61 and [162, 4],[79, 3],…; zombieTags logs the decoded tags)
     // Nothing in the game calls these; sent as a scene event would:
@@ -702,13 +705,8 @@ namespace Tests
 {
     // Vx.cs (a listed copy): its stamina refill, speed-modifier countdown and synced step are the movement component
     // ALRANOR_3ee1b133's Update and A_1e92f62c (PlayerScript's server sync calls the step for other players). It lives on the
-    // player object, which the host can build with its sound children, but whose handler then needs the registry slot the
-    // player spawner gives (ALRANOR_6fdf1066's arrays by playerNum) and whose model needs its inventory UI; run energy and
-    // speed are not printed either, so the test builds that object. Closest host command (with --call "ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.
-    // ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827=1,0,0;5;0;0@30" (one word) the step logs a NullReference at ….k1.cs:232, no model handler):
-    //  dotnet run --project host -- FIRST "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+Rigidbody"
-    //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource" "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource"
-    //    "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Scaler:" "Scaler/Foot:AudioSource" Rigidbody.isKinematic=true --frames 60   (FIRST: the first scene, host/Program.cs Bootstrap)
+    // player object; the synced step's host command (with Core4Tests' $PLAYER, whose model handler it looks for) is in the part
+    // header above. Run energy and speed are not printed, so the test builds that object.
     public partial class Scripts6Tests
     {
         public class Movement

@@ -132,8 +132,10 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        static readonly string[] names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-        /// <summary>The engine's built-in layers; the project's own layer table isn't here, so other names are -1.</summary>
+        static string[] names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "", "", "", "", "", "", "", "", "",
+            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+        /// <summary>The engine's built-in layers; the project's own layer names aren't here (a host line may name one,
+        /// `LayerMask.names[12]=Name`), so other names are -1.</summary>
         public static int NameToLayer(string layerName) { return string.IsNullOrEmpty(layerName) ? -1 : Array.IndexOf(names, layerName); }
     }
 

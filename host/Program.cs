@@ -144,6 +144,9 @@ internal static class Program
     // The text a name stands for: an accessor of the strings class by its name, or of another strings class as Class.Accessor.
     private static string ObjectName(string name)
     {
+        // "Accessor+text": the accessor's text with the rest joined on (a name the game builds from a hidden text and a number).
+        string[] joined = name.Split('+');
+        if (joined.Length > 1 && joined.Any(p => ObjectName(p) != p)) return string.Concat(joined.Select(ObjectName));
         int dot = name.LastIndexOf('.');
         Type owner = dot > 0 ? typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name.Substring(0, dot)) : typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578);
         MethodInfo accessor = owner?.GetMethod(dot > 0 ? name.Substring(dot + 1) : name, BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);

@@ -16,7 +16,7 @@ namespace Tests
     //  prop: the same avatar, R.objectVars=m_LongHair:hair hair:MeshRenderer 'PlayerAvatar.appearanceData=~91e6~:Gj`dAjl|'
     //    --call PlayerAvatar.ProcessPotentialPlayerProp=PlayerAppearanceManifest.get_TYPE_HAIR@2 --call PlayerAvatar.visibleRenderersHair@3 ("hair …")
     // The catalogue materials (shine, cutoff, colour) sit in the manifest's Hashtable, whose values the host gives only as scene
-    // objects or text, and materials aren't printed: the tests cover them.
+    // objects, scripts, numbers or text, never a material: the tests cover them.
     public class PlayerAvatarTests
     {
         // The avatar with its manifest (material catalogue) and model-part registry, a part under "gender_Name" and

@@ -10,9 +10,8 @@ namespace Tests
     // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
     // only when no script is named); with a player in it the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
     // "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor of ALRANOR_f71297793f… standing
-    // for its text, and "Parent/Name:Scripts" makes it a child. The host prints no velocity, material, particle, audio or scale
-    // state, names objects only by pool accessors and presses only plainly named keys: where a job needs one of these, the
-    // command starts it and the test reads or sets it.
+    // for its text, and "Parent/Name:Scripts" makes it a child. The printout shows no velocity, material, particle, audio or scale
+    // state: "--call Class.member[.member…]@N" logs it (e.g. MeshRenderer.material.shader).
     //  Player (upward speed cap):       dotnet run --project host -- Player+Rigidbody Rigidbody.velocity=0,10,0 --call Rigidbody.velocity@1
     //                                     --call Rigidbody.velocity@2 --frames 2 ("(0.0, 10.0, 0.0)", then "(0.0, 3.0, 0.0)")
     //  Player_ClimbStairs (stair):      dotnet run --project host -- Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true Player_ClimbStairs.stairNum=2
@@ -24,17 +23,16 @@ namespace Tests
     //                                     --call PlacementHelper.Capitalize=word@1 --call "PlacementHelper.Concat=a;b;c@1" ("Obstructed: 1", "0", "Word", "abc")
     //  OutlinedLabel (outlined text):   static; the HUD draws its outlined texts with it (as ALRANOR_9a840181): the building prompt of
     //                                   BuildingControllerTests' command prints "Press E to Exit Building" five times (four outline copies and the text)
-    //  RegisteredBehaviour (registry):  dotnet run --project host -- RegisteredBehaviour --frames 1 runs it; the list is an instance field of the plain
-    //                                   object BehaviourRegistry.instance, which --call can't reach ("no active object holds BehaviourRegistry";
-    //                                   --call BehaviourRegistry.instance prints only its type): the test reads it
+    //  RegisteredBehaviour (registry):  dotnet run --project host -- Reg:RegisteredBehaviour Reg2:RegisteredBehaviour --call BehaviourRegistry.instance.behaviours@1
+    //                                     --call Object.Destroy=Reg2@2 --call BehaviourRegistry.instance.behaviours@3 --frames 3
+    //                                   ("behaviours: Reg (RegisteredBehaviour),Reg2 (RegisteredBehaviour)", then only Reg: destroyed, it left)
     //  ParticleScaleFollower:           dotnet run --project host -- ParticleScaleFollower+ParticleSystem ParticleScaleFollower.particleSystemToScale=ParticleScaleFollower
     //                                     --call ParticleSystem.get_startSize@2 --frames 2 ("call ParticleSystem.get_startSize: 1.7320508", the scale's magnitude)
     //  PlacementCollisionCheck:         dotnet run --project host -- placed: placed/probe:BoxCollider+Rigidbody+PlacementCollisionCheck PlacementCollisionCheck.isActive=1
     //                                     BoxCollider.isTrigger=true wall:BoxCollider --frames 2 (the probe overlaps the wall: the placed object is gone);
     //                                   alone, dotnet run --project host -- PlacementCollisionCheck+BoxCollider --frames 5: the probe removes itself after three steps
-    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer "RandomMaterial.randomTextureArray=a;b" MeshRenderer.material=m --frames 1
-    //                                   runs it; the pick is the material's texture, and a material isn't a script --call can reach (only its name
-    //                                   prints) nor does the printout show textures: the test reads the pick
+    //  RandomMaterial:                  dotnet run --project host -- RandomMaterial+MeshRenderer "RandomMaterial.randomTextureArray=a;b" MeshRenderer.material=m
+    //                                     --call MeshRenderer.material.mainTexture@1 --frames 1 ("mainTexture: a (UnityEngine.Texture2D)", a pick of the list)
     //  Preloader (web bootstrap):       the web player's first scene; the page's SendUrl/SendVersion/StartLoader messages, with the
     //                                   bundle under WWW_ROOT, end at the caching licence, which always refuses: nothing is loaded
     //                                   (no "Loading Game Data" on the screen, no level):
@@ -51,9 +49,18 @@ namespace Tests
     //                                     RiotShieldObjectScript.extraShieldGOs= --call RiotShieldObjectScript.TakeArmourDamage=200@2 --frames 2
     //                                   (a hit over 150 breaks it: shield inactive; a hit of 100 leaves it);
     //                                   the shield's arms: see RiotZedArmAttachScript below
-    //  RifleCommonFunctions (hit code): a piece of the weapon ALRANOR_715ab3c1, reached only from its shot, whose firing routine og/oh has
-    //                                   no body in any file (Core3Tests' header), and its entries take a RaycastHit, which no host argument can
-    //                                   give: Core3WeaponTests and Hashed1PenetrationTests make the hits as the shot would
+    //  RifleCommonFunctions (hit code): a piece of the weapon W = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18; its firing routine og/oh has no
+    //                                   body, but the ray shot W.Pump (private, no caller) makes the hit and dispatches it by the target's tag:
+    //                                   dotnet run --project host -- camera:Camera hub:C C.cached_mainCamera=camera Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58
+    //                                     Gun:W W.playerNum=1 W.wDamageFalloffAmount=-1.7049739 (-1 as stored: no fall-off) Nozzle: W.gNozz=Nozzle
+    //                                     W.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle "enemy#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ZedScript+Rigidbody"
+    //                                     Rigidbody.position=0,0,5 Rigidbody.isKinematic=true ZedScript.health=73.1183319 --call "W.Pump=0,0,1;30;1,0,0;0;0;20;0;-1;rifle@2"
+    //                                     --call ZedScript.health@3 --frames 3 (C = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c; enemy hit: "107.11833",
+    //                                   100 less 30 as stored; the hub logs NREs). An untagged target "Z:BoxCollider+ZedScript+RiotShieldObjectScript+Rigidbody"
+    //                                   with RiotShieldObjectScript.riotShieldGO=shield and damage 200: root-target hit, shield inactive, "armourHealth: 0".
+    //                                   A player: "victim#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody+P" P.playerNum=2 P.isABandit=true,
+    //                                   Owner:P W.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=Owner (P = ALRANOR_d7e1592b…): --call W.slotHits@3 "1,0,0,0".
+    //                                   Also RiotShieldObjectScript.PenetrateShield (the shield's pass-through) calls its enemy hit, as in Hashed1Tests' header
     //  PickUpScript / Rigidbody_Mass:   the siren ALRANOR_3ea3b5d0 (PickUpScript.cs is its piece) lets its grabbed player go when disabled
     //                                   (OnDisable calls DropBox); the grab set up as its attack leaves it (full names):
     //                                   dotnet run --project host -- player:Rigidbody+ALRANOR_d7e1592b…+ALRANOR_3ee1b133… Rigidbody.mass=99999 ALRANOR_d7e1592b….playerNum=1
@@ -550,9 +557,9 @@ namespace Tests
     //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 Bush:Rigidbody+ObstacleEffectSoon
     //        Rigidbody.position=60,0,0 ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: --frames 200
     //      (Bush, 60 from the player, ends inactive; with the level flag at 0 it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
-    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4 --frames 1
-    //      runs it; the alpha goes to the material property ShaderProperties names with hidden text, not the printed colour, and a material
-    //      isn't a script --call reaches ("call: no method Material.GetColor …"): the test reads it
+    //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4
+    //        --call MeshRenderer.sharedMaterial.GetColor=ShaderProperties.GetColorPropertyName@1 --frames 1
+    //      ("GetColor: RGBA(1.000, 1.000, 1.000, 0.400)": the alpha in the property ShaderProperties names; the printed _Color stays 1)
     //  PoolManager (pools):            dotnet run --project host -- SCENE Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker PoolManager --frames 2
     //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
     //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore:
@@ -795,9 +802,12 @@ namespace Tests
     }
 
     // PlayerDresser (the scene cache's cached_addDetail): the quality buttons of the options screen (_mainMenu, through
-    // LabGraOpts.ApplyQualityLevel) call its shader clean-up. Not shown from the host: shaders aren't printed, and a material isn't
-    // a script --call reaches (only its name prints). The scene has it: dotnet run --project host -- --frames 1
-    // (--send ALRANOR_dbd820938cd92adfc0e04eeec2250b41446dbfe1f.Shaders_Clean_Outdated_Files@1 starts the clean-up, to no printed effect)
+    // LabGraOpts.ApplyQualityLevel) call its shader clean-up. With the manifest's shader slots (G = GlobalPlayerManifest) as input:
+    //  dotnet run --project host -- PlayerDresser wall:MeshRenderer PlayerSeparation.Player_Base_One_Alpha_Shot_Prefix:
+    //    "PlayerSeparation.Player_Base_One_Alpha_Shot_Prefix/coat:LineRenderer" G.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=old
+    //    G.ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c=new --call MeshRenderer.material.set_shader=old@1 --call LineRenderer.material.set_shader=old@1
+    //    --call PlayerDresser.Shaders_Clean_Outdated_Files@2 --call MeshRenderer.material.shader@2 --call LineRenderer.material.shader@2 --frames 2
+    //  ("new (UnityEngine.Shader)" on the wall; the player's coat keeps "old")
     public class Scripts4DresserTests
     {
         [Fact]

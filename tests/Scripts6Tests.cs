@@ -44,8 +44,8 @@ namespace Tests
     //                        (the category is Strings.SeekerType's text: a Seeker(Clone) from the seeker pool, under Gun, flying on z: (0,1.5,1.0) at 12, (0,1.5,0.2) at 3)
     //  ray shots (WeaponRaycastShot: Pump, Shotgun), a miss: dotnet run --project host -- Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle: ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozz=Nozzle
     //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Pump=0,0,1;10;1;0;0;20;0;-1;rifle@2" --call BulletTracer.tracerEndColor@2 --frames 2   (the pool's PooledTracer
-    //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). Hits need targets on the enemy
-    //                        layers, which the host can't set: the tests.
+    //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). A hit: a target on an enemy layer
+    //                        (Name%17:…), as Scripts5Tests' ray-shot command.
     //  weapon set-up and stat check (weaponSpawner = A_4c7f03ea, WeaponStatReporter = VerifyWeaponStats; neither has a caller): the store's
     //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~908f~~9090~ WeaponPrefix, ~9091~~9092~
     //                        WeaponSlotKey, ~908d~~908e~ WeaponNameSuffix, ~9029~~902a~ ShotTimeKey, ~9085~~9086~ UniqueAttributesKey, ~8fef~~8ff0~
@@ -603,8 +603,8 @@ namespace Tests
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
     // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls Pump, Shotgun or
     // UpdateFlameTimer, nor the weapon's fire dispatch A_71167a2f (the fire-mode choice and pooled projectiles of the copy Weapon.cs).
-    // Their host commands are in the part header above; their hits need enemies on the enemy layers, which the host can't set, so the
-    // tests call them as that routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
+    // Their host commands are in the part header above (hits: enemies put on layer 17 with Name%17); the tests call them as that
+    // routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
     // first scene (its player manifest) and a fire timer above 0:
     //  dotnet run --project host -- FIRST Flame:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046=Flame
     //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozzAudioSource=Flame ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9=1

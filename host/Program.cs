@@ -223,7 +223,7 @@ internal static class Program
         return made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
     }
 
-    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a vector
+    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a bool, a vector
     // "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v", a texture "name@WxH" where the text is
     // one, else the text; an
     // untyped array is such items split at ','.
@@ -240,7 +240,7 @@ internal static class Program
 
     private static object Untyped(string arg)
     {
-        return int.TryParse(arg, out int n) ? n : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
+        return int.TryParse(arg, out int n) ? n : bool.TryParse(arg, out bool b) ? b : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
             : arg.Split(',').Length == 3 && arg.Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(arg, typeof(Vector3))
             : (object)GameObject.Find(arg) ?? (arg.Contains(':') ? Component(arg) ?? Driver.Parse(arg, typeof(Dictionary<string, string>))
             : System.Text.RegularExpressions.Regex.IsMatch(arg, @"@\d+x\d+$") ? Driver.Parse(arg, typeof(Texture2D)) : arg);

@@ -81,8 +81,8 @@ namespace UnityEngine
         public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return Slide(value, leftValue, rightValue); }
         public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue) { return Slide(value, topValue, bottomValue); }
 
-        /// <summary>A texture is not text: nothing is added to the screen.</summary>
-        public static void DrawTexture(Rect position, Texture image) { }
+        /// <summary>A texture is not text: the screen gets its name and drawn size, "[name WxH]".</summary>
+        public static void DrawTexture(Rect position, Texture image) { Driver.Draw("[" + (image != null ? image.name : "") + " " + position.width + "x" + position.height + "]"); }
 
         /// <summary>Names the next control; kept, as is the name of the control given the keyboard focus.</summary>
         public static void SetNextControlName(string name) { nextControlName = name; }

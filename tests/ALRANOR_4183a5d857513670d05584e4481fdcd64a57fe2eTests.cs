@@ -40,12 +40,24 @@ namespace Tests
     //    the store's integrity check logs an error and a warning on this second commit):
     //    dotnet run --project host -- GameController --call "SecureStore.Set=ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df;hudkey@1"
     //      --call "$S.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df=false@2" --call SecureStore.Get=hudkey@3 --frames 3
-    //  barricade log: not started from the host. The restore (A_091096ee / A_737575ca) finds the exit's entry in barricadeLog, but
-    //    the server's room variables give its values as numbers and a host table gives text ("MissingMethodException: System.String
-    //    op_GreaterThan System.Int32"); the save follows a barricade build (BuildingController) with a stock no reachable code stores.
+    //  barricade log restore (SmartFoxHandler's barricade update calls both halves; the log holds the server's numbers, keys
+    //    "region_area_building_exit" / "region_area_building_entrance" from the store): an exit in the exit slots and an entrance
+    //    with a log entry 1 are barricaded ("isBarricaded: 795564573", protected 1; entrance "False" then "True"; entry 0: the
+    //    exit gets a random open value, the entrance stays False; the store's integrity check logs an error and a warning):
+    //    dotnet run --project host -- Exit:ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
+    //      "$S.ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[0]=Exit" Door:BuildingEntranceTrigger BuildingEntranceTrigger.buildingID=4
+    //      BuildingEntranceTrigger.entranceNum=2 "$S.barricadeLog=1000_1000_7_2:1,1000_1000_4_2:1" --call "SecureStore.Set=GameStrings.RegionKey;1000@1"
+    //      --call "SecureStore.Set=GameStrings.AreaKey;1000@1" --call "SecureStore.Set=GameStrings.BuildingKey;7@1" --call BuildingEntranceTrigger.isBarricaded@2
+    //      --call $S.ALRANOR_091096ee936addfb02f002a0969788d182ece9b2@2 --call $S.ALRANOR_737575ca0f307a14ea076f65ab23f379bc4d3d25@2
+    //      --call ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.isBarricaded@3 --call BuildingEntranceTrigger.isBarricaded@3 --frames 3
+    //  barricade log save: BuildingControllerTests' barricade build (stock 3 given by --call SafeValue.SetValue, the button held
+    //    10 s) saves the log into the profile: with PLAYERPREFS_DIR set, that command plus --call "SafeValue.SetValue=GameStrings.RegionKey;1000@1"
+    //    (AreaKey 1000, BuildingKey 7 alike), --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1"
+    //    and --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_db5713b569b62b46fc0c2f73586ba11ad58d152ef;true@612"
+    //    prints "1000_1000_7_2" and 99 commas (empty without the button)
     //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3):
-    //    not started from the host: A_9b87c0d3 is called by the barricade build above and by ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2,
-    //    whose entries nothing calls
+    //    A_9b87c0d3 is called by the barricade build above (it sends only when connected in a room with the sync flags set) and by
+    //    ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2, whose entries nothing calls
     public class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2eTests
     {
         static GameObject CachedPlayer()

@@ -16,8 +16,7 @@ namespace Tests
     //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
     //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
     //  detection: player 0 spawned by the roster's spawn 1.4 away (prefab Hero), the integrity gate A_18c5ce93 given its protected
-    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate;
-    //    the HUD logs an error a frame: the spawned slot has no caption):
+    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate):
     //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
     //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
@@ -470,13 +469,23 @@ namespace Tests
     //    ($G.ALRANOR_00f217410a945edb7cf3de99675bdc8e934c31aa=1.7049739360809326, protected 1); falloff 100 at 30 prints 50:
     //    dotnet run --project host -- "Player:$G+AudioSource" $G.ALRANOR_00f217410a945edb7cf3de99675bdc8e934c31aa=1.7049739360809326
     //      --call "$G.ALRANOR_901883bcabdefa0f87dc87e11e7ab3c938d05e1d=1;5;0,0,1;10;gun@1" --call "$G.ALRANOR_ce699a4a1a18dc6c44ffc9d9114fafa98eb8da26=100;30;0.2;10;20@1" --frames 1
-    //  tesla chain ok through FireWithAimAssist (chain 5, delay 0.1, 3 hits, no falloff, protected): the first enemy takes 20
-    //    (damage taken 31.279583); the jump to a second enemy needs the enemies on the game's layer 17, which the host can't set:
-    //    dotnet run --project host -- $GUN $G.wTeslaChainRange=7.8198957443237305 $G.wTeslaChainDelay=0.07370062917470932 $G.weaponHitAmount=2.4099478721618652
-    //      $G.wDamageFalloffAmount=-1.7049739360809326 --call "$G.FireWithAimAssist=0,0,1;20;0,0,0;1;0;20;;-1;@2" --call ZedScript.damageTaken@30 --frames 30
-    //  not started from the host: the sphere hit-scan FireHitscan casts for targets on layers 12 and 17 only (mask 135168) and
-    //    counts layer 0 as an obstacle (mask 262145): an enemy the host makes (layer 0) only gets the impact puff (damage taken
-    //    0, also with PvP status 2); the host can't set a layer.
+    //  tesla chain through FireWithAimAssist (chain 5, delay 0.1, 3 hits, no falloff, protected): the first enemy takes 20
+    //    (damage taken 31.279583); with the enemies on the enemy layer 17 (aim assist and the chain's search look there) and a
+    //    second one 3 to the side (Zed2, placed and given health through GameState.currentInfo, a static no code reads), the
+    //    chain jumps to it after its delay: Zed2's damage taken 0 at frame 3, 31.279583 at 30, "slotHits: 0,0,2,0", hit list
+    //    "Zed …,Zed2 …" (Zed2 on layer 0: no jump, 0 and 0,0,1,0):
+    //    dotnet run --project host -- $GUN(with "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%17:…")
+    //      "Zed2#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%17:BoxCollider+ZedScript" GameState.currentInfo=Zed2
+    //      $G.wTeslaChainRange=7.8198957443237305 $G.wTeslaChainDelay=0.07370062917470932 $G.weaponHitAmount=2.4099478721618652
+    //      $G.wDamageFalloffAmount=-1.7049739360809326 --call "GameState.currentInfo.transform.set_position=3,1,4@1"
+    //      --call "GameState.currentInfo.set_ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf=640.9466552734375@1"
+    //      --call "$G.FireWithAimAssist=0,0,1;20;0,0,0;1;0;20;;-1;@2" --call GameState.currentInfo.damageTaken@3
+    //      --call GameState.currentInfo.damageTaken@30 --call $G.slotHits@30 --call $G.ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991@30 --frames 30
+    //  sphere hit-scan FireHitscan: it sweeps for targets on layers 12 and 17 only (mask 135168); an enemy on layer 12 ahead
+    //    is hit for 100 ("slotHits: 0,0,1,0", damage taken 73.11833; on layer 0: 0,0,0,0 and 0; without the falloff value
+    //    the unset falloff stats leave 0 damage). Piercing, the last argument, is 0 ("false" would be read as text = true):
+    //    dotnet run --project host -- $GUN(with "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%12:…") $G.wDamageFalloffAmount=-1.7049739360809326
+    //      --call "$G.FireHitscan=0,0,1;100;0,0,0;1;0;20;;-1;;0@2" --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
     public class Core3WeaponTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()

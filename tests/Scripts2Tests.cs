@@ -14,8 +14,9 @@ namespace Tests
     // The host prints a source's volume and play state, lights and renderers' colours; --call Class.member@N logs a field or property
     // (a private one too) of the first active object holding the class, or a static one. Material values and render textures stay unprinted.
     // Small scene components, started by the engine's messages as a scene would start them:
-    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step; its blocker
-    //    check needs TagStrings' blocking tag, and the host names tags by the strings class ALRANOR_f7129779 only)
+    //  dotnet run --project host -- DecalPlacementCollider+BoxCollider+Rigidbody --frames 5   (gone after its 4th physics step); its blocker check:
+    //    Preview: Preview/Probe:BoxCollider+Rigidbody+DecalPlacementCollider BoxCollider.isTrigger=true "Wall#TagStrings.GetBlockingTag:BoxCollider"
+    //    --frames 4   (Preview gone; an untagged Wall leaves it)
     //  dotnet run --project host -- DepthTargetIndicator+MeshRenderer DepthTargetIndicator.totalLifetimeSeconds=1 --frames 61   (inactive)
     //  dotnet run --project host -- Banner:DialogueinMissionComplete+CanvasGroup+Text DialogueinMissionComplete.missionCompleteCanvasGroup=Banner
     //    Text.text=Mission --frames 90   (screen: Mission; faded out by --frames 500)
@@ -802,8 +803,10 @@ namespace Tests
     //    dotnet run --project host -- hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c P:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163
     //      ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_player0=P ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.characterMode=-1908273577
     //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8@2 --call ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.pvpStatus@3 --frames 3
-    //    (call …: 3, 0 before). Its layer step can't show: the layer names are in the engine's project settings (no file); the stand-in gives
-    //    -1 and refuses a player-tagged object ("A game object can only be in one layer").
+    //    (call …: 3, 0 before). Its layer step, the project's layer names given (T = the player tag ALRANOR_68c3817d…f, S = ALRANOR_f7129779…):
+    //      add "P#T:ALRANOR_d7e1592b…" "Other#T:Rigidbody" "LayerMask.names[12]=S.ALRANOR_795ca5f8…f" "LayerMask.names[13]=S.ALRANOR_a505c7f0…f"
+    //      --call ALRANOR_d7e1592b….gameObject.layer@3 --call Rigidbody.gameObject.layer@3   (call …: 12, 12 in mode 3; without characterMode
+    //      (mode 0) 13, 13, or 12, 13 with P named by PLAYER's accessor ALRANOR_41ad3896…f, also in cached_player0; the player's Update logs NREs)
     //  GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
     //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
     //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):
@@ -1001,8 +1004,10 @@ namespace Tests
     // Restyle, fixture pass (the fixtures root is named by the accessor ALRANOR_de5f001c…f, FX; the other fixture palettes given empty,
     // W.sinkMaterials= and so on for bath, largeWindow1-3, smallWindow1-3): dotnet run --project host -- FX: FX/Bed:MeshRenderer MeshRenderer.sharedMaterial=BedA
     //   loader:W "W.bedMaterials=BedA;BedB" ... --call GameUtility.SetSeed=1@2 --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=true@2
-    //   --call MeshRenderer.sharedMaterial@3 --frames 3   (call …: BedB; seed 0 keeps BedA). The room pass needs rooms named by a hidden name
-    // and a number, which a host line can't name (a whole accessor or plain text only), so the test builds them.
+    //   --call MeshRenderer.sharedMaterial@3 --frames 3   (call …: BedB; seed 0 keeps BedA). Room pass (rooms 1-20 found by a hidden name
+    // plus the number, R = ALRANOR_f7129779….ALRANOR_05499fb1…f): dotnet run --project host -- R+3: R+3/Floor:MeshRenderer MeshRenderer.sharedMaterial=CarpetA
+    //   loader:W "W.carpetFloorMaterials=CarpetA;CarpetB;CarpetC" --call GameUtility.SetSeed=1@2 --call W.ALRANOR_2fb8f67b…=false@2
+    //   --call MeshRenderer.sharedMaterial@3 --frames 3   (call …: CarpetB; CarpetA with =true, seed 0 or a room R+21)
     public class Scripts2WorldTests
     {
         [Fact]

@@ -65,10 +65,26 @@ namespace Tests
     //                        --call "ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827=1,0,0;5;0;0@30" --frames 60
     //                        (player at (5,0,0), model Male turned y 264.9; without the call (0,0,0), y 181)
     //  ZombieSolo's and TheIt's melee/grab (the built siren ALRANOR_3ea3b5d0): Hashed4Tests' melee/grab command (busy True, hit reaction 4; grab: mass 99999)
+    //  progress bars (Test.cs, static draws; the HUD's OnGUI calls the first): dotnet run --project host -- GameSettings
+    //                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26=5
+    //                        --draw "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawSecondProgressBar=bar@200x7@2" --frames 2   (screen: [bar 200x7] [bar 98x2];
+    //                        value 2: [bar 38x2]; DrawThirdProgressBar with ….ALRANOR_b6730e3d…=3: [bar 118x2]). The first bar: Box:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b=Box ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87.ALRANOR_902f50f1521ae590e8320bfcb9d8b1418246d1bd=2
+    //                        and …DrawProgressBar: [bar 127.72133x2] (value 1.98 by then); value 4: [bar 197x2] (the cap)
+    //  horde call (ZombieManager.multiZombie = the roster's A_c3d6c1b1), the enemy registered by the roster's spawner A_870d469c (Hashed2Tests' set-up):
+    //                        dotnet run --project host -- camera:Camera hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_mainCamera=camera
+    //                        "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:Z" (Z as Hashed2Tests') Rigidbody.isKinematic=true enemies:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1
+    //                        ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Zed ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_globalEnemyManifest=enemies Hero:
+    //                        --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;10,0,10;0,0,0;ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;false;100@1"
+    //                        --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=Zed@1 --call "K.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58=Hero;30;1@3"
+    //                        --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer@2 (and @3, also .state) --frames 3   (K = ALRANOR_2fa4c685…; targetPlayer
+    //                        empty → Hero, state ~0552~~0553~ → ~0000~~0001~, player number 1; spawned at 40,0,10 it stays idle with no target; hub/entry NREs as there)
     // Not shown from the host:
-    //  - ZombieManager's cook release: no caller, no respawn-point class (README); mind control: its copy's rule needs x>px+r and x<px-r at
-    //    once; the built horde call A_c3d6c1b1 reads the enemy registry, which a host-built enemy doesn't enter (--call …targetPlayer stays empty).
-    //  - Test's progress bars: drawn with GUI.DrawTexture only, which the engine stand-in doesn't record (stubs/UnityEngine/GUI.cs:85).
+    //  - ZombieManager's cook release (spawnCookZombie, ZombieManager.cs:203): only in the left-out copy; no file calls syncCookZombieData, and it needs
+    //    DecoRespawnPoints/DecoRespawnPoint, which no file holds. The built roster only queues (r3.cs:39): LevelSettings.cookZombies=true and two
+    //    --call K.ALRANOR_054ce52a…=5 leave K.cookZombiesAmount at 5 through frame 30, no enemy spawned; nothing reads the queue.
+    //  - ZombieManager's tower shields (ZombieManager.cs:160-168): humanTowerShields, shieldStates, shieldsActive are declared in no file; the
+    //    built horde call has no shield step.
     //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {

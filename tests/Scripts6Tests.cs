@@ -79,12 +79,10 @@ namespace Tests
     //                        --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=Zed@1 --call "K.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58=Hero;30;1@3"
     //                        --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer@2 (and @3, also .state) --frames 3   (K = ALRANOR_2fa4c685…; targetPlayer
     //                        empty → Hero, state ~0552~~0553~ → ~0000~~0001~, player number 1; spawned at 40,0,10 it stays idle with no target; hub/entry NREs as there)
-    // Not shown from the host:
-    //  - ZombieManager's cook release (spawnCookZombie, ZombieManager.cs:203): only in the left-out copy; no file calls syncCookZombieData, and it needs
-    //    DecoRespawnPoints/DecoRespawnPoint, which no file holds. The built roster only queues (r3.cs:39): LevelSettings.cookZombies=true and two
-    //    --call K.ALRANOR_054ce52a…=5 leave K.cookZombiesAmount at 5 through frame 30, no enemy spawned; nothing reads the queue.
+    // No job to show:
+    //  (ZombieManager's cook release: ported, ALRANOR_2fa4c685….cook.cs; its command is in the CookRelease class's header)
     //  - ZombieManager's tower shields (ZombieManager.cs:160-168): humanTowerShields, shieldStates, shieldsActive are declared in no file; the
-    //    built horde call has no shield step.
+    //    built horde call has no shield step; nothing in any file fills them (left out: no job).
     //  - VerticalImplosionAbility (the explosive's fields) and WaffetStorage are data only; ZombieOfficer: ZombieOfficerTests.
     public partial class Scripts6Tests
     {
@@ -764,6 +762,77 @@ namespace Tests
                 Assert.Equal(3f / 60f, body.position.x, 3);                          // one walking step toward it
                 mover.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827(Vector3.right, 10f, 0f, 0f);
                 Assert.Equal(10f, body.position.x, 3);                               // more than 3 away: put on it
+            }
+        }
+    }
+}
+
+namespace Tests
+{
+    // ZombieManager's cook release (ZombieManager.cs is a listed copy): the roster's syncCookZombieData (….cook.cs), which no file calls,
+    // lets out one enemy that the rush queued in cook mode (LevelSettings.cookZombies, which a level sets) at a random exit
+    // (ALRANOR_11e35f9e, the respawn points) that is not barricaded. K, E, M, H = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2,
+    // ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83, ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c:
+    //  dotnet run --project host -- Shut:E Door:Rigidbody+E Rigidbody.isKinematic=true Rigidbody.position=50,0,60 Hero: Cook:Transform hub:H
+    //    H.cached_player0=Hero enemies:M M.zombiePrefab=Cook M.rushEnemies=0 H.cached_globalEnemyManifest=enemies LevelSettings.cookZombies=true
+    //    --call "E.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8=true;0@1" --call K.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6=3@1 (and @2)
+    //    --call K.cookZombiesAmount@2 --call K.syncCookZombieData@3 (@4, @5) --call K.cookZombiesAmount@5 --frames 5
+    //  (queue 3, then 0; three Cook(Clone) beside Door: (50.1,0,60.2) (50.4,0,60.1) (49.6,0,60.2), none at the barricaded Shut; without
+    //  the barricade call all three stand at Shut, (-0.3,0,0.1) ...; the hub's NREs for missing scene parts as in Hashed2Tests)
+    public partial class Scripts6Tests
+    {
+        public class CookRelease
+        {
+            static GameObject[] Cooks() => Driver.Objects.Where(o => o.name == "cook(Clone)").ToArray();
+
+            static ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 Exit(string name, Vector3 at)
+            {
+                var exit = Driver.Create(name, typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)).GetComponent<ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83>();
+                exit.transform.position = at;
+                exit.transform.eulerAngles = new Vector3(0f, 90f, 0f);
+                return exit;
+            }
+
+            [Fact]
+            public void TheCookRushIsQueuedAndEachReleaseSpawnsOneAtAnExitThatIsNotBarricaded()
+            {
+                Driver.Reset();
+                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_eb0f0dcbf50d5653d7b23bbce4bb04672e057d8e(false);
+                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.cookZombiesAmount = 0;
+                GameObject hub = new GameObject("hub");
+                hub.SetActive(false);
+                var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                cache.cached_player0 = Driver.Create("player");
+                var manifest = cache.cached_globalEnemyManifest = Driver.Create("manifest", typeof(ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1)).GetComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
+                GameObject prefab = new GameObject("cook");
+                prefab.SetActive(false);
+                manifest.zombiePrefab = new GameObject[] { prefab };
+                manifest.rushEnemies = new int[] { 0 };
+                Exit("Shut", new Vector3(10f, 0f, 10f)).ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(true, 0);
+                var open = Exit("Open", new Vector3(50f, 0f, 60f));
+                LevelSettings.cookZombies = true;
+                try
+                {
+                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3); // finds the player
+                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(3);
+                    Assert.Equal(3, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.cookZombiesAmount);
+                    Assert.Empty(Cooks());
+                    for (int i = 0; i < 3; i++) ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.syncCookZombieData();
+                    Assert.Equal(0, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.cookZombiesAmount);
+                    Assert.Equal(3, Cooks().Length);
+                    foreach (GameObject cook in Cooks())
+                    {
+                        Assert.True(Mathf.Abs(cook.transform.position.x - 50f) <= 0.5f && Mathf.Abs(cook.transform.position.z - 60f) <= 0.5f);
+                        Assert.Equal(90f, cook.transform.eulerAngles.y, 2);
+                    }
+                    // With every exit barricaded the queued one is used up and none spawns.
+                    open.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(true, 0);
+                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(1);
+                    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.syncCookZombieData();
+                    Assert.Equal(0, ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.cookZombiesAmount);
+                    Assert.Equal(3, Cooks().Length);
+                }
+                finally { LevelSettings.cookZombies = false; }
             }
         }
     }

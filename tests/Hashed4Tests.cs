@@ -10,8 +10,9 @@ namespace Tests
     // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the world builder in FIRST; f706ccf1 is its copy), G = GlobalExteriorManifest.
     //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
     //  handler scheduler (e69cc961): ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
-    //    (the second copy destroys its object: one is printed). Running handlers can't: nothing hands it one. Its AddHandler has no caller in any
-    //    file and takes ALRANOR_cfd0eccd, abstract and subclassed by no file, which --call can't make (the test runs one of its own).
+    //    (the second copy destroys its object: one is printed); its tick runs the handlers it holds, and the program gives it none: AddHandler
+    //    has no caller in any file and the handler base ALRANOR_cfd0eccd is subclassed by no file, so the tick has nothing to run (the
+    //    test hands it handlers of its own to check the per-type rule).
     //  helper statics (e86b9d29; e406d44e's copy): --call E.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=25@1 --call "E.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1"
     //    --call "E.Rand=1;6@1" --call E.ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02=12@1   (5, 5, True)
     //  explosive hit step (e86b9d29; its copy e406d44e.2): as ALRANOR_e86b9d29...Tests' header.

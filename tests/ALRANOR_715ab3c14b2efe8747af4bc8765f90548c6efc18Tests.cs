@@ -7,12 +7,18 @@ namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
     // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up ALRANOR_4c7f03ea is called by the tables-loaded
-    // routine oa, which nothing creates; --call starts it, but it reads the weapon catalog under keys joined from the strings
-    // class (prefix, slot number, stat), which no command line can store, so the set-up and the 5 s check it starts run in the
-    // tests. On the player object the input script CameraCtrl calls the reload on the use button and the toggle on the weapon
-    // button; from the host they run on the player ($PLAYER of Core4Tests' header, with the weapon ALRANOR_715ab3c1…+AudioSource
-    // added to the player's scripts), but a weapon that was never set up has no magazine or alt-fire to show, so the tests set
-    // it up first and call the entries as CameraCtrl does. Closest host command ($SCENE as in Core1Tests' header):
+    // routine oa, which nothing creates; --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
+    // weapon's key prefix, empty here; the roster's loadout entry set) prints wMeleeWeapon 795564573 (= 1) and wShotTime
+    // 35.44083 (= 54, 60 x (1 - 0.1)); both 0 without the set-up call ($SCENE as in Core1Tests' header, $G = this class):
+    //  dotnet run --project host -- $SCENE Player:$G+AudioSource $G.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=
+    //    "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[0]="
+    //    --call "SecureStore.Set=ALRANOR_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf;0.1@1" --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@2"
+    //    --call $G.wMeleeWeapon@3 --call $G.wShotTime@3 --frames 3
+    // A catalog slot, the 5 s check the set-up starts, the reload and the toggle run in the tests. On the player object the
+    // input script CameraCtrl calls the reload on the use button and the toggle on the weapon button; from the host they run on
+    // the player ($PLAYER of Core4Tests' header, with $G+AudioSource added to the player's scripts), but a weapon that was never
+    // set up has no magazine or alt-fire to show (the printout shows no change), so the tests set it up first and call the
+    // entries as CameraCtrl does. Closest host command:
     //  dotnet run --project host -- $SCENE $PLAYER(+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource)
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
     public class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18Tests

@@ -13,7 +13,8 @@ namespace Tests
     //  (the fuse goes off after 0.5 s: Blast's sound at vol 0.30, 1.00 without the call; the blast is printed gone 3 s later. Health and damage
     //  are kept protected: 640.94666 is 1000, and the damage printed, 107.11833, reads back as 70 with
     //  --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1=107.11833@1. An enemy at health 0 dies
-    //  and the kill stops at the prefab's missing bones, ALRANOR_70e78101....2.cs:11; the shares by distance and player: the tests.)
+    //  and the kill stops at the kill count of the local player, which the command lacks (ZedScript.KillDrone, GhostEnemyComponents.cs:44);
+    //  the shares by distance and player: the tests.)
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)

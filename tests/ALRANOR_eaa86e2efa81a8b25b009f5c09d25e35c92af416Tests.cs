@@ -7,8 +7,11 @@ namespace Tests
     // cell build) places a copy inside the play area:
     //  dotnet run --project host -- Crate: --call "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9=Crate;1;true;0;0;0@1" --frames 2
     //  (logs Crate(Clone), printed within 20..180 on x and z). The placement check on a spawned copy runs on physics steps and removes itself
-    //  after three (printed gone; hitting something solid removes its parent, which the host can't give):
+    //  after three (printed gone):
     //  dotnet run --project host -- PlacementCollisionCheck+BoxCollider+Rigidbody PlacementCollisionCheck.isActive=1 --frames 3
+    //  touching something solid removes its parent: dotnet run --project host -- Crate: Crate/Check:PlacementCollisionCheck+BoxCollider+Rigidbody
+    //    BoxCollider.isTrigger=true PlacementCollisionCheck.isActive=1 Rigidbody.isKinematic=true Wall:BoxCollider --frames 2
+    //  (only Wall printed; without Wall, Crate and its Check are still there at frame 2)
     // Its map tables, which no file of the build fills, take single cells on the command line: the walkable table ALRANOR_e8336f05 (int[60,57],
     // "ALRANOR_eaa86e2e….ALRANOR_e8336f05…[2,20]=1", Hashed3Tests' edge crossing) and the block grid ALRANOR_5edf0903 (string[61,57,2,2],
     // Hashed4Tests' city blocks).

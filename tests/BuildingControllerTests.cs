@@ -19,7 +19,9 @@ namespace Tests
     //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
     //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
     //     BuildingController BuildingController.playerReady=1 --frames 3
-    // The barricade build: the same command with the barricade (its sounds, src/Barricade.cs) at the exit and the saved stock, held 10 s:
+    // The barricade build: the same command with the barricade (its sounds, src/Barricade.cs) at the exit and the saved stock, held 10 s;
+    // the barricade's objects go BEFORE Exit on the line (the host activates objects in line order: given after Exit, Planks is
+    // switched on again after the exit's Awake hid it, and prints active even without the key):
     //     Barricade:AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c Barricade/Planks: ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeBuild=Build
     //     ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeFinish=Finish ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Barricade
     //     --call 'SafeValue.SetValue=GameStrings.BarricadeStockKey;3@1' --call 'SafeValue.SetValue=GameStrings.BarricadesUsedKey;1@1'

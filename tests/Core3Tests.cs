@@ -16,7 +16,8 @@ namespace Tests
     //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
     //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
     //  detection: player 0 spawned by the roster's spawn 1.4 away (prefab Hero), the integrity gate A_18c5ce93 given its protected
-    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate):
+    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate;
+    //    the Hero prefab's own physics step logs one NullReferenceException in ALRANOR_d7e1592b.UpdateMovement):
     //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
     //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
@@ -152,8 +153,8 @@ namespace Tests
     //  dotnet run --project host -- $SCENE "Wall#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider" BoxCollider.size=30,30,30 BoxCollider.isTrigger=true
     //    AngleMover:BoxCollider+Rigidbody+AngleMoverTrigger MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Light --frames 60
     // The storm: the world builder's interior load (StreamInteriorRoutine, nothing calls it) records a storm level's name, weather
-    // on and stormy; the lightning flashes the environment light (printed [light on 2.00], 1.00 without the load; the load's
-    // rotation step logs one error, its "0" read as text):
+    // on and stormy; the lightning flashes the environment light (printed [light on 2.00], 1.00 without the load; the load
+    // logs two errors: its player placement, the player having no Rigidbody, and its area build's DivideByZero in GameUtility.SeededRange):
     //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:
     //    GameSettings.weatherOn=1 WeatherSystem.currentWeather=ALRANOR_c046cf2fe61207c7690472a7739b61ef932861dff MainCamera.sound_thunder1=t1
     //    MainCamera.sound_thunder2=t2 --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=0;0;Strings.StormLevelA;0@2" --frames 1240
@@ -445,8 +446,8 @@ namespace Tests
     // The weapon $G = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18: shot resolution and special fire. Its firing routine og/oh
     // (the only caller of the entries below) has no body, so they are called from the host as it would. $GUN is a player's weapon
     // with its muzzle, owner, slot 2 and the effect pools, and an enemy 4 ahead with 1000 health (protected 640.9466…); the
-    // enemy's damage taken prints in protected form (73.11833 = 100, 10.6397915 = 15, 31.279583 = 20, 21.279583 = 30); the effect
-    // pools log an error a frame (their loot markers want the HUD's circle prefab):
+    // enemy's damage taken prints in protected form (73.11833 = 100, 10.6397915 = 15, 31.279583 = 20, 21.279583 = 30); Owner's
+    // Awake (no Rigidbody) and the pools' set-up log errors, then the pools one a frame (their loot markers want the HUD's circle prefab):
     //   $SCENE Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Smoke: SmokeHolder: ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePool=Smoke
     //   ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePrefab=Smoke ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.gunSmokePoolHolder=SmokeHolder
     //   Player:$G+AudioSource Nozzle: $G.gNozz=Nozzle $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.playerNum=1
@@ -459,7 +460,8 @@ namespace Tests
     //      --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
     //  selective-fire burst oi through the category dispatch A_71167a2f (burst values protected: 3 shots, 0.1 s, split
     //    0.5;0.3;0.2, one pellet, 10 rounds in slot 2): damage taken 21.279583 (15 + 9 + 6) after 25 frames; calling the burst
-    //    A_f62aad61 itself also prints the rounds left, 0,0,13.6397915,0 (8):
+    //    itself (--call "$G.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e=0,0,1;30;0,0,0;1;0;20;;;false@2"
+    //    --call $G.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13@25) also prints the rounds left, 0,0,13.6397915,0 (8):
     //    dotnet run --project host -- $GUN $G.wSelectiveFireAmount=2.4099478721618652 $G.wSelectiveFireDuration=0.07370062917470932
     //      "$G.wSelectiveFireSplit=;+;89%653'9" $G.wShotsFired=795564573 "$G.ALRANOR_0f305969e6cfa82274b29a37273cd04995d72247=;;7;"
     //      "$G.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13=0;0;15.639791488647461;0" $G.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6=true
@@ -483,9 +485,9 @@ namespace Tests
     //      --call GameState.currentInfo.damageTaken@30 --call $G.slotHits@30 --call $G.ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991@30 --frames 30
     //  sphere hit-scan FireHitscan: it sweeps for targets on layers 12 and 17 only (mask 135168); an enemy on layer 12 ahead
     //    is hit for 100 ("slotHits: 0,0,1,0", damage taken 73.11833; on layer 0: 0,0,0,0 and 0; without the falloff value
-    //    the unset falloff stats leave 0 damage). Piercing, the last argument, is 0 ("false" would be read as text = true):
+    //    the unset falloff stats leave 0 damage). Piercing, the last argument, is false:
     //    dotnet run --project host -- $GUN(with "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%12:…") $G.wDamageFalloffAmount=-1.7049739360809326
-    //      --call "$G.FireHitscan=0,0,1;100;0,0,0;1;0;20;;-1;;0@2" --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
+    //      --call "$G.FireHitscan=0,0,1;100;0,0,0;1;0;20;;-1;;false@2" --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
     public class Core3WeaponTests
     {
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()

@@ -36,11 +36,12 @@ namespace Tests
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
     //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
     //    object; from then on the 5 s session check drops the connection (no account stored) and the handler logs in again
-    //    (the log's "Logged in." 21 times in 40 s, 3 times without the message); the other timers wait for the level-ready flags:
+    //    (the log's "Logged in." 8 times in 40 s, once without the message); the other timers wait for the level-ready flags:
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
     //  roster $R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (static, started by --call): its player spawn A_5749797e puts the
     //    player manifest's prefab into slot 0 (Hero(Clone) printed at (1, 0, 1); the roster's table prints it), and its PvP rule
-    //    allows a hit between two players of PvP status 2 ("True", "False" against status 1):
+    //    allows a hit between two players of PvP status 2 ("True", "False" against status 1; Hero, with no Rigidbody, logs a
+    //    NullReferenceException in its Awake):
     //    dotnet run --project host -- $SCENE Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "$R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call $R.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145@3 --frames 3
     //    dotnet run --project host -- Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true

@@ -9,8 +9,8 @@ namespace Tests
     // progress count is above zero, then cools down.
     // Host: BeginWatching, sent as a scene event, starts the watch; with S the siren ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65, the
     // enemy up, the scream off and the vomit's count 1 in the store (a folder whose playerprefs.json is {"vomits":["int","1"]}),
-    // the objects list a vomit(Clone) (none without the message):
-    //   PLAYERPREFS_DIR=<folder> dotnet run --project host -- <first scene> player1:BoxCollider Head: vomit: "enemy:ZedScript+S+Firstpersonhorror_LANSAVIOVer8+GameProgress"
+    // the objects list a vomit(Clone) (none without the message). FIRST = host/Program.cs Bootstrap's entries given on the command line:
+    //   PLAYERPREFS_DIR=<folder> dotnet run --project host -- FIRST player1:BoxCollider Head: vomit: "enemy:ZedScript+S+Firstpersonhorror_LANSAVIOVer8+GameProgress"
     //     ZedScript.HeadBone=Head S.mainPlayer=player1 S.vRad=4 S.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a=true Firstpersonhorror_LANSAVIOVer8.screamSource=enemy
     //     Firstpersonhorror_LANSAVIOVer8.screamAllowed=false Firstpersonhorror_LANSAVIOVer8.vomitKey=vomits Firstpersonhorror_LANSAVIOVer8.vomitPrefab=vomit
     //     Firstpersonhorror_LANSAVIOVer8.vomitPoint=enemy --send enemy.BeginWatching@1 --frames 60

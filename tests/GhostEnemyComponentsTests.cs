@@ -6,14 +6,14 @@ namespace Tests
     // GhostEnemyComponents.cs: the enemy body's death (ZedScript.KillDrone), started by the hit (ZedScript's ALRANOR_78e3e208)
     // that leaves no health; the ragdoll prefab is an object of the command line, the blood texture a blank asset:
     //   dotnet run --project host -- Tally:ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 Ragdoll:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251+AudioSource Ragdoll/Spine:Rigidbody
-    //     ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Spine Zed:ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_691fae3234a772cc84addbce07dc33943c804958
-    //     +ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 Zed/Body:MeshRenderer Zed/StringTable.GetAnimationMeshName:Animation+AudioSource StringTable.GetAnimationMeshName/Spine: Zed/Bone:
-    //     ZedScript.renderBody=Body ZedScript.animationMesh=StringTable.GetAnimationMeshName ZedScript.torsoBone=Bone (likewise LThighBone, RThighBone, LLegBone,
+    //     ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251.bones=Spine
+    //     Zed:ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 Zed/Body:MeshRenderer Zed/StringTable.GetAnimationMeshName:Animation+AudioSource StringTable.GetAnimationMeshName/Spine: Zed/Bone:
+    //     ZedScript.renderBody=Body ZedScript.animationMesh=StringTable.GetAnimationMeshName ZedScript.torsoBone=Bone (and ZedScript.X=Bone for X = LThighBone, RThighBone, LLegBone,
     //     RLegBone, LShoulderBone, RShoulderBone, HeadBone) ZedScript.ragdollBody=Ragdoll ZedScript.ragdollForce=0,0,100 ZedScript.bloodTexture=Blood
     //     ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.killedBy=3 ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.enemyType=5
     //     --call "ZedScript.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e=1000;0,0,0;0;0;;5;;;;;;;@3" --call ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.killCount@4
     //     --call ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.masterEnemyCount@4 --frames 4
-    //   (call …: [3, 1] and -1: the kill counted for player 3, one enemy fewer; the ragdoll clone with its Spine listed, Zed gone; the
+    //   (call …: [3, 1] and -1: the kill counted for player 3, one enemy fewer; the ragdoll clone, renamed to its hidden name (~8fc7~~8fc8~), with its Spine listed, Zed gone; the
     //   enemy's parts and the ragdoll log errors for the scene they lack)
     public class GhostEnemyComponentsTests
     {

@@ -18,7 +18,7 @@ namespace Tests
     //  timed switch-off (12876488): ALRANOR_12876488c13d96f05c898d88432f782132fc5a16 --frames 61   (printed inactive; with
     //    ALRANOR_12876488c13d96f05c898d88432f782132fc5a16.deleteGOAtTime=true it is gone)
     //  helmet registry (118f53c9): Helmet:MeshRenderer ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.female_MegaHelmet=Helmet
-    //    --call ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.GetObjectVar=female_MegaHelmet@2 --frames 2   (logs "…GetObjectVar: Helmet";
+    //    --call ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.GetObjectVar=female_MegaHelmet@2 --frames 2   (logs "…GetObjectVar: Helmet (UnityEngine.GameObject)";
     //    an unset name logs an empty result)
     //  text helpers (0e59399f): --call ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19=helmet@1
     //    --call "ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0=1;2;3;4;5@1"   (logs Helmet, 12345)
@@ -32,8 +32,8 @@ namespace Tests
     //  player handler pieces (27474b92.2, built in ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163; .cs is left out), H = that class:
     //    flashlights: H+Rigidbody Light Camera AudioSource LabGraOpts H.wDbg=true H.sL=Light H.mFL=Camera H.fFL=AudioSource
     //      LabGraOpts.qualityLevel=1 --frames 2   (low graphics: Light and Camera printed inactive)
-    //    PvP status: the flashlights' objects and H.wDbg/sL/mFL/fFL, then --call H.ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab=1@2
-    //      --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@3 --frames 3   (the aggressor check logs False before, True after)
+    //    PvP status: the flashlights' objects and H.wDbg/sL/mFL/fFL, then --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@1
+    //      --call H.ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab=1@2 --call H.ALRANOR_03f6dfce17499c15a06e5a04de4cc8ad6e75da5f@3 --frames 3   (the aggressor check logs False before, True after)
     //    saved options: H+Rigidbody with the flashlights' objects and fields, the slot table and the two stored texts server data gives:
     //      ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_51d619502147f962f89e5f309779ac51bc97bbb3=slot:4
     //      --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=~8f71~~8f72~~04fc~~04fd~;slot;0@1"
@@ -60,8 +60,8 @@ namespace Tests
     //  scenery grid sort (3dda3fd7): FIRST "sorter:ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080+MeshRenderer" --frames 3
     //    (prints the 21x21 cells, the sorter moved under cell 0_0)
     //  anti-tamper (3ea95252): ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95 --call "ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95.RunCheck=0;0;0@3"
-    //    --call ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95.BuildNewAssemblyReport@3 --frames 3   (logs the base64 report of an
-    //    assembly loaded after Start's baseline, System.Threading)
+    //    --call ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95.BuildNewAssemblyReport@3 --frames 3   (logs the base64 report of the
+    //    assemblies loaded after Start's baseline: System.Threading, System.Text.RegularExpressions, System.Runtime.InteropServices)
     public class Hashed1Tests
     {
         [Fact]

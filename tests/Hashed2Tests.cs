@@ -62,8 +62,8 @@ namespace Tests
     //  enemy body (70e78101, ZedScript) pool reset: enemy:ZedScript+Rigidbody and the prefab's parts as its children enemy/Torso: enemy/LThigh:
     //    enemy/RThigh: enemy/LLeg: enemy/RLeg: enemy/LShoulder: enemy/RShoulder: enemy/LArm: enemy/RArm: enemy/Head: enemy/Body:MeshRenderer
     //    enemy/Fx:Light enemy/Bolt:, ZedScript.torsoBone=Torso (LThighBone … HeadBone likewise) ZedScript.renderBody=Body
-    //    ZedScript.statusEffect1=Fx … statusEffect10=Fx ZedScript.boltsInsideOfMe=Bolt ZedScript.headGone=true --call ZedScript.ResetZed@3
-    //    --call ZedScript.headGone@3 and @4 --frames 4   (logs True, False; Head printed back at scale 1, 0 without the reset; Fx light off;
+    //    ZedScript.statusEffect1=Fx … statusEffect10=Fx ZedScript.boltsInsideOfMe=Bolt ZedScript.headGone=true --call ZedScript.headGone@3
+    //    --call ZedScript.ResetZed@3 --call ZedScript.headGone@4 --frames 4   (logs True, False; Head printed back at scale 1, 0 without the reset; Fx light off;
     //    Bolt detached at the origin, scale (1.5, 1.5, 1.6))
     //  weapon projectile (8469f832), H = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c, Z = BoxCollider+Rigidbody+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
     //    +ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958, K = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2,
@@ -75,7 +75,8 @@ namespace Tests
     //    SphereCollider.isTrigger=true, the spawner --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;2,1.5,5;0,0,0;;0;false;0;false;false;100@1"
     //    (again with 1;4,1.5,5 and 0;6,1.5,5), --call "ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540=1;1,0,0;20;0,0,0;0;0;20;0,0,5;A,~0309~~030a~:3;Default;gun;0;A;0.5;0;0@1"
     //    (~0309~~030a~ = ALRANOR_883aae78, start scale 3), --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=ZedA@1 (and ZedB: the
-    //    prefabs leave), then --call ZedScript.damageTaken@20, the same leave of ZedA(Clone)@20, damageTaken@22, leave of ZedB(Clone)@22,
+    //    prefabs leave), --call ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21.projectileHitCap@1 (and .projectileDamageSplitSequence@1),
+    //    then --call ZedScript.damageTaken@20, the same leave of ZedA(Clone)@20, damageTaken@22, leave of ZedB(Clone)@22,
     //    damageTaken@24 --frames 24   (logs hit cap 2 and split 1,0.5; damage taken 31.279583, 15.6397915, 0, decoded by
     //    ALRANOR_5afe3d5d.ALRANOR_59ea6407 to 20, 10, 0; the shot is printed inactive after its 2nd hit; the entries' renderer and the
     //    hub log NREs for missing parts). Clones of one prefab share a name, so the shot counts a second one as already hit.

@@ -38,7 +38,7 @@ namespace Tests
     //    level transition: FIRST $PLAYER --call "S.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=true;30;40;90;0@2" --frames 120   (player printed at 30, 0.1, 40)
     //    one-time grant: --call S.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb@1 GET ALRANOR_efed5c198c1e97a1f0bc1cdf0bcf06891d86373ef@2   (1)
     //    external link: FIRST S.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039=true --call S.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76@2, then the grant @2 and
-    //      its GET @3: not stored (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
+    //      its GET @3: not stored, the default ~892b~~892c~ (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
     //    player damage: FIRST $PLAYER READY SET ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1 SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
     //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
     //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=10;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (90)
@@ -46,7 +46,7 @@ namespace Tests
     //      --call "P.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb=ALRANOR_1df3ed46ffb8770b487ef6332991a4e0ff345c3bf;crate3,,box9;true@1" --call S.searchedObjects@2
     //      --call S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce@2 --call S.searchedObjects@2 --frames 2   (empty, then [crate3, True],[box9, True])
     //    join tallies and connection cache/state sync: FIRST $PLAYER S.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d=true S.spawnState=1 S.syncEnabled=1
-    //      --call S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=3@20 (twice) --call S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@20
+    //      --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@20 --call S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=3@20 (twice) --call S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@20
     //      --call S.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f@20 --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@21 --frames 21
     //      (tally [3, 2]; the state table, empty before, holds the 24 entries of the state message sent, one of them the protocol 4; the sent message itself: SmartFoxHandlerTests)
     //  siren vomit: $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 BoxCollider.isTrigger=true

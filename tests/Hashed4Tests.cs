@@ -8,7 +8,8 @@ namespace Tests
     // Part hashed4 (issue 22). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST: Scripts2Tests' header;
     // $PLAYER: Core4Tests'; $SCENE, $SIREN, A: Core2Tests'; S and SET: Hashed3Tests'. Short names: E = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411,
     // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the world builder in FIRST; f706ccf1 is its copy), G = GlobalExteriorManifest.
-    //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --frames 2   (counts; no effect)
+    //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --call ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac.fixedUpdateCount@2
+    //    --call ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac.fixedStepResult@2 --frames 2   (1 and 22: it counts physics steps; no other effect)
     //  handler scheduler (e69cc961): ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a --frames 3
     //    (the second copy destroys its object: one is printed); its tick runs the handlers it holds, and the program gives it none: AddHandler
     //    has no caller in any file and the handler base ALRANOR_cfd0eccd is subclassed by no file, so the tick has nothing to run (the
@@ -20,7 +21,7 @@ namespace Tests
     //    FIRST mover: MainCamera.angleMover=mover "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource"
     //      HUD_Controller Slot1:Text Slot2:Text Slot3:Text Ammo:Text Picture:Image ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c "ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponNameTexts=Slot1;Slot2;Slot3"
     //      ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponAmmoCountText=Ammo ALRANOR_e9f9946682c24ab41daaccded62f7ba4460d799c.weaponImage=Picture
-    //      "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife" --frames 3
+    //      "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_98a55d44d451607700601f59dadf4cb0aeab4246=;Rifle;;Knife" --frames 3   (screen: 1…Rifle, 3…Knife; Slot2 inactive)
     //  world state (eaa86e2e): as ALRANOR_eaa86e2e...Tests' header.
     //  siren (e4b7d873's fields and melee/grab, fde8f40f's copies and its vomit and scream, ebf18e82's per-frame half: all the built A):
     //    vomit (started by A's Update, the per-frame half) and scream: Hashed3Tests' siren lines.
@@ -33,7 +34,8 @@ namespace Tests
     //      SS.fadeAlpha=1 SS.fadeDirection=0 A.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67=15.6397915 (10 protected) --call A.ResetState@2 Siren/Nozzle:
     //      M.lookNozzle=Nozzle M.targetPlayer=P M.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7=0 "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P"
     //      A.screamRatio=0 --call Rigidbody.MovePosition=1,1.5,0@5 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@8
-    //      --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@40 --frames 40   (busy True, the player's hit reaction 4: the strike went through)
+    //      --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@40 --frames 40   (busy True, the player's hit reaction 4: the strike went through;
+    //      the HUD's name captions log an NRE each frame: the hand-set roster slot has no caption)
     //    grab (frost): the same plus Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current and
     //      --call Rigidbody.mass@20 --call Rigidbody.mass@22 --call A.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50@30 --frames 30
     //      (the player's mass 5, then 99999 from frame 22: pinned; the held player printed)
@@ -54,13 +56,14 @@ namespace Tests
     //    event crates: FIRST Box: Box/Spot:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87+Rigidbody G.christmas22_seasonalBox=Box
     //      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777=true SET ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f;SeasonKeys.Christmas22
     //      SET ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f;5 --call W.ALRANOR_f88779b7193d4f645aaae9c3796a0788c6307042@2 --frames 8
-    //      (47 boxes: 5 placed active at random turns beside the prefab, 41 hidden reserves)
+    //      (the prefab and 46 copies: 5 placed active at random spots and turns, 41 hidden reserves)
     //    fade/teleport: Hashed3Tests' level transition (S.ALRANOR_ae25152d hands it to W); its ambient clips are read by the weather:
-    //      FIRST WeatherSystem --frames 30 (audio isn't printed).
+    //      W.nightAmbient=night W.fogAmbient=fog and Scripts6Tests' weather call (--call "WeatherSystem.SetConditions=…@2", first scene)
+    //      --call WeatherSystem.ambientClip@3 --frames 3   (logs fog (UnityEngine.AudioClip), the clip W holds; audio itself isn't printed).
     //    interior restyle: Core2Tests' command (FIRST ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df: ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df/Bed:MeshRenderer
     //      MeshRenderer.sharedMaterial=bedA "W.bedMaterials=bedA;bedB;bedC" --call MeshRenderer.sharedMaterial@1 --call W.ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da=1@2
-    //      --call MeshRenderer.sharedMaterial@2 --frames 2: bedA, then bedB). The rooms pass finds rooms by an accessor's text plus a number, a name
-    //      the host can't give; Scripts2Tests runs it.
+    //      --call MeshRenderer.sharedMaterial@2 --frames 2: bedA, then bedB). The rooms pass (rooms named by an accessor's text plus a number):
+    //      Scripts2Tests' room-pass command, FIRST giving W (CarpetB; CarpetA with =true).
     //  global state (fb227c5f, copy of S): Hashed3Tests' global state lines.
     public class Hashed4Tests
     {

@@ -5,7 +5,7 @@ namespace Tests
     // ItemText: item texts looked up by the item's place in the game's item tables (ALRANOR_9e99459e). Static, no scene object;
     // the stat routine (HeroCombatStatsTests) describes each equipped item with it, and the host calls it directly:
     //   dotnet run --project host -- Login --call ItemText.GetName=4711@1 --call ItemText.GetDescription=@1
-    //   ("call ItemText.GetName: …~-1~…", the localized key of an item in no table, index -1; an empty id gives the missing text)
+    //   ("call ItemText.GetName: …~-1~…", the localized key of an item in no table, index -1; an empty id gives the missing text, ~8b45~~8b46~)
     public class ItemTextTests
     {
         [Fact]

@@ -6,8 +6,11 @@ namespace Tests
     // Values read under one name and set under another, joined.
     //  city blocks: GenerateCity.Main (static: no scene event can start it) places each parcel's blocks, and the world
     //               builder's cell load and the letter map (ObstacleEffect) read them as the global map's block grid
-    //               (ALRANOR_eaa86e2e's ALRANOR_5edf0903). The letter map's cell flags are set by no file, so a host run
-    //               of ObstacleEffect draws nothing: dotnet run --project host -- ObstacleEffect --frames 1
+    //               (ALRANOR_eaa86e2e's ALRANOR_5edf0903). The letter map's cell flags are set by no file: the command line
+    //               sets one (FIRST = host/Program.cs Bootstrap's entries): dotnet run --project host -- FIRST "GlobalExteriorManifest.miscBlocksSize=1;1;1;1;1"
+    //               GenerateCity.noParks=true "GenerateCity.blockExists[3,2]=1" "GenerateCity.buildingType[3,2]= "
+    //               "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[3,2]=1" Map:ObstacleEffect
+    //               --call GenerateCity.Main@1 --frames 2   (the screen shows the four quarters' "-"; none without the call)
     public class JoinTests
     {
         [Fact]

@@ -15,9 +15,9 @@ namespace Tests
     //    MultiplayerConfig.multiplayerOn=1 MatchTimer.timeLimit=300 --call "GameSettings.SetValue=Keys.WorldKey;2@1" (LevelKey 3, InstanceNumberKey 4 likewise)
     //    --call MultiplayerLobby.CreateMultiplayerInstance@2 --call Rigidbody.mass@3 --call MultiplayerLobby.readyState@3
     //    --draw MultiplayerLobby.DrawReadyScreen=bg@3 --call SFSMultiplayer.MPGameName@4 --call Rigidbody.isKinematic@4 --call MultiplayerLobby.levelBuilt@4 --frames 4
-    //    ("mass: 99999", "readyState: 1"; screen at --frames 3: the level label + "2-3"; then "MPGameName: 2_3t" (a menu level: no instance
+    //    ("mass: 99999", "readyState: 1"; screen at --frames 3: the backdrop "[bg 1024x768]", the level label + "2-3"; then "MPGameName: 2_3t" (a menu level: no instance
     //    number; timed), "isKinematic: False", "levelBuilt: 1")
-    //  waiting: MultiplayerLobby.waitingForPlayers=1 MultiplayerLobby.dotCount=2 --draw MultiplayerLobby.DrawWaitingScreen=bg@1 --frames 1 (text + "..")
+    //  waiting: MultiplayerLobby.waitingForPlayers=1 MultiplayerLobby.dotCount=2 --draw MultiplayerLobby.DrawWaitingScreen=bg@1 --frames 1 ("[bg 1024x768]", text + "..")
     //  single player: --call MultiplayerLobby.StartSinglePlayer@1 --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e@2
     //    --frames 2 ("…: 1", the setup screen, as instances are off; 0 without the call)
     public class MultiplayerLobbyTests : System.IDisposable

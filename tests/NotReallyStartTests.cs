@@ -5,9 +5,10 @@ using Reporter = ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee;
 namespace Tests
 {
     // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads):
-    //    dotnet run --project host -- GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call "NotReallyStart.StartLoading=;;@1" --frames 3
-    //    ("call SecureStore.Get: 1", the content value Awake committed; StartLoading's loop then stamps the content ids 1-4, under keys
-    //    the host can't compose: the test reads them)
+    //    dotnet run --project host -- GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
+    //    --call "NotReallyStart.StartLoading=;;@1" --call SecureStore.Get=Keys.TimePrefix+1@3 --call SecureStore.Get=Keys.TimePrefix+4@3 --frames 3
+    //    ("call SecureStore.Get: 1", the content value Awake committed; then id 1's stamp missing, ~892b~~892c~; StartLoading's loop
+    //    stamps the content ids 1-4: ids 1 and 4 log 0)
     public class NotReallyStartTests
     {
         [Fact]

@@ -7,7 +7,8 @@ namespace Tests
     // while no challenge runs; single player leaves on the next frame: the zone disables itself, the rush stops and the
     // leave flag is set. Host command ($SCENE: the first scene, as in Core3Tests' header; the leave reaches the scene cache):
     //  dotnet run --project host -- $SCENE "Strings.playerName#Strings.playerTag:BoxCollider+Rigidbody" Zone:BoxCollider+Outpost
-    //    BoxCollider.isTrigger=true ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --frames 3
+    //    BoxCollider.isTrigger=true ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --call GameState.isLeaving@3 --frames 3
+    //    (Zone printed inactive, isLeaving logs 1; without the player: Zone active, 0)
     public class OutpostTests
     {
         [Fact]

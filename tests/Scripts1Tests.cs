@@ -74,7 +74,7 @@ namespace Tests
     //  area bounds:      AreaSpawner.cs is a listed copy of the world builder's tile-fill steps A_034eda95/A_9b479105:
     //                    dotnet run --project host -- loader:ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a end:AreaEnd+Rigidbody Rigidbody.position=60,0,60
     //                      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.UseBounds=true --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632@2
-    //                      --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b=400@2 --frames 2   (call …: 38, 400 scaled to the 40 x 40 area)
+    //                      --call ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b=400@2 --frames 2   (call …A_9b479105: 38, that is 400 scaled to the 40 x 40 area)
     //  clone parts:      dotnet run --project host -- Base:MeshRenderer Clone:CloneCharacter+ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2
     //                      CloneCharacter.ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7=Clone CloneCharacter.gender= ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2.objectVars=CharacterBuilder.GetModelName:Base
     //                      --call CloneCharacter.UnloadAllParts@2 --call CloneCharacter.LoadBaseModel@3 --frames 3   (Base inactive at --frames 2, shown again at 3)
@@ -88,8 +88,10 @@ namespace Tests
     //                      ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7= --call "ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.Initialize=1000;200;1;1;1;1;1@2"
     //                      --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=400@3 --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=700@4 --frames 5
     //                    (Bandit gone after the second hit, still listed after the first; its prefab parts log errors for children it lacks)
-    //  player input:     dotnet run --project host -- SCENE PLAYER READY --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 5…40) --frames 40
-    //                    (PLAYER, READY: Core4Tests' $PLAYER and Scripts2Tests' READY; the player walks forward to z 1.6 and the camera follows; 0 without the key)
+    //  player input:     dotnet run --project host -- SCENE PLAYER READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
+    //                      --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 5…40) --frames 40   (PLAYER, READY: Core4Tests' $PLAYER and
+    //                    Scripts2Tests' READY, plus the state's second ready flag the test sets too, without which the input stays 0; the player
+    //                    walks forward to z 1.6 and the camera follows to z -2.4; 0 without the key)
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)
     //  angle mover:      dotnet run --project host -- SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider'

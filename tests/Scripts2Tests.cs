@@ -24,8 +24,8 @@ namespace Tests
     //  dotnet run --project host -- Splash:dl P1:MeshRenderer P2:MeshRenderer dl.plane1=P1 dl.plane2=P2 --frames 41   (sunk below -10, inactive)
     //  dotnet run --project host -- OffHand: Weapon:DualWieldModelToggle DualWieldModelToggle.dualWieldOtherModel=OffHand   (OffHand shown)
     //  dotnet run --project host -- Ring:CircleLineRenderer CircleLineRenderer.owner=Ring --frames 2   (its fill disc child)
-    //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20
-    //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 80   (the dart re-enters armed at frame 72; its sound needs a clip)
+    //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20 AudioSource.clip=Thud
+    //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 72   (the dart re-enters armed: audio playing; stopped at 71 and 80)
     //  EntityHealth (its damage comes from the player handler's hits, ALRANOR_d7e1592b.k1's hit entry):
     //    dotnet run --project host -- Enemy:EntityHealth --send Enemy.TakeDamage=30@2 --call EntityHealth.GetHealthPercent@3 --frames 3   (call …: 70)
     //  FullScreenKeeper: a full-screen start dropped to a window is restored on focus:
@@ -35,7 +35,7 @@ namespace Tests
     //    FogOfWar.fogRadius=7 --call FogOfWar.fogOfWarMaterial.HasProperty=_PlayerPosition@2 --call FogOfWar.fogOfWarMaterial.GetFloat=_Radius@2 --frames 2
     //    (call …: True, 7: the shader values are set; the draw into the render texture is the engine's renderer, a no-op stand-in)
     //  GameUtility, the static helpers the game's other scripts call: dotnet run --project host -- X: --call 'GameUtility.SeededRange=1;6@1'
-    //    --call 'GameUtility.Rand=1;6@1' --frames 1   (call …: 5 and 5)
+    //    --call 'GameUtility.Rand=1;6@1' --frames 1   (call …: 1, the seeded table's first entry, and 5)
     //  Cup.cs is a listed copy of the siren's pieces (ALRANOR_301770e3): its trigger lock runs as Hashed1Tests' target lock; its helpers:
     //    dotnet run --project host -- X: --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab=1250@1
     //    --call "ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_e560e9013e738db931379919b54b955cbbc74243=1;6@1" (twice) --call
@@ -778,7 +778,8 @@ namespace Tests
     // Part scripts2, the player's pieces and the session:
     //  dotnet run --project host -- Body: Player:Animation+InventoryUI+CharacterControlScript+AudioSource+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631
     //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=Player ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Body
-    //    --frames 120   (FireAnimation's model standing; its walk, run and turns come from the movement component ALRANOR_3ee1b133)
+    //    --call ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.walking@120 --frames 120   (call …: False: FireAnimation's model standing;
+    //    its walk, run and turns come from the movement component ALRANOR_3ee1b133)
     //  dotnet run --project host -- FIRST GameSettings Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
     //    FlameParticle.flameParticleRenderer=Flame FlameParticle.flameParticleMinMaxMoveSpeed=2,2 FlameParticle.flameParticleMinRandomMovement=0,1,0
     //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
@@ -806,7 +807,7 @@ namespace Tests
     //    (call …: 3, 0 before). Its layer step, the project's layer names given (T = the player tag ALRANOR_68c3817d…f, S = ALRANOR_f7129779…):
     //      add "P#T:ALRANOR_d7e1592b…" "Other#T:Rigidbody" "LayerMask.names[12]=S.ALRANOR_795ca5f8…f" "LayerMask.names[13]=S.ALRANOR_a505c7f0…f"
     //      --call ALRANOR_d7e1592b….gameObject.layer@3 --call Rigidbody.gameObject.layer@3   (call …: 12, 12 in mode 3; without characterMode
-    //      (mode 0) 13, 13, or 12, 13 with P named by PLAYER's accessor ALRANOR_41ad3896…f, also in cached_player0; the player's Update logs NREs)
+    //      (mode 0) 13, 13, or 12, 13 with P named by PLAYER's accessor ALRANOR_41ad3896…f, also in cached_player0; the player's Update logs NREs and index errors)
     //  GameBootstrap: the start, dotnet run --project host -- --frames 300 (StartTests).
     //  Global: its values are the page's messages (SendMPServers, SendMPPorts, ...) to the web bridge; the scene then connects to the
     //    page's server (log: "Connection failed: Connection to 10.0.0.9:9339 failed: no game server there"):

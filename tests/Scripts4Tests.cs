@@ -35,7 +35,7 @@ namespace Tests
     //                                     --call MeshRenderer.material.mainTexture@1 --frames 1 ("mainTexture: a (UnityEngine.Texture2D)", a pick of the list)
     //  Preloader (web bootstrap):       the web player's first scene; the page's SendUrl/SendVersion/StartLoader messages, with the
     //                                   bundle under WWW_ROOT, end at the caching licence, which always refuses: nothing is loaded
-    //                                   (no "Loading Game Data" on the screen, no level):
+    //                                   (screen: only the logo "[logo 0x0]", no "Loading Game Data"; no level):
     //                                   WWW_ROOT=<folder with Bundles/bundle_3> dotnet run --project host -- Preloader Preloader.logoImage=logo
     //                                     --send Preloader.SendUrl=http://localhost/Bundles/@1 --send Preloader.SendVersion=3@1 --send Preloader.StartLoader@2 --frames 10
     //  RadialMenu (damage number):      CreateText comes from the floating numbers of weapon hits (ALRANOR_fe5e867a, ALRANOR_69d90255 through
@@ -561,7 +561,7 @@ namespace Tests
     //        --call MeshRenderer.sharedMaterial.GetColor=ShaderProperties.GetColorPropertyName@1 --frames 1
     //      ("GetColor: RGBA(1.000, 1.000, 1.000, 0.400)": the alpha in the property ShaderProperties names; the printed _Color stays 1)
     //  PoolManager (pools):            dotnet run --project host -- SCENE Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker PoolManager --frames 2
-    //      (20 inactive copies each of the damage number, tracer, loot marker and map marker)
+    //      (three pools of 20 inactive copies: damage number, tracer, loot marker, each loot marker with its Marker clones)
     //  PowerupDescriptionHandlerScript: the session loop (ALRANOR_62751b5b) refreshes it once a level is in, from boosts in the SecureStore:
     //      dotnet run --project host -- HUD_Controller+PowerupDescriptionHandlerScript speed:Text PowerupDescriptionHandlerScript.speedBoostTextPrefab=speed
     //        (a Text object likewise for each of its 11 …BoostTextPrefab fields) --call "SecureStore.Set=TextStrings.SpeedBoostKey;1.15@1"

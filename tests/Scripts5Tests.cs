@@ -31,7 +31,7 @@ namespace Tests
     //                    --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.UpdateObjectiveTexts@1 --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de@1
     //                    --call ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605@1   (Barricade…5/5), in green)
     //  unit panel:       dotnet run --project host -- --draw "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawUnitStatus=10,10,0;icon;2,2;0,1,1;Sniper Bob;45;60;75@2" --frames 2
-    //                    (first scene; screen: Sniper Bob and the 45/60 (75) line, each with its outline copies)
+    //                    (first scene; screen: [icon 0x0], Sniper Bob, the bar [ 81.75x4] and the 45/60 (75) line, each text with its outline copies)
     //  stair claim (StairDoor = Player_ClimbStairs): Stair:Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true
     //                    "GameTags.PlayerName#GameTags.PlayerTag:Rigidbody+BoxCollider" PlayerState.GoDirection=1 --call PlayerState.gosocorrectbool@3 --frames 3   (1)
     //  value store:      X: --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=s5-count;41;0@1" --call SecureStore.Get=s5-count@1
@@ -64,7 +64,7 @@ namespace Tests
     //                    W.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle W.playerNum=1 W.wDamageFalloffAmount=-1.7049739 (-1 protected: no falloff)
     //                    "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf%17:BoxCollider+Rigidbody+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript" Rigidbody.isKinematic=true
     //                    Rigidbody.position=0,0,3 ZedScript.health=640.94666 --call "W.FireHitscan=0,0,1;100;0,0,0;1;0;20;0;-1;0;0@2" --call ZedScript.damageTaken@3 --call ZedScript.health@3 --frames 3
-    //                    (73.11833 and 748.94666 = 100 taken, health 900, read back by ALRANOR_5afe3d5d…A_59ea6407; the last argument 0, not "false", which reads as text = true)
+    //                    (73.11833 and 748.94666 = 100 taken, health 900, read back by ALRANOR_5afe3d5d…A_59ea6407; the last argument, piercing, 0 or false)
     //  homing (SteerTowardsEnemy): Scripts6Tests' fire-dispatch command with Seeker:SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
     //                    SteerTowardsEnemy.seekerVisualTransform=Seeker and "Zed%17:BoxCollider+Rigidbody+EnemyStats" Rigidbody.isKinematic=true Rigidbody.position=3,1.5,3
     //                    (Seeker(Clone) at (0.3,1.5,0.9) turned y 32 at frame 12; without %17 it flies straight: (0,1.5,1.0))

@@ -10,7 +10,7 @@ namespace Tests
     // isn't built), FIRST the first scene's objects as in Scripts2Tests' header; --call Class.Method=a;b@frame as the README says:
     //  dye-tinted light:   dotnet run --project host -- Light+TestScript MeshRenderer TestScript.dyeParentRenderer=MeshRenderer --frames 1   (the light takes the renderer's dye colour: printed RGBA(0,0,0,0), no dye being set; white without TestScript)
     //  windmill sway:      dotnet run --project host -- PlanetSpawn+LevelManager windmill_sway "PlanetSpawn.SpawnedPlanet=~914f~~9150~" LevelManager.Difficulty=2 --frames 30
-    //                      (the desert planet's hidden name is pool entries 37199-37200 joined; any other planet or difficulty 0/1 keeps it still)
+    //                      (windmill_sway printed turned x 1.4; the desert planet's hidden name is pool entries 37199-37200 joined; any other planet or difficulty 0/1 keeps it at 0)
     //  gift notification:  dotnet run --project host -- EventManager+VisualNotificationBehaviour MeshRenderer VisualNotificationBehaviour.visualEffectGO=MeshRenderer "EventManager.state=~914b~~914c~" --frames 2
     //                      (the effect object stays on; without the state it is switched off)
     //  scoreboard timer:   dotnet run --project host -- UnityScoreboardMove MeshRenderer UnityScoreboardMove.quad=MeshRenderer --frames 2   (both switch off once the
@@ -41,7 +41,8 @@ namespace Tests
     //                        dotnet run --project host -- Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Seeker:SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.seekerProjectilePrefab=Seeker Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle:
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_d3427f7e4be59d573751fa5fa803466d5a81141e=~8979~~897a~"
     //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506=0;0,0,1;10;0,0,0;0;0;20;0,0,0;a:b;Default;0;0;0;0;1@2" --frames 12
-    //                        (the category is Strings.SeekerType's text: a Seeker(Clone) from the seeker pool, under Gun, flying on z: (0,1.5,1.0) at 12, (0,1.5,0.2) at 3)
+    //                        (the category is Strings.SeekerType's text: a Seeker(Clone) from the seeker pool, under Gun, flying on z: (0,1.5,1.0) at 12, (0,1.5,0.2) at 3;
+    //                        the pools' loot marker, with no map prefab, logs NREs each frame)
     //  ray shots (WeaponRaycastShot: Pump, Shotgun), a miss: dotnet run --project host -- Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Nozzle: ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozz=Nozzle
     //                        --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Pump=0,0,1;10;1;0;0;20;0;-1;rifle@2" --call BulletTracer.tracerEndColor@2 --frames 2   (the pool's PooledTracer
     //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). A hit: a target on an enemy layer
@@ -70,14 +71,15 @@ namespace Tests
     //                        --draw "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawSecondProgressBar=bar@200x7@2" --frames 2   (screen: [bar 200x7] [bar 98x2];
     //                        value 2: [bar 38x2]; DrawThirdProgressBar with ….ALRANOR_b6730e3d…=3: [bar 118x2]). The first bar: Box:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
     //                        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b=Box ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87.ALRANOR_902f50f1521ae590e8320bfcb9d8b1418246d1bd=2
-    //                        and …DrawProgressBar: [bar 127.72133x2] (value 1.98 by then); value 4: [bar 197x2] (the cap)
+    //                        and …DrawProgressBar: [bar 127.72133x2] (value 1.98 by then); value 4: [bar 197x2] (the cap; Box's Awake NRE and the
+    //                        unset count key's FormatException, as in object counts, are logged)
     //  horde call (ZombieManager.multiZombie = the roster's A_c3d6c1b1), the enemy registered by the roster's spawner A_870d469c (Hashed2Tests' set-up):
     //                        dotnet run --project host -- camera:Camera hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_mainCamera=camera
     //                        "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:Z" (Z as Hashed2Tests') Rigidbody.isKinematic=true enemies:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1
     //                        ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Zed ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_globalEnemyManifest=enemies Hero:
     //                        --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;10,0,10;0,0,0;ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;false;100@1"
     //                        --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=Zed@1 --call "K.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58=Hero;30;1@3"
-    //                        --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer@2 (and @3, also .state) --frames 3   (K = ALRANOR_2fa4c685…; targetPlayer
+    //                        --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer@2 (and @3, also .state and .ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7) --frames 3   (K = ALRANOR_2fa4c685…; targetPlayer
     //                        empty → Hero, state ~0552~~0553~ → ~0000~~0001~, player number 1; spawned at 40,0,10 it stays idle with no target; hub/entry NREs as there)
     // No job to show:
     //  (ZombieManager's cook release: ported, ALRANOR_2fa4c685….cook.cs; its command is in the CookRelease class's header)
@@ -379,9 +381,9 @@ namespace Tests
 {
     // More jobs of scripts6 (FIRST stands for the first scene's objects, host/Program.cs Bootstrap, given on the command line):
     //  HUD message box:     dotnet run --project host -- FIRST ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_377110890fa497f404add88389f72f9eee47ca11=take cover"
-    //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1)
+    //                         ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66=1 --frames 2   (the HUD draws the box of Test.cs while the flag is 1: "take cover" on the screen; 0: not)
     //  zombie tables:       dotnet run --project host -- ZombieController ZombieController.zombieBloodTextures= --call ZombieController.zombieGroup01@2
-    //                         --call ZombieController.enemyGroupCounts@2 --frames 2   (0,1,…,21,61,61,61 and [162, 4],[79, 3],…; zombieTags logs the decoded tags)
+    //                         --call ZombieController.enemyGroupCounts@2 --frames 2   (0,1,…,21,61,61,61 and [162, 4],[79, 3],…; zombieTags logs the tags as hidden texts, ~133a4e59…~)
     // Nothing in the game calls these; sent as a scene event would:
     //  setup check:         dotnet run --project host -- ZedScript bone: ZedScript.torsoBone=bone ZedScript.LThighBone=bone ZedScript.RThighBone=bone ZedScript.LLegBone=bone
     //                         ZedScript.RLegBone=bone ZedScript.LShoulderBone=bone ZedScript.RShoulderBone=bone ZedScript.LArmBone=bone ZedScript.RArmBone=bone

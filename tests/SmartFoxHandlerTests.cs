@@ -22,7 +22,8 @@ namespace Tests
     // the public ones with one simple argument are sent as a scene event would, to the object named SFSMultiplayer:
     //   ... --send SFSMultiplayer.SaveFollowName=bob@20 --frames 30   (the chat window shows the follow prefix's pool text and "bob");
     //   SaveGameName only stores, and OnSFSReconnectionTryFailed=3, InstanceClearPlayers and AddRecentPlayerKey=2 log an error on
-    //   never-filled slots. The private ones (OnRoomJoin, checkIntegrity, TickUsers, ...) no scene event can call.
+    //   never-filled slots. The private ones (OnRoomJoin, checkIntegrity, TickUsers, ...) no scene event (--send) can call;
+    //   --call reaches private methods, but no host run of them is recorded here.
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)

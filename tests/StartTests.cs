@@ -9,6 +9,7 @@ namespace Tests
 {
     // The start (issue 8): dotnet run --project host -- --frames 300
     // (no script named: the host creates the first scene's objects, host/Program.cs Bootstrap; the same objects here).
+    // It prints them, the log "Login with" / "Logged in." and the first screen's text ~75e0~~8299~~2919~~222e~ (ALRANOR_9f9d78c6's).
     public class StartTests : IDisposable
     {
         // A first start: no PlayerPrefs yet, in a folder of its own that the tests after it don't keep (within one more

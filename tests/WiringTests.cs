@@ -3,8 +3,9 @@ using Xunit;
 
 namespace Tests
 {
-    // Values handed on between parts. The start: dotnet run --project host -- --frames 300
-    // (host/Program.cs Bootstrap gives the scene cache its two shaders, as the scene does).
+    // Values handed on between parts. The start: dotnet run --project host -- --call GlobalPlayerManifest.shader_unlitTransparent@1
+    //   --call GlobalPlayerManifest.shader_unlitTransparentDye@1 --frames 300   (host/Program.cs Bootstrap gives the scene cache its two
+    //   shaders, as the scene does; the manifest's static slots log them: "shader_unlitTransparent (UnityEngine.Shader)", "…Dye …")
     public class WiringTests
     {
         // The scene cache hands its scene shaders to the player manifest's static slots of the same names, which the

@@ -8,8 +8,9 @@ namespace Tests
     // colour again. The cone reaches the enemy through its trigger; the enemy's movement takes the scene cache from the first
     // scene (FIRST: host/Program.cs Bootstrap, given on the command line):
     //  dotnet run --project host -- FIRST Zed:BoxCollider+Rigidbody+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript Rigidbody.isKinematic=true
-    //    Body:MeshRenderer ZedScript.renderBody=Body Cone:SphereCollider+ElementalCone SphereCollider.isTrigger=true --frames 200
-    //  (the slow multipliers and the body's colour are not in the host's print: the test checks them)
+    //    Body:MeshRenderer ZedScript.renderBody=Body Cone:SphereCollider+ElementalCone SphereCollider.isTrigger=true
+    //    --call ZedScript.elementalRegularSlowMulti@5 --call ZedScript.elementalRegularSlowMulti@200 --frames 200   (logs 0.6, then 1;
+    //    --call ZedScript.elementalEffectActive likewise: True, False. The frost tint comes from no code the host runs, so the colour restore: the test)
     public class ZedScriptTests
     {
         [Fact]

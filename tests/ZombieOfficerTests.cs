@@ -8,7 +8,9 @@ namespace Tests
     //    ZombieOfficer.targetObject=Marker ZombieOfficer.mainPlayer=Player --call ZombieOfficer.MoveSpeed@2 --call "ZombieOfficer.handleTemperature=-40;0@3"
     //    --call ZombieOfficer.MoveSpeed@4 --call ZombieOfficer.MoveSpeed@5 --call ZombieOfficer.handleInteract@5 --frames 30
     //  (the marker moves to a random spot up to 5 off the officer on x and z, printed (-5,0,-4); the cold slow compounds: MoveSpeed
-    //  logs 1, then 0.6 and 0.36; handleInteract logs False. The burn's damage over time is on the health, not printed: the test)
+    //  logs 1, then 0.6 and 0.36; handleInteract logs False). The burn (setBurn, which no file calls): the same objects with ZedScript.health=640.94666
+    //    (1000 protected) --call "ZombieOfficer.setBurn=3;false@2" --call ZombieOfficer.burnStack@3 (and @70) --call ZedScript.health@70 --frames 70
+    //  (stack 3, then 2; health 653.94666 = 997 protected, --call SafeValue.Decode=653.94666@1 logs 997: one second's burn of 3)
     public class ZombieOfficerTests
     {
         [Fact]

@@ -18,7 +18,7 @@ internal static class Program
         int frames = 1;
         var specs = new List<string>();
         var fields = new List<string>();
-        var sends = new Dictionary<int, List<string>>();
+        var sends = new Dictionary<int, List<Action>>();
         for (int i = 0; i < args.Length; i++)
         {
             string a = args[i];
@@ -26,7 +26,7 @@ internal static class Program
             else if (a == "--key") { var (what, at) = Split(args[++i]); Driver.KeyAt(ObjectName(what), at); }
             else if (a == "--click") { var (what, at) = Split(args[++i]); Driver.ClickAt(ObjectName(what), at); }
             else if (a == "--draw") { var (what, at) = Split(args[++i]); Driver.GuiAt(() => Call(what), at); }
-            else if (a == "--send" || a == "--call") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<string>()).Add(a == "--call" ? "()" + what : what); }
+            else if (a == "--send" || a == "--call") { var (what, at) = Split(args[++i]); (sends.TryGetValue(at, out var list) ? list : sends[at] = new List<Action>()).Add(a == "--call" ? () => Call(what) : () => SendFromPage(what)); }
             else if (a == "--mouse")
             {
                 var (what, at) = Split(args[++i]);
@@ -89,10 +89,10 @@ internal static class Program
         }
         foreach (GameObject go in objects) go.SetActive(true);
 
-        // The web page's messages (SendMessage from the page) reach their objects between frames: before the frame they name.
+        // The web page's messages (SendMessage from the page) and the calls reach their objects between frames: before the frame they name.
         for (int f = 1; f <= frames && !Driver.HasQuit; f++)
         {
-            if (sends.TryGetValue(f, out List<string> due)) foreach (string message in due) if (message.StartsWith("()")) Call(message.Substring(2)); else SendFromPage(message);
+            if (sends.TryGetValue(f, out List<Action> due)) foreach (Action message in due) message();
             Driver.Run(1);
         }
 
@@ -180,8 +180,9 @@ internal static class Program
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first
-    // object holding that script (Holder), or on the object the members after the class lead to; the first overload whose parameters the args (`;` between them) can be read as (Arguments).
-    // A coroutine it returns is started on that object; any other result is logged. A field or property is logged likewise.
+    // object holding that script (Holder), or on the object the members after the class lead to; the first overload whose
+    // parameters the args (`;` between them) can be read as (Arguments). A coroutine it returns is started on that object; any
+    // other result is logged. A field or property is logged likewise.
     private static void Call(string call)
     {
         int eq = call.IndexOf('=');
@@ -223,10 +224,9 @@ internal static class Program
         return made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
     }
 
-    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a bool, a vector
-    // "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v", a texture "name@WxH" where the text is
-    // one, else the text; an
-    // untyped array is such items split at ','.
+    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a bool, a
+    // vector "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v", a texture "name@WxH" where the
+    // text is one, else the text; an untyped array is such items split at ','.
     private static object[] Arguments(MethodInfo method, string[] args)
     {
         try

@@ -224,34 +224,17 @@ internal static class Program
         return made.TryGetValue(type, out object one) ? one : type.IsAbstract ? null : made[type] = Activator.CreateInstance(type, true);
     }
 
-    // The arguments read for a method's parameters, or null where one isn't of its type. An untyped one is a number, a bool, a
-    // vector "x,y,z", a scene object by name or its script "Object:Script", a table "k:v,k:v", a texture "name@WxH" where the
-    // text is one, else the text; an untyped array is such items split at ','.
+    // The arguments read for a method's parameters, or null where one isn't of its type: an untyped one as Driver.Untyped reads
+    // it, an untyped array as such items split at ','.
     private static object[] Arguments(MethodInfo method, string[] args)
     {
         try
         {
-            return method.GetParameters().Select((p, i) => p.ParameterType == typeof(object) ? Untyped(args[i])
-                : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Untyped).ToArray()
-                : p.ParameterType == typeof(UnityScript.Lang.Array) ? new UnityScript.Lang.Array(args[i].Split(',').Select(Untyped)) : Driver.Parse(args[i], p.ParameterType)).ToArray();
+            return method.GetParameters().Select((p, i) => p.ParameterType == typeof(object) ? Driver.Untyped(args[i])
+                : p.ParameterType == typeof(Array) ? args[i].Split(',').Select(Driver.Untyped).ToArray()
+                : p.ParameterType == typeof(UnityScript.Lang.Array) ? new UnityScript.Lang.Array(args[i].Split(',').Select(Driver.Untyped)) : Driver.Parse(args[i], p.ParameterType)).ToArray();
         }
         catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException || e is IndexOutOfRangeException || e is InvalidCastException) { return null; }
-    }
-
-    private static object Untyped(string arg)
-    {
-        return int.TryParse(arg, out int n) ? n : bool.TryParse(arg, out bool b) ? b : float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out float x) ? x
-            : arg.Split(',').Length == 3 && arg.Split(',').All(c => float.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out _)) ? Driver.Parse(arg, typeof(Vector3))
-            : (object)GameObject.Find(arg) ?? (arg.Contains(':') ? Component(arg) ?? Driver.Parse(arg, typeof(Dictionary<string, string>))
-            : System.Text.RegularExpressions.Regex.IsMatch(arg, @"@\d+x\d+$") ? Driver.Parse(arg, typeof(Texture2D)) : arg);
-    }
-
-    // "Object:Script": that script of the scene object of that name, if there is one.
-    private static object Component(string arg)
-    {
-        string[] named = arg.Split(':');
-        Type script = named.Length == 2 ? Driver.FindScript(named[1]) : null;
-        return script == null ? null : GameObject.Find(named[0])?.GetComponent(script);
     }
 
     private static (string, int) Split(string arg)

@@ -77,7 +77,7 @@ namespace UnityEngine
             return found;
         }
 
-        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Quaternion by Euler angles "x,y,z", a table "k:v,k:v" (a Hashtable's values numbers, scene objects by name or their script "Object:Script" where they are), Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
+        /// <summary>Sets a public field or property from text: numbers, strings, bools, enums, Vector2/Vector3 "x,y[,z]", Quaternion by Euler angles "x,y,z", a table "k:v,k:v" (a Hashtable's values read as Untyped), Color "r,g,b[,a]", scene objects by name, a type with a constructor from text.</summary>
         public static void SetField(object target, string field, string value)
         {
             Type t = target.GetType();
@@ -94,7 +94,7 @@ namespace UnityEngine
             if (type == typeof(string) || type == typeof(object)) return s;
             if (typeof(Object).IsAssignableFrom(type)) return Reference(s, type);
             if (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) { Type e = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0]; var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(e)); foreach (string item in s.Length == 0 ? new string[0] : s.Split(';')) items.Add(Parse(item, e)); if (!type.IsArray) return items; Array array = Array.CreateInstance(e, items.Count); items.CopyTo(array, 0); return array; }
-            if (type == typeof(Hashtable)) { var table = new Hashtable(); foreach (string entry in s.Length == 0 ? new string[0] : s.Split(',')) { string v = entry.Substring(entry.IndexOf(':') + 1); GameObject go = objects.FirstOrDefault(o => o.name == v.Split(':')[0]); table[entry.Substring(0, entry.IndexOf(':'))] = go != null ? (v.Contains(':') ? go.GetComponent(FindScript(v.Split(':')[1])) : go) : int.TryParse(v, out int whole) ? whole : float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out float real) ? real : (object)v; } return table; }
+            if (type == typeof(Hashtable)) { var table = new Hashtable(); foreach (string entry in s.Length == 0 ? new string[0] : s.Split(',')) table[entry.Substring(0, entry.IndexOf(':'))] = Untyped(entry.Substring(entry.IndexOf(':') + 1)); return table; }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>)) { var table = (System.Collections.IDictionary)Activator.CreateInstance(type); Type[] kv = type.GetGenericArguments(); foreach (string entry in s.Length == 0 ? new string[0] : s.Split(',')) table[Parse(entry.Substring(0, entry.IndexOf(':')), kv[0])] = Parse(entry.Substring(entry.IndexOf(':') + 1), kv[1]); return table; }
             if (type.IsEnum) return Enum.Parse(type, s, true);
             if (type == typeof(bool)) return s == "1" || bool.Parse(s);

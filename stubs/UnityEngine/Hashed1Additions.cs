@@ -1,5 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine): what a scene does for a script's object references. Not the engine; see README.
 using System;
+using System.Globalization;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -18,6 +20,25 @@ namespace UnityEngine
             foreach (GameObject o in Objects) if (o.name == name) { go = o; break; }
             if (go == null) throw new ArgumentException("No object named '" + name + "' for a field of type " + type.Name);
             return type.IsAssignableFrom(typeof(GameObject)) ? go : (object)go.GetComponent(type);
+        }
+
+        /// <summary>An untyped value from text: a number, true/false, a vector "x,y,z", a scene object by name or its script
+        /// "Object:Script", a text table "k:v,k:v", a texture "name@WxH" where the text is one, else the text.</summary>
+        public static object Untyped(string s)
+        {
+            CultureInfo inv = CultureInfo.InvariantCulture;
+            if (int.TryParse(s, out int whole)) return whole;
+            if (bool.TryParse(s, out bool flag)) return flag;
+            if (float.TryParse(s, NumberStyles.Float, inv, out float real)) return real;
+            string[] parts = s.Split(',');
+            if (parts.Length == 3 && parts.All(c => float.TryParse(c, NumberStyles.Float, inv, out _))) return Parse(s, typeof(Vector3));
+            string[] named = s.Split(':');
+            GameObject go = Objects.FirstOrDefault(o => o.name == named[0]);
+            Type script = go != null && named.Length == 2 ? FindScript(named[1]) : null;
+            if (go != null && named.Length == 1) return go;
+            if (script != null) return go.GetComponent(script);
+            if (s.Contains(':')) return Parse(s, typeof(System.Collections.Generic.Dictionary<string, string>));
+            return System.Text.RegularExpressions.Regex.IsMatch(s, @"@\d+x\d+$") ? Parse(s, typeof(Texture2D)) : s;
         }
 
         /// <summary>A texture named "name@WxH": a blank one of that size (its pixels clear).</summary>

@@ -25,7 +25,7 @@ public class BuildingEntranceTrigger : MonoBehaviour {
 	{
 		// This tag and layer are assigned to the trigger object itself at runtime, overriding what
 		// was set in the scene.
-		gameObject.tag = GameTags.PlayerTag();
+		gameObject.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_176d3f44108ad495134d1003b8b6ba22b830844df();
 		gameObject.layer = 10;
 		// Doubles the Inspector value once per Awake, so a bonus of 0.5 becomes 1; the field is
 		// not read anywhere in this class.
@@ -64,7 +64,7 @@ public class BuildingEntranceTrigger : MonoBehaviour {
 			// we are not going to approach 2 buildings - thus triggering
 			// objects wont enter while a player is checking neither will 
 			// it exit while the player is checking a building)
-		if(other.CompareTag(GameTags.EnemyTag())   && BuildingGUIState.insideGUIBuilding == string.Empty && other.gameObject.name == GameTags.AIRayCasterName()
+		if(other.CompareTag(GameTags.PlayerTag())   && BuildingGUIState.insideGUIBuilding == string.Empty && other.gameObject.name == GameTags.AIRayCasterName()
 			&& BuildingGUIState.allowBuildingEntry != 0)
 		{
 			
@@ -107,7 +107,7 @@ public class BuildingEntranceTrigger : MonoBehaviour {
 		// we are not going to approach 2 buildings - thus triggering
 		// objects wont enter while a player is checking neither will 
 		// it exit while the player is checking a building)
-		if(other.CompareTag(GameTags.EnemyTag())   && BuildingGUIState.insideGUIBuilding == string.Empty && other.gameObject.name == GameTags.AIRayCasterName()
+		if(other.CompareTag(GameTags.PlayerTag())   && BuildingGUIState.insideGUIBuilding == string.Empty && other.gameObject.name == GameTags.AIRayCasterName()
 			&& BuildingGUIState.allowBuildingEntry != 0)
 		{
 			
@@ -148,7 +148,7 @@ public class BuildingEntranceTrigger : MonoBehaviour {
 	public void OnTriggerExit (Collider other)
 	{
 		// if the matching object leaves this trigger while its building is open
-			if(other.CompareTag(GameTags.EnemyTag())  && forceOpenBuilding == 1
+			if(other.CompareTag(GameTags.PlayerTag())  && forceOpenBuilding == 1
 				&& other.gameObject.name == GameTags.AIRayCasterName())
 			{
 				// close the current building

@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's.
 /// </summary>
 [System.Serializable]
 public partial class EncodedStrings : MonoBehaviour
@@ -19,11 +20,11 @@ public partial class EncodedStrings : MonoBehaviour
 		return texts[i] != null ? texts[i] : texts[i] = string.Join(string.Empty, new string[] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i], ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[First + 2 * i + 1] });
 	}
 
-	public static string FixedPopupTypeKey() { return Text(0); }
-	public static string IgnoreTag() { return Text(1); }
-	public static string LengthKey() { return Text(2); }
-	public static string MaxTargetKey() { return Text(3); }
-	public static string PlayerTag() { return Text(4); }
-	public static string ReducedTargetKey() { return Text(5); }
-	public static string WidthKey() { return Text(6); }
+	public static string FixedPopupTypeKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ac3d80d6abc4066950c11a6c7d660a1e6787b0f2f(); }
+	public static string IgnoreTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf(); }
+	public static string LengthKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_368b705eb1c2b007642da41bbc710df853046357f(); }
+	public static string MaxTargetKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8617eb6ebe43016b788966afca459a4d214236bbf(); }
+	public static string PlayerTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(); }
+	public static string ReducedTargetKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b07c55449e8be9e6d107dcf5614afc62e90ce7b5f(); }
+	public static string WidthKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_67da84060e474629027c28e797f05aed82d4ea70f(); }
 }

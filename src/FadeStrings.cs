@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's.
 /// </summary>
 [System.Serializable]
 public partial class FadeStrings : MonoBehaviour
@@ -21,5 +22,5 @@ public partial class FadeStrings : MonoBehaviour
 
 	public static string ColorProperty() { return Text(0); }
 	public static string FirstTag() { return Text(1); }
-	public static string SecondTag() { return Text(2); }
+	public static string SecondTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(); }
 }

@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's.
 /// </summary>
 [System.Serializable]
 public partial class GameText : MonoBehaviour
@@ -40,8 +41,8 @@ public partial class GameText : MonoBehaviour
 	public static string ToggleFiveKey() { return Text(18); }
 	public static string ToggleFourKey() { return Text(19); }
 	public static string ToggleKey() { return Text(20); }
-	public static string ToggleOneKey() { return Text(21); }
-	public static string ToggleThreeKey() { return Text(22); }
-	public static string ToggleTwoKey() { return Text(23); }
+	public static string ToggleOneKey() { return Keys.FullGameNameKey(); }
+	public static string ToggleThreeKey() { return Keys.InstanceFollowKey(); }
+	public static string ToggleTwoKey() { return Keys.FullGameNameTimeKey(); }
 	public static string VolumeKey() { return Text(24); }
 }

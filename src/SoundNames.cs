@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here. The joins put their
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's. The joins put their
 /// parts together in the order given, with no separator.
 /// </summary>
 [System.Serializable]
@@ -21,6 +22,6 @@ public partial class SoundNames : MonoBehaviour
 	}
 
 	public static string ShieldItem() { return Text(0); }
-	public static string VoiceSet() { return Text(1); }
+	public static string VoiceSet() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9eeee68dc9ed58b8f3f655c1c919204041add075f(); }
 	public static string HurtClip(object first, object second, object third) { return string.Concat(first, second, third); }
 }

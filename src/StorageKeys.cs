@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's.
 /// </summary>
 [System.Serializable]
 public partial class StorageKeys : MonoBehaviour
@@ -20,6 +21,6 @@ public partial class StorageKeys : MonoBehaviour
 	}
 
 	public static string HashSalt() { return Text(0); }
-	public static string RealtimeKey() { return Text(1); }
-	public static string TimeKey() { return Text(2); }
+	public static string RealtimeKey() { return Keys.TimePrefix(); }
+	public static string TimeKey() { return Keys.DatePrefix(); }
 }

@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here.
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's.
 /// </summary>
 [System.Serializable]
 public partial class StringPool : MonoBehaviour
@@ -20,7 +21,7 @@ public partial class StringPool : MonoBehaviour
 	}
 
 	public static string AccuracyConeName() { return Text(0); }
-	public static string ActionName() { return Text(1); }
+	public static string ActionName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(); }
 	public static string ChatMuteKey() { return Text(2); }
 	public static string DeathAnimation() { return Text(3); }
 	public static string GrenadeGunType() { return Text(4); }
@@ -33,9 +34,9 @@ public partial class StringPool : MonoBehaviour
 	public static string GunTypeE() { return Text(11); }
 	public static string IgnoredColliderName1() { return Text(12); }
 	public static string IgnoredColliderName2() { return Text(13); }
-	public static string IgnoredLayerName1() { return Text(14); }
-	public static string IgnoredLayerName2() { return Text(15); }
-	public static string IgnoredLayerName3() { return Text(16); }
+	public static string IgnoredLayerName1() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_773468d098f0894f7486077127402f8a0f263fdcf(); }
+	public static string IgnoredLayerName2() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19e25536764dff1070ca03056677068ab054fed1f(); }
+	public static string IgnoredLayerName3() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f(); }
 	public static string LeftTracerName() { return Text(17); }
 	public static string MaleGender() { return Text(18); }
 	public static string RemovedObjectName() { return Text(19); }

@@ -7,7 +7,7 @@ public partial class StringTable : MonoBehaviour
 	/// run. Every EntryNN/GetEntryNN pair below follows this same pattern.
 	/// </summary>
 	[NonSerialized]
-	public static string Entry01;
+	public static string Entry01 = string.Empty;
 	/// <summary>
 	/// Builds the text only while Entry01 equals the empty string. Any other value, including one
 	/// assigned from outside, is returned as it stands without a rebuild.
@@ -26,7 +26,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry01;
 	}
 	[NonSerialized]
-	public static string Entry02;
+	public static string Entry02 = string.Empty;
 	public static string GetEntry02()
 	{
 		if (Entry02 != "")
@@ -36,7 +36,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry02;
 	}
 	[NonSerialized]
-	public static string Entry03;
+	public static string Entry03 = string.Empty;
 	public static string GetEntry03()
 	{
 		if (Entry03 != "")
@@ -47,7 +47,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry03;
 	}
 	[NonSerialized]
-	public static string Entry04;
+	public static string Entry04 = string.Empty;
 	public static string GetEntry04()
 	{
 		if (Entry04 != "")
@@ -57,7 +57,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry04;
 	}
 	[NonSerialized]
-	public static string Entry05;
+	public static string Entry05 = string.Empty;
 	public static string GetEntry05()
 	{
 		if (Entry05 != "")
@@ -68,7 +68,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry05;
 	}
 	[NonSerialized]
-	public static string Entry06;
+	public static string Entry06 = string.Empty;
 	public static string GetEntry06()
 	{
 		if (Entry06 != "")
@@ -77,7 +77,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry06;
 	}
 	[NonSerialized]
-	public static string Entry07;
+	public static string Entry07 = string.Empty;
 	public static string GetEntry07()
 	{
 		if (Entry07 != "")
@@ -86,7 +86,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry07;
 	}
 	[NonSerialized]
-	public static string Entry08;
+	public static string Entry08 = string.Empty;
 	public static string GetEntry08()
 	{
 		if (Entry08 != "")
@@ -95,7 +95,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry08;
 	}
 	[NonSerialized]
-	public static string Entry09;
+	public static string Entry09 = string.Empty;
 	public static string GetEntry09()
 	{
 		if (Entry09 != "")
@@ -104,7 +104,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry09;
 	}
 	[NonSerialized]
-	public static string Entry10;
+	public static string Entry10 = string.Empty;
 	public static string GetEntry10()
 	{
 		if (Entry10 != "")
@@ -113,7 +113,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry10;
 	}
 	[NonSerialized]
-	public static string Entry11;
+	public static string Entry11 = string.Empty;
 	public static string GetEntry11()
 	{
 		if (Entry11 != "")
@@ -124,7 +124,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry11;
 	}
 	[NonSerialized]
-	public static string Entry12;
+	public static string Entry12 = string.Empty;
 	public static string GetEntry12()
 	{
 		if (Entry12 != "")
@@ -133,7 +133,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry12;
 	}
 	[NonSerialized]
-	public static string Entry13;
+	public static string Entry13 = string.Empty;
 	public static string GetEntry13()
 	{
 		if (Entry13 != "")
@@ -144,7 +144,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry13;
 	}
 	[NonSerialized]
-	public static string Entry14;
+	public static string Entry14 = string.Empty;
 	public static string GetEntry14()
 	{
 		if (Entry14 != "")
@@ -153,7 +153,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry14;
 	}
 	[NonSerialized]
-	public static string Entry15;
+	public static string Entry15 = string.Empty;
 	public static string GetEntry15()
 	{
 		if (Entry15 != "")
@@ -162,7 +162,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry15;
 	}
 	[NonSerialized]
-	public static string Entry16;
+	public static string Entry16 = string.Empty;
 	public static string GetEntry16()
 	{
 		if (Entry16 != "")
@@ -171,7 +171,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry16;
 	}
 	[NonSerialized]
-	public static string Entry17;
+	public static string Entry17 = string.Empty;
 	public static string GetEntry17()
 	{
 		if (Entry17 != "")
@@ -182,7 +182,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry17;
 	}
 	[NonSerialized]
-	public static string Entry18;
+	public static string Entry18 = string.Empty;
 	public static string GetEntry18()
 	{
 		if (Entry18 != "")
@@ -191,7 +191,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry18;
 	}
 	[NonSerialized]
-	public static string Entry19;
+	public static string Entry19 = string.Empty;
 	public static string GetEntry19()
 	{
 		if (Entry19 != "")
@@ -200,7 +200,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry19;
 	}
 	[NonSerialized]
-	public static string Entry20;
+	public static string Entry20 = string.Empty;
 	public static string GetEntry20()
 	{
 		if (Entry20 != "")
@@ -209,7 +209,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry20;
 	}
 	[NonSerialized]
-	public static string Entry21;
+	public static string Entry21 = string.Empty;
 	public static string GetEntry21()
 	{
 		if (Entry21 != "")
@@ -218,7 +218,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry21;
 	}
 	[NonSerialized]
-	public static string Entry22;
+	public static string Entry22 = string.Empty;
 	public static string GetEntry22()
 	{
 		if (Entry22 != "")
@@ -229,7 +229,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry22;
 	}
 	[NonSerialized]
-	public static string Entry23;
+	public static string Entry23 = string.Empty;
 	public static string GetEntry23()
 	{
 		if (Entry23 != "")
@@ -238,7 +238,7 @@ public partial class StringTable : MonoBehaviour
 		return Entry23;
 	}
 	[NonSerialized]
-	public static string Entry24;
+	public static string Entry24 = string.Empty;
 	public static string GetEntry24()
 	{
 		if (Entry24 != "")

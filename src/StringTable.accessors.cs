@@ -129,7 +129,7 @@ public partial class StringTable : MonoBehaviour
 	public static string AccuracyPenaltyStep() { return Text(4); }
 	public static string AccuracyPenaltyThreshold() { return Text(5); }
 	public static string AccuracyStatKey() { return Text(6); }
-	public static string ActiveLevelRootName() { return Text(7); }
+	public static string ActiveLevelRootName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df(); }
 	public static string AltFireAttributesKey() { return Text(8); }
 	public static string AltFireKey() { return Text(9); }
 	public static string AltFireTypeAttribute() { return Text(10); }
@@ -137,11 +137,11 @@ public partial class StringTable : MonoBehaviour
 	public static string ArenaCriticalKey() { return Text(12); }
 	public static string ArenaDamageBonusKey() { return Text(13); }
 	public static string ArenaFireRateBonusKey() { return Text(14); }
-	public static string AttackMoveState() { return Text(15); }
+	public static string AttackMoveState() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f(); }
 	public static string AudioChildName() { return Text(16); }
 	public static string BeamFireType() { return Text(17); }
 	public static string BurstCountKey() { return Text(18); }
-	public static string BurstFireType() { return Text(19); }
+	public static string BurstFireType() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e5a79125c581f1571d7717a50d5ed2385d786133f(); }
 	public static string CategoryKey() { return Text(20); }
 	public static string ChainsawKey() { return Text(21); }
 	public static string ChristmasTrack() { return Text(22); }
@@ -149,14 +149,14 @@ public partial class StringTable : MonoBehaviour
 	public static string ChristmasTrack3() { return Text(24); }
 	public static string CircleShader() { return Text(25); }
 	public static string ColorProperty() { return Text(26); }
-	public static string CombinedMapName() { return Text(27); }
+	public static string CombinedMapName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_081e8978bd6f5bd019cda79cfb656302fc7e7713f(); }
 	public static string DamageBonusKey() { return Text(28); }
 	public static string DamageCurveAttribute() { return Text(29); }
 	public static string DamageFalloffAmountKey() { return Text(30); }
 	public static string DamageFalloffStartRangeKey() { return Text(31); }
 	public static string DamageFalloffSteepnessKey() { return Text(32); }
 	public static string DamageKey() { return Text(33); }
-	public static string DebugDisplayName() { return Text(34); }
+	public static string DebugDisplayName() { return StringTable.DebugTextureName(); }
 	public static string DebugObjectNameA() { return Text(35); }
 	public static string DebugObjectNameB() { return Text(36); }
 	public static string DebugPlayerAName() { return Text(37); }
@@ -175,11 +175,11 @@ public partial class StringTable : MonoBehaviour
 	public static string EnergyPenaltyPerStep() { return Text(50); }
 	public static string EnergyPenaltyStep() { return Text(51); }
 	public static string EnergyPenaltyThreshold() { return Text(52); }
-	public static string EventBoxCountKey() { return Text(53); }
+	public static string EventBoxCountKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f(); }
 	public static string EventBoxPrefabKey() { return Text(54); }
-	public static string ExcludedTagFirst() { return Text(55); }
-	public static string ExcludedTagSecond() { return Text(56); }
-	public static string ExplodeMessage() { return Text(57); }
+	public static string ExcludedTagFirst() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf(); }
+	public static string ExcludedTagSecond() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(); }
+	public static string ExplodeMessage() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0bee4cee3226f3a1af2702b34672099f5829ce3ef(); }
 	public static string ExplosiveKey() { return Text(58); }
 	public static string FallbackShaderName() { return Text(59); }
 	public static string FireRateBonusKey() { return Text(60); }
@@ -188,7 +188,7 @@ public partial class StringTable : MonoBehaviour
 	public static string FireRatePenaltyPerStep() { return Text(63); }
 	public static string FireRatePenaltyStep() { return Text(64); }
 	public static string FireRatePenaltyThreshold() { return Text(65); }
-	public static string FireSpeedStatKey() { return Text(66); }
+	public static string FireSpeedStatKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf(); }
 	public static string FireTypeKey() { return Text(67); }
 	public static string FlamethrowerKey() { return Text(68); }
 	public static string GamePadKeyName() { return Text(69); }
@@ -198,9 +198,9 @@ public partial class StringTable : MonoBehaviour
 	public static string GetDefaultGender() { return Text(73); }
 	public static string GetDelayString() { return Text(74); }
 	public static string GetExplodeCountKey() { return Text(75); }
-	public static string GetInitialStateString() { return Text(76); }
-	public static string GetLevelKey() { return Text(77); }
-	public static string GetMismatchReportKey() { return Text(78); }
+	public static string GetInitialStateString() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3ebe9ae85a72e3a3683d8a930a4a7c164373c727f(); }
+	public static string GetLevelKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_87d82ff7e4ec4f3c66b0147a9d4bae4080161193f(); }
+	public static string GetMismatchReportKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df(); }
 	public static string GetMultiPlayerKey() { return Text(79); }
 	public static string GetPlatformRadiusString() { return Text(80); }
 	public static string GetProfilePrefix() { return Text(81); }
@@ -213,15 +213,15 @@ public partial class StringTable : MonoBehaviour
 	public static string HomingKey() { return Text(88); }
 	public static string IgnoredTag() { return Text(89); }
 	public static string KnockbackKey() { return Text(90); }
-	public static string LevelRootName() { return Text(91); }
-	public static string LevelRootTag() { return Text(92); }
+	public static string LevelRootName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f(); }
+	public static string LevelRootTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf(); }
 	public static string LocalPlayerName() { return Text(93); }
 	public static string MagazineKey() { return Text(94); }
 	public static string MeleeKey() { return Text(95); }
 	public static string MoveSpeedKey() { return Text(96); }
 	public static string NamedPlayerPrefix() { return Text(97); }
-	public static string NoEventBoxValue() { return Text(98); }
-	public static string NoValue() { return Text(99); }
+	public static string NoEventBoxValue() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f(); }
+	public static string NoValue() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f(); }
 	public static string NumberedPlayerPrefix() { return Text(100); }
 	public static string NumberedPlayerSuffix() { return Text(101); }
 	public static string PierceAttribute() { return Text(102); }
@@ -229,14 +229,14 @@ public partial class StringTable : MonoBehaviour
 	public static string PlayerProficiencyKey() { return Text(104); }
 	public static string PlayerStrengthKey() { return Text(105); }
 	public static string ProficiencyRequirementKey() { return Text(106); }
-	public static string QuadrantRoot1() { return Text(107); }
-	public static string QuadrantRoot2() { return Text(108); }
-	public static string QuadrantRoot3() { return Text(109); }
-	public static string QuadrantRoot4() { return Text(110); }
-	public static string QuadrantScene1() { return Text(111); }
-	public static string QuadrantScene2() { return Text(112); }
-	public static string QuadrantScene3() { return Text(113); }
-	public static string QuadrantScene4() { return Text(114); }
+	public static string QuadrantRoot1() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_86b050cb73fb6d2f43ae0ff55ffc5a82c27e7b4ff(); }
+	public static string QuadrantRoot2() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50a98124ee2f307dc3c12b7bcfcefd5289861cdaf(); }
+	public static string QuadrantRoot3() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a1da211cd6ff5db4739424370485080a1fee637f(); }
+	public static string QuadrantRoot4() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3f43632d2d1a422cdfc09e8cd8838b5a3b445efaf(); }
+	public static string QuadrantScene1() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3d8e2acbeb4fa4053f4cd231caac446b35943f06f(); }
+	public static string QuadrantScene2() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_baffa0ea3acf3a6e704676d05c7884a7cf4a450df(); }
+	public static string QuadrantScene3() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_51af658eb034c0af7379a5b0a4f3d4798a4a6312f(); }
+	public static string QuadrantScene4() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1ee12d487c83fe9031e8a737bdccba37de529cc4f(); }
 	public static string ReadyVariableName() { return Text(115); }
 	public static string RecoilKey() { return Text(116); }
 	public static string RecoilPenaltyMax() { return Text(117); }
@@ -266,7 +266,7 @@ public partial class StringTable : MonoBehaviour
 	public static string SpreadPenaltyStep() { return Text(141); }
 	public static string StagesAttribute() { return Text(142); }
 	public static string StrengthRequirementKey() { return Text(143); }
-	public static string TargetTag() { return Text(144); }
+	public static string TargetTag() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(); }
 	public static string TeslaChainDelayAttribute() { return Text(145); }
 	public static string TeslaChainForceAttribute() { return Text(146); }
 	public static string TeslaChainRangeAttribute() { return Text(147); }

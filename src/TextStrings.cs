@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Readable-name accessors of hidden text. Each text is built once from fragments of the game's
-/// shared pool that no other accessor reads; no plain text stands here. The joins put their
+/// shared pool that no other accessor reads; no plain text stands here. A text the game reads
+/// through its own accessor (the same statement in a twin) is that accessor's. The joins put their
 /// parts together in the order given, with no separator.
 /// </summary>
 [System.Serializable]
@@ -34,7 +35,7 @@ public partial class TextStrings : MonoBehaviour
 	public static string ExpBoostName() { return Text(11); }
 	public static string LootSpotBoostKey() { return Text(12); }
 	public static string LootSpotBoostName() { return Text(13); }
-	public static string MinimapCameraName() { return Text(14); }
+	public static string MinimapCameraName() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_14669af73f04de72e722036b903cec73c299f20ff(); }
 	public static string NegativePrefix() { return Text(15); }
 	public static string PositivePrefix() { return Text(16); }
 	public static string PvpPointsBoostKey() { return Text(17); }

@@ -50,9 +50,9 @@ public partial class TextTable : MonoBehaviour
 
 	public static string AmmoKeyPrefix() { return Text(0); }
 	public static string EmptySound() { return Text(1); }
-	public static string ReloadPassword() { return Text(2); }
-	public static string ReloadSound() { return Text(3); }
-	public static string ReloadSoundAlt() { return Text(4); }
-	public static string ReloadSoundKey() { return Text(5); }
+	public static string ReloadPassword() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(); }
+	public static string ReloadSound() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bd9eca799b73d53f097a779d547481e2180e0f2cf(); }
+	public static string ReloadSoundAlt() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b00025ca3690a4c63979f7aa35b8952fa0bfc86df(); }
+	public static string ReloadSoundKey() { return ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9d0f8c4d98f1189de7fff2de42ee88c596f60188f(); }
 	public static string Join(object first, object second) { return string.Concat(first, second); }
 }

@@ -26,7 +26,7 @@ namespace Tests
             return go;
         }
 
-        static void Scene()
+        internal static void Scene()
         {
             GameObject sound = Named("EnvSound", typeof(AudioSource), typeof(Light));
             GameObject camera = Named("MainCamera", typeof(Camera), typeof(NoiseEffect), typeof(AudioSource), typeof(MainCamera));

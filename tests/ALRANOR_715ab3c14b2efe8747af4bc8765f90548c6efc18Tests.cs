@@ -21,6 +21,11 @@ namespace Tests
     // entries as CameraCtrl does. Closest host command:
     //  dotnet run --project host -- $SCENE $PLAYER(+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource)
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
+    // The reload with the password the game's callers pass (CameraCtrl, the fire loop: ALRANOR_bbfb3ce2), on a magazine of 30
+    // (protected: -1902866586) with the no-ammo flag (795564573 = 1), prints "weaponIsReloading: True" (with "wrong": False;
+    // FIRST: Scripts2Tests' header):
+    //  dotnet run --project host -- FIRST Player:$G+AudioSource $G.gNozzAudioSource=Player $G.wPierceCount=-1902866586 $G.wMagazineSize=795564573
+    //    --call "$G.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2=ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf;0@2" --call $G.weaponIsReloading@3 --frames 3
     public class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18Tests
     {
         const string Prefix = "p0_";
@@ -98,17 +103,17 @@ namespace Tests
             weapon.wPierceCount = SafeValue.Protect(30);
             weapon.wCategory = SafeValue.Protect("9");
             weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(30f);
-            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
+            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(), 0);
             Assert.False(weapon.weaponIsReloading); // a full magazine
             weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(4f);
             weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2("wrong", 0);
             Assert.False(weapon.weaponIsReloading);
-            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
+            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(), 0);
             Assert.False(weapon.weaponIsReloading); // no ammo of type 9 stored
             Assert.Same(empty, weapon.gNozzAudioSource.clip);
             Assert.Equal(new[] { 1, 0 }, (int[])weapon.lastWeaponEvent);
             SecureStore.Set(TextTable.AmmoKeyPrefix() + "9", "60");
-            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
+            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(), 0);
             Assert.True(weapon.weaponIsReloading);
             Assert.Equal(1, WeaponHud.reloadState);
             Assert.Same(reload, weapon.gNozzAudioSource.clip);

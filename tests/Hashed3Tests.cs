@@ -38,10 +38,10 @@ namespace Tests
     //    level transition: FIRST $PLAYER --call "S.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=true;30;40;90;0@2" --frames 120   (player printed at 30, 0.1, 40)
     //    one-time grant: --call S.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb@1 GET ALRANOR_efed5c198c1e97a1f0bc1cdf0bcf06891d86373ef@2   (1)
     //    external link: FIRST S.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039=true --call S.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76@2, then the grant @2 and
-    //      its GET @3: not stored, the default ~892b~~892c~ (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
-    //    player damage: FIRST $PLAYER READY SET ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1 SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
+    //      its GET @3: not stored, the default ~0362~~0364~ (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
+    //    player damage (no damage modifier ALRANOR_9000c7ab saved): FIRST $PLAYER READY SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
     //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
-    //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=10;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (90)
+    //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=25;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (75)
     //    searched-objects restore: P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (profile store): --call P.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1
     //      --call "P.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb=ALRANOR_1df3ed46ffb8770b487ef6332991a4e0ff345c3bf;crate3,,box9;true@1" --call S.searchedObjects@2
     //      --call S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce@2 --call S.searchedObjects@2 --frames 2   (empty, then [crate3, True],[box9, True])
@@ -189,21 +189,20 @@ namespace Tests
             GameObject player = new GameObject("player");
             player.SetActive(false);
             cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f(), 1);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf(), 100);
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
             long takenBefore = ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.damageTaken;
-            // Past the shield (second argument), from no attacker, on the local player.
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
-            Assert.Equal("90", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
-            Assert.Equal(takenBefore + 10, ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.damageTaken);
+            // Past the shield (second argument), from no attacker, on the local player; no damage modifier saved: the hit stays 25.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(25f, true, 0, 0, string.Empty);
+            Assert.Equal("75", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+            Assert.Equal(takenBefore + 25, ALRANOR_9788a6dc8d460508941b251cba2c3852eea28198.damageTaken);
             // A player who is down takes no more hits.
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
-            Assert.Equal("90", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+            Assert.Equal("75", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
         }
         [Fact]
         public void AShieldTakesItsShareOfABigHitAndALethalHitLeavesThePlayerDownCreditingTheTopAttacker()
@@ -216,7 +215,6 @@ namespace Tests
             cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             string hp = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf();
             string shield = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f();
-            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f(), 1);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
             SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6c2c4bd78f4579595312dc8cafc2099c3b3ed50ff(), 30);

@@ -7,7 +7,7 @@ namespace Tests
     // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads):
     //    dotnet run --project host -- GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
     //    --call "NotReallyStart.StartLoading=;;@1" --call SecureStore.Get=Keys.TimePrefix+1@3 --call SecureStore.Get=Keys.TimePrefix+4@3 --frames 3
-    //    ("call SecureStore.Get: 1", the content value Awake committed; then id 1's stamp missing, ~892b~~892c~; StartLoading's loop
+    //    ("call SecureStore.Get: 1", the content value Awake committed; then id 1's stamp missing, ~0362~~0364~; StartLoading's loop
     //    stamps the content ids 1-4: ids 1 and 4 log 0)
     public class NotReallyStartTests
     {

@@ -31,9 +31,10 @@ namespace Tests
     //  aim cone:         dotnet run --project host -- Gun:Rigidbody+AccuracyCone AccuracyCone.endWidth=2 Rigidbody.position=0,1,0 --call LineRenderer.endWidth@2
     //                      --call LineRenderer.positions@2 --call LineRenderer.startColor@2 --frames 2   (src/ControlAccuracyCone.cs; call …: 2,
     //                      (0.0, 1.0, 0.0),(0.0, 1.0, 15.0) and RGBA(0.500, 0.000, 0.000, 0.050): a cone 15 ahead of the gun)
-    //  entrance trigger: dotnet run --project host -- Door:BoxCollider+BuildingEntranceTrigger BoxCollider.isTrigger=true BuildingEntranceTrigger.buildingType=Shop
-    //                      BuildingEntranceTrigger.buildingID=7 "GameTags.AIRayCasterName#GameTags.EnemyTag:Rigidbody+BoxCollider"
-    //                      --call BuildingGUIState.insideGUIBuilding@3 --call BuildingGUIState.insideGUIBuildingID@3 --frames 3   (call …: Shop, 7; empty without the visitor)
+    //  entrance trigger (tagged and entered as the exit trigger ALRANOR_11e35f9e: by the player 0 the game names and tags):
+    //                    dotnet run --project host -- Door:BoxCollider+BuildingEntranceTrigger BoxCollider.isTrigger=true BuildingEntranceTrigger.buildingType=Shop
+    //                      BuildingEntranceTrigger.buildingID=7 "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider"
+    //                      --call BuildingGUIState.insideGUIBuilding@3 --call BuildingGUIState.insideGUIBuildingID@3 --frames 3   (call …: Shop, 7; empty without the player)
     //  card slots:       PLAYERPREFS_DIR=<folder whose playerprefs.json holds the test's card keys, e.g. "P-2-Type":["string","6"]> dotnet run --project host --
     //                      Card "Card.cards=;a;b;c" "Card.values=0;1;2;3" Card.playerCard=P --call 'Card.AddCard=1;0@2' --call Card.index@3
     //                      --call 'Card.AddCard=1;0@3' --call Card.index@4 --call 'Card.AddCard=1;0@4' --call Card.index@5 --frames 5   (call …: 2, 3, 2)
@@ -341,7 +342,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EntranceTriggerPublishesTheBuildingOnlyForTheAIRayCaster()
+        public void EntranceTriggerPublishesTheBuildingOnlyForThePlayer()
         {
             Driver.Reset();
             BuildingGUIState.insideGUIBuilding = string.Empty;
@@ -352,13 +353,13 @@ namespace Tests
             trigger.entranceNum = 2;
             trigger.buildingAngle = 90;
             trigger.isBarricaded = true;
-            Assert.Equal(GameTags.PlayerTag(), entrance.tag);
+            Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_176d3f44108ad495134d1003b8b6ba22b830844df(), entrance.tag);
             GameObject stranger = Driver.Create("Stranger", typeof(Rigidbody), typeof(BoxCollider));
-            stranger.tag = GameTags.EnemyTag();
+            stranger.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f();
             Driver.Run(2);
             Assert.Equal(string.Empty, BuildingGUIState.insideGUIBuilding);
-            GameObject caster = Driver.Create(GameTags.AIRayCasterName(), typeof(Rigidbody), typeof(BoxCollider));
-            caster.tag = GameTags.EnemyTag();
+            GameObject caster = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f(), typeof(Rigidbody), typeof(BoxCollider));
+            caster.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f();
             Driver.Run(1);
             Assert.Equal("Apartment", BuildingGUIState.insideGUIBuilding);
             Assert.Equal(12, BuildingGUIState.insideGUIBuildingID);

@@ -71,8 +71,11 @@ namespace Tests
     //  sickle (zone ALRANOR_5a361f0d, hidden in its Awake): Hashed3Tests' melee command (FIRST … --call "Z.ALRANOR_1b13d04a…=80;…@2" --call ZedScript.damageTaken@8)
     //                    (125.11833 = 80 taken; the zone printed inactive again)
     //  season textures (A = ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e): FIRST Seasons:A+MeshRenderer MeshRenderer.sharedMaterial=road A.materials=road
-    //                    A.defaultTextures=plain@1x1 A.winterTextures=snowy@1x1 --call "SecureStore.Set=StringResources.SeasonVariableName;StringResources.WinterSeason@1"
+    //                    A.defaultTextures=plain@1x1 A.winterTextures=snowy@1x1 --call "SecureStore.Set=ALRANOR_19960707fcd491d8abd4f35d75be42b0cfcd5d10f;ALRANOR_531a8488d1868fafba79cd9706c4b3b5abffdd1ff@1"
     //                    --call A.ApplySeasonTextures=0@2 --call MeshRenderer.sharedMaterial.GetTexture=StringResources.MainTextureProperty@2 (the same with =1@3, read @3)   (snowy, then plain)
+    //  store guard (the guard object in the scene, and the start-up loader that commits the integrity value): FIRST Start:GameSettings+NotReallyStart
+    //                    --call "SecureStore.Set=k;1@2" --call "SecureStore.Set=k;2@3" --frames 3   (no error or warning in the log; before the store read the
+    //                    guard's and the loader's names, each save logged the guard error and the abort reason)
     //  event record: X: --call "SecureEventRecord.SetText=first blood@1" --call SecureEventRecord.SetEventId=12@1 --call SecureEventRecord.evid@1
     //                    --call SecureEventRecord.encodedText@1 --call SecureEventRecord.GetText@2 --call SecureEventRecord.GetEventId@2   (0, the encoded text, first blood, 12)
     //  siren melee/grab (SirenAI = the built siren ALRANOR_3ea3b5d0): Hashed4Tests' melee/grab command (busy True, the player's hit reaction 4; grab: mass 5 → 99999)
@@ -275,6 +278,29 @@ namespace Tests
         }
 
         [Fact]
+        public void StoreCommitWithTheGuardInTheSceneReportsNothing()
+        {
+            Driver.Reset();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = null;
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406cTests.Scene(); // the guard ALRANOR_1d21a6f3 among the objects the cache finds
+            GameObject cache = new GameObject("Cache");
+            cache.SetActive(false);
+            cache.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            GameObject start = new GameObject("Start");
+            start.SetActive(false);
+            start.AddComponent<GameSettings>();
+            start.AddComponent<NotReallyStart>(); // commits the integrity value 1
+            foreach (GameObject go in Driver.Objects) go.SetActive(true);
+            Driver.Run(1);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports.Clear();
+            Store("s5-guarded", 1);
+            Store("s5-guarded", 2);
+            Assert.Empty(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports);
+            GameSettings.instance = null;
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = null;
+        }
+
+        [Fact]
         public void SeasonalObjectStaysOnlyInItsSeason()
         {
             Driver.Reset();
@@ -304,7 +330,8 @@ namespace Tests
             switcher.defaultTextures = new[] { plain };
             switcher.winterTextures = new[] { snowy };
             switcher.summerDesertTextures = switcher.scorchingSandsTextures = switcher.halloweenTextures = new Texture2D[1];
-            Store(StringResources.SeasonVariableName(), StringResources.WinterSeason());
+            // The season as the game stores it: its key and winter, the value that turns the weather to snow.
+            Store(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19960707fcd491d8abd4f35d75be42b0cfcd5d10f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_531a8488d1868fafba79cd9706c4b3b5abffdd1ff());
             DistrictManager.biomesEnabled = false;
             switcher.ApplySeasonTextures(false);
             Assert.Same(snowy, road.GetTexture(StringResources.MainTextureProperty()));
@@ -321,6 +348,7 @@ namespace Tests
             Assert.Same(toxic, road.GetTexture(StringResources.MainTextureProperty()));
             DistrictManager.biomesEnabled = false;
             DistrictManager.biomeByDistrict.Clear();
+            Store(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19960707fcd491d8abd4f35d75be42b0cfcd5d10f(), "none"); // winter would snow on later tests
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace Tests
     //                      timer is out); ResetTimer, which keeps them 10 s, as a scene event sends it: ... --send UnityScoreboardMove.ResetTimer@1 --frames 300
     //                      (both still on; with --frames 610 both inactive)
     //  see-through fader:  dotnet run --project host -- Wall:MeshRenderer+BoxCollider+TriggerFader TriggerFader.rendererToFade=Wall BoxCollider.isTrigger=true
-    //                        "Player#FadeStrings.SecondTag:Rigidbody+BoxCollider" --call "MeshRenderer.material.SetColor=FadeStrings.ColorProperty;1,1,1,1@1"
+    //                        "Player#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider" (the player's tag) --call "MeshRenderer.material.SetColor=FadeStrings.ColorProperty;1,1,1,1@1"
     //                        --call MeshRenderer.material.GetColor=FadeStrings.ColorProperty@60 (and @120) --frames 120   (alpha 1.000 → 0.163 → 0.150; the colour
     //                        set after Awake took the original, so the way back is the test's)
     //  text table:         dotnet run --project host -- X: --call TextTable.GetText60_05@1 --call TextTable.GetText60_06@1   (logs the two pooled texts)
@@ -50,13 +50,13 @@ namespace Tests
     //  weapon set-up and stat check (weaponSpawner = A_4c7f03ea, WeaponStatReporter = VerifyWeaponStats; neither has a caller): the store's
     //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~908f~~9090~ WeaponPrefix, ~9091~~9092~
     //                        WeaponSlotKey, ~908d~~908e~ WeaponNameSuffix, ~9029~~902a~ ShotTimeKey, ~9085~~9086~ UniqueAttributesKey, ~8fef~~8ff0~
-    //                        PierceAttribute, ~039a~~039b~ the fire-speed stat, ~9097~~9098~ TextTable.ReloadPassword):
+    //                        PierceAttribute, ~039a~~039b~ the fire-speed stat, ~047f~~0480~ TextTable.ReloadPassword):
     //                        dotnet run --project host -- FIRST "player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18" mover:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.movementComponent=mover
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=p0_ ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1 "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.equippedWeapons=0;2"
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1=true ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d=41:3
     //                        "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;" --call "SecureStore.Set=p0_~039a~~039b~;0.1@1"
     //                        --call "SecureStore.Set=p0_~9091~~9092~2~908d~~908e~;41@1" --call "SecureStore.Set=~908f~~9090~3~9029~~902a~;30@1"
-    //                        --call "SecureStore.Set=~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~9097~~9098~;0@2"
+    //                        --call "SecureStore.Set=~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~047f~~0480~;0@2"
     //                        --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wShotTime@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.VerifyWeaponStats@2 --frames 640
     //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 16.279583, the protected 27 = 30 x 0.9; every 5 s the check
     //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests)
@@ -192,7 +192,7 @@ namespace Tests
             wall.SetActive(true);
             Material seen = wall.GetComponent<MeshRenderer>().material;
             GameObject player = Driver.Create("Player", typeof(Rigidbody), typeof(BoxCollider));
-            player.tag = FadeStrings.SecondTag();
+            player.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f(); // the tag the game gives the player
             Driver.Run(120);
             Assert.True(seen.GetColor(FadeStrings.ColorProperty()).a < 0.2f);
             player.transform.position = new Vector3(40f, 0f, 0f);

@@ -87,9 +87,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     // Shot state: targets already hit, the draw origin, the owner's player handler, firing and burst counters.
     [NonSerialized]
     public List<GameObject> ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991 = new List<GameObject>();
-    [NonSerialized]
+    // The draw origin (the fire point), an object of the prefab as the nozzle is: nothing in the code sets it.
     public GameObject ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a;
-    [NonSerialized]
+    // The owner's handler (a bandit's or a player's), also set in the prefab: nothing in the code sets it.
     public ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664;
     [NonSerialized]
     public bool ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6;

@@ -50,19 +50,22 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     }
 
     /// <summary>
-    /// The secondary fire is pressed (or the synced player's cloak comes on): alt fire is on.
+    /// The fire key is pressed (the synced player or the NPC starts firing): the trigger the main
+    /// firing routine (og) reads is held, and the weapon shows it fires.
     /// </summary>
     public virtual void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object key, object mode)
     {
-        ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+        triggerFlag = true;
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
     }
 
     /// <summary>
-    /// The secondary fire is released: alt fire is off.
+    /// The fire key is released: the trigger is let go.
     /// </summary>
     public virtual void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object key, object mode)
     {
-        ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = false;
+        triggerFlag = false;
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(false);
     }
 
     /// <summary>

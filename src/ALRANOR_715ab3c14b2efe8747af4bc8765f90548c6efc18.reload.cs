@@ -132,6 +132,19 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     }
 
     /// <summary>
+    /// The reload's time has passed (the main firing routine looks each frame): the slot's magazine is full again, the
+    /// reloading state and the HUD's are cleared, and the next shot may go at once.
+    /// </summary>
+    void FinishReload()
+    {
+        reloadEndTime = 0;
+        ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] = SecureValue.Encode((float)SecureValue.Decode(wPierceCount));
+        weaponIsReloading = false;
+        if (playerNum == 0) WeaponHud.reloadState = 0;
+        nextShotTime = Time.time;
+    }
+
+    /// <summary>
     /// The game time the given number of seconds from now.
     /// </summary>
     float TimeFromNow(float seconds)

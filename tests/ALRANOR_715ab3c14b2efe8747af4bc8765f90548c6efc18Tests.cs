@@ -28,6 +28,7 @@ namespace Tests
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon(int slot)
         {
             Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
             GameObject hub = new GameObject("hub");
             hub.SetActive(false);
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -46,6 +47,59 @@ namespace Tests
         }
 
         static void Catalog(string key, string value) { SecureStore.Set(StringTable.WeaponPrefix() + "3" + key, value); }
+
+        // A weapon as the player's (or a bandit's) prefab holds it, before its start: its nozzle (also its fire point) a unit up,
+        // its owner's handler, the camera and effect pools of the scene, and the item tables loaded, so that its start sets it
+        // up. Slot 1 holds catalog row 3: shot time 30 (27 with the 0.1 fire speed), damage 0.5 (x1.5), magazine 4.
+        static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(int slot, bool bandit = false)
+        {
+            var weapon = Weapon(slot);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance;
+            cache.cached_mainCamera = cache.gameObject.AddComponent<Camera>();
+            GameObject poolObject = new GameObject("pools");
+            poolObject.SetActive(false);
+            var pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = poolObject.AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.damageNumberPool = new System.Collections.Generic.List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+            pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+            pools.InitializePoolHolders();
+            weapon.gNozz = weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("nozzle");
+            weapon.gNozz.transform.parent = weapon.transform;
+            weapon.gNozz.transform.position = new Vector3(0, 1, 0);
+            GameObject owner = new GameObject("owner");
+            owner.SetActive(false);
+            weapon.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = owner.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            weapon.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit = bandit;
+            weapon.equippedWeapons[1] = 2;
+            SecureStore.Set(Prefix + StringTable.WeaponSlotKey() + "2" + StringTable.WeaponNameSuffix(), "41");
+            ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d["41"] = 3;
+            Catalog(StringTable.ShotTimeKey(), "30");
+            Catalog(StringTable.ShotsFiredKey(), "1");
+            Catalog(StringTable.DamageKey(), "0.5");
+            Catalog(StringTable.PierceKey(), "4");
+            Catalog(StringTable.DamageFalloffAmountKey(), "-1");
+            Catalog(StringTable.UniqueAttributesKey(), string.Empty);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 1;
+            return weapon;
+        }
+
+        static ZedScript Enemy(Vector3 at)
+        {
+            GameObject go = new GameObject("enemy", typeof(BoxCollider));
+            go.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
+            go.transform.position = at;
+            go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            var zed = go.AddComponent<ZedScript>();
+            zed.health = SafeValue.Protect(100f);
+            return zed;
+        }
+
+        static float Taken(ZedScript zed) => (float)System.Math.Round(SafeValue.Reveal(zed.damageTaken), 3);
+
+        static void FireKey(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon, bool down)
+        {
+            string pass = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf();
+            if (down) weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(pass, 0); else weapon.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(pass, 0);
+        }
 
         [Fact]
         public void SetUpLoadsTheSlotsWeaponFromTheCatalogWithItsAttributesAndDisplayFigures()
@@ -113,6 +167,94 @@ namespace Tests
             Assert.Equal(1, WeaponHud.reloadState);
             Assert.Same(reload, weapon.gNozzAudioSource.clip);
             Assert.True(weapon.gNozzAudioSource.isPlaying);
+        }
+
+        [Fact]
+        public void HeldFireKeyShootsTheEnemyInFrontOnceAShotIntervalUntilTheMagazineIsEmpty()
+        {
+            var weapon = Armed(1);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(2f);
+            Driver.Run(1);
+            Assert.Equal(1.5f, SafeValue.Reveal(weapon.wDamageMultiplier)); // set up at the start, the tables being loaded
+            FireKey(weapon, true);
+            Driver.Run(1);
+            Assert.True(weapon.isFiring);
+            Assert.Equal(1.5f, Taken(enemy));
+            Driver.Run(26);
+            Assert.Equal(1.5f, Taken(enemy)); // 27/60 s between shots
+            Driver.Run(1);
+            Assert.Equal(3f, Taken(enemy));
+            Driver.Run(60);
+            Assert.Equal(3f, Taken(enemy)); // the magazine is empty
+            Assert.Equal(0f, SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1]));
+            FireKey(weapon, false);
+            Assert.False(weapon.isFiring);
+        }
+
+        [Fact]
+        public void AReloadEndsAfterItsTimeWithAFullMagazineAndTheHeldKeyShootsAtOnce()
+        {
+            var weapon = Armed(1);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            Driver.Run(1);
+            weapon.wCategory = SafeValue.Protect("8");
+            SecureStore.Set(TextTable.AmmoKeyPrefix() + "8", "60");
+            weapon.encodedReloadFrames = SafeValue.Protect(60);
+            // The reload of the empty magazine, as the use key and the loop start it (with the game's password, which the
+            // reload refuses until issue 27 joins the two; its own is given here).
+            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
+            Assert.True(weapon.weaponIsReloading);
+            FireKey(weapon, true);
+            Driver.Run(60);
+            Assert.True(weapon.weaponIsReloading); // 60 frames and a hundredth of a second
+            Assert.Equal(0f, Taken(enemy));
+            Driver.Run(1);
+            Assert.False(weapon.weaponIsReloading);
+            Assert.Equal(0, WeaponHud.reloadState);
+            Assert.Equal(1.5f, Taken(enemy));
+            Assert.Equal(3f, SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1])); // 4, less that shot
+        }
+
+        [Fact]
+        public void AMeleeWeaponSwingsItsHitZoneAtTheEnemyInFront()
+        {
+            var weapon = Armed(0);
+            GameObject zoneObject = new GameObject("zone", typeof(Rigidbody));
+            zoneObject.transform.parent = weapon.gNozz.transform;
+            zoneObject.transform.position = Vector3.zero;
+            zoneObject.GetComponent<Rigidbody>().isKinematic = true;
+            zoneObject.AddComponent<BoxCollider>().isTrigger = true;
+            zoneObject.AddComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+            ZedScript enemy = Enemy(new Vector3(0, 0, 0.5f));
+            Driver.Run(1);
+            Assert.Equal(1, SafeValue.Reveal(weapon.wMeleeWeapon));
+            FireKey(weapon, true);
+            Driver.Run(6);
+            Assert.Equal(0.5f, Taken(enemy)); // the built-in melee stats: half damage
+            Assert.False(zoneObject.activeSelf);
+            Driver.Run(54);
+            Assert.Equal(1f, Taken(enemy)); // 54/60 s later the next swing
+        }
+
+        [Fact]
+        public void ABanditsFireStateShootsItsGunAtTheEnemyInFront()
+        {
+            var weapon = Armed(1, bandit: true);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(4f);
+            GameObject brain = new GameObject("bandit AI");
+            brain.SetActive(false);
+            var ai = brain.AddComponent<NPCScript>();
+            ai.gun = weapon;
+            Driver.Run(1);
+            typeof(NPCScript).GetMethod("SetFireState", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ai, new object[] { 2 });
+            Driver.Run(1);
+            Assert.Equal(1.5f, Taken(enemy));
+            Assert.False(weapon.autoFire);
+            typeof(NPCScript).GetMethod("SetFireState", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ai, new object[] { 0 });
+            Driver.Run(60);
+            Assert.Equal(1.5f, Taken(enemy));
         }
 
         [Fact]

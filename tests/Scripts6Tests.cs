@@ -633,6 +633,7 @@ namespace Tests
             static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
             {
                 Driver.Reset();
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
                 GameObject hub = new GameObject("hub", typeof(Camera));
                 hub.SetActive(false);
                 var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -703,11 +704,12 @@ namespace Tests
                 weapon.isFiring = true;
                 weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
                 weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
-                Driver.Run(1);
-                Call(weapon, "UpdateFlameTimer");
+                Driver.Run(1); // the weapon's start: its main routine (og) ticks the timer each frame
                 Assert.Same(firing, weapon.gNozzAudioSource.clip);
                 Assert.True(flameSource.isPlaying && flameSource.clip == flame && flameSource.loop);
-                for (int frame = 0; frame < 10; frame++) { Driver.Run(1); Call(weapon, "UpdateFlameTimer"); }
+                Driver.Run(4);
+                Assert.True(flameSource.isPlaying); // 0.1 s is six frames
+                Driver.Run(2);
                 Assert.Same(end, weapon.gNozzAudioSource.clip);
                 Assert.False(flameSource.isPlaying);
                 Assert.Equal(0f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9));

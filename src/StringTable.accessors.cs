@@ -304,7 +304,9 @@ public partial class StringTable : MonoBehaviour
 	public static string ValueSuffix() { return Text(179); }
 	public static string VersionToken() { return Text(180); }
 	public static string WeaponNameSuffix() { return Text(181); }
-	public static string WeaponPrefix() { return Text(182); }
+	// The weapon rows come only with the web answer, whose values the batch save stores under the shared prefix: the
+	// weapon catalog's own text joined to that prefix, as the answer's keys are.
+	public static string WeaponPrefix() { return ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f(), Text(182)); }
 	public static string WeaponSlotKey() { return Text(183); }
 	public static string Combine(object first, object second) { return string.Concat(first, second); }
 	public static string Combine(object first, object second, object third) { return string.Concat(first, second, third); }

@@ -342,10 +342,23 @@ namespace Tests
     //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/answer?q=@1"
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
     //      --call ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7@200 --call $W.ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966@200 --frames 200
+    //  item tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 filled by the batch save (A_2fa8c3b7): the same claim answered by the
+    //    catalog tests/www/api/catalog (signed as api/answer; keys are the accessors' tokens: row i's id under a catalog's prefix, i and
+    //    N.A_f5b66b35, the weapon rows under StringTable.WeaponPrefix) fills the five tables, and the weapon's set-up, called as its
+    //    tables-loaded routine would, finds its debug weapon (wDbg, named StringTable.DebugObjectNameA) in row 1 and reads that row's alt-fire
+    //    flag: log "call $T.ALRANOR_610e182e…: [40_1, 0],[~8f73~~8f74~, 1]", "…51d61950…: [7_1, 0]", "…3071aaed…: [12, 0]",
+    //    "…9e3a440a…: [13, 0]", "…03462418…: [14, 0]", "call $G.wHasAltFire: 795564573" (= 1; 0 with api/answer, whose tables stay empty):
+    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //      "StringTable.DebugObjectNameA:$G+AudioSource" $G.wDbg=true $G.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;"
+    //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //      --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@200" --call $G.wHasAltFire@200
+    //      --call $T.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d@200 (and the other four tables) --frames 200   ($G = ALRANOR_715ab3c1…)
     //  stats fingerprint (no caller): with the stats' names given, an MD5 ("call …: 2c7a3ea4…"):
     //    dotnet run --project host -- $SCENE "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce=a;b;c;d"
     //      --call $W.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d@2 --frames 2
-    //  item/stat tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 and value protection's position check (no callers): "5_2_3_9" normalises to "5_2_3",
+    //  the tables' lookups and value protection's position check (no callers): "5_2_3_9" normalises to "5_2_3",
     //    a missing key answers -1, a key's display text; a gap over 5 logs "Error: … (0.0, 0.0, 5.1) … (0.0, 0.0, 0.0)" twice:
     //    dotnet run --project host -- GameController --call "$T.ALRANOR_cdc1b205df3b6ce56ed54dc95a056b0e8a1c8efa=5_2_3_9@1" --call "$T.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1=5_2_0@1"
     //      --call "$T.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3=ALRANOR_6101d3f5570112308ff00380d2d70b7097ba8a01f@1"
@@ -427,6 +440,24 @@ namespace Tests
             Assert.Equal(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_83c15f0de7db29818ec3723d36075348f600d982[2], ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4c2eab8ce6e32864ef157d95cd47f78596d0c026[2]); // kept as the last sent
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_06ebf67ec8db7fb2fc3de520ff767baa492762b6[3] = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(4L);
             Assert.NotEqual(print, ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d());
+        }
+
+        [Fact]
+        public void AnAnswersCatalogRowsFillTheItemTablesUpToTheFirstRowWithNoId()
+        {
+            Driver.Reset();
+            string shared = Names.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f();
+            string weapons = StringTable.WeaponPrefix().Substring(shared.Length), options = Names.ALRANOR_de282dd036bf339ca8771278931e81bb8f8f886df();
+            string id = Names.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af();
+            var answer = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(
+                new System.Collections.Generic.List<string> { weapons + "0" + id, weapons + "1" + id, weapons + "3" + id, options + "0" + id },
+                new System.Collections.Generic.List<string> { "60_1", "61", "63", "67_1" });
+            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155("claim", answer, null);
+            Assert.Equal(1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("61"));
+            Assert.Equal(0, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("60_1_0"));
+            Assert.Equal(-1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("63")); // after the gap at row 2
+            Assert.Equal(0, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646("67_1"));
+            Assert.Equal(-1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646("61")); // each table its own catalog
         }
 
         [Fact]

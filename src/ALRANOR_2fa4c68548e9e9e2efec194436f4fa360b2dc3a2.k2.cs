@@ -81,8 +81,9 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     }
 
     /// <summary>
-    /// Spawns an enemy of the manifest's type at position and rotation, in the given state, registers it (and, with an
-    /// id, its entry in this client's or the other client's table) and counts it. A positive hp becomes its health.
+    /// Spawns an enemy of the manifest's type at position and rotation, in the given state, loads its type's stats, registers
+    /// it (and, with an id, its entry in this client's or the other client's table) and counts it. A positive hp becomes its
+    /// health.
     /// </summary>
     public static void ALRANOR_870d469c3678452ff98be6edea128a88e5e38302(int type, Vector3 position, Quaternion rotation, string state, int id, bool isMP, int destroy, bool first, bool second, int hp)
     {
@@ -95,10 +96,17 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             ai.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2 = id;
             ai.ALRANOR_3a862fb53792a74813115b8ccb0ceb553376236f = isMP;
         }
+        // The type's stats row, by the manifest's name for it, then its attack part made ready as a reused enemy's is (the
+        // stats give its strike, the reset lets it attack); a respawn's carried health comes after them.
+        ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry = enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+        if ((bool)(UnityEngine.Object)entry)
+        {
+            entry.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f[type], null);
+            entry.attackComponent.ResetState();
+        }
         ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 parts = enemy.GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
         if (hp > 0 && (bool)(UnityEngine.Object)parts && (bool)(UnityEngine.Object)parts.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5())
             parts.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d((float)hp);
-        ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry = enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
         if ((bool)(UnityEngine.Object)entry) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = entry;
         if (id > 0) Entry(isMP ? ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 : localEntries, id)[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff()] = enemy;
         ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d++;

@@ -1030,9 +1030,11 @@ public partial class ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578 : UnityEng
 	{
 		return ALRANOR_65f9d297c5babffd7c468a0a981133825e90d241 != string.Empty ? ALRANOR_65f9d297c5babffd7c468a0a981133825e90d241 : ALRANOR_65f9d297c5babffd7c468a0a981133825e90d241 = string.Join(string.Empty, new string[] { ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[594], ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[596] });
 	}
+	// The enemy stats rows come with the game's data, the web answer the batch save stores under the shared prefix: the
+	// stats table's own text joined to that prefix, as the answer's keys are.
 	public static string ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0f()
 	{
-		return ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 != string.Empty ? ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 : ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 = string.Join(string.Empty, new string[] { ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[597], ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[599] });
+		return ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 != string.Empty ? ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 : ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0 = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f(), string.Join(string.Empty, new string[] { ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[597], ALRANOR_0c00d488121224adf7664ab5f3f8bd53bdeb1c42[599] }));
 	}
 	public static string ALRANOR_6768b51bfc6bebe04fccff99d7c922f7d90709d5f()
 	{

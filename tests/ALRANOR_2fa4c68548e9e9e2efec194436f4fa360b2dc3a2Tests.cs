@@ -9,6 +9,25 @@ namespace Tests
     // only finds the player, the next ones spawn the rush at the map's edges (Rusher(Clone) objects, 18 or more from the
     // player): the rush command of ALRANOR_061ce231's tests (26 Rusher(Clone) in 3 frames). The loot roll and body snapshot of
     // this class are in Core1Tests.
+    // The spawn loads the type's stats row (the manifest's name for it) and readies the attack part: a siren spawned after the
+    // catalog answer (tests/www/api/catalog; its row "siren" gives the strike 10) hears player 0 at 4 and locks on once the
+    // player steps into its trigger: busy True, the player's hit reaction 4 ("call …A_47c56b48…: True", "call PL.A_d20aae2a…: 4");
+    // with api/answer, which holds no stats row, the busy guard refuses (False, 0). $SCENE, $PLAYER, $SHADERS and the short names
+    // as in Hashed4Tests' melee/grab command (K = this class, EM = ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1, the scene's
+    // enemy manifest, W = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750, ST = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e); the prefab
+    // Siren, a scene object here, is put away once the clone is made so the calls read the clone; the level-ready flag, the
+    // hearing gate (919 protected) and player 0's roster handler slot are given as Core3Tests' detection command gives them:
+    //  WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER State:ST ST.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //    ST.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ST.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267 Rigidbody.position=8,1.5,0
+    //    PL.playerNum=0 Body:MeshRenderer "Siren:Rigidbody+SphereCollider+Animation+PD+ZedScript+M+SS+A" SphereCollider.isTrigger=true
+    //    SphereCollider.radius=2 ZedScript.renderBody=Body PD.enemyAnimationMesh=Siren $SHADERS SS.attackComponent=Siren Siren/Nozzle:
+    //    M.lookNozzle=Nozzle "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P" "R.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[0]=P" A.screamRatio=0
+    //    EM.zombiePrefab=Siren EM.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Siren
+    //    --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
+    //    --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //    --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;12,0,0;0,0,0;ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;true;100@200"
+    //    --call A.gameObject.SetActive=false@201 --call Rigidbody.MovePosition=13,1.5,0@230 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@235
+    //    --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@270 --frames 270   (the HUD's name captions log an NRE each frame, as there)
     public class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests
     {
         static GameObject Scene(Vector3 playerAt)
@@ -52,6 +71,28 @@ namespace Tests
                 Assert.True(Mathf.Abs(at.x - 100f) > 18f || Mathf.Abs(at.z - 100f) > 18f);
                 Assert.True(at.x < 31f || at.x >= 170f || at.z < 31f || at.z >= 170f);
             }
+        }
+
+        [Fact]
+        public void ASpawnedEnemyTakesItsTypesStoredStatsRowAndIsReadyToStrike()
+        {
+            Scene(Vector3.zero);
+            GameObject prefab = new GameObject("siren", typeof(Rigidbody), typeof(ZedScript), typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+            prefab.SetActive(false);
+            prefab.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+            prefab.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            var manifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+            manifest.zombiePrefab = new[] { prefab };
+            manifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f = new[] { "Siren" };
+            string shared = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f();
+            string strike = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_675738b437c917ef1d1fe2a27a80d3c9724779a0f().Substring(shared.Length) + "siren" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e7b29d4d5ed70a908055a995ac6f6c4df78b734ff();
+            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155("claim", new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(
+                new System.Collections.Generic.List<string> { strike }, new System.Collections.Generic.List<string> { "10" }), null);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302(0, Vector3.one, Quaternion.identity, string.Empty, 0, false, 0, false, true, 0);
+            var siren = Driver.Objects.Single(o => o.name == "siren(Clone)").GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+            Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(siren.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67)); // the busy guard's strike
+            Assert.True(siren.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a); // up: may attack
+            Assert.Equal(0f, prefab.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67);
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace Tests
     //    dotnet run --project host -- Body:Rigidbody Rigidbody.position=12.5,1,40.25 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=Body
     //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@1 --call F.ALRANOR_f43f0a2dd7f0a65dec759c4a06c1b194b0bb0bca=0@2
     //      --call F.ALRANOR_4c652a77d818d19906ae31e260b49b080d6eaac9=0@2 --call F.ALRANOR_562ed441aa0507e5a7507ed03f13c8efde3cec42=0@3 --frames 3
-    //  enemy setup (S): its stats load (A_848781b7, two arguments, no caller) fades the body in (Body printed at alpha 0.53 at
+    //  enemy setup (S): its stats load (A_848781b7, two arguments; the roster's spawn calls it) fades the body in (Body printed at alpha 0.53 at
     //    frame 16, 1 once done); the light switch (A_99771e22) by day turns the enemy's light off and restarts the fade (alpha 0.03
     //    at frame 40):
     //    dotnet run --project host -- $SCENE $SHADERS Body:MeshRenderer Runner:Rigidbody+Light+ZedScript+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+S

@@ -18,7 +18,7 @@ namespace Tests
     // A = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 (siren), PD = ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 (parts directory),
     // S = ALRANOR_691fae3234a772cc84addbce07dc33943c804958 (set-up), SB = ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 (spray box),
     // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (world builder), R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (roster).
-    // $SIREN, an enemy as the spawner builds it, faded in by its stats load (A_848781b7, no caller) and made ready (ResetState):
+    // $SIREN, an enemy as the spawner builds it, faded in by its stats load (A_848781b7) and made ready (ResetState), as the roster's spawn does:
     //   Body:MeshRenderer Siren:Rigidbody+Animation+PD+ZedScript+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+S+A ZedScript.renderBody=Body
     //   PD.enemyAnimationMesh=Siren $SHADERS --call "S.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0=SIREN;@1" --call A.ResetState@2
     //  siren scream (frost): the snow start shows (Start active at frame 100), then the blast snow (Current active at 170), both

@@ -11,7 +11,7 @@ namespace Tests
     // HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it.
     // The enemy's movement component ALRANOR_010e1053 on the enemy prefab with its parts. $ENEMY is that prefab as a scene holds
     // it, with the attack part its stats load would link and the scene's shader slots (statics of the player manifest):
-    //   Enemy:AudioSource+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
+    //   Enemy:AudioSource+Rigidbody+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
     //   ALRANOR_691fae3234a772cc84addbce07dc33943c804958.attackComponent=Enemy Body:MeshRenderer ZedScript.renderBody=Body
     //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
     //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
@@ -21,12 +21,12 @@ namespace Tests
     //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
     //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
-    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher) around the player at (100, 0, 100) are
-    //    respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; each clone logs an error a frame
-    //    in ALRANOR_691fae32.UpdateFade, its attack part not linked):
-    //    dotnet run --project host -- $SCENE $ENEMY(named Rusher) AngleMover:Transform MainCamera.angleMover=AngleMover
-    //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
-    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, the manifest naming its type) around
+    //    the player at (100, 0, 100) are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the
+    //    store's saves log the guard's error and warning, as every save does):
+    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
+    //      Rigidbody.position=100,0,100 $ENEMY(named Rusher) ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Rusher State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
     public class Core3EnemyTests
     {
@@ -61,7 +61,10 @@ namespace Tests
             GameObject player = new GameObject("player");
             var hub = Hub(player);
             GameObject prefab = Enemy(Vector3.zero);
+            prefab.AddComponent<Rigidbody>(); // the parts the spawn's stats load fills
+            prefab.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
             hub.cached_globalEnemyManifest.zombiePrefab = new[] { prefab };
+            hub.cached_globalEnemyManifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f = new[] { "Rusher" };
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d = 1;
             GameObject enemy = Enemy(new Vector3(50, 0, 0));
             var movement = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();

@@ -66,12 +66,13 @@ namespace Tests
     //    --call ZedScript.ResetZed@3 --call ZedScript.headGone@4 --frames 4   (logs True, False; Head printed back at scale 1, 0 without the reset; Fx light off;
     //    Bolt detached at the origin, scale (1.5, 1.5, 1.6))
     //  weapon projectile (8469f832), H = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c, Z = BoxCollider+Rigidbody+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
-    //    +ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958, K = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2,
+    //    +ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 (the
+    //    attack part the spawn's stats load fills), K = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2,
     //    A = the attribute table "~0887~~31ce~~8000~~37ff~~171b~:1:0.5,~02c5~~02c7~:2,~0192~~0193~:20" (keys: the texts --call prints for
     //    Names' ALRANOR_90347856, ALRANOR_7a7d65f2, ALRANOR_4722de0a: damage split, hit cap, speed):
     //    camera:Camera hub:H H.cached_mainCamera=camera "ZedA#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:Z" "ZedB#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:Z"
     //    Rigidbody.isKinematic=true enemies:ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 "ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=ZedA;ZedB"
-    //    H.cached_globalEnemyManifest=enemies gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 proj:ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SphereCollider
+    //    "ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=ZedA;ZedB" H.cached_globalEnemyManifest=enemies gun:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 proj:ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SphereCollider
     //    SphereCollider.isTrigger=true, the spawner --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;2,1.5,5;0,0,0;;0;false;0;false;false;100@1"
     //    (again with 1;4,1.5,5 and 0;6,1.5,5), --call "ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540=1;1,0,0;20;0,0,0;0;0;20;0,0,5;A,~0309~~030a~:3;Default;gun;0;A;0.5;0;0@1"
     //    (~0309~~030a~ = ALRANOR_883aae78, start scale 3), --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=ZedA@1 (and ZedB: the
@@ -79,7 +80,7 @@ namespace Tests
     //    then --call ZedScript.damageTaken@20, the same leave of ZedA(Clone)@20, damageTaken@22, leave of ZedB(Clone)@22,
     //    damageTaken@24 --frames 24   (logs hit cap 2 and split 1,0.5; damage taken 31.279583, 15.6397915, 0, decoded by
     //    ALRANOR_5afe3d5d.ALRANOR_59ea6407 to 20, 10, 0; the shot is printed inactive after its 2nd hit; the entries' renderer and the
-    //    hub log NREs for missing parts). Clones of one prefab share a name, so the shot counts a second one as already hit.
+    //    hub log NREs for missing parts, the store's saves the guard's error). Clones of one prefab share a name, so the shot counts a second one as already hit.
     //  copies, left out (README list), whose jobs are their built class's: 52f21efc.cs and 69891152.cs (text helpers of 0e59399f: Hashed1Tests),
     //    52f21efc.2 (ALRANOR_e86b9d29's explosion), 5d489bed (the hit zone ALRANOR_5a361f0d), 69891152.2/.3 (ALRANOR_d7e1592b's death:
     //    Core2Tests; GameUtility), 9170ebab and SkullSpawner.cs (the world builder ALRANOR_f3196d23: Core2Tests).

@@ -7,7 +7,7 @@ namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
     // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up ALRANOR_4c7f03ea is called by the tables-loaded
-    // routine oa, which nothing creates; --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
+    // routine oa, which the weapon's Start runs; without the item tables (their catalog answer: README) --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
     // weapon's key prefix, empty here; the roster's loadout entry set) prints wMeleeWeapon 795564573 (= 1) and wShotTime
     // 35.44083 (= 54, 60 x (1 - 0.1)); both 0 without the set-up call ($SCENE as in Core1Tests' header, $G = this class):
     //  dotnet run --project host -- $SCENE Player:$G+AudioSource $G.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=
@@ -21,6 +21,42 @@ namespace Tests
     // entries as CameraCtrl does. Closest host command:
     //  dotnet run --project host -- $SCENE $PLAYER(+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource)
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
+    // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (oa). The fire
+    // key (N.ALRANOR_72f600dc…, held as a --key a frame: $HOLD = $(for f in $(seq 2 240); do echo --key
+    // ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@$f; done)) is pressed and released by CameraCtrl, NPCScript's
+    // SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f (Core4Tests' player),
+    // $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+    //  $WEAPON (the prefab's weapon parts): $P/Nozzle: "Nozzle/Zone:SphereCollider+$Z" SphereCollider.isTrigger=true $G.gNozz=Nozzle
+    //    $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=$P
+    //  $ENEMY: "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
+    //    ZedScript.health=640.9466552734375 (1000; the first Rigidbody, the player's, is put 0.8 behind it: Rigidbody.position=0,0,-0.8)
+    //  $STATE: the gates CameraCtrl's input waits for (controls on; the level-ready flag, issue 28's)
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1, and the loadout entry
+    //    and fire-speed stat of the set-up command above
+    //  $DATA: the catalog answer that fills the item tables (README): ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //    --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
+    //    --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //  melee: the player holds the key, the tables come, the weapon is set up (slot 0, built-in melee: 0.5 a swing, 54/60 s apart) and
+    //    swings its zone at the enemy in front: "call ZedScript.damageTaken: 1.7049739" (= 1) at 120, "3.9099479" (= 2.5) at 240; 0 and 0
+    //    without $HOLD:
+    //    WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER $WEAPON $ENEMY Rigidbody.position=0,0,-0.8 $STATE $DATA $HOLD
+    //      --call ZedScript.damageTaken@120 --call ZedScript.damageTaken@240 --frames 240
+    //  gun and reload: from the host the first shot of a gun stops at its reload (its magazine starts empty; the reload refuses the
+    //    game's password until issue 27; the catalog answer's row has no damage or magazine column): the tests give the magazine and
+    //    the reload's own password.
+    //  bandit: the bandit NPC's AI finds the enemy (put in the roster, as bandits look there), chases and from state 2 fires
+    //    (SetFireState(1): autoFire, the trigger): "banditState: 2", "autoFire: True" at 500, "damageTaken: 3.4099479" (= 2) at 900
+    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called as oa would):
+    //    dotnet run --project host -- $SCENE "Bandit:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+$M+$H+$MV+NPCScript+$G+AudioSource"
+    //      Bandit/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Bandit/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //      Bandit/Male: Bandit/Math: $M.mainMale=Male $M.animationMeshMale=Bandit $M.animationTorsoMale=Male $M.animationBody=Male
+    //      $MV.playerMathObject=Math $H.wDbg=true NPCScript.isBandit=true $H.isABandit=true $H.playerNum=30
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=Zed" "…[30]=Bandit" $WEAPON(on Bandit)
+    //      Rigidbody.position=0,0,-0.8 $ENEMY (loadout entry and fire-speed stat as above) --call "NPCScript.Setup=bandit;0@2"
+    //      --call "NPCScript.SetPlayerNumber=30;@2" --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@30"
+    //      --call NPCScript.banditState@500 --call $G.autoFire@500 --call ZedScript.damageTaken@900 --frames 900
+    //    ($M = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, $H = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163, $MV = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)
     public class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18Tests
     {
         const string Prefix = "p0_";

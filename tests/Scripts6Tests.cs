@@ -617,14 +617,14 @@ namespace Tests
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
-    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls Pump, Shotgun or
-    // UpdateFlameTimer, nor the weapon's fire dispatch A_71167a2f (the fire-mode choice and pooled projectiles of the copy Weapon.cs).
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). The weapon's main routine og calls
+    // UpdateFlameTimer each frame and, for a shot, Pump or Shotgun or the fire dispatch A_71167a2f (W's tests).
     // Their host commands are in the part header above (hits: enemies put on layer 17 with Name%17); the tests call them as that
-    // routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
-    // first scene (its player manifest) and a fire timer above 0:
+    // routine would, on a player's weapon before enemies. The flame timer, as the weapon's main routine
+    // ticks it each frame, with the first scene (its player manifest) and a fire timer above 0:
     //  dotnet run --project host -- FIRST Flame:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046=Flame
     //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozzAudioSource=Flame ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9=1
-    //    --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.UpdateFlameTimer@3 --frames 3   (the flame loop's source set up: Flame printed
+    //    --frames 3   (the flame loop's source set up: Flame printed
     //    vol=0.30, by the distance rule, instead of 1.00; it stays stopped, the manifest having no clips without the asset bundles)
     public partial class Scripts6Tests
     {

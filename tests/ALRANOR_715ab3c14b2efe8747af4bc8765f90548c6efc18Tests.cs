@@ -7,7 +7,7 @@ namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
     // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up ALRANOR_4c7f03ea is called by the tables-loaded
-    // routine oa, which nothing creates; --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
+    // routine oa, which the weapon's Start runs; without the item tables (their catalog answer: README) --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
     // weapon's key prefix, empty here; the roster's loadout entry set) prints wMeleeWeapon 795564573 (= 1) and wShotTime
     // 35.44083 (= 54, 60 x (1 - 0.1)); both 0 without the set-up call ($SCENE as in Core1Tests' header, $G = this class):
     //  dotnet run --project host -- $SCENE Player:$G+AudioSource $G.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=
@@ -26,6 +26,42 @@ namespace Tests
     // FIRST: Scripts2Tests' header):
     //  dotnet run --project host -- FIRST Player:$G+AudioSource $G.gNozzAudioSource=Player $G.wPierceCount=-1902866586 $G.wMagazineSize=795564573
     //    --call "$G.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2=ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf;0@2" --call $G.weaponIsReloading@3 --frames 3
+    // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (oa). The fire
+    // key (N.ALRANOR_72f600dc…, held as a --key a frame: $HOLD = $(for f in $(seq 2 240); do echo --key
+    // ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@$f; done)) is pressed and released by CameraCtrl, NPCScript's
+    // SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f (Core4Tests' player),
+    // $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+    //  $WEAPON (the prefab's weapon parts): $P/Nozzle: "Nozzle/Zone:SphereCollider+$Z" SphereCollider.isTrigger=true $G.gNozz=Nozzle
+    //    $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=$P
+    //  $ENEMY: "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
+    //    ZedScript.health=640.9466552734375 (1000; the first Rigidbody, the player's, is put 0.8 behind it: Rigidbody.position=0,0,-0.8)
+    //  $STATE: the gates CameraCtrl's input waits for (controls on; the level-ready flag, issue 28's)
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
+    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1, and the loadout entry
+    //    and fire-speed stat of the set-up command above
+    //  $DATA: the catalog answer that fills the item tables (README): ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //    --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
+    //    --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //  melee: the player holds the key, the tables come, the weapon is set up (slot 0, built-in melee: 0.5 a swing, 54/60 s apart) and
+    //    swings its zone at the enemy in front: "call ZedScript.damageTaken: 1.7049739" (= 1) at 120, "3.9099479" (= 2.5) at 240; 0 and 0
+    //    without $HOLD:
+    //    WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER $WEAPON $ENEMY Rigidbody.position=0,0,-0.8 $STATE $DATA $HOLD
+    //      --call ZedScript.damageTaken@120 --call ZedScript.damageTaken@240 --frames 240
+    //  gun and reload: from the host the first shot of a gun stops at its reload (its magazine starts empty; the reload refuses the
+    //    game's password until issue 27; the catalog answer's row has no damage or magazine column): the tests give the magazine and
+    //    the reload's own password.
+    //  bandit: the bandit NPC's AI finds the enemy (put in the roster, as bandits look there), chases and from state 2 fires
+    //    (SetFireState(1): autoFire, the trigger): "banditState: 2", "autoFire: True" at 500, "damageTaken: 3.4099479" (= 2) at 900
+    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called as oa would):
+    //    dotnet run --project host -- $SCENE "Bandit:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+$M+$H+$MV+NPCScript+$G+AudioSource"
+    //      Bandit/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Bandit/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //      Bandit/Male: Bandit/Math: $M.mainMale=Male $M.animationMeshMale=Bandit $M.animationTorsoMale=Male $M.animationBody=Male
+    //      $MV.playerMathObject=Math $H.wDbg=true NPCScript.isBandit=true $H.isABandit=true $H.playerNum=30
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=Zed" "…[30]=Bandit" $WEAPON(on Bandit)
+    //      Rigidbody.position=0,0,-0.8 $ENEMY (loadout entry and fire-speed stat as above) --call "NPCScript.Setup=bandit;0@2"
+    //      --call "NPCScript.SetPlayerNumber=30;@2" --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@30"
+    //      --call NPCScript.banditState@500 --call $G.autoFire@500 --call ZedScript.damageTaken@900 --frames 900
+    //    ($M = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, $H = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163, $MV = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)
     public class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18Tests
     {
         const string Prefix = "p0_";
@@ -33,6 +69,7 @@ namespace Tests
         static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon(int slot)
         {
             Driver.Reset();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
             GameObject hub = new GameObject("hub");
             hub.SetActive(false);
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -51,6 +88,59 @@ namespace Tests
         }
 
         static void Catalog(string key, string value) { SecureStore.Set(StringTable.WeaponPrefix() + "3" + key, value); }
+
+        // A weapon as the player's (or a bandit's) prefab holds it, before its start: its nozzle (also its fire point) a unit up,
+        // its owner's handler, the camera and effect pools of the scene, and the item tables loaded, so that its start sets it
+        // up. Slot 1 holds catalog row 3: shot time 30 (27 with the 0.1 fire speed), damage 0.5 (x1.5), magazine 4.
+        static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Armed(int slot, bool bandit = false)
+        {
+            var weapon = Weapon(slot);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance;
+            cache.cached_mainCamera = cache.gameObject.AddComponent<Camera>();
+            GameObject poolObject = new GameObject("pools");
+            poolObject.SetActive(false);
+            var pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = poolObject.AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.damageNumberPool = new System.Collections.Generic.List<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+            pools.tracerPool = new System.Collections.Generic.List<BulletTracer>();
+            pools.InitializePoolHolders();
+            weapon.gNozz = weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = new GameObject("nozzle");
+            weapon.gNozz.transform.parent = weapon.transform;
+            weapon.gNozz.transform.position = new Vector3(0, 1, 0);
+            GameObject owner = new GameObject("owner");
+            owner.SetActive(false);
+            weapon.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664 = owner.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            weapon.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit = bandit;
+            weapon.equippedWeapons[1] = 2;
+            SecureStore.Set(Prefix + StringTable.WeaponSlotKey() + "2" + StringTable.WeaponNameSuffix(), "41");
+            ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d["41"] = 3;
+            Catalog(StringTable.ShotTimeKey(), "30");
+            Catalog(StringTable.ShotsFiredKey(), "1");
+            Catalog(StringTable.DamageKey(), "0.5");
+            Catalog(StringTable.PierceKey(), "4");
+            Catalog(StringTable.DamageFalloffAmountKey(), "-1");
+            Catalog(StringTable.UniqueAttributesKey(), string.Empty);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 1;
+            return weapon;
+        }
+
+        static ZedScript Enemy(Vector3 at)
+        {
+            GameObject go = new GameObject("enemy", typeof(BoxCollider));
+            go.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf();
+            go.transform.position = at;
+            go.AddComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+            var zed = go.AddComponent<ZedScript>();
+            zed.health = SafeValue.Protect(100f);
+            return zed;
+        }
+
+        static float Taken(ZedScript zed) => (float)System.Math.Round(SafeValue.Reveal(zed.damageTaken), 3);
+
+        static void FireKey(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon, bool down)
+        {
+            string pass = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf();
+            if (down) weapon.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(pass, 0); else weapon.ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(pass, 0);
+        }
 
         [Fact]
         public void SetUpLoadsTheSlotsWeaponFromTheCatalogWithItsAttributesAndDisplayFigures()
@@ -118,6 +208,94 @@ namespace Tests
             Assert.Equal(1, WeaponHud.reloadState);
             Assert.Same(reload, weapon.gNozzAudioSource.clip);
             Assert.True(weapon.gNozzAudioSource.isPlaying);
+        }
+
+        [Fact]
+        public void HeldFireKeyShootsTheEnemyInFrontOnceAShotIntervalUntilTheMagazineIsEmpty()
+        {
+            var weapon = Armed(1);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(2f);
+            Driver.Run(1);
+            Assert.Equal(1.5f, SafeValue.Reveal(weapon.wDamageMultiplier)); // set up at the start, the tables being loaded
+            FireKey(weapon, true);
+            Driver.Run(1);
+            Assert.True(weapon.isFiring);
+            Assert.Equal(1.5f, Taken(enemy));
+            Driver.Run(26);
+            Assert.Equal(1.5f, Taken(enemy)); // 27/60 s between shots
+            Driver.Run(1);
+            Assert.Equal(3f, Taken(enemy));
+            Driver.Run(60);
+            Assert.Equal(3f, Taken(enemy)); // the magazine is empty
+            Assert.Equal(0f, SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1]));
+            FireKey(weapon, false);
+            Assert.False(weapon.isFiring);
+        }
+
+        [Fact]
+        public void AReloadEndsAfterItsTimeWithAFullMagazineAndTheHeldKeyShootsAtOnce()
+        {
+            var weapon = Armed(1);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            Driver.Run(1);
+            weapon.wCategory = SafeValue.Protect("8");
+            SecureStore.Set(TextTable.AmmoKeyPrefix() + "8", "60");
+            weapon.encodedReloadFrames = SafeValue.Protect(60);
+            // The reload of the empty magazine, as the use key and the loop start it (with the game's password, which the
+            // reload refuses until issue 27 joins the two; its own is given here).
+            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
+            Assert.True(weapon.weaponIsReloading);
+            FireKey(weapon, true);
+            Driver.Run(60);
+            Assert.True(weapon.weaponIsReloading); // 60 frames and a hundredth of a second
+            Assert.Equal(0f, Taken(enemy));
+            Driver.Run(1);
+            Assert.False(weapon.weaponIsReloading);
+            Assert.Equal(0, WeaponHud.reloadState);
+            Assert.Equal(1.5f, Taken(enemy));
+            Assert.Equal(3f, SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1])); // 4, less that shot
+        }
+
+        [Fact]
+        public void AMeleeWeaponSwingsItsHitZoneAtTheEnemyInFront()
+        {
+            var weapon = Armed(0);
+            GameObject zoneObject = new GameObject("zone", typeof(Rigidbody));
+            zoneObject.transform.parent = weapon.gNozz.transform;
+            zoneObject.transform.position = Vector3.zero;
+            zoneObject.GetComponent<Rigidbody>().isKinematic = true;
+            zoneObject.AddComponent<BoxCollider>().isTrigger = true;
+            zoneObject.AddComponent<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>();
+            ZedScript enemy = Enemy(new Vector3(0, 0, 0.5f));
+            Driver.Run(1);
+            Assert.Equal(1, SafeValue.Reveal(weapon.wMeleeWeapon));
+            FireKey(weapon, true);
+            Driver.Run(6);
+            Assert.Equal(0.5f, Taken(enemy)); // the built-in melee stats: half damage
+            Assert.False(zoneObject.activeSelf);
+            Driver.Run(54);
+            Assert.Equal(1f, Taken(enemy)); // 54/60 s later the next swing
+        }
+
+        [Fact]
+        public void ABanditsFireStateShootsItsGunAtTheEnemyInFront()
+        {
+            var weapon = Armed(1, bandit: true);
+            ZedScript enemy = Enemy(new Vector3(0, 1, 4));
+            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[1] = SafeValue.Protect(4f);
+            GameObject brain = new GameObject("bandit AI");
+            brain.SetActive(false);
+            var ai = brain.AddComponent<NPCScript>();
+            ai.gun = weapon;
+            Driver.Run(1);
+            typeof(NPCScript).GetMethod("SetFireState", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ai, new object[] { 2 });
+            Driver.Run(1);
+            Assert.Equal(1.5f, Taken(enemy));
+            Assert.False(weapon.autoFire);
+            typeof(NPCScript).GetMethod("SetFireState", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ai, new object[] { 0 });
+            Driver.Run(60);
+            Assert.Equal(1.5f, Taken(enemy));
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace Tests
     // HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it.
     // The enemy's movement component ALRANOR_010e1053 on the enemy prefab with its parts. $ENEMY is that prefab as a scene holds
     // it, with the attack part its stats load would link and the scene's shader slots (statics of the player manifest):
-    //   Enemy:AudioSource+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
+    //   Enemy:AudioSource+Rigidbody+ZedScript+ALRANOR_691fae3234a772cc84addbce07dc33943c804958+ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65+ALRANOR_4a1235a16583221940c010916be700a5bf17c281+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088
     //   ALRANOR_691fae3234a772cc84addbce07dc33943c804958.attackComponent=Enemy Body:MeshRenderer ZedScript.renderBody=Body
     //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
     //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
@@ -21,12 +21,12 @@ namespace Tests
     //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
     //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
-    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher) around the player at (100, 0, 100) are
-    //    respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; each clone logs an error a frame
-    //    in ALRANOR_691fae32.UpdateFade, its attack part not linked):
-    //    dotnet run --project host -- $SCENE $ENEMY(named Rusher) AngleMover:Transform MainCamera.angleMover=AngleMover
-    //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
-    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
+    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, the manifest naming its type) around
+    //    the player at (100, 0, 100) are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the
+    //    store's saves log the guard's error and warning, as every save does):
+    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
+    //      Rigidbody.position=100,0,100 $ENEMY(named Rusher) ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Rusher State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
     public class Core3EnemyTests
     {
@@ -61,7 +61,10 @@ namespace Tests
             GameObject player = new GameObject("player");
             var hub = Hub(player);
             GameObject prefab = Enemy(Vector3.zero);
+            prefab.AddComponent<Rigidbody>(); // the parts the spawn's stats load fills
+            prefab.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
             hub.cached_globalEnemyManifest.zombiePrefab = new[] { prefab };
+            hub.cached_globalEnemyManifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f = new[] { "Rusher" };
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d = 1;
             GameObject enemy = Enemy(new Vector3(50, 0, 0));
             var movement = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
@@ -241,7 +244,7 @@ namespace Tests
 
     // The weapon's short-range hit zone ALRANOR_5a361f0d, two levels under the player (player > nozzle > zone, with a trigger
     // collider and a body). Its Awake hides it; the weapon's firing routine switches it on with the activation A_1b13d04a
-    // (16 boxed values); that routine (og/oh) has no body, so the host calls it as it would: the zone collects the enemy in front
+    // (16 boxed values), as its firing routine og/oh does in play (W's tests); here the host calls it as that routine would: the zone collects the enemy in front
     // for its ticks, then hits it for 100 (damage taken 0 at frame 3, 73.11833 = 100 at frame 8, the weapon's "slotHits: 1,0,0,0")
     // and hides again (Zone printed inactive):
     //  dotnet run --project host -- $SCENE Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource Player/Nozzle:
@@ -342,10 +345,23 @@ namespace Tests
     //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/answer?q=@1"
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
     //      --call ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7@200 --call $W.ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966@200 --frames 200
+    //  item tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 filled by the batch save (A_2fa8c3b7): the same claim answered by the
+    //    catalog tests/www/api/catalog (signed as api/answer; keys are the accessors' tokens: row i's id under a catalog's prefix, i and
+    //    N.A_f5b66b35, the weapon rows under StringTable.WeaponPrefix) fills the five tables, and the weapon's set-up, called as its
+    //    tables-loaded routine would, finds its debug weapon (wDbg, named StringTable.DebugObjectNameA) in row 1 and reads that row's alt-fire
+    //    flag: log "call $T.ALRANOR_610e182e…: [40_1, 0],[~8f73~~8f74~, 1]", "…51d61950…: [7_1, 0]", "…3071aaed…: [12, 0]",
+    //    "…9e3a440a…: [13, 0]", "…03462418…: [14, 0]", "call $G.wHasAltFire: 795564573" (= 1; 0 with api/answer, whose tables stay empty):
+    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //      "StringTable.DebugObjectNameA:$G+AudioSource" $G.wDbg=true $G.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;"
+    //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
+    //      --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@200" --call $G.wHasAltFire@200
+    //      --call $T.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d@200 (and the other four tables) --frames 200   ($G = ALRANOR_715ab3c1…)
     //  stats fingerprint (no caller): with the stats' names given, an MD5 ("call …: 2c7a3ea4…"):
     //    dotnet run --project host -- $SCENE "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce=a;b;c;d"
     //      --call $W.ALRANOR_b2b3ac72e11cb876ab9a6e5a3aa5b58a9b74056d@2 --frames 2
-    //  item/stat tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 and value protection's position check (no callers): "5_2_3_9" normalises to "5_2_3",
+    //  the tables' lookups and value protection's position check (no callers): "5_2_3_9" normalises to "5_2_3",
     //    a missing key answers -1, a key's display text; a gap over 5 logs "Error: … (0.0, 0.0, 5.1) … (0.0, 0.0, 0.0)" twice:
     //    dotnet run --project host -- GameController --call "$T.ALRANOR_cdc1b205df3b6ce56ed54dc95a056b0e8a1c8efa=5_2_3_9@1" --call "$T.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1=5_2_0@1"
     //      --call "$T.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3=ALRANOR_6101d3f5570112308ff00380d2d70b7097ba8a01f@1"
@@ -430,6 +446,24 @@ namespace Tests
         }
 
         [Fact]
+        public void AnAnswersCatalogRowsFillTheItemTablesUpToTheFirstRowWithNoId()
+        {
+            Driver.Reset();
+            string shared = Names.ALRANOR_8d2d796c277fce670d2d6d4c98fb8c34640f7fd5f();
+            string weapons = StringTable.WeaponPrefix().Substring(shared.Length), options = Names.ALRANOR_de282dd036bf339ca8771278931e81bb8f8f886df();
+            string id = Names.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af();
+            var answer = new System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>>(
+                new System.Collections.Generic.List<string> { weapons + "0" + id, weapons + "1" + id, weapons + "3" + id, options + "0" + id },
+                new System.Collections.Generic.List<string> { "60_1", "61", "63", "67_1" });
+            ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155("claim", answer, null);
+            Assert.Equal(1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("61"));
+            Assert.Equal(0, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("60_1_0"));
+            Assert.Equal(-1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_a65d247e799295f21f81741a829f5ef973285ba1("63")); // after the gap at row 2
+            Assert.Equal(0, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646("67_1"));
+            Assert.Equal(-1, ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_31abc885d6efb8d7bbbe03f1bc91c09e71d02646("61")); // each table its own catalog
+        }
+
+        [Fact]
         public void TableLookupsNormaliseTheKeyAndAnswerMinusOneForAMissingOne()
         {
             ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d["5_2"] = 31;
@@ -444,7 +478,7 @@ namespace Tests
     }
 
     // The weapon $G = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18: shot resolution and special fire. Its firing routine og/oh
-    // (the only caller of the entries below) has no body, so they are called from the host as it would. $GUN is a player's weapon
+    // reaches the shots in play (W's tests); here they are called from the host as it would. $GUN is a player's weapon
     // with its muzzle, owner, slot 2 and the effect pools, and an enemy 4 ahead with 1000 health (protected 640.9466…); the
     // enemy's damage taken prints in protected form (73.11833 = 100, 10.6397915 = 15, 31.279583 = 20, 21.279583 = 30); Owner's
     // Awake (no Rigidbody) and the pools' set-up log errors, then the pools one a frame (their loot markers want the HUD's circle prefab):

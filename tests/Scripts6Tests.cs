@@ -48,15 +48,15 @@ namespace Tests
     //                        comes on, end alpha 0.700; inactive without the call; the same with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.Shotgun). A hit: a target on an enemy layer
     //                        (Name%17:…), as Scripts5Tests' ray-shot command.
     //  weapon set-up and stat check (weaponSpawner = A_4c7f03ea, WeaponStatReporter = VerifyWeaponStats; neither has a caller): the store's
-    //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~908f~~9090~ WeaponPrefix, ~9091~~9092~
+    //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~0333~~0334~~908f~~9090~ WeaponPrefix, ~9091~~9092~
     //                        WeaponSlotKey, ~908d~~908e~ WeaponNameSuffix, ~9029~~902a~ ShotTimeKey, ~9085~~9086~ UniqueAttributesKey, ~8fef~~8ff0~
     //                        PierceAttribute, ~039a~~039b~ the fire-speed stat, ~047f~~0480~ TextTable.ReloadPassword):
     //                        dotnet run --project host -- FIRST "player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18" mover:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.movementComponent=mover
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=p0_ ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1 "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.equippedWeapons=0;2"
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1=true ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d=41:3
     //                        "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;" --call "SecureStore.Set=p0_~039a~~039b~;0.1@1"
-    //                        --call "SecureStore.Set=p0_~9091~~9092~2~908d~~908e~;41@1" --call "SecureStore.Set=~908f~~9090~3~9029~~902a~;30@1"
-    //                        --call "SecureStore.Set=~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~047f~~0480~;0@2"
+    //                        --call "SecureStore.Set=p0_~9091~~9092~2~908d~~908e~;41@1" --call "SecureStore.Set=~0333~~0334~~908f~~9090~3~9029~~902a~;30@1"
+    //                        --call "SecureStore.Set=~0333~~0334~~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~047f~~0480~;0@2"
     //                        --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wShotTime@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.VerifyWeaponStats@2 --frames 640
     //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 16.279583, the protected 27 = 30 x 0.9; every 5 s the check
     //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests)
@@ -617,14 +617,14 @@ namespace Tests
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
-    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). Nothing in the game calls Pump, Shotgun or
-    // UpdateFlameTimer, nor the weapon's fire dispatch A_71167a2f (the fire-mode choice and pooled projectiles of the copy Weapon.cs).
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). The weapon's main routine og calls
+    // UpdateFlameTimer each frame and, for a shot, Pump or Shotgun or the fire dispatch A_71167a2f (W's tests).
     // Their host commands are in the part header above (hits: enemies put on layer 17 with Name%17); the tests call them as that
-    // routine would, on a player's weapon before enemies. The flame timer, as the frame calls it, with the
-    // first scene (its player manifest) and a fire timer above 0:
+    // routine would, on a player's weapon before enemies. The flame timer, as the weapon's main routine
+    // ticks it each frame, with the first scene (its player manifest) and a fire timer above 0:
     //  dotnet run --project host -- FIRST Flame:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046=Flame
     //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.gNozzAudioSource=Flame ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9=1
-    //    --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.UpdateFlameTimer@3 --frames 3   (the flame loop's source set up: Flame printed
+    //    --frames 3   (the flame loop's source set up: Flame printed
     //    vol=0.30, by the distance rule, instead of 1.00; it stays stopped, the manifest having no clips without the asset bundles)
     public partial class Scripts6Tests
     {
@@ -633,6 +633,7 @@ namespace Tests
             static ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 Weapon()
             {
                 Driver.Reset();
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
                 GameObject hub = new GameObject("hub", typeof(Camera));
                 hub.SetActive(false);
                 var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -703,11 +704,12 @@ namespace Tests
                 weapon.isFiring = true;
                 weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
                 weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
-                Driver.Run(1);
-                Call(weapon, "UpdateFlameTimer");
+                Driver.Run(1); // the weapon's start: its main routine (og) ticks the timer each frame
                 Assert.Same(firing, weapon.gNozzAudioSource.clip);
                 Assert.True(flameSource.isPlaying && flameSource.clip == flame && flameSource.loop);
-                for (int frame = 0; frame < 10; frame++) { Driver.Run(1); Call(weapon, "UpdateFlameTimer"); }
+                Driver.Run(4);
+                Assert.True(flameSource.isPlaying); // 0.1 s is six frames
+                Driver.Run(2);
                 Assert.Same(end, weapon.gNozzAudioSource.clip);
                 Assert.False(flameSource.isPlaying);
                 Assert.Equal(0f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9));

@@ -2,9 +2,18 @@ using System;
 using UnityEngine;
 
 // The slot upkeep and shadow check that Default's refresh loop calls on the global state, as it calls
-// their twins on the roster ALRANOR_6fdf1066 (dead slots cleared; each stamped shadow must still match).
+// their twins on the roster ALRANOR_6fdf1066 (dead slots cleared; each stamped shadow must still match), and the
+// enemies' integrity gate.
 public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
+    // The integrity gate the enemies' hearing and sight test (ALRANOR_010e1053's detection: only while it reveals to 919):
+    // no piece of the game or of its copies writes it, so it holds its protected 919 from the start; a changed value
+    // shuts the detection.
+    static ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e()
+    {
+        ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(919);
+    }
+
     /// <summary>Frees the exit slots whose object is gone.</summary>
     public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
     {

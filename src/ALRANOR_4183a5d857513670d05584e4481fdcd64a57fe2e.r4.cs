@@ -12,7 +12,13 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
 {
     [NonSerialized] public static int pauseState;
     [NonSerialized] public static bool hiddenPaused = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(false);
-    [NonSerialized] public static int spawnState;
+    // The sync's spawn state is the player freed by the world builder's release after its placement; syncEnabled and the
+    // ready flag ALRANOR_585606a4 rise when the instance is joined (SFSMultiplayer.SetInstanceId).
+    public static int spawnState
+    {
+        get { return ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; }
+        set { ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; }
+    }
     [NonSerialized] public static int syncEnabled;
     [NonSerialized] public static int trackSources;
     [NonSerialized] public static string hiddenLoadout = string.Empty;

@@ -127,7 +127,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     internal sealed partial class ah
     {
         // The level setup's last step (A_4b8c3381, FinishLevelSetup in the readable twin): loading is
-        // complete from here.
+        // complete from here, so the level-ready flag the camera, the release and the timers wait for rises.
         internal sealed class ai : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
@@ -141,6 +141,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             {
                 if (_state == 1) return false;
                 owner.loadCompleteTime = Time.realtimeSinceStartup;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
                 YieldDefault(1);
                 return false;
             }

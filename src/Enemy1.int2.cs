@@ -2,15 +2,24 @@ using System;
 using UnityEngine;
 
 // The state the map warp (Warp, the area-change worker the global state's ALRANOR_0f02f527 overloads call) keeps:
-// whether a warp or a load is under way, the pending move request and the scene-ready flag it waits for, the
-// encounter and event state a warp resets, whether the last move crossed the area boundary, and whether the player
-// was moved; with the area test and the player placement it uses.
+// whether a warp or a load is under way, the encounter and event state a warp resets, whether the last move crossed
+// the area boundary, and whether the player was moved; with the area test and the player placement it uses. The move
+// request and the scene-ready flag it waits for are the global state's: the player freed to move (raised by the world
+// builder's release after a placement, lowered by the warp until the next release) and the level-ready flag.
 public partial class Enemy1 : MonoBehaviour
 {
     [NonSerialized] public static bool isWarping;
     [NonSerialized] public static bool isLoading;
-    [NonSerialized] public static int moveRequest;
-    [NonSerialized] public static int sceneReady;
+    public static int moveRequest
+    {
+        get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; }
+        set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; }
+    }
+    public static int sceneReady
+    {
+        get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; }
+        set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = value; }
+    }
     [NonSerialized] public static int encounterCount;
     [NonSerialized] public static string message = string.Empty;
     [NonSerialized] public static int eventId;

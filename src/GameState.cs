@@ -16,9 +16,6 @@ public partial class GameState : MonoBehaviour
 	public static ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 controller;
 
 	[NonSerialized]
-	public static GameObject mainPlayer;
-
-	[NonSerialized]
 	public static int intValue1;
 
 	[NonSerialized]

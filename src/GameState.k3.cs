@@ -36,6 +36,13 @@ public partial class GameState
 		set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = value; }
 	}
 
+	// The local player the distance rule measures from: the global state's, which the player's frame fills from the scene cache.
+	public static UnityEngine.GameObject mainPlayer
+	{
+		get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer; }
+		set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.mainPlayer = value; }
+	}
+
 	// The base of the ghost copies of protected values: (value - base + 1) * 66.
 	public static int BaseLevel
 	{

@@ -76,11 +76,13 @@ public partial class SFSMultiplayer : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Opens a connection to ip on the port listed for server serverIndex. The outcome comes back as a
-	/// Connection callback.
+	/// Opens a connection to ip on the port listed for server serverIndex, as the account the store holds (the key the
+	/// main loop's session check compares with accountName): the login that follows carries it. The outcome comes back
+	/// as a Connection callback.
 	/// </summary>
 	public virtual void Connect(string ip, int serverIndex)
 	{
+		accountName = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df());
 		if (smartFox == null)
 		{
 			smartFox = new SmartFoxClient();
@@ -155,7 +157,7 @@ public partial class SFSMultiplayer : MonoBehaviour
 
 	/// <summary>
 	/// Joins the instance room; once in it, the room becomes this user's instance, published as the
-	/// user's instance-id variable.
+	/// user's instance-id variable, and the player-state sync is on.
 	/// </summary>
 	public virtual void JoinInstance(string roomName, string group)
 	{
@@ -177,6 +179,12 @@ public partial class SFSMultiplayer : MonoBehaviour
 	public virtual void SetInstanceId(int id)
 	{
 		instanceID = id;
+		// An instance joined: the player-state sync of the global state is on from here.
+		if (id > 0)
+		{
+			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = 1;
+			ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
+		}
 		Hashtable vars = new Hashtable();
 		vars[Lang.INSTA_ID] = id.ToString();
 		smartFox.SetUserVariables(vars);

@@ -7,15 +7,16 @@ namespace Tests
 {
     // The global session state $S = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e: statics the game's scripts call (no scene
     // object of its own), started here as their callers would. $SCENE is the first scene as Core1Tests' header defines it.
-    //  world-edge travel A_999bd34b (CameraCtrl calls it with the player's x, z): from the home map (1000, 1000), with the east
-    //    neighbour marked in the map table the world builder's loads fill, x 195 crosses east: the saved map x becomes 1001
-    //    ("call SecureStore.Get: 1001") and the player (named by its accessor) enters at (20, 0, 173.5) turned 90; x 5 instead
-    //    leaves the home map west, back to the start ("… 0"):
-    //    dotnet run --project host -- $SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: AngleMover:Transform MainCamera.angleMover=AngleMover
-    //      Enemy1.moveRequest=1 Enemy1.sceneReady=1 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10
+    //  world-edge travel A_999bd34b (CameraCtrl calls it with the player's x, z): the warp waits for the level-ready flag and the
+    //    player freed by the world builder's release (its scene-ready flag and move request), which a level load and the stair's
+    //    hold give (README's $PLAYER, $SLOT0, $LEVEL, $LOAD); from the home map (1000, 1000), with the east neighbour walkable in
+    //    the map table (a grid cell the host gives), the player at x 190 crosses east: the saved map x becomes 1001 ("call
+    //    SecureStore.Get: 1001") and the player enters at (20.0, 0.2, 28.1) turned 90, held until the next release (x 5 instead
+    //    leaves the home map west, back to the start, "… 0"):
+    //    dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=190,0,50 $SLOT0 $LEVEL $LOAD
     //      "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
-    //      --call "SecureStore.Set=SaveKeys.MapX;1000@2" --call "SecureStore.Set=SaveKeys.MapY;1000@2"
-    //      --call "$S.ALRANOR_999bd34b0246dc9c81e66f6a3eb6d63cd6defabd=195;150@3" --call SecureStore.Get=SaveKeys.MapX@4 --frames 4
+    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1"
+    //      --call CameraCtrl.transform.position@299 --call SecureStore.Get=SaveKeys.MapX@400 --call CameraCtrl.transform.position@400 --frames 400
     //  sound volume (A_34903b4c): a blood effect's Emit (one bool, sent as a scene event would) sets its sound's volume by it; 15
     //    from $PLAYER the volume is 0.175 (printed vol=0.18; with no player 0.30): dotnet run --project host -- $SCENE
     //    Blood:BloodEffectEmitter+AudioSource+ParticleEmitter+MeshRenderer+Rigidbody Rigidbody.position=15,0,0 $PLAYER --send Blood.Emit=true@3 --frames 6
@@ -80,8 +81,9 @@ namespace Tests
             ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b = false;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5 = -10f;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.messageText = string.Empty;
-            Enemy1.moveRequest = 1;
-            Enemy1.sceneReady = 1;
+            // The level loaded and the player freed, as the set-up's last step and the world builder's release leave them.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
             PlayerStatus.isBusy = false;
             SecureStore.Set(SaveKeys.MapX(), 1000);
             SecureStore.Set(SaveKeys.MapY(), 1000);
@@ -98,6 +100,7 @@ namespace Tests
             Assert.Equal(20f, player.transform.position.x);
             Assert.InRange(player.transform.position.z, 169f, 175f);
             Assert.Equal(90f, player.transform.eulerAngles.y, 3);
+            Assert.Equal(0, ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);  // held until the next release
         }
 
         [Fact]

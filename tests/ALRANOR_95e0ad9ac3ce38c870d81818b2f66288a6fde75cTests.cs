@@ -29,9 +29,9 @@ namespace Tests
     //      --call H.ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9@2 --call H.ALRANOR_114bb4ffa644b4265eb83240c914c30decc65d4f@2
     //      --call H.ALRANOR_b028e6fe639e577a657ac450b3015653e802df41@2 --call H.ALRANOR_911aed442568982218773dca1ad2b6e1c9f3b6e8@2 --frames 2
     //  chat and status lines: the chat line (its flag set as OpenChat, static and with no caller, would) sends its text on Return through
-    //    the stand-in server back to the chat window (log and screen "tester: hithere"); the status line shows the exit prompt
-    //    (Core1Tests' exit trigger):
-    //    dotnet run --project host -- $SCENE SFSMultiplayer.accountName=tester Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
+    //    the stand-in server back to the chat window (log and screen "tester: hithere", the account the store holds, which the
+    //    login takes); the status line shows the exit prompt (Core1Tests' exit trigger):
+    //    dotnet run --project host -- $SCENE --call "SecureStore.Set=ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df;tester@1" Menus:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0=1 "ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.chatText=hi|there" --key Return@40 --frames 45
     //    A speech caption (A_344422a3, static, no caller) over a player the roster's spawn puts in slot 2 (screen "come here",
     //    no error in the log: the spawn empties the slot's caption; name tags hidden, as the bare speaker has no status):

@@ -94,7 +94,9 @@ namespace Tests
     //      $SCENE $PLAYER $SLOT0 --call W.ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f=true@3 --frames 60
     //    level load (ad, from WorldStreamer.StreamInterior): the same line with ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: and
     //      --call "W.StreamInteriorRoutine=1;2;interior;0@2" instead: the interior's root is renamed (~052f~~0531~), the
-    //      player placed at the exit, then the tile fill stops in GameUtility.SeededRange (GameUtility.cs:42, a zero span).
+    //      player placed at the exit, then the tile fill stops in GameUtility.SeededRange (GameUtility.cs:42, a zero span); with the
+    //      lists it draws from given (README's $LEVEL) the load ends in its last set-up step, which raises the level-ready flag
+    //      (LoadLevelButtonTests' header).
     //    transition (A_ae25152d, five arguments, no caller): the player is faded and placed at (30, 0.1, 40):
     //    dotnet run --project host -- $SCENE $PLAYER $SLOT0 --call "W.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=0;30;40;0;0@2" --frames 120
     //    event boxes (A_f88779b7): 44 EventBox(Clone), 3 placed and active, 41 kept inactive; the season's box, its settings key

@@ -15,12 +15,15 @@ namespace Tests
     //   ALRANOR_691fae3234a772cc84addbce07dc33943c804958.attackComponent=Enemy Body:MeshRenderer ZedScript.renderBody=Body
     //   GlobalPlayerManifest.ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963=s1 GlobalPlayerManifest.ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64=s2
     //   GlobalPlayerManifest.ALRANOR_b5261c9ef027d48d787d705511c384e93462e870=s3 GlobalPlayerManifest.ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a=s4
-    //  detection: player 0 spawned by the roster's spawn 1.4 away (prefab Hero), the integrity gate A_18c5ce93 given its protected
-    //    919 (979402267); the hearing test takes the player as target (printed "HasReachedTarget: True"; False without the gate;
+    //  detection: player 0 spawned by the roster's spawn 1.4 away (prefab Hero); with the integrity gate A_18c5ce93 holding the
+    //    protected 919 the global state starts with, the hearing test takes the player as target and chases it (printed "state:
+    //    ~0000~~0001~", the chase state, "target: Hero(Clone)", "HasReachedTarget: True"; the idle state, no target and False with
+    //    the gate changed, e.g. ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=1;
     //    the Hero prefab's own physics step logs one NullReferenceException in ALRANOR_d7e1592b.UpdateMovement):
     //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
-    //      GlobalPlayerManifest.mainPlayerPrefab=Hero ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267
-    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
+    //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2"
+    //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.state@60 --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.target@60
+    //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
     //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher) around the player at (100, 0, 100) are
     //    respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; each clone logs an error a frame
     //    in ALRANOR_691fae32.UpdateFade, its attack part not linked):
@@ -79,10 +82,11 @@ namespace Tests
         }
 
         [Fact]
-        public void DetectionHearsAPlayerInRangeButStartsNoChaseWhileTheIntegrityGateIsClosed()
+        public void DetectionHearsAPlayerInRangeAndChasesItOnlyWhileTheIntegrityGateHoldsItsValue()
         {
-            // The hearing test passes only while ALRANOR_4183a5d8.A_18c5ce93 reveals to 919, which nothing in the game
-            // sets: an idle enemy keeps its state and takes no target.
+            // The hearing test passes only while ALRANOR_4183a5d8.A_18c5ce93 reveals to 919, the value the global state
+            // starts with: an idle enemy 3 from the player hears it, takes it as target and chases; with the gate changed
+            // (a tampered value) another one keeps its state and takes no target.
             Driver.Reset();
             GameObject player = new GameObject("player");
             player.SetActive(false);
@@ -91,15 +95,33 @@ namespace Tests
             Hub(player);
             System.Array.Clear(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145);
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = handler;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;  // alive
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0] = false;
             player.SetActive(true);
-            GameObject enemy = Enemy(Vector3.zero);
-            var movement = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-            movement.ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
-            enemy.SetActive(true);
-            Driver.Run(60);
-            Assert.Equal(Names.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), movement.state);
-            Assert.Null(movement.target);
-            Assert.Equal(-1, movement.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f Listener()
+            {
+                GameObject enemy = Enemy(Vector3.zero);
+                // its attack part, which a detection tells to drop its hold (the set-up links it, as $ENEMY's does)
+                enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().attackComponent = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+                var movement = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+                movement.ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+                enemy.SetActive(true);
+                Driver.Run(60);
+                return movement;
+            }
+            var hearing = Listener();
+            Assert.Equal(Names.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f(), hearing.state);
+            Assert.Same(player, hearing.target);
+            Assert.Equal(0, hearing.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            int gate = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896 = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(918);
+            try
+            {
+                var deaf = Listener();
+                Assert.Equal(Names.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), deaf.state);
+                Assert.Null(deaf.target);
+            }
+            finally { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896 = gate; }
         }
 
         [Fact]

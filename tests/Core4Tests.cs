@@ -35,8 +35,8 @@ namespace Tests
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
     //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
     //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
-    //    object; from then on the 5 s session check drops the connection (no account stored) and the handler logs in again
-    //    (the log's "Logged in." 8 times in 40 s, once without the message); the other timers wait for the level-ready flags:
+    //    object; from then on the 5 s session check keeps the session, whose login took the stored account (the log's "Logged in."
+    //    once in 40 s); the other timers wait for the level-ready flags (a level load raises the first, LoadLevelButtonTests):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
     //  roster $R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (static, started by --call): its player spawn A_5749797e puts the
     //    player manifest's prefab into slot 0 (Hero(Clone) printed at (1, 0, 1); the roster's table prints it), and its PvP rule

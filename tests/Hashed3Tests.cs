@@ -24,8 +24,9 @@ namespace Tests
     //    edge travel, refusal: FIRST MAP MinimapController $PLAYER READY S.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 Rigidbody.position=190,0,50
     //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0=true --frames 4
     //      (CameraCtrl passes x 190; the screen shows ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text).
-    //    edge crossing: the same without the event flag (ALRANOR_eaa86e2e....ALRANOR_2e210d5a), plus the warp's request and scene-ready flags and one walkable
-    //      cell (which no file sets): Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
+    //    edge crossing: the same without the event flag (ALRANOR_eaa86e2e....ALRANOR_2e210d5a), plus the warp's request and scene-ready flags (the global
+    //      state's player-free and level-ready flags, which a level load and the world builder's release raise: ALRANOR_4183a5d8…Tests' header runs them)
+    //      and one walkable cell (a grid cell the host gives): Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
     //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1" --call SecureStore.Get=SaveKeys.MapX@4 --call Enemy1.moved@4
     //      (1001, True; the player printed at 20, 0, 29.5 turned 90; without the cell: 1000, False, the player stays at 190).
     //    named travel: FIRST Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[1,20]=1" and the two SETs above, then

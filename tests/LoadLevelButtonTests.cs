@@ -13,7 +13,13 @@ namespace Tests
     //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMesh=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f (animationBody the same)
     //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.enabled=false Mover: MainCamera.angleMover=Mover --call LoadLevelButton.LoadStair=2@2 --frames 5
     //    (FIRST: Scripts2Tests.cs; the player ends at (50.0, 4.1, 60.0), the camera over it; the movement part logs NullReferenceExceptions,
-    //    it has no sound children). The save lines and the count go to the store and the searched list, which aren't printed: the tests read them.
+    //    it has no sound children). The stair's hold ends when a level is loaded: the interior load's last set-up step raises the
+    //    level-ready flag, the player is freed and walks with the forward key (README's $SCENE, $PLAYER, $SLOT0, $LEVEL, $LOAD):
+    //  dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 300…360)
+    //    --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba@299 --call MainCamera.transform.position@299
+    //    --call MainCamera.transform.position@360 --frames 360
+    //    (call …ALRANOR_81e84bf1…: 1; the camera (100.0, 11.2, 96.0), then (100.0, 11.2, 98.6); flag 0 and the camera still before the step raised it).
+    //  The save lines and the count go to the store and the searched list, which aren't printed: the tests read them.
     public class LoadLevelButtonTests
     {
         [Fact]
@@ -45,6 +51,7 @@ namespace Tests
             stair.GetComponent<Stair>().stairNum = 2;
             stair.transform.position = new Vector3(50, 4, 60);
             State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+            State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
 
             LoadLevelButton.LoadStair(2);
             Driver.Run(5);
@@ -54,9 +61,17 @@ namespace Tests
             Assert.False(cam.GetComponent<Camera>().enabled);
             Driver.Run(100);
             Assert.False(cam.GetComponent<Camera>().enabled);
-            State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
-            Driver.Run(2);
+            // The interior's load (its root as the level brings it, the props its fill draws from): its last set-up step
+            // raises the level-ready flag, the view comes back and the stair's hold lets the player go.
+            new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f());
+            GameObject prop = new GameObject("prop");
+            cache.cached_globalExteriorManifest = Driver.Create("manifest", typeof(GlobalExteriorManifest)).GetComponent<GlobalExteriorManifest>();
+            cache.cached_globalExteriorManifest.randomMiscInterior = cache.cached_globalExteriorManifest.randomBodies = new[] { prop };
+            cache.cached_loadingObject.StreamInterior(1, 2, "interior", 0);
+            Driver.Run(30);
+            Assert.Equal(1, State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba);
             Assert.True(cam.GetComponent<Camera>().enabled);
+            Assert.Equal(1, State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         }
 
         [Fact]

@@ -9,7 +9,8 @@ namespace Tests
     //          HUD.mapMarkerPrefab=Marker HUD.mapMarkerCirclePrefab=Circle
     //  PLAYER  the scene's player, named by its accessor, and the camera's angle mover:
     //          ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover
-    //  READY   the level-ready flag, which no built code raises: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
+    //  READY   the level-ready flag, which a level load's last set-up step raises (LoadLevelButtonTests' level load), set here
+    //          without the load: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
     //          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
     // The host prints a source's volume and play state, lights and renderers' colours; --call Class.member@N logs a field or property
     // (a private one too) of the first active object holding the class, or a static one. Material values and render textures stay unprinted.
@@ -308,7 +309,10 @@ namespace Tests
     //    --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e=0,0,1;30;0,0,0;1;0;20;;;false@2"
     //    --call DragonBreathFire.aliveTime@9 --frames 9   (Flash active, call …: 0.058333337; at --frames 12 it has hidden itself again)
     //  dotnet run --project host -- Boom:AudioSource+Detonator+ExplosionAudio --send Boom.Explode@1 --frames 1   (ExplosionAudio: vol 1.00 -> 0.30,
-    //    the volume at its place; no clip, so it stays stopped)
+    //    the volume at its place; no clip, so it stays stopped); with the player, whose frame step gives the global state its
+    //    main player, 15 and 6 away: dotnet run --project host -- $SCENE Boom:AudioSource+Detonator+ExplosionAudio+Rigidbody
+    //    Rigidbody.position=15,0,0 AudioSource.clip=bang $PLAYER --send Boom.Explode@3 --frames 4   (vol=0.18; 0.28 at 6,0,0; $SCENE,
+    //    $PLAYER: Core4Tests' header)
     //  dotnet run --project host -- Far:MeshRenderer+Rigidbody Rigidbody.position=40,0,0 Near:MeshRenderer FIRST PLAYER --call DistanceCuller.Register=Far@2
     //    --call DistanceCuller.Register=Near@2 --call DistanceCuller.UpdateCulling@3 --frames 3   (DistanceCuller: Far, 40 from the player, inactive; Near stays)
     //  dotnet run --project host -- G: --call 'GlobalScript8.ToOffsetPosition=3;4@1' --call GlobalScript8.CheckFlagPair@1 --frames 1
@@ -497,8 +501,7 @@ namespace Tests
         [Fact]
         public void ExplosionAudioExplodesAndPlaysAtThePositionsVolumeWithAPitchInTenths()
         {
-            Driver.Reset();
-            GameState.mainPlayer = null;
+            Hub(new Vector3(15f, 0f, 0f));  // no player known to the global state yet
             GameObject bomb = Driver.Create("bomb", typeof(AudioSource), typeof(Detonator), typeof(ExplosionAudio));
             bomb.GetComponent<AudioSource>().clip = new AudioClip();
             bomb.GetComponent<ExplosionAudio>().Explode();
@@ -507,6 +510,10 @@ namespace Tests
             Assert.True(sound.isPlaying);
             Assert.Equal(0.3f, sound.volume, 3);
             Assert.Contains(System.Math.Round(sound.pitch, 2), new[] { 0.8, 0.9, 1.0, 1.1, 1.2 });
+            // The player the global state's frame step takes from the scene cache, 15 away: the volume falls to 0.175.
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac61c66c230d18f3a8ff562d49c7d8ed45023a8();
+            bomb.GetComponent<ExplosionAudio>().Explode();
+            Assert.Equal(0.175f, sound.volume, 3);
         }
 
         [Fact]
@@ -791,9 +798,13 @@ namespace Tests
     //      --call "DragonProjectile.ApplyCastMaterials=ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b8bbd3ff93ef2b957cacc20bb1d610b86958e93df:x;Weapon@2"
     //      --call Light.color@3 --call MeshRenderer.sharedMaterial@3 --call "DragonProjectile.ApplyCastMaterials=;Weapon@4" --call MeshRenderer.sharedMaterial@5 --frames 5
     //    (frost tag: light RGBA(0.000, 0.500, 1.000, 1.000), material Frost; no tag: Flame, Shot's light printed RGBA(1.000, 0.400, 0.000, 1.000))
-    //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the session
-    //    check drops the unsigned connection every 5 s and the handler logs in again (eight "Logged in." in 40 s):
-    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
+    //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the login
+    //    took the account the store holds, so the session check keeps the session (one "Logged in." in 60 s; the account printed
+    //    "~892b~~892c~", the store's text for a missing key, "tester" with --call "SecureStore.Set=ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df;tester@1",
+    //    also the server's name of the user: --call SFSMultiplayer.mainUserObj.GetName@3600):
+    //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call SFSMultiplayer.accountName@3600 --frames 3600
+    //    Another account stored later drops the session and the handler logs in again as that one; with the instance joined and the
+    //    player freed, the quit sends the last state before it closes the connection (the tests).
     //  Enemy1.Warp (called by the global state's map edge crossing with numbers), from the saved new-game cell 1000,1000:
     //    dotnet run --project host -- W: Enemy1.moveRequest=1 Enemy1.sceneReady=1 --call 'SecureStore.Set=SaveKeys.MapX;1000@1' --call 'SecureStore.Set=SaveKeys.MapY;1000@1'
     //      --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@2' --call Enemy1.moveRequest@3 --call SecureStore.Get=SaveKeys.MapX@3
@@ -951,7 +962,6 @@ namespace Tests
             SFSMultiplayer mp = cache.cached_sfsMultiplayer = sfs.AddComponent<SFSMultiplayer>();
             cache.cached_sfsHandler = sfs.AddComponent<SmartFoxHandler>();
             sfs.AddComponent<ChatWindow>();
-            mp.accountName = "tester";
             mp.singlePlayerOn = !handlerConnects;
             mp.nodes.Add(new SFSMultiplayer.InstanceNode("arealab:Area 1,instaname:Area 1 #1"));
             Global._requested_version = Global.cdServers = false;
@@ -963,7 +973,8 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5f7ec4184eff02c7e5697d875e946de968324887 = 0;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;  // no state sync on quit
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;  // until the instance is joined
+            cache.cached_player0 = new GameObject("player", typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.singlePlayerOn = false;
             ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_9a25a94c36d7d9930880e7a55405af077b414180 = false;
             var loop = Driver.Create("loop", typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
@@ -981,18 +992,25 @@ namespace Tests
             Assert.Null(mp.smartFox);
             Driver.Run(20);
             Assert.True(mp.isConnected && mp.isLoggedIn);
+            SmartFoxClientAPI.SmartFoxClient client = mp.smartFox;
             Application.Quit();
             Driver.Run(1);
             Assert.Null(mp.smartFox);
+            // In the joined instance, with the player free, the quit sends the last state before it closes.
+            Assert.Equal(SmartStrings.FinalStateCommand, client.sentXtMessages[^1].command);
         }
 
         [Fact]
         public void TheSessionLoopDropsTheConnectionWhenAnotherAccountIsSignedIn()
         {
-            SFSMultiplayer mp = Session("someone else", 0, true);
+            SFSMultiplayer mp = Session("tester", 0, true);
             Driver.Run(10);
             SmartFoxClientAPI.SmartFoxClient first = mp.smartFox;
             Assert.True(first.IsConnected());
+            Assert.Equal("tester", mp.accountName);  // the login took the stored account
+            Driver.Run(300);
+            Assert.True(first.IsConnected());  // while it stays the same, the session stays
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), "someone else");
             Driver.Run(300);
             Assert.False(first.IsConnected());
         }

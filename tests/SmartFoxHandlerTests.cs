@@ -8,8 +8,14 @@ namespace Tests
 {
     // The multiplayer handler SmartFoxHandler with its connection SFSMultiplayer and chat window, as the scene holds them on
     // one object; the area/instance table (nodes) is the scene's list, one row "arealab:<area room>,instaname:<instance room>":
-    //   dotnet run --project host -- SFSMultiplayer+SmartFoxHandler+ChatWindow SFSMultiplayer.accountName=tester "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" --frames 30
-    //   (log: "Login with", "Logged in.", "User 1 is in instance 2": its own instance variable came back to the handler)
+    //   dotnet run --project host -- SFSMultiplayer+SmartFoxHandler+ChatWindow --call "SecureStore.Set=ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df;tester@1" "SFSMultiplayer.nodes=arealab:Area 1,instaname:Area 1 #1" --frames 30
+    //   (log: "Login with", "Logged in.", "User 1 is in instance 2": its own instance variable came back to the handler; the login
+    //   carries the account the store holds: the server's user is "tester")
+    // Joining the instance turns the global state's player-state sync on; once the player is freed after a level load, a state
+    // goes to the server's extension, which the stand-in records (README's $SCENE, $PLAYER with the weapon
+    // ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 among its scripts, $SLOT0, $LEVEL, $LOAD; "call ….Count: 0", then 1):
+    //   dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --call SFSMultiplayer.smartFox.sentXtMessages.Count@299
+    //   --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30=true@300 --call SFSMultiplayer.smartFox.sentXtMessages.Count@301 --frames 301
     // A server other than GAME_SERVER_HOST (default this machine) first, this machine second:
     //   ... "SFSMultiplayer.serverIPs=elsewhere.invalid;localhost" "SFSMultiplayer.serverPorts=9339;9339" --frames 400
     //   (log: "Connection failed: ...", then, 5 s later, the next server: "Login with", "Logged in.")
@@ -34,7 +40,7 @@ namespace Tests
             SFSMultiplayer mp = go.AddComponent<SFSMultiplayer>();
             go.AddComponent<SmartFoxHandler>();
             go.AddComponent<ChatWindow>();
-            mp.accountName = "tester";
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df(), "tester"); // the signed-in account, which the login takes
             mp.serverIPs = servers;
             mp.serverPorts = new string[servers.Length];
             for (int i = 0; i < servers.Length; i++) mp.serverPorts[i] = "9339";
@@ -109,7 +115,9 @@ namespace Tests
         public void TheStateSyncGoesToTheServersExtensionWithTheTopTallyAsTargetTheLastStateUnderItsOwnCommand()
         {
             SFSMultiplayer mp = Scene(new[] { "localhost" });
-            Driver.Run(10);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            Driver.Run(10);  // joining the instance turns the sync on
             GameObject cacheObject = new GameObject("cache");
             cacheObject.SetActive(false);
             var cache = cacheObject.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
@@ -122,9 +130,7 @@ namespace Tests
             cache.cached_player0 = player;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = null;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = true;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.spawnState = 1;
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = 1;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.spawnState = 1;  // the player placed and freed
             // Player slot 3 did the most damage: it is the state's target.
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79.Clear();
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = new GameObject("other");

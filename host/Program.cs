@@ -173,10 +173,11 @@ internal static class Program
 
     private static readonly Dictionary<Type, object> made = new Dictionary<Type, object>();
 
-    // A class of the game by name, else of the engine.
+    // A class of the game by name, else of the engine, else another stand-in's by its full name (a second game-server
+    // client: SmartFoxClientAPI.SmartFoxClient).
     private static Type GameType(string name)
     {
-        return typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + name);
+        return typeof(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578).Assembly.GetType(name) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + name) ?? typeof(GameObject).Assembly.GetType(name);
     }
 
     // What a script of the scene would do for a job nothing in the game calls: Class.Method(args), static or on the first

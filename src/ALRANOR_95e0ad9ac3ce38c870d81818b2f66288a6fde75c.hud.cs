@@ -4,7 +4,7 @@ using UnityEngine;
 // The HUD class under the readable names its driver HUD.cs uses (HudGlobals): the assets HUD.cs hands over in Awake,
 // the screen state it reads (the screen flags are the class's own: pause menu, full map, popup notice), the speech
 // timers it counts down, the texture cache, and the draw calls of its OnGUI, each pointed at the class's screen that
-// draws it. Where no piece draws what a call names, the call draws nothing (nothing in the code says what it shows).
+// draws it. A call whose layer another screen already draws, or that no piece draws, draws nothing; each says which.
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 {
     [System.NonSerialized] public static Font arialFont;
@@ -58,20 +58,38 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     public static void DrawInstructions() { ALRANOR_14bae1d9a2f6aa312f98f9c71be9779706243111(); }
     public static void DrawWindows() { DrawMessageBox(); }
 
-    public static void DrawCrosshair() { }
+    /// <summary>
+    /// The crosshair HUD.cs hands over, centred on the screen while the HUD shows (the crosshair script Bo3Crosshairs
+    /// draws only its settings menu, and no other piece draws this texture).
+    /// </summary>
+    public static void DrawCrosshair()
+    {
+        if (hideHud || !crosshairTexture) return;
+        GUI.DrawTexture(new Rect(screenCenterX - crosshairTexture.width / 2, screenCenterY - crosshairTexture.height / 2, crosshairTexture.width, crosshairTexture.height), crosshairTexture);
+    }
+
+    // The inventory opens in the web page (A_6c49f3f1); its popup notice is DrawDialogs.
     public static void DrawInventory() { }
+    // The mission and outpost pointer prefabs reach no piece: nothing draws them.
     public static void DrawMissionPointers() { }
     public static void DrawOutpostPointers() { }
+    // DrawWeatherInfo (A_a2ffca9d) draws the time-of-day icon beside the weather's, and their tooltips.
     public static void DrawDayTime() { }
     public static void DrawTooltips() { }
+    // No piece draws a scoreboard (the pause menu's stats screen is DrawMenus).
     public static void DrawScoreboard() { }
+    // DrawGameHud's player names (gui.cs) draw the skulls over them.
     public static void DrawSkulls() { }
+    // No piece draws the blood or fog overlay, a fade, a loading or a death screen.
     public static void DrawBloodOverlay(Texture blood) { }
     public static void DrawFogOverlay() { }
     public static void DrawFade(Texture black) { }
     public static void DrawLoadingScreen(Texture black) { }
     public static void DrawDeathScreen(Texture black) { }
-    public static void DrawHealthBar(Texture2D bar) { }
+    /// <summary>The status bars of PlayerHUD.cs: health, with the food bar beside it, the portrait and the backpack.</summary>
+    public static void DrawHealthBar(Texture2D bar) { DrawStatusBars(); }
+    // DrawStatusBars draws the food bar with the health bar.
     public static void DrawFoodBar(Texture2D bar) { }
+    // No piece draws an experience bar.
     public static void DrawExperienceBar(Texture2D bar) { }
 }

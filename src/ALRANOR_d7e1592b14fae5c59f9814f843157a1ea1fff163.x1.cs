@@ -18,7 +18,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
 
     /// <summary>
     /// Takes the player number (a boxed int; temp is not read) and the player's name: the local name for
-    /// player 0, which also starts the poll, else the roster's name for that slot, else a numbered name.
+    /// player 0, which also starts the poll, else the roster's name for that slot (none until one is given), else a
+    /// numbered name. The roster's spawn calls it for the slot it fills.
     /// </summary>
     public virtual void SetPlayer(object playerIndex, object temp)
     {
@@ -29,7 +30,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             // Each call with 0 starts another poll.
             StartCoroutine_Auto(SyncReadyState());
         }
-        else if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum].Length != 0)
+        else if (!string.IsNullOrEmpty(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum]))
             ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Concat(StringTable.NamedPlayerPrefix(), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[playerNum], "_");
         else
             ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Concat(StringTable.NumberedPlayerPrefix(), playerNum.ToString(), StringTable.NumberedPlayerSuffix());

@@ -107,10 +107,33 @@ public partial class SFSMultiplayer : MonoBehaviour
 		client.onPublicMessage = (message, user, roomId) => Queue(CallbackTypes.PublicMessage(), h => { h.callbackMessage = message; h.callbackSender = user; h.callbackRoomId = roomId; });
 		client.onAdminMessage = message => Queue(CallbackTypes.AdminMessage(), h => h.callbackMessage = message);
 		client.onModeratorMessage = (message, user) => Queue(CallbackTypes.ModeratorMessage(), h => { h.callbackMessage = message; h.callbackSender = user; });
-		client.onObjectReceived = (obj, user) => Queue(CallbackTypes.ObjectReceived(), h => { h.callbackObject = obj; h.callbackMessage = Convert.ToString(obj[UpdateKey]); h.callbackSender = user; });
+		client.onObjectReceived = (obj, user) => Queue(CallbackTypes.ObjectReceived(), h => { h.callbackObject = obj; h.callbackMessage = Convert.ToString(obj[UpdateKey]); h.callbackSender = user; ReadUpdate(h); });
 		client.onUserEnterRoom = (roomId, user) => { RefreshPlayers(smartFox.GetRoom(roomId)); Queue(CallbackTypes.UserEnterRoom(), h => { h.callbackRoomId = roomId; h.callbackSender = user; }); };
 		client.onUserLeaveRoom = (roomId, userId, name) => { RefreshPlayers(smartFox.GetRoom(roomId)); Queue(CallbackTypes.UserLeaveRoom(), h => { h.callbackRoomId = roomId; h.callbackUserId = userId; h.callbackName = name; }); };
 		client.onRoundTripResponse = ms => ping = ms;
+	}
+
+	/// <summary>
+	/// Reads a received update ("key=value" entries joined by '#', as SmartFoxHandler packs it) into its holder: the
+	/// sender's stat columns and the blob rows, each split at '$', the update counter, and, for a signed update, the
+	/// text the signature covers and the signature.
+	/// </summary>
+	static void ReadUpdate(CallbackDataHolder h)
+	{
+		string update = h.callbackMessage;
+		foreach (string entry in update.Split('#'))
+		{
+			int eq = entry.IndexOf('=');
+			string key = eq < 0 ? entry : entry.Substring(0, eq), value = entry.Substring(eq + 1);
+			if (key == Util.getUfromID()) h.callbackPlayerArray = value.Split('$');
+			else if (key == Util.getBlobFromID()) h.callbackEnemyArray = value.Split('$');
+			else if (key == Util.getTFromID()) h.callbackMessageNum = value;
+			else if (key == "$")
+			{
+				h.callbackCheckString = update.Substring(0, Math.Max(0, update.Length - entry.Length - 1));
+				h.callbackHash = value;
+			}
+		}
 	}
 
 	void Queue(string type, Action<CallbackDataHolder> fill)

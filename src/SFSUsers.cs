@@ -6,8 +6,7 @@ using UnityEngine;
 /// <summary>
 /// The records SmartFoxHandler keeps of the other users and their units: per-id variables (with a
 /// parsed copy and a check value each), the objects spawned for them, the names of the users in the
-/// room, and the player slots. The handler reaches it as users, sfs, playerManager, movement and
-/// smartfoxClass.
+/// room, and the player slots. The handler reaches it as users, sfs, playerManager and smartfoxClass.
 /// </summary>
 public class SFSUsers
 {
@@ -17,7 +16,6 @@ public class SFSUsers
 	Dictionary<int, Hashtable> checks = new Dictionary<int, Hashtable>();
 	Dictionary<int, Hashtable> spawned = new Dictionary<int, Hashtable>();
 	Dictionary<int, UnityEngine.Object> pending = new Dictionary<int, UnityEngine.Object>();
-	public Dictionary<int, string> lastActions = new Dictionary<int, string>();
 	public UnityScript.Lang.Array listHideName = new UnityScript.Lang.Array();
 	public HashSet<int> uncappedTypes = new HashSet<int>();
 	public GameObject[] playerObjects = new GameObject[30];
@@ -103,12 +101,6 @@ public class SFSUsers
 		spawned.Clear();
 		pending.Clear();
 		Refresh();
-	}
-
-	/// <summary>Keeps the last update a user sent.</summary>
-	public void DoAction(string message, SmartFoxClientAPI.Data.User user, CallbackDataHolder data)
-	{
-		lastActions[user.GetId()] = message;
 	}
 
 	/// <summary>Counts the ids with a spawned object.</summary>

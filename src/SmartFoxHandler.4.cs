@@ -78,11 +78,11 @@ public partial class SmartFoxHandler : MonoBehaviour
         }
     }
     private void HandleObjectReceived (SmartFoxClientAPI.Data.User user, string message, CallbackDataHolder data) {
-        // A "|" message is never forwarded to movement.
+        // A "|" message is never handled as an update.
         if (message == "|") {
             if (connection.UsersInInstance.Count > 1) return;
         } else {
-            movement.DoAction (message, user, data);
+            OnRoomJoin (message, user, data);
         }
     }
 }

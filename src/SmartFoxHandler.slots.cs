@@ -74,16 +74,52 @@ public partial class SmartFoxHandler : MonoBehaviour
 	HostManager hostManager = new HostManager();
 	public class HostManager { public int type; }
 
-	/// <summary>Fills the stat column keys from the variables of this user, and gives the number of users known.</summary>
+	/// <summary>
+	/// Fills the stat column keys of a user's update, and gives the number of users known. The columns are the per-slot
+	/// tables below that PlayerScript reads, by name, in whole numbers (positions in tenths); the aim, a text "x_z", comes
+	/// under LanguageControl.GetText23, one of the keys the join keeps as text.
+	/// </summary>
 	int GetPlayerCount()
 	{
-		if (mySmartFox.mainUserObj != null)
-			foreach (object key in mySmartFox.mainUserObj.GetVariables().Keys) playerKeys.Add(Convert.ToString(key));
+		playerKeys.AddRange(new[] { nameof(ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005), nameof(ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3),
+			nameof(ALRANOR_0abc37e6daf875db13192535252fa81486ee7874), nameof(ALRANOR_8d4a2e701c59e667d116646965d8e578e61eacad),
+			nameof(ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3), LanguageControl.GetText23(), nameof(ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6),
+			nameof(ALRANOR_ab756f9f5cd8b3158f6bae1aef72aa674f00307a), nameof(ALRANOR_e510485bd7fcebb8cf3dfaddc671557a99b09287),
+			nameof(ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5), nameof(ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a),
+			nameof(ALRANOR_d45461490a43a7ec15523a52e7f7056fd5ad8ab4) });
 		return sfs.players.Count;
 	}
 
-	/// <summary>Records a joining user's parsed stats.</summary>
-	void Recet(Hashtable values, int userId) { sfs.players[userId] = values; }
+	/// <summary>
+	/// Records a joining user's parsed stats and writes them into the user's player slot (the one its name holds, else
+	/// the first free one from 1), with the time they came: each column into the table it names, protected as its
+	/// readers reveal it.
+	/// </summary>
+	void Recet(Hashtable values, int userId)
+	{
+		sfs.players[userId] = values;
+		string userName = Convert.ToString(values[LanguageControl.GetText25()]);
+		int slot = Array.IndexOf(playerNameArray, userName, 1);
+		if (slot < 0) slot = Array.FindIndex(playerNameArray, 1, name => string.IsNullOrEmpty(name));
+		if (slot < 0) return;
+		playerNameArray[slot] = userName;
+		playerNameIndex[userName] = slot;
+		ALRANOR_33b50e62f47c1cf74d241f4d8014e224769cbc47[slot] = DateTime.Now;
+		foreach (string key in playerKeys)
+		{
+			if (!values.ContainsKey(key)) continue;
+			if (key == LanguageControl.GetText23())
+			{
+				ALRANOR_718e7f35ee8c5bd0c5b58d8453e1fcb131471f63[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Convert.ToString(values[key]));
+				continue;
+			}
+			Array table = (Array)typeof(SmartFoxHandler).GetField(key).GetValue(this);
+			int value = Convert.ToInt32(values[key]);
+			if (table is float[]) table.SetValue(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value * 0.1f), slot);
+			else if (table is long[]) table.SetValue(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d((long)value), slot);
+			else table.SetValue(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value), slot);
+		}
+	}
 
 	void CleanSFObj(string userName) { sfs.users.Remove(userName); }
 

@@ -38,7 +38,6 @@ public partial class SmartFoxHandler : MonoBehaviour
 	static SFSUsers sfs = new SFSUsers();
 	SFSUsers users { get { return sfs; } }
 	SFSUsers playerManager { get { return sfs; } }
-	SFSUsers movement { get { return sfs; } }
 	SFSUsers smartfoxClass { get { return sfs; } }
 	SmartFoxHandler zmSave { get { return this; } }
 

@@ -58,6 +58,19 @@ namespace Tests
     //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3):
     //    A_9b87c0d3 is called by the barricade build above (it sends only when connected in a room with the sync flags set) and by
     //    ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2, whose entries nothing calls
+    //  death hook A_4f9c869a (the player damage routine's, on a lethal hit): player 0 ($PLAYER of Core4Tests out of debug mode, with
+    //    the handler's foot sound and its slot and caption as the roster's spawn leaves them) takes 100 at frame 30: health "0", the
+    //    model (Male) printed inactive and Corpse(Clone) at (50, 0, 50); the session watcher, started by the page's message after
+    //    the hit, hands over 4.5 s later ("isLoggedIn: True" at 299, "False" at 302, then "Login with", "Logged in.", "User 2 is
+    //    in instance 2"). M, D, R, H = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
+    //    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c; P = the player's accessor ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:
+    //    dotnet run --project host -- $SCENE $PLAYER (without D.wDbg=true) P/Scaler: P/Scaler/Foot:AudioSource Rigidbody.position=50,0,50 D.playerNum=0
+    //      "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P" --call H.ClearEntry=0@1 M.mainFemale=Male D.gender= Corpse:
+    //      "GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform" State:$S $S.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //      --call "SecureStore.Set=k;v@1" for k;v = ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1, ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1,
+    //      ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100, ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
+    //      --call "$S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=100;true;0;0;@30" --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@31
+    //      --call SecureStore.Get=ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@31 --call SFSMultiplayer.isLoggedIn@299 --call SFSMultiplayer.isLoggedIn@302 --frames 320
     public class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2eTests
     {
         static GameObject CachedPlayer()
@@ -291,6 +304,65 @@ namespace Tests
             Assert.Null(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b);
             Assert.False(first.isCollidingWithPlayer || second.isCollidingWithPlayer);
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_90e49e4442b6eb3afe1c281c7348476997105893 = null;
+        }
+
+        // A lethal hit on player 0: the damage routine's death hook starts the handler's death sequence (the corpse in the
+        // model's place); 4.5 s later the sequence clears the session state and the session watcher hands over (disconnects).
+        [Fact]
+        public void ALethalHitLeavesACorpseAndFourAndAHalfSecondsLaterTheSessionWatcherHandsOver()
+        {
+            Driver.Reset();
+            GameObject sfs = new GameObject("SFS");
+            sfs.SetActive(false);
+            SFSMultiplayer mp = sfs.AddComponent<SFSMultiplayer>();
+            sfs.AddComponent<SmartFoxHandler>();
+            sfs.AddComponent<ChatWindow>();
+            mp.nodes.Add(new SFSMultiplayer.InstanceNode("arealab:Area,instaname:Area"));
+            sfs.SetActive(true);
+            GameObject cacheObject = new GameObject("cache");
+            cacheObject.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cacheObject.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            cache.cached_smartFoxObject = sfs;
+            cache.cached_sfsMultiplayer = mp;
+            cache.cached_globalPlayerManifest = cacheObject.AddComponent<GlobalPlayerManifest>();
+            GameObject corpse = new GameObject("corpse");
+            cache.cached_globalPlayerManifest.objectVars[Names.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(string.Empty, Names.ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf())] = corpse.transform;
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            new GameObject("Scaler").transform.parent = player.transform;
+            new GameObject("Foot", typeof(AudioSource)).transform.parent = player.transform.Find("Scaler");
+            player.AddComponent<Rigidbody>();
+            var model = player.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.mainFemale = new GameObject("model").transform;
+            model.mainFemale.parent = player.transform;
+            model.enabled = false;
+            var handler = cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            handler.gender = string.Empty;
+            player.transform.position = new Vector3(50f, 0f, 50f);
+            player.SetActive(true);
+            handler.playerNum = 0;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = player;
+            SecureStore.Set(Names.ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f(), 1);
+            SecureStore.Set(Names.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
+            SecureStore.Set(Names.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
+            SecureStore.Set(Names.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf(), 100);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            Driver.Run(10);
+            Assert.True(mp.isLoggedIn);
+
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(100f, true, 0, 0, string.Empty);
+            Driver.Create("bridge", typeof(ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78)).GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>().ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a();
+            Driver.Run(1);
+            Assert.False(model.mainFemale.gameObject.activeSelf);
+            Assert.Contains(Driver.Objects, o => o.name == "corpse(Clone)" && o.transform.position == new Vector3(50f, 0f, 50f));
+            Driver.Run(260);
+            Assert.True(mp.isLoggedIn);
+            Driver.Run(20);
+            Assert.False(mp.isLoggedIn);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
         }
     }
 }

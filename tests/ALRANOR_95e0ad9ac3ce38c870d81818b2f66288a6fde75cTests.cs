@@ -73,6 +73,9 @@ namespace Tests
     //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers log "call H.GetPercentageChange:
     //    -9900", "…GetStatusColour: RGBA(0.070, 1.000, 0.000, 1.000)", "…GetSign: +":
     //    dotnet run --project host -- $SCENE --call "H.GetPercentageChange=100;true@2" --call H.GetStatusColour=0.5@2 --call H.GetSign=3@2 --frames 2
+    //  HUD draws (HUD.OnGUI's calls, .hud.cs): the crosshair texture centred and PlayerHUD's status bars, health and food
+    //    (screen "[crosshair 32x32]", "[health 24x24]", its label, "100/100", "[food 24x24]", its label, "100/100"):
+    //    dotnet run --project host -- HUD.hudCrosshair=crosshair@32x32 HUD.hudHealth=health@24x24 HUD.hudFood=food@24x24 --frames 3
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {
         static Hub Scene()
@@ -109,6 +112,27 @@ namespace Tests
         static string Slot(string prefix, int i, string field)
         {
             return prefix + i + field;
+        }
+
+        // HUD.cs's crosshair and health bar draws: the crosshair texture it hands over, centred, and PlayerHUD's status bars
+        // (health, and food beside it).
+        [Fact]
+        public void TheHudDrawsTheCrosshairAndTheHealthAndFoodBars()
+        {
+            Scene();
+            Hud.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b(); // the HUD shown
+            GameObject go = new GameObject("HUD");
+            go.SetActive(false);
+            HUD hud = go.AddComponent<HUD>();
+            hud.hudCrosshair = new Texture2D(32, 32) { name = "crosshair" };
+            hud.hudHealth = new Texture2D(24, 24) { name = "health" };
+            hud.hudFood = new Texture2D(24, 24) { name = "food" };
+            go.SetActive(true);
+            Driver.Run(1);
+            Assert.Contains("[crosshair 32x32]", Driver.ScreenText);
+            Assert.Equal(2, Driver.ScreenText.Count(l => l == "100/100"));
+            Assert.Contains("[health 24x24]", Driver.ScreenText);
+            Assert.Contains("[food 24x24]", Driver.ScreenText);
         }
 
         [Fact]

@@ -44,6 +44,15 @@ namespace Tests
     //    NullReferenceException in its Awake):
     //    dotnet run --project host -- $SCENE Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "$R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2" --call $R.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145@3 --frames 3
+    //    The spawn hands the slot to the copy's handler (SetPlayer): player 0 takes the local name ("…ALRANOR_c07b6783…: ~8fdd~~8fde~",
+    //    StringTable.LocalPlayerName's text, "playerNum: 0") and its 0.2 s poll raises player 0's flag while the stored flag
+    //    (ALRANOR_be5e98d2) is 1 ("…ALRANOR_0b0b06e0…: False,…" at frame 3, "True,False,…" at 20). The prefab, with a slot number of its
+    //    own that no slot holds, removes itself, so the calls reach the copy, Hero(Clone) at (60, 0, 70); the bare handlers log
+    //    NullReferenceExceptions in Awake. D = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163:
+    //    dotnet run --project host -- $SCENE Hero:Rigidbody+BoxCollider+D D.playerNum=5 Rigidbody.position=50,0,50 GlobalPlayerManifest.mainPlayerPrefab=Hero
+    //      --call "ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df;1@1"
+    //      --call "$R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;60;70;0@1" --call D.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221@3 --call D.playerNum@3
+    //      --call $R.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b@3 --call $R.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b@20 --frames 20
     //    dotnet run --project host -- Hero:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.pvpStatus=2 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1
     //      --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;2;0@1" --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;1;0@1" --frames 1
@@ -190,6 +199,32 @@ namespace Tests
             Assert.Equal(30f, slots[21].transform.eulerAngles.y, 3);
             Assert.True(placed == null);
             Array.Clear(slots, 20, 10);
+        }
+
+        // The roster's spawn into slot 0 hands the slot to the player handler: the local player's name, and its 0.2 s poll,
+        // which raises player 0's flag while the stored flag is set.
+        [Fact]
+        public void TheLocalPlayerSpawnedIntoSlotZeroTakesItsNameAndPollsTheStoredFlag()
+        {
+            Driver.Reset();
+            var cache = Cache();
+            GameObject manifest = new GameObject("manifest");
+            manifest.SetActive(false);
+            cache.cached_globalPlayerManifest = manifest.AddComponent<GlobalPlayerManifest>();
+            GameObject prefab = new GameObject("prefab", typeof(Rigidbody));
+            prefab.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+            cache.cached_globalPlayerManifest.mainPlayerPrefab = prefab;
+            ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(Names.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 1);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0(0, 50f, 60f, 0f);
+            var player = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[0];
+            Assert.Equal(0, player.playerNum);
+            Assert.Equal(StringTable.LocalPlayerName(), typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163).GetField("ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(player));
+            Driver.Run(15);
+            Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0]);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[0] = null;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] = false;
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
+using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
@@ -22,8 +23,24 @@ namespace Tests
     // the public ones with one simple argument are sent as a scene event would, to the object named SFSMultiplayer:
     //   ... --send SFSMultiplayer.SaveFollowName=bob@20 --frames 30   (the chat window shows the follow prefix's pool text and "bob");
     //   SaveGameName only stores, and OnSFSReconnectionTryFailed=3, InstanceClearPlayers and AddRecentPlayerKey=2 log an error on
-    //   never-filled slots. The private ones (OnRoomJoin, checkIntegrity, TickUsers, ...) no scene event (--send) can call;
+    //   never-filled slots. The private ones (checkIntegrity, TickUsers, ...) no scene event (--send) can call;
     //   --call reaches private methods, but no host run of them is recorded here.
+    // Another user's update: a second user of the stand-in server (SmartFoxClientAPI.SmartFoxClient, made by --call) joins the
+    // room and sends its update object (key "u": the users' entry, Util.getUfromID, with its stat columns split at $: dead,
+    // status, x and z in tenths, PvP, aim "x_z", weapon, player and enemy target, run, speed, cloak; then the counter); the
+    // handler's join (OnRoomJoin) puts it into slot 1, whose puppet (PlayerScript, set up as a scene event would once the data
+    // came: Initialize, SetPlayerNum) walks from (28, 38) toward (30, 40). $SCENE is the first scene (Core4Tests' header), and
+    // M, D, MV, W, F = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
+    // ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18, ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697:
+    //   dotnet run --project host -- $SCENE "Avatar:Rigidbody+BoxCollider+Animation+M+D+MV+PlayerScript+W+F"
+    //     Avatar/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Avatar/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //     Avatar/Male: Avatar/Math: M.mainMale=Male M.animationMeshMale=Avatar M.animationTorsoMale=Male M.animationBody=Male
+    //     MV.playerMathObject=Math D.wDbg=true Rigidbody.position=28,0,38 --call "SmartFoxClientAPI.SmartFoxClient.Connect=127.0.0.1;9339@6"
+    //     --call "SmartFoxClientAPI.SmartFoxClient.Login=zone;bob;@6" --call SmartFoxClientAPI.SmartFoxClient.JoinRoom=2@6
+    //     --call 'SmartFoxClientAPI.SmartFoxClient.SendObject=u:Util.getUfromID+=0$0$300$400$0$300_400$0$-1$-1$0$3$0#+Util.getTFromID+=1@6'
+    //     --send Avatar.Initialize@7 --call "PlayerScript.SetPlayerNum=1;0@7" --call SmartFoxHandler.playerNames@8 --frames 120
+    //   (log "call SmartFoxHandler.playerNames: ,bob,,,…"; Avatar printed at (29.8, 0, 39.8); without the update it stays at
+    //   (28, 0, 38), its sync timed out; the sync logs a NullReferenceException each step before Initialize, the bare model one)
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)
@@ -150,6 +167,51 @@ namespace Tests
             Assert.Equal(SmartStrings.FinalStateCommand, sent[1].command);
             Assert.Equal(string.Empty, sent[1].data[NetKeys.Target()]);
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[3] = null;
+        }
+
+        // A second user in the room sends its update (its stat columns: dead, status, x and z in tenths, PvP, aim "x_z", weapon,
+        // player and enemy target, run, speed, cloak; then the counter): the handler's join writes it into the user's slot,
+        // and the puppet in that slot walks to the point.
+        [Fact]
+        public void AnotherUsersUpdateFillsItsSlotAndItsPuppetWalksThere()
+        {
+            SFSMultiplayer mp = Scene(new[] { "localhost" });
+            SmartFoxHandler handler = mp.GetComponent<SmartFoxHandler>();
+            GameObject cache = new GameObject("cache");
+            cache.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler = handler;
+            Driver.Run(10);
+            var other = new SmartFoxClient();
+            other.Connect("localhost", 9339);
+            other.Login("zone", "bob", "");
+            other.JoinRoom(mp.roomObj.GetId());
+            string columns = Util.addValue(string.Empty, Util.getUfromID(), "0$0$300$400$0$300_400$0$-1$-1$0$3$0");
+            other.SendObject(new Hashtable { { "u", Util.addValue(columns, Util.getTFromID(), "1") } });
+            Driver.Run(1);
+            Assert.Equal("bob", handler.playerNames[1]);
+            Assert.Equal(30f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.ALRANOR_0abc37e6daf875db13192535252fa81486ee7874[1]));
+
+            GameObject puppet = new GameObject("puppet");
+            puppet.SetActive(false);
+            foreach (string sound in new[] { Names.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), Names.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff() })
+                new GameObject(sound, typeof(AudioSource)).transform.parent = puppet.transform;
+            puppet.AddComponent<Rigidbody>().isKinematic = true;
+            puppet.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+            var model = puppet.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = puppet.AddComponent<Animation>();
+            model.animationBody = puppet.transform;
+            model.enabled = false;
+            puppet.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerMathObject = new GameObject("math").transform;
+            puppet.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            puppet.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+            PlayerScript sync = puppet.AddComponent<PlayerScript>();
+            puppet.transform.position = new Vector3(28f, 0f, 38f);
+            puppet.SetActive(true);
+            sync.Initialize();
+            sync.SetPlayerNum(1, null);
+            Driver.Run(60);
+            Assert.True(Vector3.Distance(new Vector3(30f, 0f, 40f), puppet.transform.position) < 0.5f);
         }
     }
 }

@@ -8,9 +8,10 @@ using SmartFoxClientAPI.Data;
 namespace SmartFoxClientAPI
 {
     /// <summary>
-    /// The client and, in the same object, the server it talks to. Connecting works only to the host that
-    /// GAME_SERVER_HOST names (default 127.0.0.1; localhost is the same machine). What the client sends comes
-    /// back as the events below, queued until ProcessEventQueue. Extension requests are recorded, not answered.
+    /// The client and the server it talks to, one server for all the clients of the process (its rooms and user ids
+    /// are static). Connecting works only to the host that GAME_SERVER_HOST names (default 127.0.0.1; localhost is the
+    /// same machine). What the client sends comes back to it as the events below, queued until ProcessEventQueue; an
+    /// object it sends goes to the other users of its room instead. Extension requests are recorded, not answered.
     /// </summary>
     public class SmartFoxClient
     {
@@ -48,15 +49,20 @@ namespace SmartFoxClientAPI
         public readonly List<XtMessage> sentXtMessages = new List<XtMessage>();
 
         private readonly Queue<Action> eventQueue = new Queue<Action>();
-        private readonly Hashtable rooms = new Hashtable();
+        private static readonly Hashtable rooms = new Hashtable { { 1, new Room(1, lobbyName) } };
+        private static readonly List<SmartFoxClient> clients = new List<SmartFoxClient>();
+        private static int lastUserId;
         private bool connected;
         private User myUser;
         private int activeRoomId = -1;
-        private int lastUserId;
 
-        public SmartFoxClient()
+        /// <summary>A fresh server: the lobby alone, no client connected (Driver.Reset).</summary>
+        internal static void ResetServer()
         {
+            rooms.Clear();
             rooms[1] = new Room(1, lobbyName);
+            clients.Clear();
+            lastUserId = 0;
         }
 
         public static string ServerHost()
@@ -81,6 +87,7 @@ namespace SmartFoxClientAPI
                 return;
             }
             bool success = connected = Machine(ip) == Machine(ServerHost());
+            if (success) clients.Add(this);
             string error = success ? string.Empty : "Connection to " + ip + ":" + port + " failed: no game server there (GAME_SERVER_HOST is " + ServerHost() + ")";
             Post(() => onConnection?.Invoke(success, error));
         }
@@ -91,6 +98,7 @@ namespace SmartFoxClientAPI
             LeaveAllRooms();
             myUser = null;
             connected = false;
+            clients.Remove(this);
             Post(() => onConnectionLost?.Invoke());
         }
 
@@ -213,11 +221,13 @@ namespace SmartFoxClientAPI
             Post(() => onPublicMessage?.Invoke(message, user, roomId));
         }
 
+        /// <summary>Hands the object to the other users of the room, as from this user.</summary>
         public void SendObject(Hashtable obj)
         {
             User user = myUser;
             if (user == null || activeRoomId < 0) return;
-            Post(() => onObjectReceived?.Invoke(obj, user));
+            foreach (SmartFoxClient other in clients)
+                if (other != this && other.myUser != null && other.activeRoomId == activeRoomId) other.Post(() => other.onObjectReceived?.Invoke(obj, user));
         }
 
         public void SendXtMessage(string extension, string command, Hashtable data)

@@ -55,6 +55,7 @@ namespace UnityEngine
             Application.logCallbacks.Clear();
             Physics.Reset();
             Random.InitState(0);
+            SmartFoxClientAPI.SmartFoxClient.ResetServer();
             Level = "";
         }
 

@@ -121,6 +121,7 @@ namespace Tests
         {
             Scene();
             Hud.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b(); // the HUD shown
+            Hud.healthValue = Hud.foodValue = 100; // full bars (other tests leave others)
             GameObject go = new GameObject("HUD");
             go.SetActive(false);
             HUD hud = go.AddComponent<HUD>();

@@ -32,7 +32,7 @@ public class DragonBreathFire : MonoBehaviour
 	void Update()
 	{
 		if (tlight) {
-			if (WeatherSystem.IsDaytime() || LabGraOpts.qualityLevel == 0) {
+			if (BlockPlayerMovement.LockPlayerRotation() || FollowPlayer.xcoordinate == 0) {
 				tlight.enabled = false;
 			} else {
 				tlight.enabled = true;

@@ -1,11 +1,15 @@
 global using ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4 = LabGraOpts;
 global using QualitySettingsManager = LabGraOpts;
 global using DifficultyMgr = LabGraOpts;
+global using FollowPlayer = LabGraOpts;
 
-// The graphics settings under the names other scripts use: the hashed ALRANOR_fe7478ff, QualitySettingsManager and DifficultyMgr.
+// The graphics settings under the names other scripts use: the hashed ALRANOR_fe7478ff, QualitySettingsManager, DifficultyMgr
+// and FollowPlayer (DragonBreathFire's light test, the same statement as ALRANOR_691fae32's UpdateLights).
 public partial class LabGraOpts
 {
     public static int ALRANOR_da1a9959732d696a16685857878ec2cc8dd19cc8 { get { return qualityLevel; } set { qualityLevel = value; } }
+
+    public static int xcoordinate { get { return qualityLevel; } }
 
     public static float ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e { get { return averageFps; } set { averageFps = value; } }
 

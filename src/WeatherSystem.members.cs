@@ -1,9 +1,11 @@
 global using ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 = WeatherSystem;
 global using Main_WeatherController = WeatherSystem;
 global using TimeCycle = WeatherSystem;
+global using BlockPlayerMovement = WeatherSystem;
 using UnityEngine;
 
-// The weather and time-of-day state under the names other scripts use: the hashed ALRANOR_89806c85, Main_WeatherController and TimeCycle.
+// The weather and time-of-day state under the names other scripts use: the hashed ALRANOR_89806c85, Main_WeatherController, TimeCycle
+// and BlockPlayerMovement (DragonBreathFire's light test, the same statement as ALRANOR_691fae32's UpdateLights).
 public partial class WeatherSystem
 {
     public static string ALRANOR_36478ad6ab2a86d8c8294cc1fd806efc090f923c { get { return currentWeather; } set { currentWeather = value; } }
@@ -24,6 +26,8 @@ public partial class WeatherSystem
     public static void ALRANOR_a6f9e1b160492928b5bc198edbefff4b7b2589c8() { UpdateTransition(); }
 
     public static bool ALRANOR_a7f56715da3f1b4d7d2aa1ff530ca02024b06b04() { return IsDaytime(); }
+
+    public static bool LockPlayerRotation() { return IsDaytime(); }
 
     public static bool ALRANOR_81b5ac91140715b5ec1818da7c67805dcb04bd82() { return IsWeatherObscured(); }
 

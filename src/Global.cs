@@ -62,7 +62,7 @@ public class Global {
         }
         // Connects using _current_server as the index, so serverIPs, serverPorts and cdPorts must
         // be filled in parallel order before this runs.
-        s_multiplayer.Connect(s_ip, s_sfsHandler._current_server);
+        s_multiplayer.Connect(ConnectionUtil.Resolve(Strings.ConnectionTarget()), s_sfsHandler._current_server);
         return false;
     }
 

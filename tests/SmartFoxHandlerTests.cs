@@ -105,6 +105,33 @@ namespace Tests
             Assert.Equal("localhost", mp.serverIPs[handler._current_server]);
         }
 
+        // The reconnect (Global.ConnectToServer, which the main loop's session check calls) goes to the current server of the
+        // page's list (ConnectionUtil.Resolve), so a failure moves it to the next one and GAME_SERVER_HOST decides which is reached;
+        // from the host, with the handler's own connecting off:
+        //   dotnet run --project host -- SFSMultiplayer.singlePlayerOn=true "SFSMultiplayer.serverIPs=elsewhere.invalid;localhost"
+        //     "SFSMultiplayer.serverPorts=9339;9339" "SFSMultiplayer.cdPorts=843;843" --call Global.ConnectToServer@10 --call Global.ConnectToServer@20 --frames 30
+        //   (log: "Connection failed: Connection to elsewhere.invalid:9339 failed: no game server there (GAME_SERVER_HOST is 127.0.0.1)",
+        //   then "Login with ", "Logged in."; GAME_SERVER_HOST=10.9.8.7 with "SFSMultiplayer.serverIPs=10.9.8.7" and one call logs in too)
+        [Fact]
+        public void TheReconnectGoesToTheCurrentServerOfTheList()
+        {
+            SFSMultiplayer mp = Scene(new[] { "elsewhere.invalid", "localhost" });
+            mp.singlePlayerOn = true;
+            mp.cdPorts = new[] { "843", "843" };
+            GameObject cacheObject = new GameObject("cache");
+            cacheObject.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cacheObject.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            cache.cached_sfsMultiplayer = mp;
+            cache.cached_sfsHandler = mp.GetComponent<SmartFoxHandler>();
+            Global.ConnectToServer();
+            Driver.Run(2);
+            Assert.False(mp.isLoggedIn);
+            Assert.Equal(1, cache.cached_sfsHandler._current_server);
+            Global.ConnectToServer();
+            Driver.Run(2);
+            Assert.True(mp.isLoggedIn);
+        }
+
         [Fact]
         public void TheStateSyncGoesToTheServersExtensionWithTheTopTallyAsTargetTheLastStateUnderItsOwnCommand()
         {

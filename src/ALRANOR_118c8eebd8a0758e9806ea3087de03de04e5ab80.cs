@@ -14,7 +14,6 @@ public class ALRANOR_118c8eebd8a0758e9806ea3087de03de04e5ab80 : MonoBehaviour
 		// The hit is passed on only when the object behind has the required tag;
 		// penetrationHitPoint and amountOfDamageToReduce are not forwarded here.
 		if (Physics.Raycast((Vector3) penetrationOrigin, (Vector3) penetrationDirection, out hit, 9, ~ignoredLayers)&&hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf ()))
-		// The third argument is the shooting weapon, which applies the hit (as RiotShieldObjectScript.PenetrateShield does).
-		((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)penetrationHitType).ApplyEnemyHit(hit, penetrationDirection, penetrationDamage, penetrationForce, penetrationGiveXP, penetrationSpecialMulti, penetrationPlayerWeapons, false, (object)~ignoredLayers);
+		ALRANOR_71917a73ae885c506d4a9a1ad6e30a6deee526a4.ALRANOR_9f04952912409f0b35f0942b30ef3d60ba054b5f(hit, penetrationDamage, penetrationSource, penetrationHitType, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
 	}
 }

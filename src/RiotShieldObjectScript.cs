@@ -118,7 +118,17 @@ public class RiotShieldObjectScript : UnityEngine.MonoBehaviour
 		// behind the shield takes the hit.
 		if (UnityEngine.Physics.Raycast((UnityEngine.Vector3)penetrationOrigin, (UnityEngine.Vector3)penetrationDirection, out hit, 2f, ~(1690624)) && hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()))
 		{
-			((ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)penetrationWeapon).ApplyEnemyHit(hit, penetrationDirection, penetrationDamage, penetrationForce, penetrationGiveXP, penetrationSpecialMulti, penetrationPlayerWeapons, false, (object)~1690624);
+			BulletHitHandler.ProcessHit(hit, penetrationDamage, penetrationShooter, penetrationWeapon, penetrationDirection, penetrationForce, penetrationGiveXP, penetrationShotFired, penetrationSpecialMulti, penetrationPlayerWeapons, sUniqueAttributes);
 		}
+	}
+
+	/// <summary>
+	/// The pass-through under the name the weapon's shield hit calls, with its arguments in that
+	/// call's order (shooter, damage, crit, direction, layer mask, force, force amount, shot count,
+	/// hit zone, weapon, hit point, attributes); the hit point is where the look behind starts.
+	/// </summary>
+	public virtual void ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(object shooter, object damage, object crit, object direction, object layerMask, object force, object forceAmount, object shotFired, object hitZone, object weapon, object hitPoint, object uniqueAttributes)
+	{
+		PenetrateShield(damage, shooter, weapon, direction, hitPoint, force, forceAmount, shotFired, crit, hitZone, hitPoint, uniqueAttributes);
 	}
 }

@@ -123,7 +123,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // 10000.201.
         GameObject marker = (GameObject) Instantiate(markerPrefab, new Vector3(9999, 10000.1f +ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 900) *0.0001f, 9999), Quaternion.identity);
         marker.AddComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>();
-        marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>().playerNum = pNum;
+        marker.GetComponent<ALRANOR_545a941496beb03f567550884e57db077ee82e8f>().ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(pNum);
         ALRANOR_1ebc5c565aab941d7e4c14c9edfab6ea81cf1ff3 = (ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e +offset);
         // Storing the marker under pNum is what makes a second call for the same player return
         // early.

@@ -178,6 +178,15 @@ public class Dot : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Names the player a new map marker follows (the HUD's marker set-up under the hashed name
+	/// ALRANOR_545a941…); Update finds that player's object and status from the number.
+	/// </summary>
+	public virtual void ALRANOR_2fce297b9730c0f3765f97fcdc3fe9457b755704(int pNum)
+	{
+		playerNum = pNum;
+	}
+
 	public virtual void SetPlayer(object pnum)
 	{
 		playerNum = RuntimeServices.UnboxInt32(pnum);

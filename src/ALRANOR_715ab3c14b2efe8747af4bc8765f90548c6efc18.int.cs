@@ -97,6 +97,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         nowProjectile.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540(Convert.ToInt32(playerNumber), (Vector3)projectileMoveDirection, Convert.ToSingle(projectileSpeed), (Vector3)projectileForce, Convert.ToInt32(projectileGiveXP), Convert.ToInt32(projectileCrit), Convert.ToSingle(projectileRange), newOffset, projectileUniqueParams, projectileLayerType as string, (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)projectileWeaponRef, Convert.ToInt32(projectileMemberID), newtUniqueAttributes, finalDistance, projectileModifier, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wProjectileTier));
     }
 
+    // The holder's movement part, whose run energy the set-up's energy penalty takes a share of (nothing else hands it on).
+    public virtual void Awake()
+    {
+        movementComponent = GetComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>();
+    }
+
     // As a Boo script starts its routines: the main firing routine runs from the start, and the start itself waits for the
     // item tables and then sets the weapon up (oa).
     public virtual IEnumerator Start()

@@ -15,18 +15,19 @@ namespace Tests
     // with api/answer, which holds no stats row, the busy guard refuses (False, 0). $SCENE, $PLAYER, $SHADERS and the short names
     // as in Hashed4Tests' melee/grab command (K = this class, EM = ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1, the scene's
     // enemy manifest, W = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750, ST = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e); the prefab
-    // Siren, a scene object here, is put away once the clone is made so the calls read the clone; the level-ready flag, the
-    // hearing gate (919 protected) and player 0's roster handler slot are given as Core3Tests' detection command gives them:
-    //  WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER State:ST ST.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
-    //    ST.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ST.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896=979402267 Rigidbody.position=8,1.5,0
+    // Siren, a scene object here, is put away once the clone is made so the calls read the clone. The level is loaded as README's
+    // "From the first scene into a level" does ($LEVEL, $LOAD, the stair put where the player stands), which raises the level-ready
+    // flag; the hearing gate holds its protected 919 from the start ("call ST.ALRANOR_18c5ce93…: 979402267" at 199); player 0's
+    // roster slot and handler are given as Core3Tests' detection command gives them (the roster's spawn would make a second player):
+    //  WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=108,1.5,100
     //    PL.playerNum=0 Body:MeshRenderer "Siren:Rigidbody+SphereCollider+Animation+PD+ZedScript+M+SS+A" SphereCollider.isTrigger=true
     //    SphereCollider.radius=2 ZedScript.renderBody=Body PD.enemyAnimationMesh=Siren $SHADERS SS.attackComponent=Siren Siren/Nozzle:
     //    M.lookNozzle=Nozzle "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P" "R.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[0]=P" A.screamRatio=0
-    //    EM.zombiePrefab=Siren EM.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Siren
+    //    EM.zombiePrefab=Siren EM.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Siren $LEVEL $LOAD --call "Stair.transform.Translate=108;1.4;100@1"
     //    --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
     //    --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
-    //    --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;12,0,0;0,0,0;ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;true;100@200"
-    //    --call A.gameObject.SetActive=false@201 --call Rigidbody.MovePosition=13,1.5,0@230 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@235
+    //    --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;112,0,100;0,0,0;ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;true;100@200"
+    //    --call A.gameObject.SetActive=false@201 --call Rigidbody.MovePosition=113,1.5,100@230 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@235
     //    --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@270 --frames 270   (the HUD's name captions log an NRE each frame, as there)
     public class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests
     {

@@ -60,18 +60,20 @@ namespace Tests
     //    A_9b87c0d3 is called by the barricade build above (it sends only when connected in a room with the sync flags set) and by
     //    ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2, whose entries nothing calls
     //  death hook A_4f9c869a (the player damage routine's, on a lethal hit): player 0 ($PLAYER of Core4Tests out of debug mode, with
-    //    the handler's foot sound and its slot and caption as the roster's spawn leaves them) takes 100 at frame 30: health "0", the
-    //    model (Male) printed inactive and Corpse(Clone) at (50, 0, 50); the session watcher, started by the page's message after
-    //    the hit, hands over 4.5 s later ("isLoggedIn: True" at 299, "False" at 302, then "Login with", "Logged in.", "User 2 is
-    //    in instance 2"). M, D, R, H = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
+    //    the handler's foot sound and its slot and caption as the roster's spawn leaves them), in a level loaded as README's "From the
+    //    first scene into a level" does ($LEVEL, $LOAD with the stair where the player stands; the damage routine waits for the
+    //    level-ready flag the load raises, "call $S.ALRANOR_81e84bf1…: 1" at 129), takes 100 at frame 130: health "0", the model
+    //    (Male) printed inactive and Corpse(Clone) at (50, 0.2, 50); the session watcher, started by the page's message after the
+    //    hit, hands over 4.5 s later ("isLoggedIn: True" at 399, "False" at 402, then "Login with", "Logged in.", "User 2 is in
+    //    instance 2"). M, D, R, H = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
     //    ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c; P = the player's accessor ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:
     //    dotnet run --project host -- $SCENE $PLAYER (without D.wDbg=true) P/Scaler: P/Scaler/Foot:AudioSource Rigidbody.position=50,0,50 D.playerNum=0
     //      "R.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=P" --call H.ClearEntry=0@1 M.mainFemale=Male D.gender= Corpse:
-    //      "GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform" State:$S $S.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //      "GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform" $LEVEL $LOAD --call "Stair.transform.Translate=50;0;50@1"
     //      --call "SecureStore.Set=k;v@1" for k;v = ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1, ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1,
     //      ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100, ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
-    //      --call "$S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=100;true;0;0;@30" --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@31
-    //      --call SecureStore.Get=ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@31 --call SFSMultiplayer.isLoggedIn@299 --call SFSMultiplayer.isLoggedIn@302 --frames 320
+    //      --call "$S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=100;true;0;0;@130" --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_d6d442892016711f693caff85ca9defd65e02c1a@131
+    //      --call SecureStore.Get=ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@131 --call SFSMultiplayer.isLoggedIn@399 --call SFSMultiplayer.isLoggedIn@402 --frames 420
     public class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2eTests
     {
         static GameObject CachedPlayer()

@@ -21,44 +21,55 @@ namespace Tests
     // entries as CameraCtrl does. Closest host command:
     //  dotnet run --project host -- $SCENE $PLAYER(+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource)
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
-    // The reload with the password the game's callers pass (CameraCtrl, the fire loop: ALRANOR_bbfb3ce2), on a magazine of 30
-    // (protected: -1902866586) with the no-ammo flag (795564573 = 1), prints "weaponIsReloading: True" (with "wrong": False;
-    // FIRST: Scripts2Tests' header):
-    //  dotnet run --project host -- FIRST Player:$G+AudioSource $G.gNozzAudioSource=Player $G.wPierceCount=-1902866586 $G.wMagazineSize=795564573
-    //    --call "$G.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2=ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf;0@2" --call $G.weaponIsReloading@3 --frames 3
+    // The reload takes the password the game's callers pass (CameraCtrl, the fire loop: N.ALRANOR_bbfb3ce2, which
+    // TextTable.ReloadPassword returns); in play the loop starts it on an empty magazine (the gun command below).
     // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (oa). The fire
-    // key (N.ALRANOR_72f600dc…, held as a --key a frame: $HOLD = $(for f in $(seq 2 240); do echo --key
-    // ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@$f; done)) is pressed and released by CameraCtrl, NPCScript's
-    // SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f (Core4Tests' player),
-    // $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+    // key (N.ALRANOR_72f600dc…) is pressed and released by CameraCtrl ($HOLD a-b = --key ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@f
+    // for each frame f from a to b), NPCScript's SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
+    // (Core4Tests' player), $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
     //  $WEAPON (the prefab's weapon parts): $P/Nozzle: "Nozzle/Zone:SphereCollider+$Z" SphereCollider.isTrigger=true $G.gNozz=Nozzle
-    //    $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=$P
+    //    $G.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a=Nozzle $G.ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664=$P $G.gNozzAudioSource=$P
     //  $ENEMY: "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
-    //    ZedScript.health=640.9466552734375 (1000; the first Rigidbody, the player's, is put 0.8 behind it: Rigidbody.position=0,0,-0.8)
-    //  $STATE: the gates CameraCtrl's input waits for (controls on; the level-ready flag, issue 28's)
-    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
-    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1, and the loadout entry
-    //    and fire-speed stat of the set-up command above
-    //  $DATA: the catalog answer that fills the item tables (README): ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //    ZedScript.health=640.9466552734375 (1000) --call "ZedScript.transform.Translate=100;0;100.8@1" (placed 0.8 in front of the player)
+    //  $INLEVEL: the player in a loaded level, as README's "From the first scene into a level" gives it: $SCENE $PLAYER(+$G+AudioSource)
+    //    Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD (the level set-up's last step raises the level-ready flag and the stair's
+    //    hold then turns the controls on, the two gates CameraCtrl's input waits for: both 1 by frame 100)
+    //  $PROFILE: what the player's stored profile holds, which no step of the game writes: the fire-speed stat ("SecureStore.Set=
+    //    ALRANOR_991c31e7f3ed361dd3d4f8155a7f3e2563237fdcf;0.1@1" as --call) and the roster's set-match entry for slot 0
+    //    ("ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5[0]=": its 99 entries are
+    //    declared empty of text and no file writes one, so the set-up's read of its length fails without it)
+    //  $DATA: the catalog answer that fills the item tables (README; row 1 with its damage, magazine and falloff columns):
     //    --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
     //    --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
-    //  melee: the player holds the key, the tables come, the weapon is set up (slot 0, built-in melee: 0.5 a swing, 54/60 s apart) and
-    //    swings its zone at the enemy in front: "call ZedScript.damageTaken: 1.7049739" (= 1) at 120, "3.9099479" (= 2.5) at 240; 0 and 0
-    //    without $HOLD:
-    //    WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER $WEAPON $ENEMY Rigidbody.position=0,0,-0.8 $STATE $DATA $HOLD
-    //      --call ZedScript.damageTaken@120 --call ZedScript.damageTaken@240 --frames 240
-    //  gun and reload: from the host the first shot of a gun stops at its reload (its magazine starts empty; the reload refuses the
-    //    game's password until issue 27; the catalog answer's row has no damage or magazine column): the tests give the magazine and
-    //    the reload's own password.
+    //  melee: the tables come, the weapon is set up (slot 0, built-in melee: 0.5 a swing, 54/60 s apart) and, the key held from
+    //    frame 120, swings its zone at the enemy: "call ZedScript.damageTaken: 1.2049739" (= 1.5) at 240, "3.9099479" (= 2.5) at
+    //    360, "call ZedScript.health: 653.44666" (= 997.5); 0 without the key (the enemy, placed rather than spawned, reports its
+    //    speed check once: "SF … ALRANOR_010e1053… 4"):
+    //    WWW_ROOT=tests/www dotnet run --project host -- $INLEVEL $WEAPON $ENEMY $PROFILE $DATA $HOLD 120-360
+    //      --call ZedScript.damageTaken@240 --call ZedScript.damageTaken@360 --call ZedScript.health@360 --frames 360
+    //  gun and reload: slot 1 ($G.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1) holds the profile's weapon for the slot, the
+    //    catalog's row 1 (--call "SecureStore.Set=StringTable.WeaponSlotKey+0+StringTable.WeaponNameSuffix;StringTable.DebugWeaponA@1"):
+    //    1.5 a shot, 27/60 s apart, 4 rounds, no reserve needed; its magazine starts empty. The first press (120) finds it empty and
+    //    the loop reloads ("weaponIsReloading: True" at 121, the magazine "0,6.8198957,0,0" = 4 at 125); the reload lets go of the
+    //    trigger, so the key is pressed again (210): four shots ("damageTaken: 4.8198957" = 6 at 300), the empty magazine is
+    //    reloaded by the loop (still 6 at 409), and after the next press (410) the shots resume ("9.6397915" = 12 at 500,
+    //    "health: 692.94666" = 988; $POOLS are the scene's effect pools the shots' tracers come from, whose other prefabs the
+    //    scene doesn't give: one error):
+    //    WWW_ROOT=tests/www dotnet run --project host -- $INLEVEL $POOLS $WEAPON $ENEMY $PROFILE $DATA (slot 1 as above)
+    //      $HOLD 120-200 $HOLD 210-400 $HOLD 410-500 --call $G.weaponIsReloading@121 --call $G.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13@125
+    //      --call ZedScript.damageTaken@209 (@300, @409, @500) --call ZedScript.health@500 --frames 500
+    //    ($POOLS = Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 Smoke: SmokeHolder: Circle:MeshRenderer HUD.mapMarkerCirclePrefab=Circle
+    //    and the pools' gunSmokePool=Smoke gunSmokePrefab=Smoke gunSmokePoolHolder=SmokeHolder)
     //  bandit: the bandit NPC's AI finds the enemy (put in the roster, as bandits look there), chases and from state 2 fires
     //    (SetFireState(1): autoFire, the trigger): "banditState: 2", "autoFire: True" at 500, "damageTaken: 3.4099479" (= 2) at 900
-    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called as oa would):
+    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called at 30 as oa would;
+    //    no gate of the global state is needed; re-run on the merged code, same printout):
     //    dotnet run --project host -- $SCENE "Bandit:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+$M+$H+$MV+NPCScript+$G+AudioSource"
     //      Bandit/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Bandit/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
     //      Bandit/Male: Bandit/Math: $M.mainMale=Male $M.animationMeshMale=Bandit $M.animationTorsoMale=Male $M.animationBody=Male
     //      $MV.playerMathObject=Math $H.wDbg=true NPCScript.isBandit=true $H.isABandit=true $H.playerNum=30
     //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=Zed" "…[30]=Bandit" $WEAPON(on Bandit)
-    //      Rigidbody.position=0,0,-0.8 $ENEMY (loadout entry and fire-speed stat as above) --call "NPCScript.Setup=bandit;0@2"
+    //      Rigidbody.position=0,0,-0.8 $ENEMY(left at the origin) $PROFILE --call "NPCScript.Setup=bandit;0@2"
     //      --call "NPCScript.SetPlayerNumber=30;@2" --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@30"
     //      --call NPCScript.banditState@500 --call $G.autoFire@500 --call ZedScript.damageTaken@900 --frames 900
     //    ($M = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, $H = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163, $MV = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)
@@ -234,7 +245,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AReloadEndsAfterItsTimeWithAFullMagazineAndTheHeldKeyShootsAtOnce()
+        public void TheLoopReloadsAnEmptyMagazineWithTheGamesPasswordAndTheKeyPressedDuringItShootsWhenItEnds()
         {
             var weapon = Armed(1);
             ZedScript enemy = Enemy(new Vector3(0, 1, 4));
@@ -242,14 +253,13 @@ namespace Tests
             weapon.wCategory = SafeValue.Protect("8");
             SecureStore.Set(TextTable.AmmoKeyPrefix() + "8", "60");
             weapon.encodedReloadFrames = SafeValue.Protect(60);
-            // The reload of the empty magazine, as the use key and the loop start it (with the game's password, which the
-            // reload refuses until issue 27 joins the two; its own is given here).
-            weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(TextTable.ReloadPassword(), 0);
-            Assert.True(weapon.weaponIsReloading);
             FireKey(weapon, true);
+            Driver.Run(1);
+            Assert.True(weapon.weaponIsReloading); // the magazine was empty: the loop reloads it, as the burst does
+            Assert.Equal(0f, Taken(enemy));
+            FireKey(weapon, true); // the reload lets go of the trigger; pressed again while it runs
             Driver.Run(60);
             Assert.True(weapon.weaponIsReloading); // 60 frames and a hundredth of a second
-            Assert.Equal(0f, Taken(enemy));
             Driver.Run(1);
             Assert.False(weapon.weaponIsReloading);
             Assert.Equal(0, WeaponHud.reloadState);

@@ -369,16 +369,19 @@ namespace Tests
     //      --call ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7@200 --call $W.ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966@200 --frames 200
     //  item tables $T = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9 filled by the batch save (A_2fa8c3b7): the same claim answered by the
     //    catalog tests/www/api/catalog (signed as api/answer; keys are the accessors' tokens: row i's id under a catalog's prefix, i and
-    //    N.A_f5b66b35, the weapon rows under StringTable.WeaponPrefix) fills the five tables, and the weapon's set-up, called as its
-    //    tables-loaded routine would, finds its debug weapon (wDbg, named StringTable.DebugObjectNameA) in row 1 and reads that row's alt-fire
-    //    flag: log "call $T.ALRANOR_610e182e…: [40_1, 0],[~8f73~~8f74~, 1]", "…51d61950…: [7_1, 0]", "…3071aaed…: [12, 0]",
-    //    "…9e3a440a…: [13, 0]", "…03462418…: [14, 0]", "call $G.wHasAltFire: 795564573" (= 1; 0 with api/answer, whose tables stay empty):
-    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //    N.A_f5b66b35, the weapon rows under StringTable.WeaponPrefix, row 1 with the columns the weapon's set-up reads: shot time,
+    //    alt fire, shots, damage 0.5, pierce 4 (the magazine), the no-reserve flag 1 and falloff -1) fills the five tables, and the
+    //    weapon's start, once they are loaded, sets it up (oa): its debug weapon (wDbg, named StringTable.DebugObjectNameA) is row 1,
+    //    whose alt-fire flag and damage it reads: log "call $T.ALRANOR_610e182e…: [40_1, 0],[~8f73~~8f74~, 1]", "…51d61950…: [7_1, 0]",
+    //    "…3071aaed…: [12, 0]", "…9e3a440a…: [13, 0]", "…03462418…: [14, 0]", "call $G.wHasAltFire: 795564573" (= 1; 0 with api/answer,
+    //    whose tables stay empty), "call $G.wDamageMultiplier: 1.2049739" (= 1.5); neither level flag is needed:
+    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST
     //      "StringTable.DebugObjectNameA:$G+AudioSource" $G.wDbg=true $G.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1
-    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;"
+    //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;" (the roster's set-match entries,
+    //      which no file writes: W's header)
     //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/catalog?q=@1"
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
-    //      --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@200" --call $G.wHasAltFire@200
+    //      --call $G.wHasAltFire@200 --call $G.wDamageMultiplier@200
     //      --call $T.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d@200 (and the other four tables) --frames 200   ($G = ALRANOR_715ab3c1…)
     //  stats fingerprint (no caller): with the stats' names given, an MD5 ("call …: 2c7a3ea4…"):
     //    dotnet run --project host -- $SCENE "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_3c9225c053537938fd8fa5d62f52e0da88e260ce=a;b;c;d"

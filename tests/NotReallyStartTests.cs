@@ -4,8 +4,10 @@ using Reporter = ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee;
 
 namespace Tests
 {
-    // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads):
-    //    dotnet run --project host -- GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
+    // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads, and the scene cache whose
+    //    guard the store's saves check: FIRST, Scripts2Tests' header; without the cache each save after the content value's
+    //    throws a NullReferenceException in SecureStore.CheckEnvironment and the stamps stay missing):
+    //    dotnet run --project host -- FIRST Start:GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
     //    --call "NotReallyStart.StartLoading=;;@1" --call SecureStore.Get=Keys.TimePrefix+1@3 --call SecureStore.Get=Keys.TimePrefix+4@3 --frames 3
     //    ("call SecureStore.Get: 1", the content value Awake committed; then id 1's stamp missing, ~0362~~0364~; StartLoading's loop
     //    stamps the content ids 1-4: ids 1 and 4 log 0)
@@ -28,6 +30,10 @@ namespace Tests
         public void StartLoadingStampsTheFourContentIds()
         {
             Driver.Reset();
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            // The scene cache, which the store's guard check reads on each save after the content value's.
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
             GameObject go = new GameObject("Start");
             go.AddComponent<GameSettings>();
             NotReallyStart start = go.AddComponent<NotReallyStart>();

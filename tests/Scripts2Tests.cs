@@ -800,7 +800,7 @@ namespace Tests
     //    (frost tag: light RGBA(0.000, 0.500, 1.000, 1.000), material Frost; no tag: Flame, Shot's light printed RGBA(1.000, 0.400, 0.000, 1.000))
     //  Default (the main loop's session loops): started by the page's StartGame (the web bridge's StartGame message); the login
     //    took the account the store holds, so the session check keeps the session (one "Logged in." in 60 s; the account printed
-    //    "~892b~~892c~", the store's text for a missing key, "tester" with --call "SecureStore.Set=ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df;tester@1",
+    //    "~0362~~0364~", the store's text for a missing key, "tester" with --call "SecureStore.Set=ALRANOR_fdd9f0668c4f5686f64a40bc069ef5ad2408042df;tester@1",
     //    also the server's name of the user: --call SFSMultiplayer.mainUserObj.GetName@3600):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call SFSMultiplayer.accountName@3600 --frames 3600
     //    Another account stored later drops the session and the handler logs in again as that one; with the instance joined and the

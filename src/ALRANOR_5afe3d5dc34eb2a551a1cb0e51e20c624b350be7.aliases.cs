@@ -36,6 +36,10 @@ public partial class SafeValue : ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be
     public static float totalDamageTaken { get { return ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
     public static float hitIconOpacity1Time { get { return ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728; } set { ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = value; } }
     public static float hitIconOpacity1Diff { get { return ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad; } set { ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = value; } }
+
+    // BuildingController reads an exit's protected barricade state through SaveData (this class) as BoolToInt: the
+    // hashed readers of the same field reveal it (ALRANOR_59ea6407) and compare with 1.
+    public static int BoolToInt(int value) { return ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(value); }
 }
 
 public partial class GlobalVariables : SafeValue

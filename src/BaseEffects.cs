@@ -16,4 +16,25 @@ public partial class BaseEffects : MonoBehaviour {
 
 	public virtual void TracerEffects(Vector3 startPosTracer, Vector3 actualHitPos, float distanceTracer, Transform lockTransform, bool forceElectric) {
 	}
+
+	// The tracer colours a weapon's effects start from and the colour text of its unique attributes.
+	/// <summary>The plain tracer's start colour (as BulletTracer starts each shot), before attributes change it.</summary>
+	public virtual Color HomingTracerStartColor() {
+		return new Color(0.4f, 0.4f, 0.4f, 0.1f);
+	}
+
+	/// <summary>The plain tracer's end colour (as BulletTracer starts each shot).</summary>
+	public virtual Color HomingTracerEndColor() {
+		return new Color(0.5f, 0.5f, 0.5f, 0.7f);
+	}
+
+	/// <summary>
+	/// A colour written as the game writes colours in text, "r^g^b" or "r^g^b^a" (ColorHelper.ParseColorValues); text
+	/// that doesn't read gives the fallback, and without an alpha part the fallback's alpha stays.
+	/// </summary>
+	public virtual Color colorFromString(string text, Color fallback) {
+		float[] values = ColorHelper.ParseColorValues(text);
+		if (values == null) return fallback;
+		return new Color(values[0], values[1], values[2], text.Split('^').Length == 4 ? values[3] : fallback.a);
+	}
 }

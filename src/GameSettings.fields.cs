@@ -30,4 +30,9 @@ public partial class GameSettings
 	// 0 until the delayed check has run once, then 1.
 	[System.NonSerialized]
 	public static int checkTriggered;
+
+	// The options SmartFoxHandler reads (as Options / GameSettings): whether destroyed barricades are
+	// logged, and whether the local player's defeats of others are counted.
+	public static bool logBarricades;
+	public static bool trackKills;
 }

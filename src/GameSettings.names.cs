@@ -2,6 +2,10 @@ global using ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca = GameSettings;
 global using Options = GameSettings;
 global using SettingsManager = GameSettings;
 
+// The display options under the name the HUD's status bars read the inventory-count option by (BackpackController:
+// its instance and inventoryCountHUDOn, the option the options overlay saves).
+global using BackpackController = GameSettings;
+
 // The player's display options under the names other scripts use (hashed ALRANOR_1af4944b, Options, SettingsManager),
 // and the store reads and writes some scripts make under the name GameSettings (they go to SecureStore).
 public partial class GameSettings

@@ -2,6 +2,7 @@ global using ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4 = LabGraOpts;
 global using QualitySettingsManager = LabGraOpts;
 global using DifficultyMgr = LabGraOpts;
 global using FollowPlayer = LabGraOpts;
+global using GameTiming = LabGraOpts;
 
 // The graphics settings under the names other scripts use: the hashed ALRANOR_fe7478ff, QualitySettingsManager, DifficultyMgr
 // and FollowPlayer (DragonBreathFire's light test, the same statement as ALRANOR_691fae32's UpdateLights).
@@ -32,4 +33,10 @@ public partial class LabGraOpts
     public static int customQualityLevel { get { return selectedQualityLevel; } set { selectedQualityLevel = value; } }
 
     public static void Set(float fps, float time) { RecordFrame(fps, time); }
+
+    // The AI step timing under the name NPCScript uses (GameTiming): an AI runs once every timeStepMultiplier physics
+    // steps and moves by timeStepScaled each time, as PlayerScript reads the same two values here.
+    public static int updateInterval { get { return timeStepMultiplier; } }
+
+    public static float stepTime { get { return timeStepScaled; } }
 }

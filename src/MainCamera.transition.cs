@@ -20,4 +20,11 @@ public partial class MainCamera
         while (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba != 1) yield return null;
         if (view) view.enabled = true;
     }
+
+    // Going through a building's entrance or exit starts the camera's transition (BuildingController): the camera
+    // starts over from its base offset at the new place. Nothing in the code says more about it.
+    public void StartTransition()
+    {
+        ResetCamera();
+    }
 }

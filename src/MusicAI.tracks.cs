@@ -18,4 +18,11 @@ public partial class MusicAI
             if (cachedLowClips[i] && cachedMidClips[i] && cachedHighClips[i]) trackIsLoaded[i] = true;
         }
     }
+
+    // The call the weather system makes on the music object once it has set new conditions (late-bound, by its hashed
+    // name): the music starts its next track.
+    public void ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5()
+    {
+        StartMusic();
+    }
 }

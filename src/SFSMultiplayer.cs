@@ -243,4 +243,9 @@ public partial class SFSMultiplayer : MonoBehaviour
 	public virtual string text(string key) { return key; }
 
 	public virtual string getZoneForm() { return zone; }
+
+	// The local player's position as the player handler's physics step publishes it (set by name, late-bound,
+	// when x or z changed).
+	[NonSerialized] public float mainPlayerX;
+	[NonSerialized] public float mainPlayerZ;
 }

@@ -207,4 +207,20 @@ public partial class SmartFoxHandler : MonoBehaviour
 	{
 		return ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value);
 	}
+
+	// The player lists of the slots as EggEggEgg reads them: the names, and the owner IDs the server gives.
+	public string[] playerInfo { get { return playerNameArray; } }
+	public long[] player_IDs { get { return ownerProp; } }
+
+	// A notice given as type, text and colour (EscapePanel's reward notice) is shown as a system message in its colour.
+	public virtual void ShowNotice(System.Collections.Hashtable notice)
+	{
+		SystemMessage((string)notice[Strings.KeyText()], (UnityEngine.Color)notice[Strings.KeyColor()]);
+	}
+
+	// The multiplayer name flags MultiplayerLobby's ready screen loads from the prefs onto the handler (its MPScript):
+	// whether the full game name is used, with its time, and whether the player follows into the instance.
+	[System.NonSerialized] public bool MPFullGameName;
+	[System.NonSerialized] public bool MPFullGameNameTime;
+	[System.NonSerialized] public bool MPInstanceFollow;
 }

@@ -2,6 +2,7 @@ global using ALRANOR_89806c8565da4d3144b08c72ecef7523dde264c6 = WeatherSystem;
 global using Main_WeatherController = WeatherSystem;
 global using TimeCycle = WeatherSystem;
 global using BlockPlayerMovement = WeatherSystem;
+global using WeatherState = WeatherSystem;
 using UnityEngine;
 
 // The weather and time-of-day state under the names other scripts use: the hashed ALRANOR_89806c85, Main_WeatherController, TimeCycle
@@ -34,4 +35,13 @@ public partial class WeatherSystem
     public static string ALRANOR_b3ddd18f6ed8db6ea6742480dc1ebc878c232321() { return GetTimeOfDayDescription(); }
 
     public static string ALRANOR_5b787a1fddf16ef8014842f93b089bf399790109() { return GetWeatherDescription(); }
+
+    // The storm state MainCamera's thunder reads (WeatherState): the storm is on while the current weather is the
+    // thunderstorm, and its lightning with it.
+    public static int stormEnabled
+    {
+        get { return currentWeather == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c046cf2fe61207c7690472a7739b61ef932861dff() ? 1 : 0; }
+    }
+
+    public static int lightningEnabled { get { return stormEnabled; } }
 }

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// The global enemy manifest: the enemy names by id and the id lists the spawner picks from, all
-/// set in the Inspector of the scene's manifest object.
+/// The global enemy manifest: the enemy names by id, the id lists the spawner picks from and the enemy
+/// prefabs, all set in the Inspector of the scene's manifest object.
 /// </summary>
 [Serializable]
 public partial class ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 : MonoBehaviour
@@ -31,4 +31,13 @@ public partial class ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 : MonoBeha
     public int[] rushFodderEnemies = new int[0];
     public int[] rushHighLevelEnemies = new int[0];
     public int[] finalRushEnemies = new int[0];
+
+    // The two id lists that only the enemy director's pick reads: the special wild cards and the rush leaders.
+    public int[] specialWildCards = new int[0];
+    public int[] rushLeaders = new int[0];
+
+    // The prefabs, as the manifest's readable twin ZombieController holds them: the enemy prefab of each type id (the hub
+    // spawns from it) and the search box a corpse gets.
+    public GameObject[] zombiePrefab = new GameObject[0];
+    public GameObject enemySearchBox;
 }

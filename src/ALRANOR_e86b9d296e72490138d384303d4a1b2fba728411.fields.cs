@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -15,6 +16,10 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411
     [System.NonSerialized] public float wElementalAmount, wElementalDuration;
     [System.NonSerialized] public Dictionary<string, string> wUniqueAttributes = new Dictionary<string, string>();
     [System.NonSerialized] public float gKnockbackMulti = 1f;
+    // The fields that complete the field header as VerticalImplosionAbility.cs holds it.
+    [NonSerialized] public float explosionDelayTime, explosionRange;
+    [NonSerialized] public int explodeNum, pvpStatus;
+    [NonSerialized] public bool isABandit;
     [System.NonSerialized] public List<GameObject> ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new List<GameObject>();
     private AudioSource audioComponent;
     private SphereCollider ALRANOR_0d60d0fb3bf5b3d6aea8a00596d070266c6b699b;

@@ -1,17 +1,12 @@
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 
 // The explosive's start, fuse and target gathering, which its hashed copies lack and its readable copies hold:
 // Begin (the starter ALRANOR_52f21efc.cs keeps under this name), the fuse and the trigger hook
 // (ExplosionDamageArea.cs, pilltwirlgotprojectile.cs and BombExplosion in 38.class.cs, the same three steps under
-// three sets of names). The fields complete the explosive's field header as VerticalImplosionAbility.cs holds it.
+// three sets of names).
 public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBehaviour
 {
-    [NonSerialized] public float explosionDelayTime, explosionRange;
-    [NonSerialized] public int explodeNum, pvpStatus;
-    [NonSerialized] public bool isABandit;
-
     public virtual void Begin(object temp, object argument)
     {
         StartCoroutine(BeginRoutine(temp, argument));

@@ -38,6 +38,9 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
     public static float ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
     public static float ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
     public static float ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
+    // The play-area switch that AreaSpawner's count scaling reads as MapBounds.UseBounds: while it is off, counts keep the
+    // 160 by 160 default area.
+    public static bool UseBounds;
     public static string ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb = string.Empty;
     // Per map cell: the scene to load, its rotation, its 2x2 city blocks and a cell mark.
     public static string[,] ALRANOR_6705134cd44cbf9e2be3d03ba914bcb5e12011f9 = new string[61, 57];

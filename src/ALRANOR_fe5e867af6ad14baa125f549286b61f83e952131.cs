@@ -1,7 +1,7 @@
 using UnityEngine;
 
 // Hit feedback and area damage: floating damage numbers and miss tracers drawn from the pools of ALRANOR_69d90255, and
-// damage to every player unit near a point.
+// damage to every player unit near a point; and the item a searched event box leaves.
 [System.Serializable]
 public partial class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBehaviour
 {
@@ -35,5 +35,13 @@ public partial class ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131 : MonoBeha
         foreach (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 unit in FindObjectsOfType<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>())
             if (Vector3.Distance(unit.transform.position, position) <= radius)
                 unit.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, flag, code, -1, false);
+    }
+
+    // A searched spot whose type carries the drop marker (the seasonal event boxes) leaves its item at the
+    // spot's place before the spot is torn down: the item of that type, loaded by its type name.
+    public static void ALRANOR_42602f780d32e8882c181f570f252d56527da4a6(Vector3 position, string type)
+    {
+        GameObject item = (GameObject)Resources.Load(type, typeof(GameObject));
+        if (item) Instantiate(item, position, Quaternion.identity);
     }
 }

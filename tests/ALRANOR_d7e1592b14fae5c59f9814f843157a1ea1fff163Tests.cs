@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….x1.cs) runs on every physics frame of the player
+    // The player handler ALRANOR_d7e1592b's physics step (src/ALRANOR_d7e1592b….sync.cs) runs on every physics frame of the player
     // the roster spawns into a slot (ALRANOR_6fdf1066.A_5749797e, static, which nothing calls; --call starts it). The spawned
     // player at (200, 0, 5), outside the box, is put back on its edge (Pl(Clone) printed at (192, 0, 10)); the prefab Pl, which a
     // scene would not hold active, logs index errors for its unset player number ($SCENE as in Core1Tests' header):

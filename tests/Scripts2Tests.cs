@@ -27,7 +27,7 @@ namespace Tests
     //  dotnet run --project host -- Ring:CircleLineRenderer CircleLineRenderer.owner=Ring --frames 2   (its fill disc child)
     //  dotnet run --project host -- Dartboard+AudioSource+SphereCollider SphereCollider.isTrigger=true SphereCollider.radius=20 AudioSource.clip=Thud
     //    "#EquipmentActivator:BoxCollider+Rigidbody+OrbitRotator" --frames 72   (the dart re-enters armed: audio playing; stopped at 71 and 80)
-    //  EntityHealth (its damage comes from the player handler's hits, ALRANOR_d7e1592b.k1's hit entry):
+    //  EntityHealth (its damage comes from the player handler's hits, the hit entry of ALRANOR_d7e1592b….hit.cs):
     //    dotnet run --project host -- Enemy:EntityHealth --send Enemy.TakeDamage=30@2 --call EntityHealth.GetHealthPercent@3 --frames 3   (call …: 70)
     //  FullScreenKeeper: a full-screen start dropped to a window is restored on focus:
     //    dotnet run --project host -- FullScreenKeeper Screen.fullScreen=true --call "Screen.SetResolution=640;480;false@3" --call Screen.fullScreen@3

@@ -1,19 +1,8 @@
 using System;
 
+// The filler statics of ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 that its first-commit file uses and no piece declared.
 public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697
 {
-    /// <summary>
-    /// Hands over a rendered texture (the portrait renderer calls this with its result).
-    /// </summary>
-    public void ALRANOR_7424b6db74bf45d190d3a5a0a99aaa23ead649ab(UnityEngine.Texture2D texture, bool secondary) {
-        SetTexture(texture, secondary);
-    }
-    /// <summary>
-    /// Marks whether an avatar update is running; the portrait renderer clears it when done.
-    /// </summary>
-    public void ALRANOR_0052834fa5b5e9b29567b8df4dac03029b213a24(bool updating) {
-        isUpdatingAvatar = updating;
-    }
     [NonSerialized] static float ALRANOR_18a1547f9a13ab3e74d3ebc822cf6628da8645c4;
     [NonSerialized] static int ALRANOR_39dd040e3c0315fbda27c45368337485d4c1a3e6;
     [NonSerialized] static float ALRANOR_837ee09a6904d6e7be8c225b00f230de8bca0b69;

@@ -1,15 +1,15 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityEngine;
 
-// Members of the world builder that its pieces call and that no copy declares (the copies 2f8b6486,
-// 9170ebab, f706ccf1 call them too, and hold only the same shells).
+// The world builder's level loading and moving: members its pieces call that no copy declares (the copies 2f8b6486,
+// 9170ebab, f706ccf1 call them too, and hold only the same shells), that only its twin ALRANOR_f706ccf1 holds, or that
+// its readable copies hold under their names.
 public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour
 {
     // When the last level setup finished (BanditHealth starts no loot timer within 1.5 s of it).
-    [NonSerialized] public float loadCompleteTime;
+    [System.NonSerialized] public float loadCompleteTime;
 
     // The transition routine w/aa (its body stands in SceneTransitioner.Respawn under readable names).
     public virtual IEnumerator ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object extra)
@@ -24,65 +24,138 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         if (!madeMinimapTexture) madeMinimapTexture = true;
     }
 
-    // The prop counts of a tile fill are scaled here by the play area (its readable copy AreaSpawner's
-    // ScaleCount/ScaleCountByArea): 25600 is the 160 by 160 default area; a result below 1 is 0.
-    public virtual float ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(object count)
-    {
-        int baseArea = 25600;
-        int area = baseArea;
-        if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.UseBounds)
-        {
-            area = (int)((ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0) * (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919) * 1.5f);
-        }
-        float ratio = UnityScript.Lang.UnityBuiltins.parseFloat(area) / UnityScript.Lang.UnityBuiltins.parseFloat(baseArea);
-        float scaled = Mathf.Round(UnityScript.Lang.UnityBuiltins.parseFloat(RuntimeServices.UnboxSingle(count)) * ratio);
-        if (!(scaled >= 1)) scaled = 0;
-        return scaled;
-    }
-
     // The after-load placements wait on this routine before putting player 0 at the marker.
     public virtual IEnumerator ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(Transform target)
     {
         yield return null;
     }
 
-    // Runs first in every tile fill (A_034eda95): the play-area bounds are made again from the scene's
-    // AreaStart/AreaEnd markers, 20..180 on both axes without them, each axis swapped to keep min <= max
-    // (its readable copy AreaSpawner's UpdateBounds).
-    public virtual void ALRANOR_1eac6674dc73be47d2975b1f64c3d88efe9f603c()
+    // The level the world loader recorded last, under the name its readable copy _LevelManager gives it.
+    public string currentLevelName { get { return ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834; } }
+
+    // Ported from the twin ALRANOR_f706ccf1's .4 and .5 pieces (its filler lines left out): the release of the player after
+    // a move, and the interior restyle.
+    /// <summary>
+    /// After a move the target is held still: 1.5 s, then until the world reports it has loaded (the flag at 1), then
+    /// its body is given back to physics and the release is recorded.
+    /// </summary>
+    private System.Collections.IEnumerator ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(GameObject target)
     {
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = 20f;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = 20f;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = 180f;
-        ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = 180f;
-        foreach (AreaStart start in (AreaStart[])UnityEngine.Object.FindObjectsOfType(typeof(AreaStart)))
+        ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_4697f9e32cfa863290a759232a897ee39852a9a3(0, 500);
+        yield return new WaitForSeconds(1.5f);
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b();
+        for (; ; )
         {
-            if (start)
+            // Yielding before the check means the flag is read one frame later at the earliest,
+            // and the loop never ends if it stays unequal to 1.
+            yield return null;
+            if (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba == 1)
+                break;
+        }
+        // The target may be destroyed while the coroutine waits, so it is tested before use.
+        if ((bool)(Object)target) ((Rigidbody)target.GetComponent(typeof(Rigidbody))).isKinematic = false;
+        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
+    }
+
+    /// <summary>Restyles the interior; any value that counts as true leaves out the rooms.</summary>
+    public virtual void ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(object skipRooms)
+    {
+        RandomizeMaterials(skipRooms);
+    }
+
+    /// <summary>Overload that shuffles freely, so each call builds a new map.</summary>
+    public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
+    {
+        ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, (object)false);
+    }
+
+    /// <summary>
+    /// Every room (1 to 20, found by name) gets its own shuffle for each set, so two rooms can come out looking
+    /// different; fixtures are done afterwards as one group whatever skipRooms says.
+    /// </summary>
+    private void RandomizeMaterials(object skipRooms)
+    {
+        if (!Boo.Lang.Runtime.RuntimeServices.ToBool(skipRooms))
+        {
+            for (int roomIndex = 1; roomIndex <= 20; roomIndex++)
             {
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = start.transform.position.x;
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = start.transform.position.z;
+                // A number with no object in the scene is skipped rather than ending the loop.
+                GameObject room = GameObject.Find(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05499fb1420883c52b2299e51b7ad5f08cc5362af(), (object)roomIndex));
+                if ((bool)(Object)room)
+                {
+                    Component[] renderers = room.GetComponentsInChildren(typeof(Renderer));
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, carpetFloorMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, tileFloorMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenFloorMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, concreteFloorMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, paintedWallMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, wallpaperWallMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, brickWallMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, woodenWallMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, sofaMaterials);
+                    // Armchairs reuse the map made for the sofa set just above, so a sofa and an armchair that shared a
+                    // material still match afterwards.
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, armchairMaterials, (object)true);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, doorMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, kitchenMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, shopMaterials);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, largeWindowMaterials);
+                    // Small windows reuse the map made for large windows on the line above.
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, smallWindowMaterials, (object)true);
+                }
             }
         }
-        foreach (AreaEnd end in (AreaEnd[])UnityEngine.Object.FindObjectsOfType(typeof(AreaEnd)))
+        // Fixtures live under one shared object found by name; if it is not present the fixture pass is skipped.
+        GameObject fixtures = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df());
+        if ((bool)(Object)fixtures)
         {
-            if (end)
-            {
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = end.transform.position.x;
-                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = end.transform.position.z;
-            }
+            Component[] fixtureRenderers = fixtures.GetComponentsInChildren(typeof(Renderer));
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bedMaterials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, sinkMaterials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bathMaterials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow1Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow1Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow2Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow2Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow3Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow3Materials, (object)2);
         }
-        if (!(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 <= ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941))
+    }
+
+    // The level-load hook, as the readable copy FloorTexturing holds it.
+    /// <summary>
+    /// Restyles the interior again on each level load, with the level number as the skip flag
+    /// (level 0 restyles the rooms too; any other level only the fixtures).
+    /// </summary>
+    public virtual void OnLevelWasLoaded(object number)
+    {
+        ALRANOR_2fb8f67b7a847ec7b23f43e2334088be064765da(number);
+    }
+
+    // Loading the location behind a stair (LoadLevelButton, through the scene cache's loading object): the same
+    // sequence as the after-load placements ap..ay of this class, for any location object: the movement routine is
+    // waited for, player 0 is put at the location (0.1 above it, turned as it is) and then held until the world is loaded.
+    public virtual void LoadLocation(Component location)
+    {
+        StartCoroutine(LoadLocationRoutine(location));
+    }
+
+    private IEnumerator LoadLocationRoutine(Component location)
+    {
+        yield return StartCoroutine(ALRANOR_5d6eb6a8f015ccec40218b59b9325f7c1cb910aa(location.transform));
+        GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+        if (player)
         {
-            float minX = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941 = minX;
+            Vector3 at = location.transform.position + new Vector3(0, 0.1f, 0);
+            ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(at, player, 1f, location.transform.eulerAngles.y);
         }
-        if (!(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 <= ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488))
-        {
-            float minZ = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919 = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
-            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488 = minZ;
-        }
+        StartCoroutine(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
+    }
+
+    // The interior load the streaming piece (WorldStreamer.cs) starts, which is the builder's own level-load routine ad.
+    System.Collections.IEnumerator StreamInteriorRoutine(object x, object y, string interiorName, object rotation)
+    {
+        return new ad(x, y, interiorName, rotation, this).GetEnumerator();
     }
 
     internal sealed partial class w

@@ -28,7 +28,7 @@ namespace Tests
     //  move to area (WorldController = the game state's static A_ae25152d, to the world builder's): dotnet run --project host -- FIRST
     //                        ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Mover: MainCamera.angleMover=Mover
     //                        --call "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_ae25152d3fab771ddd7e90e07cf5257a8e7d93c8=0;50;60;90;0@2" --frames 60
-    //                        (the player at (50,0.1,60), the camera after it; the turn then stops at ….int.cs:117, the host's player having no handler)
+    //                        (the player at (50,0.1,60), the camera after it; the turn then stops at ….level.cs:190, the host's player having no handler)
     //  object counts (WorldEdgeHandler = A_37266217): dotnet run --project host -- A:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
     //                        B:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 C:Rigidbody+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 --call "SecureStore.Set=GameplayStats_ls;0@1"
     //                        --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_37266217b1b848f92c53b67597f8d889642383d3@1 --call SecureStore.Get=GameplayStats_ls@2

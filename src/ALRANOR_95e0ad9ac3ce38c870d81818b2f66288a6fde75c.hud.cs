@@ -1,3 +1,4 @@
+global using HudGlobals = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -92,4 +93,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     public static void DrawFoodBar(Texture2D bar) { }
     // No piece draws an experience bar.
     public static void DrawExperienceBar(Texture2D bar) { }
+
+    // The members the piece Test.cs uses (HUD.cs's progress bar is its DrawProgressBar) and no piece declared: the message
+    // flag its box is drawn under (1 shows it) and two padding calls between its filler lines.
+    [System.NonSerialized] public static int ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66;
+
+    static void ALRANOR_28799a15c04ab8137d5ecfb9884d8fae3493a526()
+    {
+    }
+
+    static void ALRANOR_0522c67fb0fbcc32361ebe209c1d4244e3138157()
+    {
+    }
 }

@@ -125,118 +125,108 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     [NonSerialized] static int penetrationOffset;
     [NonSerialized] static int storedButtonY;
     [NonSerialized] static int nameOffset;
-}
 
-// The status bars (PlayerHUD.cs, a piece of the HUD class): health, food, the armour portrait (its percentage is -1
-// while none is worn, as the uGUI twin CoreGUI_Base keeps it), the backpack (the free-slot percentage this class
-// counts) and the rush near the minimap, each drawn by DrawStatusBar.
-public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
-{
-    [NonSerialized] public static Texture2D hudRush;
-    [NonSerialized] public static int healthLevel = 100;
-    [NonSerialized] public static float healthValue = 100f;
-    [NonSerialized] public static int healthMax = 100;
-    [NonSerialized] public static float healthWarnThreshold;
-    [NonSerialized] public static float healthBarLength = 100f;
-    [NonSerialized] public static float healthPulse;
-    [NonSerialized] public static int foodLevel = 100;
-    [NonSerialized] public static int foodValue = 100;
-    [NonSerialized] public static int foodMax = 100;
-    [NonSerialized] public static int foodWarnThreshold;
-    [NonSerialized] public static float foodBarLength = 100f;
-    [NonSerialized] public static float foodPulse;
-    /// <summary>The armour percentage (-1: none worn) and the armour's icon.</summary>
-    [NonSerialized] public static int tempFoodAmount = -1;
-    [NonSerialized] public static Texture2D tempCheckPortrait;
-    [NonSerialized] public static float portraitValue;
-    [NonSerialized] public static int portraitMax;
-    [NonSerialized] public static float portraitWarnThreshold;
-    [NonSerialized] public static float portraitBarLength = 100f;
-    [NonSerialized] public static float portraitPulse;
-    /// <summary>The backpack's free-slot percentage (0: full).</summary>
-    public static int tempInventoryCount { get { return ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424; } }
-    [NonSerialized] public static int backpackValue;
-    [NonSerialized] public static int backpackMax;
-    [NonSerialized] public static int backpackWarnThreshold;
-    [NonSerialized] public static float backpackBarLength = 100f;
-    [NonSerialized] public static float backpackPulse;
-    [NonSerialized] public static float rushPercent;
-    /// <summary>The rush meter the rush bar reads (under the two names it uses).</summary>
-    [NonSerialized] public static RushMeter playerHealth = new RushMeter();
-    public static RushMeter playerRush { get { return playerHealth; } }
+    // The options screen of _mainMenu.cs (a piece of this class), which the pause menu's options button opens (A_43fe1b82).
+    // Its rows are this class's toggle row (A_d8cd2058) and GuiLayoutHelper's rows; its vsync, frame rate, volume and
+    // brightness are this class's own values and setters (.8.cs; the brightness slider's 0.05 to 1.8 is the range
+    // SetBrightness and the weather keep); its Back returns to the pause menu; its latch and locks are the ones this
+    // class's other screens test. The options no other piece holds are plain values here.
+    static int optionsMenuVisible { get { return ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e; } set { ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = value; } }
+    static int inputLock { get { return ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a; } }
+    static int openDialogCount { get { return ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0; } }
+    static bool vSyncOn { get { return ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c; } set { ALRANOR_34b105fe04132e34fe826fdd89db4e38aebf5f1c = value; } }
+    static int targetFrameRate { get { return ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3; } set { ALRANOR_2f7cba800d2e355a1234dcacf79878df778672f3 = value; } }
+    static float filmGrainAmount { get { return ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d; } set { ALRANOR_6d8976b44306ddc511c859140c4ee046ea85774d = value; } }
+    // The toggle between single-player and weapon scroll, as the options overlay keeps it.
+    static bool mpOptionOn { get { return useCharacterScaling; } set { useCharacterScaling = value; } }
 
-    /// <summary>
-    /// One status bar: the icon at its scale, the label beside it in the bar's colour, the value over its maximum,
-    /// and the bar filled to the level (0 to 100) of its length. The warning threshold and pulse the callers pass
-    /// have no drawing here: nothing in the code says how they show.
-    /// </summary>
-    public static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, int warnThreshold, float barLength, int level, float pulse)
+    [NonSerialized] public static bool invertMouseY;
+    [NonSerialized] public static bool swapLateralMouseInput;
+    [NonSerialized] public static bool holdToAim;
+    [NonSerialized] public static bool muteWhenUnfocused;
+    [NonSerialized] public static bool inventoryHUDAutoHide;
+    [NonSerialized] public static string privateInstanceKeywordInput = string.Empty;
+    [NonSerialized] public static float singlePlayerOffTime;
+    [NonSerialized] public static bool subMenuActive;
+    [NonSerialized] public static Vector2 optionsScroll;
+
+    /// <summary>The Escape/F1 latch all of this class's screens share.</summary>
+    static class InputLatch
     {
-        DrawStatusBar(position, icon, scale, colour, label, value, max, (float)level, barLength);
+        public static bool escapeHeld { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_570b6287ef62420024437f2d9926d932c746bbd6 = value; } }
     }
 
-    public static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, float level)
+    /// <summary>The global prefs store this class's own setters save with.</summary>
+    static class settingsStore
     {
-        DrawStatusBar(position, icon, scale, colour, label, value, max, level, 100f);
+        public static void SavePref(string key, bool value) { ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(key, value); }
+        public static void SavePref(string key, string value) { ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_929fc5be33b09ddcc70e5a58be36caa7824219da(key, value); }
     }
 
-    static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, float level, float barLength)
+    static bool ToggleButton(Vector3 size, string label, bool isOn) { return ALRANOR_d8cd2058e6f59b8150a7feb472e1e5ad5e910ecf(size, label, isOn); }
+    static bool LabeledButton(Vector3 size, string label, string buttonText) { return GuiLayoutHelper.LayoutLabelButton(size, label, buttonText); }
+    static float WriteSlider(Vector3 size, string label, float value, float min, float max) { return GuiLayoutHelper.LayoutLabelSlider(size, label, value, min, max); }
+    static string TextFieldRow(Vector3 size, string label, string text, int maxLength) { return GuiLayoutHelper.LayoutLabelTextField(size, label, text, maxLength); }
+    static bool MenuButton(Vector3 size, string buttonText) { return GuiLayoutHelper.LayoutButton(size, buttonText); }
+
+    static void SaveVSync(object on) { SetVSync(on); }
+    static void SaveFrameRate(object fps) { SetTargetFrameRate(fps); }
+    static void SaveVolume(object volume) { SetVolume(volume); }
+    static void FilmGrain_Update(float amount) { SetBrightness(amount); }
+    static void SaveMpOption(object on) { SetCharacterScaling(Boo.Lang.Runtime.RuntimeServices.ToBool(on)); }
+
+    /// <summary>The values were each saved as they changed: the store's save step follows.</summary>
+    static void SaveOptions() { ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434(); }
+
+    /// <summary>Back to the pause menu the options screen was opened from.</summary>
+    static void ReturnToMainMenu()
     {
-        float iconWidth = icon ? icon.width * scale.x : 0f;
-        float iconHeight = icon ? icon.height * scale.y : 0f;
-        if (icon) GUI.DrawTexture(new Rect(position.x, position.y, iconWidth, iconHeight), icon);
-        GUI.color = colour;
-        GUI.Label(new Rect(position.x + iconWidth + 5f, position.y, 150f, 20f), label);
-        GUI.Label(new Rect(position.x + iconWidth + 5f, position.y + 20f, 150f, 20f), value + "/" + max);
-        GUI.Box(new Rect(position.x + iconWidth + 5f, position.y + 40f, barLength * Mathf.Clamp(level, 0f, 100f) / 100f, 5f), string.Empty);
+        ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        ALRANOR_803fcbb15b5a001b9922a4eb6e2227fb0bb3659f();
     }
 
-    // The bars' layout filler.
-    [NonSerialized] static float barOffsetX;
-    [NonSerialized] static float barOriginX;
-    [NonSerialized] static float barSpacing;
-    [NonSerialized] static int columnOffset;
-    [NonSerialized] static float statusOffsetY;
-    [NonSerialized] static float statusPaddingY;
-    [NonSerialized] static float barHeight;
-    [NonSerialized] static float broomPadding;
-    [NonSerialized] static int broomBarHeight;
-    [NonSerialized] static int barPositionY;
-    [NonSerialized] static int labelOffsetX;
-    [NonSerialized] static int barWidth;
-    [NonSerialized] static int healthRowY;
-    [NonSerialized] static float depletedOffsetX;
-    [NonSerialized] static float depletedOffsetY;
-    [NonSerialized] static float depletedWidth;
-    [NonSerialized] static float depletedBarHeight;
-    [NonSerialized] static int foodRowY;
-    [NonSerialized] static int foodDepletedRowY;
-    [NonSerialized] static float backpackRowX;
-    [NonSerialized] static int backpackRowBase;
-    [NonSerialized] static int backpackRowShift;
-    [NonSerialized] static float statusLineY;
-    [NonSerialized] static float statusLineOffset;
-    [NonSerialized] static float portraitHeight;
-    [NonSerialized] static int portraitOffset;
-    [NonSerialized] static int portraitWidth;
-    [NonSerialized] static int capacityOffset;
-    [NonSerialized] static int capacityResetY;
-    [NonSerialized] static int lowBarY;
-    [NonSerialized] static float lineBarY;
-    [NonSerialized] static float lineBarPadding;
-    [NonSerialized] static int lineBarPosition;
-    [NonSerialized] static int statusY;
-    [NonSerialized] static int rushBarX;
-    [NonSerialized] static int enlargedMapOffset;
-}
+    static void CloseSubMenu() { subMenuActive = false; }
 
-/// <summary>
-/// The rush the HUD's rush bar shows: the enemy rush the roster piles up (ALRANOR_2fa4c685.rushSize, which its rush
-/// spawn holds at 150 or less) and the push timer the bar waits out (nothing in the game's files sets it).
-/// </summary>
-public sealed class RushMeter
-{
-    public int rushSize { get { return ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize; } }
-    public int maxRushSize { get { return 150; } }
-    public float pushTimer;
+    /// <summary>Nothing opens a sub menu (subMenuActive is never set) and nothing says what it shows: it draws nothing.</summary>
+    static void DrawSubMenu() { }
+
+    /// <summary>Nothing in the code says what the menu background outside a game shows: it draws nothing.</summary>
+    static void DrawMenuBackground() { }
+
+    // The options screen's layout filler.
+    [NonSerialized] static int quoteNo;
+    [NonSerialized] static int offsetX;
+    [NonSerialized] static float blockMenu;
+    [NonSerialized] static int quoteDamagePercentScale;
+    [NonSerialized] static int offsetUnpack;
+    [NonSerialized] static float secondEyeX;
+    [NonSerialized] static int offsetViewWidth;
+    [NonSerialized] static float endGameDelay;
+    [NonSerialized] static float offsetY;
+    [NonSerialized] static float offsetReload;
+    [NonSerialized] static int offsetMenuClose;
+    [NonSerialized] static int noSkipEvent;
+    [NonSerialized] static int niceText;
+    [NonSerialized] static int getMainFunction;
+    [NonSerialized] static int fixedUpdateCounter;
+    [NonSerialized] static int debugOption;
+    [NonSerialized] static int warpOrbRespawnTimer;
+    [NonSerialized] static float scroll;
+    [NonSerialized] static float savePosX;
+    [NonSerialized] static int pos_24;
+    [NonSerialized] static int posX;
+    [NonSerialized] static int messageEndTimer;
+    [NonSerialized] static float messageBoxY;
+    [NonSerialized] static float crosshairSize;
+    [NonSerialized] static int world_detach_cooldown;
+    [NonSerialized] static int debugReloading;
+    [NonSerialized] static int aliveProgressBar;
+    [NonSerialized] static float savePosY;
+    [NonSerialized] static float pos_d;
+    [NonSerialized] static float posY;
+    [NonSerialized] static float thirdY;
+    [NonSerialized] static float reloadDelay;
+    [NonSerialized] static float offsetMenu;
+    [NonSerialized] static int gameProgressChangedLatch;
+    [NonSerialized] static int saveKIOMX;
 }

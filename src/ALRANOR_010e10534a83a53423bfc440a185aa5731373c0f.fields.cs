@@ -1,3 +1,5 @@
+using System;
+
 public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEngine.MonoBehaviour
 {
     // Set for one frame (LateUpdate clears it).
@@ -75,4 +77,15 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : UnityEng
     public static float ALRANOR_e2cb078462ba6d0cc28ad3007dafde24a2f67eb6;
     [System.NonSerialized]
     public static float ALRANOR_e565b065078c59128f631bbd2f2bde16e6136fd4;
+
+    // What the enemy's death (ZedScript.KillDrone) reads on the movement: who killed it (player id and player index), whether
+    // the kill goes on a running combo, and the enemy type the spawn gave it.
+    [NonSerialized]
+    public int killedBy;
+    [NonSerialized]
+    public int killerIndex;
+    [NonSerialized]
+    public bool killComboAny;
+
+    public int enemyType { get { return ALRANOR_b751cec29ad3aef441552c26a2af645edd53596c; } set { ALRANOR_b751cec29ad3aef441552c26a2af645edd53596c = value; } }
 }

@@ -13,6 +13,7 @@ global using GlobalLiaison = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using GlobalObjects = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using GlobalReferences = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using HyperCore = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
+global using LootManager = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using MM = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using MP2_HandAndShieldCharacterAutoConfig = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
 global using Main_Hud = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;

@@ -1,23 +1,8 @@
-global using LootManager = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c;
-using System;
 using UnityEngine;
 
-// What the combat tag (ALRANOR_6c5a03e8) reads on the scene cache as GameManager: the session state its one-shot
-// delayed security check waits for (1 = in a session), and the hook it calls once that check has run. And the loot
-// a dying bandit leaves (BanditHealth, as LootManager), as the player handler's death sequence leaves it on a corpse.
+// The loot a dying bandit leaves (BanditHealth, as LootManager), as the player handler's death sequence leaves it on a corpse.
 public partial class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBehaviour
 {
-    [NonSerialized]
-    public static int sessionState;
-
-    /// <summary>
-    /// Called once, right after the watchdog's delayed run. Nothing in the code says what more follows the check,
-    /// so the hook does nothing further.
-    /// </summary>
-    public static void OnDelayedCheck()
-    {
-    }
-
     /// <summary>
     /// The bandit's loot: when its participation (or the event's) reaches the threshold and the roster's loot roll
     /// drops, a search box holding the loot lies where the bandit fell (ALRANOR_d7e1592b.2 and the corpse's Start).

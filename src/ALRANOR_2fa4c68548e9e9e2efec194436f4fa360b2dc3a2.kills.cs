@@ -1,22 +1,10 @@
 using System;
 using System.Collections.Generic;
-using UnityEngine;
 
-// The enemy field under the names an enemy's death (ZedScript.KillDrone) uses: the live count, the corpse pose, the
-// release, the next rush wave (the rush call) and the horde call on the player are the field's own; the kills and kill
-// combos per player, the combo bonuses, the rush switch and the pads that vibrate are kept here.
+// What an enemy's death (ZedScript.KillDrone) keeps on the enemy field: the kills and kill combos per player, the combo
+// bonuses, the rush switch and the pads that vibrate.
 public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
 {
-    public static int masterEnemyCount { get { return ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d; } set { ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d = value; } }
-
-    public static void CopyAnimation(Transform live, Transform dead) { ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(live, dead); }
-
-    public static void DestroyEnemy(ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry) { ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4(entry); }
-
-    public static void PlayerRushRun(int amount) { ALRANOR_054ce52a7fd5d011255d3920b8b85ce2620b95e6(amount); }
-
-    public static void ShowAnnouncement(GameObject player, float radius, int playerNum) { ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, radius, playerNum); }
-
     /// <summary>Whether a nearly cleared rush brings the next wave on an idle player.</summary>
     [NonSerialized] public static bool rushThis;
 
@@ -71,5 +59,20 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
     public static bool IsRushPlayer(int index)
     {
         return rushThis && index >= 0 && index < ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length && (bool)(UnityEngine.Object)ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2[index];
+    }
+
+    // The enemy-type check that the kill tally (ALRANOR_bd750149) and the respawn of ALRANOR_010e1053 call on this hub.
+    // As the readable copy of this hub (GameState.CheckState) has it: the one-argument form passes false.
+    public static bool ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(int id)
+    {
+        return ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(id, false);
+    }
+
+    // Whether the enemy type is one of the global enemy manifest's bosses (the report labels those kills apart, and a
+    // respawned boss keeps what it carries). No caller shows what the second argument changes, so it changes nothing here.
+    public static bool ALRANOR_b0a8520ba98719a8bd480f4b1e1dbeb54b6154d2(int id, bool respawning)
+    {
+        ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1 manifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest;
+        return System.Array.IndexOf(manifest.bossEnemies, id) > -1;
     }
 }

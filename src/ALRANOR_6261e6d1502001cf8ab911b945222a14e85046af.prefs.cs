@@ -1,6 +1,9 @@
 global using Preferences = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 global using PrefsHelper = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
+global using PrefsStore = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
+global using ProfileSettings = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 global using SavedData = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
+global using TempData = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af;
 
 // The PlayerPrefs store under the readable names and member names some scripts use (Prefs, Preferences, PrefsHelper, SavedData, SaveData).
 public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af
@@ -63,5 +66,30 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af
     public static bool Save(string key, string value, bool hash)
     {
         return ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb(key, value, hash);
+    }
+
+    // The profile store under the name HUD.cs uses (ProfileSettings): the single-player choice is kept in the player's
+    // profile, as the lobby and options keep it.
+    public static void SetSinglePlayer(int playerId, bool singlePlayer)
+    {
+        SetBoolPlayerPref(Keys.SinglePlayerKey(), singlePlayer);
+    }
+
+    // The profile store under the name the map warp uses (TempData): values are written without the hash check and the
+    // profile's hash is saved after them (Flush); a new game clears the profile's data (Clear).
+    public static void Flush()
+    {
+        ALRANOR_6607dda022be0efede3153ffc69556b1e36d3434();
+    }
+
+    public static void Clear()
+    {
+        ALRANOR_fbe843457cf6ed04b9ab1b8948c0d1fd142bfbac();
+    }
+
+    // The preferences store as host_to_east reads it (PrefsStore.Load: the player id and device token sent with each request).
+    public static object Load(string key)
+    {
+        return ALRANOR_f4e42939f1cc6b3184e7a24442efa01ede0bc1c9(key, string.Empty);
     }
 }

@@ -1,6 +1,7 @@
 // The object pools under the other names their callers use: the hashed names of the enemy scripts and
 // ProjectilePool (Weapon), where a pool's holder is called its container.
 global using ProjectilePool = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
+global using MasterAudio = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -29,4 +30,11 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58
 	public GameObject sawbladeProjectileContainer { get { return sawbladeProjectilePoolHolder; } }
 	public GameObject seekerProjectileContainer { get { return seekerProjectilePoolHolder; } }
 	public GameObject seekerProjectileContainer2 { get { return seekerProjectilePool2Holder; } }
+
+	// The object pools under the name the weapon effects (SlamChanging) use: MasterAudio, whose GetGameObjectFromPool is
+	// the pools' GetPooledObject.
+	public virtual GameObject GetGameObjectFromPool(List<GameObject> poolName, GameObject prefabToInstantiate, GameObject holder)
+	{
+		return GetPooledObject(poolName, prefabToInstantiate, holder);
+	}
 }

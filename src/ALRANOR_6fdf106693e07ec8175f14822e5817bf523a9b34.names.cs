@@ -1,6 +1,8 @@
 global using NPCRegistry = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
 global using PlayerRegistry = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
 global using Players = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
+// The name the roster's pieces use for NpcScript.
+global using ALRANOR_5ee6c276630476accaee9a9b5e09029f745fb063 = NpcScript;
 using UnityEngine;
 
 // The character tables NPCScript searches for targets (PlayerRegistry, NPCRegistry) are the roster's slots: players

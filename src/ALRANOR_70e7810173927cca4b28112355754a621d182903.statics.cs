@@ -1,3 +1,5 @@
+using System;
+
 // The filler statics of ZedScript that its pieces use and no piece declared.
 public partial class ZedScript
 {
@@ -61,4 +63,58 @@ public partial class ZedScript
     public static float turnSpeed;
     [System.NonSerialized]
     public static float turnTime;
+
+    // The filler of the death (KillDrone).
+    [NonSerialized]
+    public static float chargemoveTime;
+    [NonSerialized]
+    public static int chargeDirection;
+    [NonSerialized]
+    public static int chaseWaitTime;
+    [NonSerialized]
+    public static float currentWX;
+    [NonSerialized]
+    public static int currentWY;
+    [NonSerialized]
+    public static float currentXDegree;
+    [NonSerialized]
+    public static float currentYDegree;
+    [NonSerialized]
+    public static float currentZDegree;
+    [NonSerialized]
+    public static int downRate;
+    [NonSerialized]
+    public static float downVelocity;
+    [NonSerialized]
+    public static float exp;
+    [NonSerialized]
+    public static int expBonus;
+    [NonSerialized]
+    public static float expToGive;
+    [NonSerialized]
+    public static float expToSpawn;
+    [NonSerialized]
+    public static int ghostExplode;
+    [NonSerialized]
+    public static float raycastXPos;
+    [NonSerialized]
+    public static int runSpeed;
+    [NonSerialized]
+    public static float searchOffset;
+    [NonSerialized]
+    public static int searchRange;
+    [NonSerialized]
+    public static float searchX;
+    [NonSerialized]
+    public static int searchY;
+    [NonSerialized]
+    public static int searchZ;
+    [NonSerialized]
+    public static bool theMap;
+    [NonSerialized]
+    public static int timeToSpawnGhost;
+    [NonSerialized]
+    public static float upwardMotion;
+    [NonSerialized]
+    public static float verticalVelocity;
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c
 {
@@ -98,4 +99,18 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c
     [NonSerialized] static float ALRANOR_53ff6a9162be34d67b48064132d36b4f18752325;
     [NonSerialized] static int ALRANOR_fe06d67d89618a48e949f0ca5963941955a23f60;
     [NonSerialized] static float ALRANOR_c53031e39fee64a1d6e30df190475adccfae505a;
+
+    // The event tracker's reload and idle stamp.
+    /// <summary>The tracked events are read again from the profile prefs (after a level is built or new data arrived).</summary>
+    public static void ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2()
+    {
+        ALRANOR_e550c7444f2085680c386cda059a94ceb33f92ad(false);
+    }
+
+    /// <summary>The idle follow-up: the tracked events are saved and the idle timer's own stamp is taken.</summary>
+    public static void ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37()
+    {
+        ALRANOR_19a6abb50d1f78b96a6b40fe916077c3f1462eff(false);
+        ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = Time.realtimeSinceStartup;
+    }
 }

@@ -1,6 +1,6 @@
 // The rush/event class's members that its hooks and other classes call and no piece held: the run and ground resets
-// and the attack item's script that the .cs hooks call, the event tracker's reload and idle stamp, and the tables of
-// the level's placement spawns that the world loader reads.
+// and the attack item's script that the .cs hooks call, and the tables of the level's placement spawns that the world
+// loader reads.
 using System;
 using UnityEngine;
 
@@ -38,18 +38,5 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : MonoBeha
     {
         if (currentAttackItem != null && !checkedAttackItem.Contains(currentAttackItem))
             checkedAttackItem.Add(currentAttackItem);
-    }
-
-    /// <summary>The tracked events are read again from the profile prefs (after a level is built or new data arrived).</summary>
-    public static void ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2()
-    {
-        ALRANOR_e550c7444f2085680c386cda059a94ceb33f92ad(false);
-    }
-
-    /// <summary>The idle follow-up: the tracked events are saved and the idle timer's own stamp is taken.</summary>
-    public static void ALRANOR_e0702e1cd226e29d0a30aa04b1336b0424de6d37()
-    {
-        ALRANOR_19a6abb50d1f78b96a6b40fe916077c3f1462eff(false);
-        ALRANOR_e8857c64234a9564307a0537edfc6e76ea39ed64 = Time.realtimeSinceStartup;
     }
 }

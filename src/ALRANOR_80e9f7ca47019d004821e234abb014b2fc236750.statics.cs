@@ -1,3 +1,4 @@
+// The filler statics of the web-data helper.
 public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
 {
     [System.NonSerialized]
@@ -48,10 +49,4 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
     public static int ALRANOR_f6503f674e7d96385d67abaf9187f2a13c9f17a4;
     [System.NonSerialized]
     public static int ALRANOR_ff3e2bd7f9c0674e2ebda176f22c02b78e7c9db5;
-
-    /// <summary>
-    /// Turns a server response into its key and value lists; the signed-response check and what
-    /// it applies live in host_to_east, the fuller form of this step.
-    /// </summary>
-    public static System.Collections.Generic.KeyValuePair<System.Collections.Generic.List<string>, System.Collections.Generic.List<string>> ALRANOR_bc3b7ab68b016f8fec22f1e3c3fb6b61b97ed97d(UnityEngine.WWW www) => host_to_east.ParseAndHandleServerResponse(www);
 }

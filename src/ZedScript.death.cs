@@ -4,7 +4,7 @@ using UnityEngine;
 // The enemy body's death (GhostEnemyComponents.cs, a piece of this class: KillDrone) under the names it uses: the carried
 // platform is the held object, the blood swap is the body's blood texture on its material, the enemy's controller is
 // the part beside it, and the enemy field (mainPlayer), the area damage (explodeObject), the pad vibration (audioEffect)
-// and the array helpers (gamePrefs) are the classes that hold them; the rest are its own values and filler.
+// and the array helpers (gamePrefs) are the classes that hold them; the rest are its own values.
 public partial class ZedScript
 {
     public GameObject platformDescend { get { return holdingObject; } set { holdingObject = value; } }
@@ -82,58 +82,4 @@ public partial class ZedScript
         public static int IndexOf(UnityScript.Lang.Array array, object value) { return GameUtility.IndexOf(array, value); }
         public static float Rand(int min, int max) { return GameUtility.Rand(min, max); }
     }
-
-    // Filler of the death piece.
-    [NonSerialized]
-    public static float chargemoveTime;
-    [NonSerialized]
-    public static int chargeDirection;
-    [NonSerialized]
-    public static int chaseWaitTime;
-    [NonSerialized]
-    public static float currentWX;
-    [NonSerialized]
-    public static int currentWY;
-    [NonSerialized]
-    public static float currentXDegree;
-    [NonSerialized]
-    public static float currentYDegree;
-    [NonSerialized]
-    public static float currentZDegree;
-    [NonSerialized]
-    public static int downRate;
-    [NonSerialized]
-    public static float downVelocity;
-    [NonSerialized]
-    public static float exp;
-    [NonSerialized]
-    public static int expBonus;
-    [NonSerialized]
-    public static float expToGive;
-    [NonSerialized]
-    public static float expToSpawn;
-    [NonSerialized]
-    public static int ghostExplode;
-    [NonSerialized]
-    public static float raycastXPos;
-    [NonSerialized]
-    public static int runSpeed;
-    [NonSerialized]
-    public static float searchOffset;
-    [NonSerialized]
-    public static int searchRange;
-    [NonSerialized]
-    public static float searchX;
-    [NonSerialized]
-    public static int searchY;
-    [NonSerialized]
-    public static int searchZ;
-    [NonSerialized]
-    public static bool theMap;
-    [NonSerialized]
-    public static int timeToSpawnGhost;
-    [NonSerialized]
-    public static float upwardMotion;
-    [NonSerialized]
-    public static float verticalVelocity;
 }

@@ -1,15 +1,6 @@
-// The death hook, and the filler statics that the routines joined from ALRANOR_d3ab3dca (its .2, .3, .5 and .6 pieces, now pieces of this class) use.
+// The filler statics that the routines joined from ALRANOR_d3ab3dca (its .2, .3, .5 and .6 pieces, now pieces of this class) use.
 public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEngine.MonoBehaviour
 {
-    // The death hook the player damage routine calls after it halts the enemy spawner (the readable copies call it as
-    // OnDeath in PlayerDamage.cs and StopBattleEffects in PlayerBattleAction.cs): it starts the local player handler's
-    // death sequence with its pass value, which leaves the corpse and, 4.5 s later, clears the session state that the
-    // session watcher (ALRANOR_993021ff's WatchSessionState) waits on.
-    private static void ALRANOR_4f9c869ad66fcf2c7868ee0298702fff0deb1fc3()
-    {
-        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f());
-    }
-
     [System.NonSerialized]
     public static float ALRANOR_079cfe6000b66ef708ee164c27544ee1343d49b2;
     [System.NonSerialized]

@@ -216,4 +216,60 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         resetCode = RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(0));
         hiddenShots = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0);
     }
+
+    /// <summary>
+    /// Sends the local player's state to the game server while connected (the body, A_66fc0743, is
+    /// PlayerStateSync.SyncState's): whether it acts, two action arguments, and whether it is the
+    /// last message. The short form sends an action with no arguments.
+    /// </summary>
+    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object hasAction)
+    {
+        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(hasAction, 0, 0, false);
+    }
+
+    public static void ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(object hasAction, object argA, object argB, object isFinal)
+    {
+        ALRANOR_66fc0743ac2ebb2bcb4e39dce089f6d3fee3d4d1(hasAction, argA, argB, isFinal);
+    }
+
+    /// <summary>
+    /// A stored countdown ran out (the main loop's 120 s timer): the state goes out with the code
+    /// as its action argument.
+    /// </summary>
+    public static void ALRANOR_5fc05007f9435353009e902e05bbc99bfd3d7e36(int code, bool hasAction, int argA, int argB, string note)
+    {
+        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(hasAction, code, argB, false);
+    }
+
+    /// <summary>
+    /// Takes the connection and its handler afresh from the hub (the refresh of the session's
+    /// cached server objects).
+    /// </summary>
+    public static void ALRANOR_24069d8d0d617c2a1108130a98a921f96de80241()
+    {
+        SFSObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
+        ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+    }
+
+    // The session-state members SmartFoxHandler reads as playerData (the account id the web configuration
+    // hands to Global, the barricade log's sync), and the value encoder this class and the world builders
+    // call by this class's name (the roster ALRANOR_6fdf1066 holds it).
+    public static int accountId { get { return Global._user_db_id; } }
+
+    /// <summary>Applies the barricade log to the exits and the entrances of the scene.</summary>
+    public static void SyncBarricadeLog()
+    {
+        ALRANOR_091096ee936addfb02f002a0969788d182ece9b2();
+        ALRANOR_737575ca0f307a14ea076f65ab23f379bc4d3d25();
+    }
+
+    public static object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(bool value)
+    {
+        return ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value);
+    }
+
+    public static object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(float value)
+    {
+        return ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(value);
+    }
 }

@@ -116,6 +116,111 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     [NonSerialized]
     public string ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221 = string.Empty;
 
+    // The projectile modifier and tier the readable copy hands every projectile it sets up.
+    [NonSerialized] public object projectileModifier = 0;
+    [NonSerialized] public float wProjectileTier;
+
+    // The character mesh the animator (ALRANOR_82b9bd62, FireAnimation.cs) hands the weapon when the gender is set,
+    // as the weapon's field block holds it in its readable copy (PlayerCharacter.3.cs).
+    [NonSerialized]
+    public Animation animationMesh;
+
+    // Selected weapon stats other scripts read (kept protected, like the other w* stats).
+    [NonSerialized]
+    public int wMeleeWeapon;
+    [NonSerialized]
+    public int wExplosive;
+    [NonSerialized]
+    public int wShotSize;
+    [NonSerialized]
+    public int fAccuracy;
+
+    // Shot state others read: firing now, reloading, a grenade readied by a bandit, the aim lock
+    // on an enemy (set by the player script each frame).
+    [NonSerialized]
+    public bool isFiring;
+    [NonSerialized]
+    public bool weaponIsReloading;
+    [NonSerialized]
+    public bool grenadeArmed;
+    [NonSerialized]
+    public bool ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74;
+
+    // The magazine display objects the camera hands over.
+    [NonSerialized]
+    public GameObject[] magDisplayGOs = new GameObject[0];
+
+    // Hits landed per weapon slot.
+    [System.NonSerialized]
+    public int[] slotHits = new int[4];
+
+    // The weapon stats its set-up (weaponSpawner.cs), check (WeaponStatReporter.cs) and reload (PlayerWeapons.cs) keep,
+    // protected as the other w* stats, with the types the set-up protects them as.
+    public bool wDbg = false;
+    [NonSerialized] public ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 movementComponent;
+    // Per slot: the inventory entry equipped in it; per entry: the variant chosen from its comma list.
+    [NonSerialized] public int[] equippedWeapons = new int[4];
+    [NonSerialized] public int[] weaponVariantIndex = new int[0];
+    [NonSerialized] public string lastWeaponName1 = string.Empty;
+    [NonSerialized] public string lastWeaponName2 = string.Empty;
+    [NonSerialized] public string lastWeaponName3 = string.Empty;
+    [NonSerialized] public bool wAltFireOnWeapon1;
+    [NonSerialized] public bool wAltFireOnWeapon2;
+    [NonSerialized] public bool wAltFireOnWeapon3;
+    [NonSerialized] public char listSeparator;
+    [NonSerialized] public string fireTypeDisplay = string.Empty;
+    [NonSerialized] public string wName = string.Empty;
+    [NonSerialized] public string wGunCode = string.Empty;
+    [NonSerialized] public string wFireType = string.Empty;
+    [NonSerialized] public string wCategory = string.Empty;
+    [NonSerialized] public string wStageData = string.Empty;
+    [NonSerialized] public int wArenaCritical;
+    [NonSerialized] public int wBurstCount;
+    // The magazine's capacity (the reload and the check compare the slot's ammo with it).
+    [NonSerialized] public int wPierceCount;
+    [NonSerialized] public int wChainsaw;
+    [NonSerialized] public int wHoming;
+    [NonSerialized] public int wKnockback;
+    [NonSerialized] public int wAccuracyBonus;
+    // 1 for a weapon that uses no stored ammo.
+    [NonSerialized] public int wMagazineSize;
+    [NonSerialized] public int wGunStrReqDifference;
+    [NonSerialized] public int wStrengthRequirement;
+    [NonSerialized] public int wGunProfReqDifference;
+    [NonSerialized] public int wProficiencyRequirement;
+    [NonSerialized] public int splashDamage;
+    [NonSerialized] public float wDamageMultiplier;
+    [NonSerialized] public float wRecoil;
+    [NonSerialized] public float wTurnSpeedMulti;
+    [NonSerialized] public float wMoveSpeedMulti;
+    [NonSerialized] public float wSplashFactor;
+    [NonSerialized] public float wSpreadAngle;
+    [NonSerialized] public float wFireRateMulti;
+    [NonSerialized] public float wRecoilPenalty;
+    [NonSerialized] public float wSpreadPenalty;
+    [NonSerialized] public float wAccuracyPenalty;
+    [NonSerialized] public float wTurnSpeedPenalty;
+    [NonSerialized] public float wEnergyPenalty;
+    [NonSerialized] public float wFireRatePenalty;
+    [NonSerialized] public float wMovementFactor;
+    [NonSerialized] public float wDB;
+    [NonSerialized] public float wCDB;
+    [NonSerialized] public float wDxB;
+    [NonSerialized] public float recoilAmount;
+    [NonSerialized] public bool wIsBeamFire;
+    [NonSerialized] public bool wIsSpecialType;
+
+    // The weapon's arena aim lock (as its field-block copy PlayerCharacter.3 declares it): the state
+    // message (ALRANOR_4183a5d8.A_66fc0743) reads it, protected, to renew the target at once in the arena.
+    [System.NonSerialized]
+    public int wArenaAimLock = -1;
+
+    // The flame-timer piece's fields (WeaponFlamethrower8.cs, under its readable name): the protected flame timer and its
+    // ghost copy, and the flame loop's audio source.
+    [NonSerialized] public float ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9;
+    [NonSerialized] public float ALRANOR_b8113d7ff8985bc187f7e5e3cf290c201c7dbb51;
+    public AudioSource ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046;
+
     [NonSerialized]
     public static float ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8;
     [NonSerialized]
@@ -221,6 +326,45 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         public nz(nw cmh)
         {
             this.cmh = cmh;
+        }
+    }
+
+    // The nearest-first sort helpers the shots (.6, .7) use.
+    [Serializable]
+    internal class nv
+    {
+        internal RaycastHit cmd;
+    }
+
+    [Serializable]
+    internal class nx
+    {
+        internal nv csc;
+
+        public nx(nv csc)
+        {
+            this.csc = csc;
+        }
+
+        public int Invoke(Collider a, Collider b)
+        {
+            return Vector3.Distance(a.transform.position, csc.cmd.point).CompareTo(Vector3.Distance(b.transform.position, csc.cmd.point));
+        }
+    }
+
+    [Serializable]
+    internal class ny
+    {
+        internal nv csc;
+
+        public ny(nv csc)
+        {
+            this.csc = csc;
+        }
+
+        public int Invoke(RaycastHit a, RaycastHit b)
+        {
+            return a.distance.CompareTo(b.distance);
         }
     }
 

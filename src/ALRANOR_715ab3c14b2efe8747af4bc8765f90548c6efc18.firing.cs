@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang.Runtime;
 using UnityEngine;
+using UnityScript.Lang;
 
 // The weapon's fire routines that its dispatch (A_71167a2f, by weapon category), its burst (oi) and
 // its wait-for-flag call (oa) reach and that no piece declares. The general routine is ported from
@@ -10,10 +11,6 @@ using UnityEngine;
 // burst (oi) and hit-scan ray (A_920d01b8).
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
-    // The projectile modifier and tier the readable copy hands every projectile it sets up.
-    [NonSerialized] public object projectileModifier = 0;
-    [NonSerialized] public float wProjectileTier;
-
     // First category (Weapon.FireWeapon's burst): the shots go out over time as one burst.
     void ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(object direction, object damage, object force, object giveXP, object crit, object range, object specialMulti, object extra, object isAdditional)
     {
@@ -186,6 +183,211 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 zone.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(cnt, cnw, 0, 1, false, weapon.transform, weapon.pvpStatus, weapon.playerNum, weapon.memberID, 1f, SafeValue.Reveal(weapon.wChainsaw), weapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74, cng, -1, null, SafeValue.Reveal(weapon.ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
             }
         }
+    }
+
+    // The slot choice, the fire key, the burst state, the owner's death and the shot's tracer, impact and miss effects.
+    /// <summary>
+    /// Selects weapon slot 1 to 3 (number keys, the wheel, the synced player's slot).
+    /// </summary>
+    public virtual void ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(object slot, object mode)
+    {
+        int selected = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(slot);
+        if (selected < 1 || selected > 3) return;
+        ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 = selected;
+    }
+
+    /// <summary>
+    /// Steps the selected slot by the cycle direction, wrapping within 1 to 3.
+    /// </summary>
+    public virtual void ALRANOR_ca17a734d2d4ee68c0ef0eed0fbe9983f97786d1(object direction, object mode)
+    {
+        int selected = ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9 + Math.Sign(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(direction));
+        if (selected < 1) selected = 3;
+        if (selected > 3) selected = 1;
+        ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(selected, mode);
+    }
+
+    /// <summary>
+    /// The fire key is pressed (the synced player or the NPC starts firing): the trigger the main
+    /// firing routine (og) reads is held, and the weapon shows it fires.
+    /// </summary>
+    public virtual void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object key, object mode)
+    {
+        triggerFlag = true;
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(true);
+    }
+
+    /// <summary>
+    /// The fire key is released: the trigger is let go.
+    /// </summary>
+    public virtual void ALRANOR_fa56b1ca05f3033a3bcc97b8fe4e05d50e4ba750(object key, object mode)
+    {
+        triggerFlag = false;
+        ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(false);
+    }
+
+    /// <summary>
+    /// A burst shot is going out (or not): the firing state the barrel and the heat effect follow.
+    /// </summary>
+    public virtual void ALRANOR_1e9ba2c78d712d5563e2162f6863c93ae57a5c66(bool firing)
+    {
+        isFiring = firing;
+    }
+
+    /// <summary>
+    /// The owner died: the weapon stops.
+    /// </summary>
+    public virtual void ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(object deathPass)
+    {
+        isFiring = false;
+        enabled = false;
+    }
+
+    /// <summary>
+    /// Draws a shot's tracer from the origin along the direction for the given length, from the
+    /// pooled tracers; a locked tracer keeps its start on the given transform (the muzzle).
+    /// </summary>
+    public virtual void ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(Vector3 origin, Vector3 direction, float length, Transform lockedOrigin, bool locked)
+    {
+        BulletTracer tracer = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.GetPooledTracer();
+        tracer.gameObject.SetActive(true);
+        if (locked && lockedOrigin != null) tracer.Emit(origin, direction, length, tracer.tracerStartColor, tracer.tracerEndColor, lockedOrigin);
+        else tracer.Emit(origin, direction, length);
+    }
+
+    /// <summary>
+    /// The impact of a shot on an obstacle: a pooled smoke puff at the point, facing back along the
+    /// shot.
+    /// </summary>
+    public virtual void ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(Vector3 point, Vector3 direction)
+    {
+        ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
+        GameObject puff = pools.GetPooledObject(pools.gunSmokePool, pools.gunSmokePrefab, pools.gunSmokePoolHolder);
+        if (!puff) return;
+        puff.transform.position = point;
+        if (direction != Vector3.zero) puff.transform.rotation = Quaternion.LookRotation(-direction);
+        puff.SetActive(true);
+    }
+
+    /// <summary>
+    /// A shot that hit nothing: the miss effect from the muzzle over the full range.
+    /// </summary>
+    public virtual void ALRANOR_80930dcad81ceafa26b3620d817fecc7cc64d10a(object direction, object range, bool fullRange)
+    {
+        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_ec7c19c8dc4b2e08445a1904ce8d94dbf8e07810(playerNum, ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2().transform.position, (Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2(), ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1());
+    }
+
+    /// <summary>
+    /// The start and end colours of this weapon's miss tracer; none of its own, so the pooled
+    /// tracer's colours are kept.
+    /// </summary>
+    public virtual object ALRANOR_ca49ffa7e474f7ceb4334a45dbc6813b35c5c3a2() => null;
+
+    public virtual object ALRANOR_bf122f15968b31e301ca134990a27d6df13c3bb1() => null;
+
+    /// <summary>
+    /// A burst shot after the first uses one round of the slot's (protected) ammo.
+    /// </summary>
+    public virtual void ALRANOR_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(int slot)
+    {
+        ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[slot] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[slot]) - 1f);
+    }
+
+    // The hit step, the hits per slot and the muzzle.
+    /// <summary>
+    /// Applies one hit of a shot: the damage falls off with distance, then the struck object is
+    /// resolved as an enemy, another player or a root target (shield) by its tag. Returns whether
+    /// the shot may go on to the next target.
+    /// </summary>
+    private bool ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object range, object hitZone, object layerMask, object skipCritTally)
+    {
+        object falloffDamage = ApplyDamageFalloff(damage, hit);
+        if (hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()))
+            return ApplyEnemyHit(hit, direction, falloffDamage, force, forceAmount, crit, hitZone, skipCritTally, layerMask);
+        if (hit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()))
+            return ApplyPlayerHit(hit, direction, falloffDamage, force, forceAmount, crit, hitZone);
+        return ApplyRootTargetHit(hit, direction, falloffDamage, crit, force, forceAmount, hitZone, layerMask);
+    }
+
+    /// <summary>
+    /// Counts hits landed with a weapon slot.
+    /// </summary>
+    public virtual void ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(int amount, int slot)
+    {
+        slotHits[slot] += amount;
+    }
+
+    public virtual void ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(int amount, int slot)
+    {
+        ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(amount, slot);
+    }
+
+    /// <summary>
+    /// The muzzle the flash and miss effects start from.
+    /// </summary>
+    public virtual GameObject ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2() => gNozz;
+
+    // The tesla chain's aim-assist entry, ported from the class's readable copy TeslaModulator (which
+    // starts the same chain, ok here): the nearest visible target in front of the nozzle decides the
+    // direction the chain is fired in.
+    public virtual void FireWithAimAssist(object aimDirection, object damageMultiplier, object force, object hitFlag, object crit, object range, object hitSource, object layerMask, object hitOwner)
+    {
+        Vector3 nozzlePosition = gNozz.transform.position;
+        Vector3 aimDir = ((Vector3)aimDirection).normalized;
+        // The default search radius is half the weapon range; a unique attribute can replace it
+        // with an absolute value.
+        float searchRadius = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", range, (object)0.5f));
+        if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_508be7164e6a93a6347bab29ec7d37236c7ea965f()))
+        {
+            searchRadius = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_508be7164e6a93a6347bab29ec7d37236c7ea965f()]);
+        }
+        Vector3 bestDir = aimDir;
+        Collider[] targets = Physics.OverlapSphere(nozzlePosition, searchRadius, 135168);
+        // Targets are sorted nearest first, so the closest valid target decides the aim.
+        System.Array.Sort(targets, (a, b) =>
+            Vector3.Distance(nozzlePosition, a.transform.position).CompareTo(Vector3.Distance(nozzlePosition, b.transform.position)));
+        ALRANOR_7be9cadfcd7bea88751ab01fca9a83dcb97bf45c = (int)(17.75f + ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b);
+        for (int i = 0; i < targets.Length; i++)
+        {
+            if (targets[i] == null)
+            {
+                continue;
+            }
+            Vector3 dirToTarget = (targets[i].transform.position - nozzlePosition).normalized;
+            // Only targets roughly in front are accepted: a dot product above 0.1 means the angle
+            // from the aim is under about 84 degrees.
+            if (!(Vector3.Dot(aimDir, dirToTarget) > 0.1f))
+            {
+                continue;
+            }
+            RaycastHit hit = default(RaycastHit);
+            if (!Physics.Raycast(nozzlePosition, dirToTarget, out hit, RuntimeServices.UnboxSingle(range), RuntimeServices.UnboxInt32(layerMask)))
+            {
+                continue;
+            }
+            // The ray must first hit the candidate collider itself; anything in between blocks the
+            // assist for that target.
+            if (hit.collider != targets[i])
+            {
+                continue;
+            }
+            bestDir = dirToTarget;
+            ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7 = 170.75f;
+            break;
+        }
+        // If no target qualifies, the chain fires along the normalized original aim.
+        StartCoroutine(new ok(bestDir, damageMultiplier, force, hitFlag, crit, range, hitSource, layerMask, hitOwner, this).GetEnumerator());
+        ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = 18.25f - ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2;
+    }
+
+    // The flame-timer piece's (WeaponFlamethrower8.cs) player manifest the clips come from (the scene cache's, as the
+    // movement component takes it), and the stop of the flame loop when the timer runs out.
+    public GlobalPlayerManifest globalManifest { get { return ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest; } }
+
+    // The timer has run out: the flame loop it started stops.
+    void ALRANOR_477398a989435ce2ea4e9f7d4d5f742fc73f2e16()
+    {
+        if ((bool)ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046) ALRANOR_b6bd9074ec925ddd9b473b97f8e47329b5154046.Stop();
     }
 }
 

@@ -28,6 +28,7 @@ namespace Tests
     //    --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;12,0,0;0,0,0;ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;true;100@200"
     //    --call A.gameObject.SetActive=false@201 --call Rigidbody.MovePosition=13,1.5,0@230 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@235
     //    --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@270 --frames 270   (the HUD's name captions log an NRE each frame, as there)
+    // The horde call A_c3d6c1b1 follows its copy ZombieManager.multiZombie: Scripts6Tests' horde call command.
     public class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2Tests
     {
         static GameObject Scene(Vector3 playerAt)
@@ -93,6 +94,39 @@ namespace Tests
             Assert.Equal(10f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(siren.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67)); // the busy guard's strike
             Assert.True(siren.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a); // up: may attack
             Assert.Equal(0f, prefab.GetComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>().ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67);
+        }
+
+        [Fact]
+        public void TheHordeCallTakesIdleEnemiesTheCopysComparisonsPassOnlyBeforeTheFirstTurnOffBossLevels()
+        {
+            GameObject player = Scene(new Vector3(10f, 0f, 10f));
+            ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f Registered(string state)
+            {
+                GameObject go = Driver.Create("zed", typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+                go.transform.position = new Vector3(12f, 0f, 8f);
+                ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[go.GetInstanceID()] = go.AddComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
+                var movement = go.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+                movement.state = state;
+                return movement;
+            }
+            string idle = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), chase = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
+            var waiting = Registered(idle);
+            var chasing = Registered(chase);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 30f, 1); // the callers' radius: x can't be past both sides
+            Assert.Null(waiting.targetPlayer);
+            StatsManager.turnNumber = 1;
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1);
+            Assert.Null(waiting.targetPlayer); // after the first turn
+            StatsManager.turnNumber = 0;
+            LevelSettings.bossLevel = true;
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1);
+            LevelSettings.bossLevel = false;
+            Assert.Null(waiting.targetPlayer);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1); // within 5 passes all four
+            Assert.Same(player, waiting.targetPlayer);
+            Assert.Equal(chase, waiting.state);
+            Assert.Equal(1, waiting.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);
+            Assert.Null(chasing.targetPlayer); // not in the normal state
         }
 
         [Fact]

@@ -200,7 +200,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     internal sealed partial class ah
     {
         // The level setup's last step (A_4b8c3381, FinishLevelSetup in the readable twin): loading is
-        // complete from here, so the level-ready flag the camera, the release and the timers wait for rises.
+        // complete from here, so the level-ready flag the camera, the release and the timers wait for rises,
+        // and with it the in-a-session flag (A_f9a2ec39) of play, online or not.
         internal sealed class ai : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
@@ -215,6 +216,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 if (_state == 1) return false;
                 owner.loadCompleteTime = Time.realtimeSinceStartup;
                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
                 YieldDefault(1);
                 return false;
             }

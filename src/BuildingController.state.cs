@@ -6,7 +6,8 @@ using PlayerLook = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7;
 // BuildingController's state. Where the hashed code keeps the same value, its name stands over that value: the exit
 // the player stands at and its number (the exit trigger ALRANOR_11e35f9e claims them), the build and removal timers
 // (the HUD's second and third progress bars fill at 10 and 5 s, and the exit stops its build sound while both are
-// 0), the death, level-loaded and controls flags (set by the death path, the loaders and the hand-back), the barricade
+// 0), the death, level-loaded, controls and in-a-session flags (set by the death path, the loaders and the hand-back;
+// the session flag is playerReady, which the prompts wait for), the barricade
 // log; the entrance the player stands in is the one the entrance trigger publishes for the GUI (type, ID, angle,
 // entrance number). Going through an entrance or exit is the global state's destination warp (ALRANOR_0f02f527),
 // the barricade change is sent with the state sync's two arguments (ALRANOR_9b87c0d3: built exit, removed exit) and
@@ -22,6 +23,7 @@ public partial class BuildingController
     static int playerDead { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348; } }
     static int levelLoaded { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba; } }
     static int controlsEnabled { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6; } }
+    public static int playerReady { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e; } set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = value; } }
     static Hashtable barricadeLog { get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.barricadeLog; } }
     static string entranceLevel { get { return BuildingGUIState.insideGUIBuilding; } }
     static int entranceX { get { return BuildingGUIState.insideGUIBuildingID; } }
@@ -29,7 +31,6 @@ public partial class BuildingController
     static int entranceExitNum { get { return BuildingGUIState.insideGUIBuildingEntrance; } }
     static bool isBusy { get { return PlayerStatus.isBusy; } }
 
-    [System.NonSerialized] public static int playerReady;
     [System.NonSerialized] public static List<GameObject> openPopups = new List<GameObject>();
     [System.NonSerialized] public static int nearbyItemId;
     [System.NonSerialized] public static int nearbyContainerId;

@@ -19,6 +19,11 @@ namespace Tests
     //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
     //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
     //     BuildingController BuildingController.playerReady=1 --frames 3
+    // In play the level load raises the flags (README's $SCENE, $PLAYER, $SLOT0, $LEVEL, $LOAD; the player stands at (100, 0.2, 100)
+    // once freed) and the prompt shows with none set by hand ("Press E to Exit Building" on the screen):
+    //   dotnet run --project host -- $SCENE Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
+    //     BoxCollider.center=100,0,100 BoxCollider.size=4,4,4 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2 BuildingController
+    //     $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --frames 310
     // The barricade build: the same command with the barricade (its sounds, src/Barricade.cs) at the exit and the saved stock, held 10 s;
     // the barricade's objects go BEFORE Exit on the line (the host activates objects in line order: given after Exit, Planks is
     // switched on again after the exit's Awake hid it, and prints active even without the key):
@@ -54,7 +59,7 @@ namespace Tests
             State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
             State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
             State.barricadeLog.Clear();
-            BuildingController.playerReady = 1;
+            State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1; // in a session: the prompts' playerReady
             foreach (string key in new[] { GameStrings.RegionKey(), GameStrings.AreaKey(), GameStrings.BuildingKey() })
                 SafeValue.SetValue(key, "7");
             SafeValue.SetValue(GameStrings.BarricadeStockKey(), stock);
@@ -74,7 +79,7 @@ namespace Tests
             State.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;
             State.ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6 = null;
             State.barricadeLog.Clear();
-            BuildingController.playerReady = 0;
+            State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
         }
 
         static void Hold(string button, int frames)

@@ -19,6 +19,9 @@ namespace Tests
     //    --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba@299 --call MainCamera.transform.position@299
     //    --call MainCamera.transform.position@360 --frames 360
     //    (call …ALRANOR_81e84bf1…: 1; the camera (100.0, 11.2, 96.0), then (100.0, 11.2, 98.6); flag 0 and the camera still before the step raised it).
+    //    The same step raises the in-a-session flag: with --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e@N
+    //    --call ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.sessionState@299 --call BuildingController.playerReady@299 "…f9a2ec39…: 0" at N = 10, 1 at
+    //    N = 40 and 299, "sessionState: 1", "playerReady: 1".
     //  The save lines and the count go to the store and the searched list, which aren't printed: the tests read them.
     public class LoadLevelButtonTests
     {
@@ -52,6 +55,7 @@ namespace Tests
             stair.transform.position = new Vector3(50, 4, 60);
             State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
             State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 0;
+            State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
 
             LoadLevelButton.LoadStair(2);
             Driver.Run(5);
@@ -62,7 +66,7 @@ namespace Tests
             Driver.Run(100);
             Assert.False(cam.GetComponent<Camera>().enabled);
             // The interior's load (its root as the level brings it, the props its fill draws from): its last set-up step
-            // raises the level-ready flag, the view comes back and the stair's hold lets the player go.
+            // raises the level-ready and session flags, the view comes back and the stair's hold lets the player go.
             new GameObject(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f());
             GameObject prop = new GameObject("prop");
             cache.cached_globalExteriorManifest = Driver.Create("manifest", typeof(GlobalExteriorManifest)).GetComponent<GlobalExteriorManifest>();
@@ -70,6 +74,9 @@ namespace Tests
             cache.cached_loadingObject.StreamInterior(1, 2, "interior", 0);
             Driver.Run(30);
             Assert.Equal(1, State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba);
+            Assert.Equal(1, State.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e);
+            Assert.Equal(1, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.sessionState);
+            Assert.Equal(1, BuildingController.playerReady);
             Assert.True(cam.GetComponent<Camera>().enabled);
             Assert.Equal(1, State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
         }

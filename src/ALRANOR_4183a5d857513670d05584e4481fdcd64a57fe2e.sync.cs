@@ -101,6 +101,15 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             }
             int option = 0;
             if (UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.Option())) == 1) option = 1;
+            // The state's values from what the game holds: the stored level (as the reward scaling reads it), health and shield
+            // (as the damage routine reads them), and the local player's weapon: its slot, that slot's ammo and its alt-fire mode.
+            hiddenLevel = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_87d82ff7e4ec4f3c66b0147a9d4bae4080161193f())));
+            hiddenHealth = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf())));
+            hiddenArmor = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f())));
+            if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent(typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
+            hiddenWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
+            hiddenAmmo = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d((int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9]));
+            hiddenFireMode = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 ? 1 : 0);
             string levelText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(hiddenLevel).ToString();
             string target = string.Empty;
             int highest = 0;
@@ -133,7 +142,6 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 if (ALRANOR_f9d7bfbf1db05e13b52de6535f19f1a06d6d1d79 < 0) ALRANOR_f9d7bfbf1db05e13b52de6535f19f1a06d6d1d79 = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.RefreshMin()));
                 if (ALRANOR_93c0064b06f37ad0242e0651f9f92204a48342f7 < 0) ALRANOR_93c0064b06f37ad0242e0651f9f92204a48342f7 = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(NetKeys.RefreshMax()));
                 ALRANOR_535950506c2d435f740102a1d0c3e71d8529f584 = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(ALRANOR_f9d7bfbf1db05e13b52de6535f19f1a06d6d1d79, ALRANOR_93c0064b06f37ad0242e0651f9f92204a48342f7);
-                if (ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 == null) ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45 = (ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.GetComponent(typeof(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18));
                 if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_148a6b806cca19ace8683effad6c2ac9fc26ef45.wArenaAimLock) == 1 && MatchState.isArena) ALRANOR_535950506c2d435f740102a1d0c3e71d8529f584 = 0;
             }
             targetCode = RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(target));

@@ -166,14 +166,28 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         damageFlashTime = Time.realtimeSinceStartup;
     }
 
-    /// <summary>The health and shield bars show the values just written.</summary>
+    /// <summary>
+    /// The health and shield bars show the values just written (the store's health and maximum, and its shield), field by
+    /// field as the uGUI twin CoreGUI_Base sets its bars: the percentage truncated and kept at 1 while above 0; no shield, -1.
+    /// </summary>
     public static void ALRANOR_840d8897db7fcad56b44bbf58f566ba784dd3bbe()
     {
+        healthValue = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+        healthMax = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef()));
+        healthLevel = (int)(healthValue / healthMax * 100);
+        if (healthLevel < 1 && healthValue > 0) healthLevel = 1;
         if ((bool)HUD_Controller.instance) HUD_Controller.instance.playerStatusBarsUI.UpdateHealthUI();
     }
 
     public static void ALRANOR_d2369f2db804dfd0ade2ce9cae17477906a5ca2c()
     {
+        portraitValue = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f()));
+        if (portraitValue <= 0) tempFoodAmount = -1;
+        else
+        {
+            portraitMax = (int)portraitValue;
+            tempFoodAmount = (int)(portraitValue / portraitMax * 100);
+        }
         if ((bool)HUD_Controller.instance) HUD_Controller.instance.playerStatusBarsUI.UpdateArmourUI();
     }
 

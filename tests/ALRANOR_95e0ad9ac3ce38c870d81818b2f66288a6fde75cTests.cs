@@ -76,6 +76,13 @@ namespace Tests
     //  HUD draws (HUD.OnGUI's calls, .hud.cs): the crosshair texture centred and PlayerHUD's status bars, health and food
     //    (screen "[crosshair 32x32]", "[health 24x24]", its label, "100/100", "[food 24x24]", its label, "100/100"):
     //    dotnet run --project host -- HUD.hudCrosshair=crosshair@32x32 HUD.hudHealth=health@24x24 HUD.hudFood=food@24x24 --frames 3
+    //    After a hit the health bar shows the stored health (screen "[health 24x24]", its fair label, "70/100"; "100/100" before the
+    //    refreshes read the store): the player hit for 30 in a loaded level (README's $SLOT0, $LEVEL, $LOAD; the damage routine's
+    //    store keys given as a profile holds them, as ALRANOR_4183a5d8…Tests' lethal hit does):
+    //    dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD HUD.hudHealth=health@24x24
+    //      --call "SecureStore.Set=k;v@1" for k;v = ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1, ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1,
+    //      ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100, ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
+    //      --call "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=30;true;0;0;@300" --frames 302
     public class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75cTests
     {
         static Hub Scene()
@@ -121,7 +128,7 @@ namespace Tests
         {
             Scene();
             Hud.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b(); // the HUD shown
-            Hud.healthValue = Hud.foodValue = 100; // full bars (other tests leave others)
+            Hud.healthValue = Hud.foodValue = Hud.healthMax = 100; // full bars (other tests leave others)
             GameObject go = new GameObject("HUD");
             go.SetActive(false);
             HUD hud = go.AddComponent<HUD>();
@@ -134,6 +141,31 @@ namespace Tests
             Assert.Equal(2, Driver.ScreenText.Count(l => l == "100/100"));
             Assert.Contains("[health 24x24]", Driver.ScreenText);
             Assert.Contains("[food 24x24]", Driver.ScreenText);
+        }
+
+        // The damage routine's health and shield refreshes (A_840d8897, A_d2369f2d) set the bars from the store, as CoreGUI_Base
+        // sets its own: a hit of 30 past the shield shows 70/100 and the shield of 40 at 100 %.
+        [Fact]
+        public void AHitShowsTheStoredHealthOnTheHealthBarAndTheShieldAsItsPercentage()
+        {
+            Hub hub = Scene();
+            Hud.ALRANOR_afbb9b107e41bb2fb16a6907ac28815bac07779b(); // the HUD shown
+            GameObject player = new GameObject("Handler");
+            player.SetActive(false);
+            hub.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            Store(Names.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
+            Store(Names.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
+            Store(Names.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf(), 100);
+            Store(Names.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f(), 40);
+            SecureStore.Save();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            LabGraOpts.averageFps = 60f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(30f, true, 0, 0, string.Empty);
+            Driven();
+            Driver.Run(1);
+            Assert.Contains("70/100", Driver.ScreenText);
+            Assert.Equal(100, Hud.tempFoodAmount);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
@@ -17,6 +18,15 @@ namespace Tests
     // ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 among its scripts, $SLOT0, $LEVEL, $LOAD; "call ….Count: 0", then 1):
     //   dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --call SFSMultiplayer.smartFox.sentXtMessages.Count@299
     //   --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30=true@300 --call SFSMultiplayer.smartFox.sentXtMessages.Count@301 --frames 301
+    // The state carries what the game holds: after the player is hit for 30 (the damage routine's store keys given as a profile
+    // holds them, as ALRANOR_4183a5d8…Tests' lethal hit does), the message (the global state's table A_900a94dd, which the stand-in
+    // records) holds health 70 under NetKeys.Health's text ("[~8cb7~~8cb8~, 70]"); shield, level, weapon slot, ammo and alt-fire
+    // mode 0 here (none stored, no slot chosen):
+    //   ... $LOAD with ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 added to $PLAYER's player object, --call "SecureStore.Set=k;v@1" for k;v =
+    //   ALRANOR_9000c7ab3bdeb28ec8b41a0cf4c9f07ef508b0d4f;1, ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1, ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100,
+    //   ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100, --call "ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=30;true;0;0;@300"
+    //   --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30=true@301 --call SFSMultiplayer.smartFox.sentXtMessages.Count@302
+    //   --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@302 --call NetKeys.Health@302 --frames 302
     // A server other than GAME_SERVER_HOST (default this machine) first, this machine second:
     //   ... "SFSMultiplayer.serverIPs=elsewhere.invalid;localhost" "SFSMultiplayer.serverPorts=9339;9339" --frames 400
     //   (log: "Connection failed: ...", then, 5 s later, the next server: "Login with", "Logged in.")
@@ -156,7 +166,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TheStateSyncGoesToTheServersExtensionWithTheTopTallyAsTargetTheLastStateUnderItsOwnCommand()
+        public void TheStateSyncGoesToTheServersExtensionWithTheStoredHealthAndTheTopTallyAsTargetTheLastStateUnderItsOwnCommand()
         {
             SFSMultiplayer mp = Scene(new[] { "localhost" });
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = 0;
@@ -170,7 +180,7 @@ namespace Tests
             cache.cached_sfsHandler = mp.GetComponent<SmartFoxHandler>();
             GameObject player = new GameObject("player");
             player.SetActive(false);
-            player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            var weapon = player.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             cache.cached_player0 = player;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.SFSObject = null;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = null;
@@ -183,9 +193,18 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(3);
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(3);
 
+            // The state carries the stored health, shield and level and the weapon's slot, its ammo and its alt-fire mode.
+            SecureStore.Set(Names.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf(), 70);
+            SecureStore.Set(Names.ALRANOR_b5f5db85b147357731bd2ecf9dd7de1a0b69a334f(), 5);
+            SecureStore.Set(Names.ALRANOR_87d82ff7e4ec4f3c66b0147a9d4bae4080161193f(), 12);
+            weapon.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(2, 0);
+            weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[2] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7f);
+            weapon.ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 = true;
+
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
             var sent = mp.smartFox.sentXtMessages;
             Assert.Single(sent);
+            Assert.Equal(new object[] { 70, 5, "12", 2, 7, 1 }, new[] { NetKeys.Health(), NetKeys.Armor(), NetKeys.Level(), NetKeys.Weapon(), NetKeys.Ammo(), NetKeys.FireMode() }.Select(k => sent[0].data[k]));
             Assert.Equal(SmartStrings.StateExtension, sent[0].extension);
             Assert.Equal(SmartStrings.StateCommand, sent[0].command);
             Assert.Equal("P77", sent[0].data[NetKeys.Target()]);

@@ -4,7 +4,7 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 [Serializable]
-public class EnemyLootMarker : MonoBehaviour
+public partial class EnemyLootMarker : MonoBehaviour
 {
 	public ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 enemyRagdoll;
 

@@ -562,10 +562,23 @@ namespace Tests
     //    dotnet run --project host -- FIRST "GlobalExteriorManifest.miscBlocksSize=1;1" GenerateCity.noParks=true "GenerateCity.blockExists[10,45]=1"
     //      "GenerateCity.buildingType[10,45]= " --call GenerateCity.Main@2 --call GenerateCity.buildingType@3 --call GenerateCity.parcelBlocks@3 --frames 3
     //    (the grids logged: "CBD 1" in buildingType, four "0_parkBase_" in parcelBlocks; nothing without the cells)
-    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers (no caller in the files) puts the map markers over the target (10049, 10030):
+    //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers puts the map markers over the target (10049, 10030):
     //    dotnet run --project host -- FIRST MAP Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Target:Rigidbody Rigidbody.position=150,0,130 Loot:EnemyLootMarker
     //      EnemyLootMarker.enemyRagdoll=Rag --call "EnemyLootMarker.showLootMarkers=Target;Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251@2" --frames 3
     //    (Loot's two Circle(Clone) markers at (10049, 10000.9, 10030) and (10049, 10000.7, 10030); the pools log errors)
+    //    A named corpse calls it and hideLootMarkers by their hashed names on the pool's marker: once settled (1.5 s) it shows
+    //    both circles over its third bone ("activeSelf: True", "(9899.0, 10000.9, 9900.0)" at 120), and the search of its box
+    //    (the searcher, named by accessor, stands in it holding the use button; the bar fills 5 times as fast) hides them
+    //    ("activeSelf: False" at 500, the circles printed inactive; before, "MissingMethodException: … ALRANOR_8f690d8a…").
+    //    The halt keeps the body at (14, 0, 14); B = ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251, G = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7:
+    //    dotnet run --project host -- FIRST MAP ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f:BoxCollider+Rigidbody Rigidbody.position=14,1,14
+    //      BoxCollider.isTrigger=true Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 SearchBox:Rigidbody+BoxCollider+ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.enemySearchBox=SearchBox "#Body:MeshRenderer" "#Bone1:Rigidbody+BoxCollider"
+    //      "#Bone2:Rigidbody+BoxCollider" "#Bone3:Rigidbody+BoxCollider" Corpse:B B.body=Body "B.bones=Bone1;Bone2;Bone3"
+    //      --call "B.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369=zed@1" --call "SecureStore.Set=GameplayStats_ls;0@1"
+    //      --call "G.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4=ALRANOR_34c33c8a15cc2f25e429015c2d2e0de31193f0bdf;5@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --key ALRANOR_93c0cbdc26bf21868f362c8cd63cad868c1ed31df@N for every N from 100 to 500
+    //      --call EnemyLootMarker.gameObject.activeSelf@120 --call EnemyLootMarker.enemyLootMarker.transform.position@120 --call EnemyLootMarker.gameObject.activeSelf@500 --frames 500
     //  Listed copies: Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header);
     //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests), with its damage field set directly: Scripts1Tests' header
     //    (AnimalSoundAI and AttackNew), the attack strikes the player: call …: 8 steps, hit kind 4 (145 and 0 without the damage).
@@ -678,6 +691,37 @@ namespace Tests
             Driver.Run(2);
             Assert.False(markerObject.activeSelf);
             Assert.False(marker.enemyLootMarker.activeSelf);
+        }
+
+        [Fact]
+        public void ANamedCorpseShowsThePoolsLootMarkerOverItsBoneAndItsSearchHidesIt()
+        {
+            var cache = Hub();
+            LabGraOpts.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc = false;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.mapMarkerCirclePrefab = new GameObject("circle", typeof(MeshRenderer));
+            cache.cached_globalEnemyManifest = cache.gameObject.AddComponent<ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1>();
+            cache.cached_globalEnemyManifest.enemySearchBox = Driver.Create("box", typeof(Rigidbody), typeof(BoxCollider), typeof(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87));
+            GameObject poolObject = new GameObject("pools");
+            poolObject.SetActive(false);
+            var pools = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance = poolObject.AddComponent<ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58>();
+            pools.enemyLootMarkerPool = new System.Collections.Generic.List<EnemyLootMarker>();
+            pools.InitializePoolHolders();
+            GameObject go = new GameObject("corpse");
+            go.SetActive(false);
+            var corpse = go.AddComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+            corpse.body = Driver.Create("body", typeof(MeshRenderer));
+            for (int i = 0; i < 3; i++) corpse.bones.Add(Driver.Create("bone", typeof(Rigidbody), typeof(BoxCollider)).GetComponent<Rigidbody>());
+            corpse.bones[2].transform.position = new Vector3(30f, 0f, 40f);
+            corpse.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369("zed");
+            go.SetActive(true);
+            Driver.Run(100);
+            EnemyLootMarker marker = Assert.Single(pools.enemyLootMarkerPool);
+            Assert.True(marker.gameObject.activeSelf && marker.enemyLootMarker.activeSelf && marker.enemyLootMarkerOutline.activeSelf);
+            Assert.Equal(new Vector3(9929f, 10000.701f, 9940f), marker.enemyLootMarkerOutline.transform.position);
+            go.GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>().ALRANOR_8982caa74d8b30d5ef2d8cabae5d62c104a56545(false);
+            Driver.Run(1);
+            Assert.False(marker.gameObject.activeSelf || marker.enemyLootMarker.activeSelf);
+            Assert.Null(corpse.enemyLootMarker);
         }
 
         [Fact]

@@ -90,11 +90,13 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
     public static UnityEngine.WWWForm ALRANOR_a19dcc9af76d1eaa9668ddfefdc386f4092f447e(string url, List<string> names, List<string> values) => host_to_east.CreateForm(url, names, values);
 
     /// <summary>
-    /// Hands on a server answer: its values are stored (the batch save); a searched box waiting for
-    /// it is marked as answered.
+    /// Hands on a server answer by its request type: a claim's (EscapePanel.Claim) to the claim
+    /// handler; any other's values are stored (the batch save), and a searched box waiting for it is
+    /// marked as answered.
     /// </summary>
     public static void ALRANOR_7bf4ed7073817f7ef20b6332b642c861becf2155(string type, KeyValuePair<List<string>, List<string>> response, object context)
     {
+        if (type == Strings.ClaimMethod()) { EscapePanel.OnClaimResponse(response, context); return; }
         ALRANOR_6dc30cb511efa3dcb037f8c95beeeca9b61a7749(response);
         ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 item = context as ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87;
         if (item != null) item.ALRANOR_034aa25700a260a08a47cc9f017df4542f7f36be = true;

@@ -12,7 +12,12 @@ namespace Tests
     //   dotnet run --project host -- FIRST --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call EscapePanel.Claim=5@2 --frames 200
     //   (FIRST: the first scene, host/Program.cs Bootstrap, on the command line)
     // Claim and Sync queue a request (the account fields first) for the main loop to pump; the claim answer stores the
-    // keys it does not read, grants the amount to the claim's target and shows its message.
+    // keys it does not read, grants the amount to the claim's target and shows its message. The web bridge hands the answer
+    // to a claim's type to that handler: tests/www/api/claim (signed as api/answer: result 1, amount 4, message "claimed")
+    // gives "call Rewards.Total: 4" and "claimed" on the screen (0 and no message before; the loader keeps the saves quiet):
+    //   WWW_ROOT=tests/www dotnet run --project host -- FIRST Start:GameSettings+NotReallyStart
+    //     --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/claim?q=@1"
+    //     --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call EscapePanel.Claim=7@2 --call Rewards.Total=7@200 --frames 200
     public class EscapePanelTests
     {
         [Fact]
@@ -47,6 +52,33 @@ namespace Tests
             values[0] = "0";
             EscapePanel.OnClaimResponse(new KeyValuePair<List<string>, List<string>>(keys, values), "target");
             Assert.Equal(5, Rewards.Total("target"));
+        }
+
+        [Fact]
+        public void TheWebBridgeHandsASignedClaimAnswerToTheClaimHandler()
+        {
+            Driver.Reset();
+            Rewards.totals.Clear();
+            WebData.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Clear();
+            string before = System.Environment.GetEnvironmentVariable("WWW_ROOT");
+            System.Environment.SetEnvironmentVariable("WWW_ROOT", System.IO.Path.Combine(System.AppContext.BaseDirectory, "www"));
+            try
+            {
+                GameObject hub = new GameObject("hub");
+                hub.SetActive(false);
+                ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                var bridge = Driver.Create("bridge", typeof(ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78)).GetComponent<ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78>();
+                bridge.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4("http://localhost/api/claim?q=");
+                EscapePanel.Claim(7);
+                bridge.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(WebData.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Dequeue());
+                Driver.Run(30);
+                Assert.Equal(4, Rewards.Total("7"));
+                Assert.Equal("claimed", Hud.messageText);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("WWW_ROOT", before);
+            }
         }
     }
 }

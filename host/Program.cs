@@ -108,7 +108,8 @@ internal static class Program
 
     // The game's first scene is not written; with no script named, the host creates the objects of the standalone player's
     // first scene (the web player's first scene, Preloader, goes on only once the caching licence is granted): the lock file,
-    // the start-up settings and their log handler, then every object the scene cache (last) finds by name, tag or component.
+    // the start-up settings and their log handler, the start-up loader on the settings object it loads (its Awake commits the
+    // integrity value every later save checks), then every object the scene cache (last) finds by name, tag or component.
     // "Name:Scripts" names the object by the game's own accessor Name of its strings class (else by Name); "Name#Tag:Scripts"
     // also tags it with Tag (an accessor or plain), "#Tag:Scripts" names and tags it with Tag; "Parent/Name:Scripts" makes it a
     // child of the object last made with the name Parent.
@@ -116,6 +117,7 @@ internal static class Program
     {
         "ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4",
         "GameBootstrap+IxviNixLog",
+        "Start:GameSettings+NotReallyStart",
         "enviromentSound:AudioSource+Light",
         "ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f#MainCamera:Camera+NoiseEffect+AudioSource+MainCamera",
         "MainCamera.enviromentSound=enviromentSound",

@@ -1,4 +1,5 @@
-// GameUtility's seed table: the fields its own methods use, and the static constructor that fills the table.
+// GameUtility's seed table: the fields its own methods use, and the static constructor that fills the table (a stand-in:
+// no file holds the game's table).
 public partial class GameUtility
 {
     // The seed table that SeededRange draws from, and the position of the next draw.

@@ -26,7 +26,7 @@ namespace Tests
     //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
     //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, the manifest naming its type) around
     //    the player at (100, 0, 100) are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the
-    //    store's saves log the guard's error and warning, as every save does):
+    //    store's saves log nothing, the first scene's start-up loader having committed the integrity value):
     //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
     //      Rigidbody.position=100,0,100 $ENEMY(named Rusher) ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
     //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Rusher State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2

@@ -11,8 +11,8 @@ namespace Tests
     // entries of host/Program.cs Bootstrap repeated on the command line (with no script named the host builds just those) and the
     // HUD's map prefabs, which the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer
     // OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker).
-    // $PLAYER is the local player as its prefab holds it, named and tagged by the strings class, with its two sound children,
-    // its model's parts and the game settings object its input script reads; its handler runs in debug mode (the roster's
+    // $PLAYER is the local player as its prefab holds it, named and tagged by the strings class, with its two sound children
+    // and its model's parts (the game settings object its input script reads is the first scene's); its handler runs in debug mode (the roster's
     // spawn, which would give it a slot, has no caller, and out of debug mode a player without a slot removes itself):
     //   AngleMover:Transform MainCamera.angleMover=AngleMover
     //   "ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7+CameraCtrl"
@@ -21,7 +21,7 @@ namespace Tests
     //   ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Male: ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f/Math:
     //   ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.mainMale=Male ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
     //   ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationTorsoMale=Male ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Male
-    //   ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.playerMathObject=Math ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true Settings:GameSettings
+    //   ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.playerMathObject=Math ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
     // (Each run with $PLAYER logs one error: the global state's character mode puts tagged objects on the game's own layers,
     // which the engine stand-in doesn't know.) Each job and what starts it:
     //  movement set-up ALRANOR_3ee1b133: Awake/Start on the player object finds its two sound children by hidden names, protects
@@ -136,6 +136,24 @@ namespace Tests
             ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
             PlayerPrefs.SetInt(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0("alice$", counted), 500);
             Assert.Equal(-1, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
+        }
+
+        [Fact]
+        public void AProfileSelectedAgainIsFoundInTheListAndKeepsItsValues()
+        {
+            // The list is saved as its names joined by commas, which the next selection splits (two runs sharing PLAYERPREFS_DIR,
+            // P = ALRANOR_6261e6d1…, K = Names.ALRANOR_629f149b…: the first with --call P.ALRANOR_666458fc…=alice@1 --call "P.ALRANOR_10628050…=K;5;true@1",
+            // both with FIRST --call P.ALRANOR_666458fc…=alice@2 --call "P.ALRANOR_0932cccb…=K;true@2" --call PlayerPrefs.GetString=Names.ALRANOR_79981bf7…@2:
+            // "5" and "alice" in each; before, -1 and "UnityScript.Lang.Array": the returning profile was cleared as a new one).
+            Driver.Reset();
+            PlayerPrefs.DeleteAll();
+            string counted = Names.ALRANOR_629f149bbce09ef4dd0f0dc7d63c1b24bbe80d90f();
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb(counted, 5, true);
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("bob");
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
+            Assert.Equal("alice,bob", PlayerPrefs.GetString(Names.ALRANOR_79981bf79188f71db7584cb468ec8bdf3ce49cf2f()));
+            Assert.Equal(5, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
         }
 
         [Fact]

@@ -4,10 +4,10 @@ using Reporter = ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee;
 
 namespace Tests
 {
-    // NotReallyStart (scripts3), the start-up loader (the scene holds the settings object it loads, and the scene cache whose
-    //    guard the store's saves check: FIRST, Scripts2Tests' header; without the cache each save after the content value's
+    // NotReallyStart (scripts3), the start-up loader, which the first scene holds on the settings object it loads, beside the scene
+    //    cache whose guard the store's saves check (FIRST, Scripts2Tests' header; without the cache each save after the content value's
     //    throws a NullReferenceException in SecureStore.CheckEnvironment and the stamps stay missing):
-    //    dotnet run --project host -- FIRST Start:GameSettings+NotReallyStart --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
+    //    dotnet run --project host -- FIRST --call SecureStore.Get=SecureStrings.ContentName@1 --call SecureStore.Get=Keys.TimePrefix+1@1
     //    --call "NotReallyStart.StartLoading=;;@1" --call SecureStore.Get=Keys.TimePrefix+1@3 --call SecureStore.Get=Keys.TimePrefix+4@3 --frames 3
     //    ("call SecureStore.Get: 1", the content value Awake committed; then id 1's stamp missing, ~0362~~0364~; StartLoading's loop
     //    stamps the content ids 1-4: ids 1 and 4 log 0)

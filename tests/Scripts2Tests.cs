@@ -547,9 +547,9 @@ namespace Tests
     //    hidden while it has no ragdoll)
     //  dotnet run --project host -- FIRST MAP MinimapController FPSDisplay --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
     //    with --key "Toggle FPS@30" they are gone)
-    //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+GameSettings+MinimapController
+    //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+MinimapController
     //    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 2
-    //    (GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
+    //    (FIRST's GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
     //  dotnet run --project host -- Enemy: Enemy/Flyer:FlyingEnemyMovement FlyingEnemyMovement.minFlightHeight=1 FlyingEnemyMovement.maxFlightHeight=3
     //    --frames 30   (it hovers at 2 over its start; the swoop needs the parent's AI to have a target player)
     //  dotnet run --project host -- FIRST Leaper:Rigidbody+EnemyUnit+EnemyStats+EnemyBehaviour+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+GoliathLeaperSacs
@@ -787,7 +787,7 @@ namespace Tests
     //    ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationMeshMale=Player ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.animationBody=Body
     //    --call ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631.walking@120 --frames 120   (call …: False: FireAnimation's model standing;
     //    its walk, run and turns come from the movement component ALRANOR_3ee1b133)
-    //  dotnet run --project host -- FIRST GameSettings Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
+    //  dotnet run --project host -- FIRST Emitter:Rigidbody Rigidbody.position=1,2,3 Emitter/Flame:MeshRenderer+FlameParticle
     //    FlameParticle.flameParticleRenderer=Flame FlameParticle.flameParticleMinMaxMoveSpeed=2,2 FlameParticle.flameParticleMinRandomMovement=0,1,0
     //    FlameParticle.flameParticleMaxRandomMovement=0,1,0 --frames 30   (the flame starts at its emitter and drifts up to y 3, facing the camera)
     //  DragonProjectile, the cast's look (ApplyCastMaterials, called by the projectile cast ALRANOR_8469f832) on the pooled, hidden shot:

@@ -404,7 +404,7 @@ namespace Tests
     // The options overlay (src/OptionsOverlayScript.cs, a piece of the HUD class ALRANOR_95e0ad9a): drawn by
     // DrawOptionsOverlay from an OnGUI while the HUD's menuState is 1; nothing in the game's files calls it (the HUD draws its own
     // options screen, _mainMenu.cs: see Scripts1Tests). Drawn by the host in the GUI pass (SCENE: above; MAP: Scripts2Tests.cs):
-    //  dotnet run --project host -- SCENE MAP Mover: MainCamera.angleMover=Mover GameSettings+MinimapController Cross:Bo3Crosshairs
+    //  dotnet run --project host -- SCENE MAP Mover: MainCamera.angleMover=Mover MinimapController Cross:Bo3Crosshairs
     //    ALRANOR_95e0ad9a….menuState=1 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@2 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@3
     //    --click "Back to main menu@3" --call ALRANOR_95e0ad9a….menuState@4 --call Bo3Crosshairs.crosshairMenuOpen@4 --frames 4
     //  (at --frames 2 the screen holds its rows: "Vsync", "Chapter Mode" five times…; the click: "menuState: 0", "crosshairMenuOpen: True")

@@ -73,9 +73,9 @@ namespace Tests
     //  season textures (A = ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e): FIRST Seasons:A+MeshRenderer MeshRenderer.sharedMaterial=road A.materials=road
     //                    A.defaultTextures=plain@1x1 A.winterTextures=snowy@1x1 --call "SecureStore.Set=ALRANOR_19960707fcd491d8abd4f35d75be42b0cfcd5d10f;ALRANOR_531a8488d1868fafba79cd9706c4b3b5abffdd1ff@1"
     //                    --call A.ApplySeasonTextures=0@2 --call MeshRenderer.sharedMaterial.GetTexture=StringResources.MainTextureProperty@2 (the same with =1@3, read @3)   (snowy, then plain)
-    //  store guard (the guard object in the scene, and the start-up loader that commits the integrity value): FIRST Start:GameSettings+NotReallyStart
-    //                    --call "SecureStore.Set=k;1@2" --call "SecureStore.Set=k;2@3" --frames 3   (no error or warning in the log; before the store read the
-    //                    guard's and the loader's names, each save logged the guard error and the abort reason)
+    //  store guard (the guard object in the scene, and the start-up loader that commits the integrity value, both in FIRST): FIRST
+    //                    --call "SecureStore.Set=k;1@2" --call "SecureStore.Set=k;2@3" --frames 3   (no error or warning in the log; before the first scene held the
+    //                    loader, each save after the first logged the guard error and the abort reason)
     //  event record: X: --call "SecureEventRecord.SetText=first blood@1" --call SecureEventRecord.SetEventId=12@1 --call SecureEventRecord.evid@1
     //                    --call SecureEventRecord.encodedText@1 --call SecureEventRecord.GetText@2 --call SecureEventRecord.GetEventId@2   (0, the encoded text, first blood, 12)
     //  siren melee/grab (SirenAI = the built siren ALRANOR_3ea3b5d0): Hashed4Tests' melee/grab command (busy True, the player's hit reaction 4; grab: mass 5 → 99999)

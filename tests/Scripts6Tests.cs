@@ -51,15 +51,16 @@ namespace Tests
     //                        keys are the texts of the accessors they join (--call StringTable.<name>@1 logs them: ~0333~~0334~~908f~~9090~ WeaponPrefix, ~9091~~9092~
     //                        WeaponSlotKey, ~908d~~908e~ WeaponNameSuffix, ~9029~~902a~ ShotTimeKey, ~9085~~9086~ UniqueAttributesKey, ~8fef~~8ff0~
     //                        PierceAttribute, ~039a~~039b~ the fire-speed stat, ~047f~~0480~ TextTable.ReloadPassword):
-    //                        dotnet run --project host -- FIRST "player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18" mover:ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.movementComponent=mover
+    //                        dotnet run --project host -- FIRST "player:AudioSource+ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7"
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=p0_ ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9=1 "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.equippedWeapons=0;2"
     //                        ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1=true ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_610e182e3af2acb4beb8430f6741cb390e5fe29d=41:3
     //                        "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_05f79cd5d88972e5a048c1d05459fbef7f2ae3a5=;" --call "SecureStore.Set=p0_~039a~~039b~;0.1@1"
     //                        --call "SecureStore.Set=p0_~9091~~9092~2~908d~~908e~;41@1" --call "SecureStore.Set=~0333~~0334~~908f~~9090~3~9029~~902a~;30@1"
     //                        --call "SecureStore.Set=~0333~~0334~~908f~~9090~3~9085~~9086~;~8fef~~8ff0~=12,bad@1" --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=~047f~~0480~;0@2"
     //                        --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wUniqueAttributes@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wAltFireOnWeapon1@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.wShotTime@2 --call ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.VerifyWeaponStats@2 --frames 640
-    //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 16.279583, the protected 27 = 30 x 0.9; every 5 s the check
-    //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests)
+    //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 17.720415, the protected 27 = 30 x 0.9; every 5 s the check
+    //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests; the
+    //                        weapon's Awake takes the movement part from its own object, whose Awake logs a NullReferenceException without the player's sound children)
     //  edge travel (WorldEdgeHandler = A_999bd34b): Hashed3Tests' edge-crossing command (FIRST MAP MinimapController $PLAYER READY … one walkable cell
     //                        "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1")   (MapX 1001, moved True, player at (20,0,29.5) turned 90)
     //  Vx's synced step: FIRST $PLAYER (Core4Tests': its model handler ALRANOR_82b9bd62 on the player) Rigidbody.isKinematic=true

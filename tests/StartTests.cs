@@ -10,6 +10,8 @@ namespace Tests
     // The start (issue 8): dotnet run --project host -- --frames 300
     // (no script named: the host creates the first scene's objects, host/Program.cs Bootstrap; the same objects here).
     // It prints them, the log "Login with" / "Logged in." and the first screen's text ~75e0~~8299~~2919~~222e~ (ALRANOR_9f9d78c6's).
+    // Its start-up loader commits the integrity value, so a save logs nothing (no "Error:" before, each save after the first did):
+    //   dotnet run --project host -- --call "SecureStore.Set=k1;1@1" --call "SecureStore.Set=k2;2@2" --frames 3
     public class StartTests : IDisposable
     {
         // A first start: no PlayerPrefs yet, in a folder of its own that the tests after it don't keep (within one more
@@ -39,6 +41,7 @@ namespace Tests
             }
             Add("lock", typeof(ALRANOR_8319611091c4606f789ba35b80525fc8f4e04cd4));
             Add("boot", typeof(GameBootstrap), typeof(IxviNixLog));
+            Add("Start", typeof(GameSettings), typeof(NotReallyStart));
             GameObject sound = Add("enviromentSound", typeof(AudioSource), typeof(Light));
             GameObject camera = Add(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f(), typeof(Camera), typeof(NoiseEffect), typeof(AudioSource), typeof(MainCamera));
             camera.tag = "MainCamera";
@@ -59,7 +62,8 @@ namespace Tests
             Add(S.ALRANOR_afa8ddfe379a19476ea92c9ce2a97a7b0fa3b018f(), typeof(Light));
             Add(S.ALRANOR_70444de1bc6aba94308d2fca0458f4a825d5adabf());
             Add(S.ALRANOR_65303283aa0c3eacaeb238c4d1ba27afebb967abf(), typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93));
-            Add("cache", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c));
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = Add("cache", typeof(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c)).GetComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            SecureStore.Set(Strings.IntegrityKey(), 0); // a profile the loader hasn't stamped yet (a save: it checks the cache set above)
             float clock = GameClock.elapsedTime;
             foreach (GameObject go in scene) go.SetActive(true);
             Driver.Run(300);
@@ -75,6 +79,11 @@ namespace Tests
             Assert.Equal(60, Application.targetFrameRate);
             Assert.Equal(clock + 5f, GameClock.elapsedTime, 2);
             Assert.Contains(S.ALRANOR_9f9d78c6babaa73da6e9e47d9e928f9f9bd2698ef(), Driver.ScreenText);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports.Clear();
+            SecureStore.Set("start-k1", 1);
+            SecureStore.Set("start-k2", 2);
+            Assert.Empty(ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.reports);
+            GameSettings.instance = null;
             Application.Quit();
             Driver.Run(1);
         }

@@ -106,6 +106,12 @@ namespace UnityScript.Lang
             return string.Join(separator, items);
         }
 
+        // The items joined with commas: the form a script saves a list in and splits at ',' when it reads it back.
+        public override string ToString()
+        {
+            return Join(",");
+        }
+
         public IEnumerator GetEnumerator()
         {
             return items.GetEnumerator();

@@ -20,7 +20,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 		float r = 46.75f;
 		float s = 157;
 		// The tile scene is loaded first; the rotation below can only be applied once this load
-		// has finished.
+		// has finished. An outdoor tile leaves any interior.
+		ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
 		UnityEngine.Application.LoadLevelAdditive( levelName );
 		ALRANOR_dda7bb5a706fea7e6f4130c4bacff8d515ce33ce = 78;
 		while( true )

@@ -194,9 +194,11 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         YieldDefault(1);
                         return false;
                 }
-                // State 0 falls out of the switch to here. The level name is recorded before
-                // loading so that later code sees it while the load is still in progress.
+                // State 0 falls out of the switch to here. The level name, and that the player is
+                // in an interior, are recorded before loading so that later code (the fill, the
+                // weather) sees them while the load is still in progress.
                 self.ALRANOR_41611b4bfca47eeef36e824088ca23c1a369a834 = levelName;
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = true;
                 ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_298379c31780df2c571f03cf3bc475474a6818a7 = 0x25;
                 // The level is loaded additively, so the objects already in the scene stay.
                 Application.LoadLevelAdditive(levelName);

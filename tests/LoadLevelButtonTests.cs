@@ -72,6 +72,7 @@ namespace Tests
             Assert.Equal(1, State.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba);
             Assert.True(cam.GetComponent<Camera>().enabled);
             Assert.Equal(1, State.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6);
+            ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false; // out of the interior for the tests that follow
         }
 
         [Fact]

@@ -229,6 +229,14 @@ namespace Tests
     // Window lights indoors, as the weather's refresh (A_0863c4d2) calls them with the interior time of day:
     //  dotnet run --project host -- MeshRenderer+WindowController Light WindowController.windowLight=Light WeatherSystem.interiorTimeOfDay=TimeCycleNames.Morning
     //    --call WindowController.SetWindowSettings@1 --frames 600   (the light fades toward morning's: 0.92, RGBA(1.000, 0.936, 0.728); unchanged without the call)
+    // The interior load raises the interior flag (an outdoor tile load, A_6185e204, lowers it), so the weather's next change refreshes the
+    // windows (README's $SCENE $PLAYER $SLOT0 $LEVEL $LOAD; N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578, I = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47):
+    //  dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD Window:MeshRenderer+WindowController Glow:Light
+    //    WindowController.windowLight=Glow --call I@299 --call "WeatherSystem.SetConditions=N.ALRANOR_141d92a6cc3244e81fcc06c37aab5f3899516e89f;-;false@300"
+    //    --call WeatherSystem.interiorTimeOfDay@301 ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:
+    //    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;2;city;90@900" --call I@901 --frames 901
+    //  ("call I: True", "call WeatherSystem.interiorTimeOfDay: ~0080~~0082~" (night), then "call I: False"; Glow eased from 1.00 white to
+    //  0.85 RGBA(0.757, 0.848, 0.930), toward night's 0.50; before the mend I stayed False, the time of day empty and Glow at 1.00 white)
     public partial class Scripts6Tests
     {
         public class Weather : System.IDisposable
@@ -376,6 +384,31 @@ namespace Tests
                 Assert.Equal(Name(Night), controller.windowLastTimeCycle);
                 Assert.Equal(new Color(0.78f, 0.78f, 1f, 1f), dark.GetComponent<WindowController>().windowMaterialColor);
                 Assert.True(dark.GetComponent<WindowController>().lerpingWindowSettings); // with no light nothing fades, so it never settles
+            }
+
+            // The interior load raises the interior flag, so the next change of time takes the windows with it; a tile load outdoors lowers it.
+            [Fact]
+            public void AnInteriorLoadTakesTheWeatherIndoorsAndAnOutdoorTileLoadOut()
+            {
+                var world = Scene();
+                var gem = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest = world.gameObject.AddComponent<GlobalExteriorManifest>();
+                gem.randomMiscInterior = gem.randomBodies = new[] { Inactive("prop") };
+                new GameObject(Name("ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f"));
+                GameObject window = Inactive("window", typeof(MeshRenderer), typeof(WindowController));
+                Light glow = window.GetComponent<WindowController>().windowLight = Driver.Create("glow", typeof(Light)).GetComponent<Light>();
+                window.SetActive(true);
+                world.gameObject.SetActive(true);
+                world.StreamInterior(1, 2, "interior", 0);
+                Driver.Run(30);
+                Assert.True(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
+                WeatherSystem.SetConditions(Name(Night), Name(Clear), false);
+                Assert.Equal(Name(Night), WeatherSystem.interiorTimeOfDay);
+                Driver.Run(1);
+                Assert.Equal(1f - 0.5f * 0.0006f, glow.intensity, 5);
+                var tile = (System.Collections.IEnumerator)typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a).GetMethod("ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(world, new object[] { 1, 2, "city", 0f });
+                tile.MoveNext();
+                Assert.False(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47);
             }
         }
     }
@@ -607,6 +640,7 @@ namespace Tests
                 world.StreamInterior(58, 38, "shop", 90f);
                 Driver.Run(30);
                 ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0] = null;
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
                 Assert.Equal((ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf()), (root.name, root.tag));
                 Assert.InRange(root.transform.position.x, 110.59f, 110.61f);
                 Assert.InRange(root.transform.position.z, 100.09f, 100.11f);

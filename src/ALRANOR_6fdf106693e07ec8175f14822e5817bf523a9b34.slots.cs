@@ -9,7 +9,8 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     /// <summary>
     /// Spawns the player prefab of the global player manifest into slot index, on the ground at x, z and turned by angle
     /// about the vertical axis, and fills the slot's tables with it and its components; its caption starts empty. Its
-    /// handler takes the slot as its player number (SetPlayer: the name, and for player 0 the ready poll).
+    /// handler takes the slot as its player number (SetPlayer: the name, and for player 0 the ready poll), and so does
+    /// its server sync PlayerScript, once set up.
     /// </summary>
     private static void ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraData, object extra)
     {
@@ -24,6 +25,12 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         {
             ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].SetPlayer(index, null);
             ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[player.GetInstanceID()] = ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index];
+        }
+        PlayerScript sync = player.GetComponent<PlayerScript>();
+        if ((bool)(UnityEngine.Object)sync)
+        {
+            sync.Initialize();
+            sync.SetPlayerNum(index, null);
         }
     }
 

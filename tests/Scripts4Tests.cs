@@ -67,8 +67,8 @@ namespace Tests
     //                                     ALRANOR_3ee1b133….isGrabbed=true siren:ALRANOR_3ea3b5d0… ALRANOR_3ea3b5d0….ALRANOR_b3902a99…=player --call ALRANOR_3ea3b5d0….DropBox@1
     //                                     --call Rigidbody.mass@2 --call ALRANOR_3ee1b133….isGrabbed@2 --frames 2 ("mass: 20", "isGrabbed: False"; the bare
     //                                   handler and siren log NullReferenceExceptions)
-    //  PlayerScript (remote avatar):    nothing in the game's files calls Initialize, which fetches the components its server sync needs and
-    //                                   drops the character's sL/mL objects; sent as a scene event would:
+    //  PlayerScript (remote avatar):    the roster's spawn calls Initialize (SmartFoxHandlerTests), which fetches the components its server sync
+    //                                   needs and drops the character's sL/mL objects; sent as a scene event would:
     //                                   dotnet run --project host -- SCENE Shadow: Glow: Avatar:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+PlayerScript Avatar/Scaler: Scaler/Foot:
     //                                     ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.sL=Shadow ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.mL=Glow --send Avatar.Initialize@1 --frames 3
     //                                   (Shadow and Glow gone; without the --send they stay). The sync then logs errors each step: it reads

@@ -34,19 +34,23 @@ namespace Tests
     // Another user's update: a second user of the stand-in server (SmartFoxClientAPI.SmartFoxClient, made by --call) joins the
     // room and sends its update object (key "u": the users' entry, Util.getUfromID, with its stat columns split at $: dead,
     // status, x and z in tenths, PvP, aim "x_z", weapon, player and enemy target, run, speed, cloak; then the counter); the
-    // handler's join (OnRoomJoin) puts it into slot 1, whose puppet (PlayerScript, set up as a scene event would once the data
-    // came: Initialize, SetPlayerNum) walks from (28, 38) toward (30, 40). $SCENE is the first scene (Core4Tests' header), and
-    // M, D, MV, W, F = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
-    // ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18, ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697:
+    // handler's join (OnRoomJoin) puts it into slot 1, and the puppet the roster's spawn puts there (the player manifest's prefab, here
+    // Avatar; the spawn sets up its PlayerScript: Initialize, SetPlayerNum) walks from (28, 38) toward (30, 40). $SCENE is the first
+    // scene (Core4Tests' header), and M, D, MV, W, F, R = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163,
+    // ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18, ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697,
+    // ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34:
     //   dotnet run --project host -- $SCENE "Avatar:Rigidbody+BoxCollider+Animation+M+D+MV+PlayerScript+W+F"
     //     Avatar/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Avatar/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
     //     Avatar/Male: Avatar/Math: M.mainMale=Male M.animationMeshMale=Avatar M.animationTorsoMale=Male M.animationBody=Male
-    //     MV.playerMathObject=Math D.wDbg=true Rigidbody.position=28,0,38 --call "SmartFoxClientAPI.SmartFoxClient.Connect=127.0.0.1;9339@6"
+    //     MV.playerMathObject=Math D.wDbg=true GlobalPlayerManifest.mainPlayerPrefab=Avatar --call "SmartFoxClientAPI.SmartFoxClient.Connect=127.0.0.1;9339@6"
     //     --call "SmartFoxClientAPI.SmartFoxClient.Login=zone;bob;@6" --call SmartFoxClientAPI.SmartFoxClient.JoinRoom=2@6
     //     --call 'SmartFoxClientAPI.SmartFoxClient.SendObject=u:Util.getUfromID+=0$0$300$400$0$300_400$0$-1$-1$0$3$0#+Util.getTFromID+=1@6'
-    //     --send Avatar.Initialize@7 --call "PlayerScript.SetPlayerNum=1;0@7" --call SmartFoxHandler.playerNames@8 --frames 120
-    //   (log "call SmartFoxHandler.playerNames: ,bob,,,…"; Avatar printed at (29.8, 0, 39.8); without the update it stays at
-    //   (28, 0, 38), its sync timed out; the sync logs a NullReferenceException each step before Initialize, the bare model one)
+    //     --call "R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=1;28;38;0@7" --call PlayerScript.gameObject.SetActive=false@7
+    //     --call SmartFoxHandler.playerNames@8 --call PlayerScript.playerNum@8 --frames 120
+    //   (log "call SmartFoxHandler.playerNames: ,bob,,,…", "call PlayerScript.playerNum: 1"; Avatar(Clone) printed at (29.8, 0, 39.8), and no
+    //   error after the spawn: the prefab, a scene object here until it is put away at 7, logs the sync's NullReferenceException each
+    //   step before, the bare model one on each copy; without the spawn's set-up the clone stays at (28, 0, 38) and throws each step;
+    //   spawned before the update it stays too, its sync timed out)
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)
@@ -204,9 +208,9 @@ namespace Tests
 
         // A second user in the room sends its update (its stat columns: dead, status, x and z in tenths, PvP, aim "x_z", weapon,
         // player and enemy target, run, speed, cloak; then the counter): the handler's join writes it into the user's slot,
-        // and the puppet in that slot walks to the point.
+        // and the puppet the roster spawns into that slot walks to the point, its sync set up by the spawn.
         [Fact]
-        public void AnotherUsersUpdateFillsItsSlotAndItsPuppetWalksThere()
+        public void AnotherUsersUpdateFillsItsSlotAndThePuppetSpawnedThereWalksThere()
         {
             SFSMultiplayer mp = Scene(new[] { "localhost" });
             SmartFoxHandler handler = mp.GetComponent<SmartFoxHandler>();
@@ -238,13 +242,19 @@ namespace Tests
             puppet.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerMathObject = new GameObject("math").transform;
             puppet.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             puppet.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-            PlayerScript sync = puppet.AddComponent<PlayerScript>();
-            puppet.transform.position = new Vector3(28f, 0f, 38f);
+            puppet.AddComponent<PlayerScript>();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest = cache.AddComponent<GlobalPlayerManifest>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.mainPlayerPrefab = puppet;
             puppet.SetActive(true);
-            sync.Initialize();
-            sync.SetPlayerNum(1, null);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0(1, 28f, 38f, 0f);
+            puppet.SetActive(false);
+            GameObject spawned = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1];
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = null;
+            int logged = Driver.Log.Count; // the bare model's Awake has logged its error on each copy
             Driver.Run(60);
-            Assert.True(Vector3.Distance(new Vector3(30f, 0f, 40f), puppet.transform.position) < 0.5f);
+            Assert.True(Vector3.Distance(new Vector3(30f, 0f, 40f), spawned.transform.position) < 0.5f);
+            Assert.Equal(logged, Driver.Log.Count);
         }
     }
 }

@@ -14,8 +14,8 @@ namespace Tests
     // Claim and Sync queue a request (the account fields first) for the main loop to pump; the claim answer stores the
     // keys it does not read, grants the amount to the claim's target and shows its message. The web bridge hands the answer
     // to a claim's type to that handler: tests/www/api/claim (signed as api/answer: result 1, amount 4, message "claimed")
-    // gives "call Rewards.Total: 4" and "claimed" on the screen (0 and no message before; the loader keeps the saves quiet):
-    //   WWW_ROOT=tests/www dotnet run --project host -- FIRST Start:GameSettings+NotReallyStart
+    // gives "call Rewards.Total: 4" and "claimed" on the screen (0 and no message before):
+    //   WWW_ROOT=tests/www dotnet run --project host -- FIRST
     //     --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/claim?q=@1"
     //     --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call EscapePanel.Claim=7@2 --call Rewards.Total=7@200 --frames 200
     public class EscapePanelTests

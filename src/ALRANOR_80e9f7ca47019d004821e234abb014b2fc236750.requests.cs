@@ -10,6 +10,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
     /// Sends one request of the given type to the web server: through the queue the main loop
     /// pumps, or at once through the web bridge. Five attempts; the retry mode decides what a final
     /// failure does (0 leaves the game, 2 marks the searched item in the context as answered).
+    /// Its time is the last-send stamp the main loop's idle message waits 30 s from.
     /// </summary>
     static void Send(string path, string type, List<string> names, List<string> values, object context, int retryMode, bool queued)
     {
@@ -25,6 +26,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
         vals.AddRange(values);
         string url = Strings.RequestPrefix() + ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_53b47554e2b77b32bcbe24a925b5e4b6fd2ad985 + path;
         ALRANOR_981e92c027540cae8bf56262707a20be3f334562 request = new ALRANOR_981e92c027540cae8bf56262707a20be3f334562(ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53(0), url, type, 5, retryMode, keys, vals, context);
+        ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da = UnityEngine.Time.realtimeSinceStartup;
         if (queued) ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa.Enqueue(request);
         else ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78.instance.ALRANOR_7e1f2cd0b8584223b22de72ea29eec54cd71a0e2(request);
     }

@@ -49,8 +49,12 @@ public partial class GameState
 		get { return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820; }
 	}
 
-	[System.NonSerialized]
-	public static bool inGame;
+	// In a game: the global state's in-a-session flag (1), raised when a level is loaded.
+	public static bool inGame
+	{
+		get { return ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e == 1; }
+		set { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = value ? 1 : 0; }
+	}
 	[System.NonSerialized]
 	public static bool inLobby;
 	[System.NonSerialized]

@@ -48,6 +48,10 @@ namespace Tests
     //    PLAYERPREFS_DIR/playerprefs.json (vsync, frame rate, volume, grain go through the same setters):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController
     //      --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3 --click ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf@5 --click "[ ]@7" --frames 9
+    //    Back applies a typed private keyword only outside a game (GameState.inGame, the session flag a level load raises): with
+    //    Crosshair:Bo3Crosshairs ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.privateInstanceKeywordInput=abcd (the typed text) added,
+    //    --key …@400 --click …@402 --click Strings.BackLabel@405 --call SFSMultiplayer.privateInstanceKeyword@407 --frames 408 logs "abc"
+    //    (and logs in again); with README's $SLOT0 $LEVEL $LOAD and Rigidbody.position=100,0,100 added it logs "" (inGame: True).
     //    The round's end (Finish, static, no caller) pins the player: log "call Rigidbody.mass: 5", then 99999, and the round
     //    flag "…ALRANOR_d7e59d50…: 1":
     //    dotnet run --project host -- $SCENE $PLAYER --call Rigidbody.mass@2 --call H.Finish@3 --call Rigidbody.mass@4
@@ -388,6 +392,22 @@ namespace Tests
             hub.cached_sfsMultiplayer.privateInstanceKeyword = string.Empty;
             Hud.SaveHideBackpack(false);
             LabGraOpts.qualityLevel = 3;
+            Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
+        }
+
+        [Fact]
+        public void InASessionBackKeepsThePrivateKeyword()
+        {
+            Hub hub = OptionsScene();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1; // a level is loaded
+            Hud.ALRANOR_6d93fcd20d291115ac8865f18d0f51d93bcba609();
+            Hud.privateInstanceKeywordInput = "abcd";
+            Driver.Run(1);
+            Driver.ClickAt(Strings.BackLabel(), Driver.Frame + 1);
+            Driver.Run(2);
+            Assert.Equal(0, Hud.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e);
+            Assert.Equal(string.Empty, hub.cached_sfsMultiplayer.privateInstanceKeyword);
+            GameState.inGame = false;
             Hud.ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
         }
 

@@ -38,6 +38,13 @@ namespace Tests
     //    object; from then on the 5 s session check keeps the session, whose login took the stored account (the log's "Logged in."
     //    once in 40 s); the other timers wait for the level-ready flags (a level load raises the first, LoadLevelButtonTests):
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --frames 2400
+    //    In a session (README's level route) its idle message goes out at 30 s and every 30 s after, the helper's send stamping
+    //    ALRANOR_80e9f7ca.ALRANOR_5c8edcec (logs 30.000002 at 1900, 60.000004 at 3700; with no WWW_ROOT the queue holds 0 at 1900 and
+    //    2100, and the failed send's retries end in the bridge's error scene about 37 s in):
+    //    WWW_ROOT=tests/www dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD
+    //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/answer?q=@1"
+    //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da@1900
+    //      --call ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da@3700 --frames 3700
     //  roster $R = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 (static, started by --call): its player spawn A_5749797e puts the
     //    player manifest's prefab into slot 0 (Hero(Clone) printed at (1, 0, 1); the roster's table prints it), and its PvP rule
     //    allows a hit between two players of PvP status 2 ("True", "False" against status 1; Hero, with no Rigidbody, logs a
@@ -193,6 +200,43 @@ namespace Tests
                 Assert.Equal("0", SecureStore.Get(count));
             }
             finally { Driver.DeltaTime = frame; }
+        }
+
+        [Fact]
+        public void TheMainLoopsIdleMessageGoesOutOnceAndNotAgainBeforeThirtySecondsHavePassed()
+        {
+            Driver.Reset();
+            Cache();
+            float frame = Driver.DeltaTime;
+            Driver.DeltaTime = 0.5f;
+            var queue = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa;
+            try
+            {
+                queue.Clear();
+                ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_5c8edcec402ae8f3b87939ac66f8091cb728c3da = 0; // nothing sent yet
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 1;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_19b4d923f9fd657d4cab07e5edf82086922d89cb = 0;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_bac87725c1512c12c4cbb17485a6c34202520ebd = 0;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+                var loop = Driver.Create("loop", typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
+                // The idle timer StartGame starts, without the pump that would hand the queued message on to the web bridge.
+                Type timer = typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic);
+                loop.StartCoroutine(((IEnumerable)Activator.CreateInstance(timer, new object[] { loop })).GetEnumerator());
+                Driver.Run(62);
+                Assert.Single(queue);
+                Driver.Run(56);
+                Assert.Single(queue);
+                Driver.Run(6);
+                Assert.Equal(2, queue.Count);
+            }
+            finally
+            {
+                queue.Clear();
+                Driver.DeltaTime = frame;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 0;
+                ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e = 0;
+            }
         }
 
         [Fact]

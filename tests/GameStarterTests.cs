@@ -9,8 +9,8 @@ namespace Tests
     // prepared and played on the scene's music player, traffic, fade, promo panel, round and race.
     // $SCENE is the first scene (host/Program.cs Bootstrap, see Core3Tests' header); the sequence runs to the race (the
     // score and pause objects ~8bd7~~8bd8~ and ~8bcd~~8bce~, the fader and the traffic vehicle as two "New Game Object" in the objects;
-    // GameSession.isReady logs True, False without Start):
-    //  dotnet run --project host -- $SCENE Music:AudioSource+MusicPlayer Start:GameStarter --call GameSession.isReady@10 --frames 10
+    // GameSession.isReady logs True, False without Start; from frame 7 the first scene's instance join raises the same flag):
+    //  dotnet run --project host -- $SCENE Music:AudioSource+MusicPlayer Start:GameStarter --call GameSession.isReady@5 --frames 10
     public class GameStarterTests
     {
         static MusicAI Scene(params AudioClip[] lowClips)

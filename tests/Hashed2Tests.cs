@@ -36,7 +36,10 @@ namespace Tests
     //  combat tag (6c5a03e8): ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e GameStrings.CombatHiddenObjectName: GameStrings.CombatHiddenOtherObjectName:
     //    --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.CollectCombatObjects@1 --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.TagCombat=false@2 --frames 60
     //    (both props printed inactive; with --send ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e.GrantCombatImmunity@30 both are back on).
-    //    Its delayed security check is the watchdog's RunCheck (Hashed1Tests' anti-tamper command).
+    //    Its delayed security check is the watchdog's RunCheck (Hashed1Tests' anti-tamper command); it runs 10 s into a session once
+    //    the instance is joined (GameSession.isReady), in README's level route: $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL
+    //    $LOAD ALRANOR_6c5a03e8d7cb6f5b7f39ad49caf8a378af40816e --call GameSettings.checkTriggered@600 --call GameSettings.checkTriggered@620
+    //    --frames 620   (0, then 1; no error logged).
     //  portrait renderer (62e4f7ed): FIRST Quad:MeshRenderer HUD.textureQuad=Quad Portraits:ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17
     //    Avatar:ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697.isUpdatingAvatar=true
     //    --call ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17.ALRANOR_cde3d4a5573ed75c5d55df51e0ae682cf26b8368@3
@@ -397,6 +400,32 @@ namespace Tests
             Assert.True(combat.ALRANOR_7e2629b990eedfb5cdb2698ac123d37f4f86c072());
             Assert.False(prop.activeSelf);
             GameSession.isReady = false;
+        }
+
+        [Fact]
+        public void TheCombatTagsDelayedCheckRunsTenSecondsIntoASessionOnceTheInstanceIsJoined()
+        {
+            Driver.Reset();
+            Combat.instance = null;
+            GameSettings.checkTriggered = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d = false;
+            GameObject hub = new GameObject("hub");
+            hub.SetActive(false);
+            var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            cache.cached_dfSecurityChecker = hub.AddComponent<ALRANOR_3ea952523af1b2d694e758644786d1f4e340fa95>();
+            SFSMultiplayer mp = hub.AddComponent<SFSMultiplayer>();
+            mp.smartFox = new SmartFoxClientAPI.SmartFoxClient();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.sessionState = 1; // a level is loaded
+            Driver.Create("combat", typeof(Combat));
+            Driver.Run(660);
+            Assert.Equal(0, GameSettings.checkTriggered); // the instance isn't joined yet
+            mp.SetInstanceId(2);
+            Driver.Run(590);
+            Assert.Equal(0, GameSettings.checkTriggered);
+            Driver.Run(20);
+            Assert.Equal(1, GameSettings.checkTriggered);
+            GameSession.isReady = false;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.syncEnabled = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.sessionState = GameSettings.checkTriggered = 0;
         }
 
         static Texture2D Filled(int size, Color color)

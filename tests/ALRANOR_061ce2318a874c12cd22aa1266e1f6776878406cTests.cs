@@ -11,11 +11,12 @@ namespace Tests
     // $SCENE is that scene repeated on the command line with the HUD's map prefabs (Core1Tests' header). Once the player,
     // named by the strings class, is there the cache hands it to the camera, which follows it (printed at (100, 11, 96)):
     //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100 --frames 5
-    // Its rush step: in a session with a rush above 12 it sends the rush at the player each frame (13 Rusher(Clone) objects a
-    // frame at the map's edges, until 20 enemies stand: 13 at --frames 2, 26 at 3 and still 26 at 10):
-    //  dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=100,0,100
-    //    Rusher:Transform ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
-    //    ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 3
+    // Its rush step: in a session (the flag the level load raises: README's level route, $PLAYER for the player above) with a rush
+    // above 12 it sends the rush at the player each frame (13 Rusher(Clone) objects a frame at the map's edges, until 20 enemies
+    // stand: none at --frames 14, 13 at 15, 26 at 16 and still 26 at 60; none without the rush):
+    //  dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD Rusher:Transform
+    //    ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0
+    //    ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 16
     public class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406cTests
     {
         static GameObject Named(string name, params Type[] components)

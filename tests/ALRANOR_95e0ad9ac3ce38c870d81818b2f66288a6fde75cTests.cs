@@ -67,9 +67,9 @@ namespace Tests
     //    dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController $MAP --key ALRANOR_d87b1c20d71d7f1f024043bbad258ff20439b185f@3
     //      --click ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f@5 --frames 8
     //    Corner snippet: the snippet moves to (19979.5, 20000.1, 20019.5), the landmarks onto the map (19973.2, 0, 20014.9; at 0,0,0
-    //    with MinimapController.mapSnippetToggled=false); it works out label points but draws no label (screen as without it):
-    //    dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController MinimapController.mapSnippetToggled=true $MAP
-    //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 --frames 3
+    //    with MinimapController.mapSnippetToggled=false, or before the level load's release frees the player: README's level route);
+    //    it works out label points but draws no label (screen as without it):
+    //    dotnet run --project host -- $SCENE $PLAYER Minimap:MinimapController MinimapController.mapSnippetToggled=true $MAP $SLOT0 $LEVEL $LOAD --frames 96
     //  GUI helpers: the checkbox row runs in the options above; the change, colour and sign helpers log "call H.GetPercentageChange:
     //    -9900", "…GetStatusColour: RGBA(0.070, 1.000, 0.000, 1.000)", "…GetSign: +":
     //    dotnet run --project host -- $SCENE --call "H.GetPercentageChange=100;true@2" --call H.GetStatusColour=0.5@2 --call H.GetSign=3@2 --frames 2

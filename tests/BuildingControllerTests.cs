@@ -11,16 +11,9 @@ namespace Tests
 {
     // Part scripts1, BuildingController: the prompts at a building's exits and entrances run in its Update while the
     // player stands at an exit the exit trigger (ALRANOR_11e35f9e) claimed; the barricade button held 10 s builds a
-    // barricade from the stock, 5 s removes it. From the host, with SCENE the first scene (Scripts1Tests' header), the
-    // player named and tagged by pool accessors stands in the exit's trigger and the HUD shows "Press E to Exit Building":
-    //   dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
-    //     ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
-    //     ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
-    //     Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2
-    //     'ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:Rigidbody+BoxCollider'
-    //     BuildingController BuildingController.playerReady=1 --frames 3
-    // In play the level load raises the flags (README's $SCENE, $PLAYER, $SLOT0, $LEVEL, $LOAD; the player stands at (100, 0.2, 100)
-    // once freed) and the prompt shows with none set by hand ("Press E to Exit Building" on the screen):
+    // barricade from the stock, 5 s removes it. From the host, the level load raising the flags (README's $SCENE, $PLAYER, $SLOT0,
+    // $LEVEL, $LOAD; the player, named and tagged by pool accessors, stands at (100, 0.2, 100) once freed) and the player in the
+    // exit's trigger, the HUD shows "Press E to Exit Building":
     //   dotnet run --project host -- $SCENE Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
     //     BoxCollider.center=100,0,100 BoxCollider.size=4,4,4 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2 BuildingController
     //     $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --frames 310

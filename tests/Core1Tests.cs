@@ -28,14 +28,12 @@ namespace Tests
     // field, key, caption or --call argument. F = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2, E = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c,
     // S = ALRANOR_691fae3234a772cc84addbce07dc33943c804958, P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (write them out in a command).
     //  exit trigger (ALRANOR_11e35f9e): the unbarricaded exit hides its barricade's parts (Plank printed inactive); the player,
-    //    named and tagged, stands in the exit's trigger and claims the exit; BuildingController prompts on the HUD
-    //    "Press E to Exit Building" (screen):
-    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover Bar: Bar/Plank:
-    //      Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
-    //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Bar ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=3
-    //      ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody
-    //      State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
-    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 BuildingController BuildingController.playerReady=1 --frames 5
+    //    named and tagged, freed at (100, 0.2, 100) once the level is in (README's level route: its load raises the ready flags),
+    //    stands in the exit's trigger and claims the exit; BuildingController prompts on the HUD "Press E to Exit Building"
+    //    (screen, from --frames 100; not at 90, the player still held):
+    //    dotnet run --project host -- $SCENE Bar: Bar/Plank: Exit:BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 BoxCollider.isTrigger=true
+    //      BoxCollider.center=100,0,100 BoxCollider.size=4,4,4 ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Bar
+    //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=3 BuildingController $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --frames 100
     //  loot roll (F, private static, no caller): a drop table as input, two rolls for 999 (stock 1), then one with a participant
     //    (zNum 7): log "call F.ALRANOR_26cf8a1b…: True", "False", "True" (the participant, a bare bandit, logs its own errors):
     //    dotnet run --project host -- Bandit:ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a F.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7="7;999"

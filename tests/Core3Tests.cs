@@ -24,13 +24,13 @@ namespace Tests
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2"
     //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.state@60 --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.target@60
     //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
-    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, the manifest naming its type) around
-    //    the player at (100, 0, 100) are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the
-    //    store's saves log nothing, the first scene's start-up loader having committed the integrity value):
-    //    dotnet run --project host -- $SCENE AngleMover:Transform MainCamera.angleMover=AngleMover ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody
-    //      Rigidbody.position=100,0,100 $ENEMY(named Rusher) ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher
-    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0 ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Rusher State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e+ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
-    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1 ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
+    //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, its Body named Skin, as $SLOT0 holds a
+    //    Body; the manifest naming its type) around the player at (100, 0.2, 100), in the session the level load starts (README's
+    //    level route), are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the store's saves
+    //    log nothing, the first scene's start-up loader having committed the integrity value):
+    //    dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD $ENEMY(named Rusher, Skin)
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Rusher ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.rushEnemies=0
+    //      ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Rusher ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.rushSize=13 --frames 130
     public class Core3EnemyTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(GameObject player)
@@ -353,17 +353,17 @@ namespace Tests
     }
 
     // The static services of the part. Web-data helper $W = ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750, from the host with
-    // FIRST and READY (Scripts2Tests):
+    // FIRST (Scripts2Tests; neither job waits for a level flag):
     //  request queue: a claim queued by A_48106939 ("call …A_2b99cf72: ALRANOR_981e92c0…"), pumped by the main loop once the page's
     //    StartGame comes and sent through the web bridge (log "Couldn't resolve host (WWW_ROOT is not set)", queue empty after):
-    //    dotnet run --project host -- FIRST READY --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2" --call $W.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa@3
+    //    dotnet run --project host -- FIRST --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2" --call $W.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa@3
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@4 --call $W.ALRANOR_2b99cf72fb8e1edad4005742e8a88c6e9400b3fa@60 --frames 120
     //    (its version table and section cache: --call $W.ALRANOR_1c038e11b99f2357e602f17e3d5a5ec97f834e53=0@1 prints 0,
     //    --call "$W.ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f=s;k@1" prints sk)
-    //  batch save: the same claim answered from tests/www (Scripts3Tests' host_to_east command with the claim call added) is stored
+    //  batch save: the same claim answered from tests/www (api/answer, as in Scripts3Tests' host_to_east) is stored
     //    under the shared prefix: the first-load time ALRANOR_805b70e8.A_76f27b5f goes 0 -> 0.3 and the section cache A_8421dff7
     //    holds the prefix's section (both unchanged without the claim):
-    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f9a2ec399396203645c78cfb77969e1e38fa6a8e=1
+    //    WWW_ROOT=tests/www dotnet run --project host -- FIRST
     //      --send "ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4=http://localhost/api/answer?q=@1"
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call "$W.ALRANOR_4810693981e067765f669be4e5809e0d6315b727=claim;3@2"
     //      --call ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_76f27b5fd8d0e0fb8a9e8d82148b2ff221b09dd7@200 --call $W.ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966@200 --frames 200

@@ -30,10 +30,10 @@ namespace Tests
     //    dotnet run --project host -- $SCENE $PLAYER --call ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.firstSoundObject@5
     //      --call ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.hidden_walkSpeed@5 --frames 400
     //  profile store ALRANOR_6261e6d1: CameraCtrl on the player saves the profile's integrity hash every 10 s while controls are on,
-    //    the level loaded and the player alive (the hash, which the save-hash combine ALRANOR_2f8e2c9b joins, lands in
-    //    PLAYERPREFS_DIR/playerprefs.json):
-    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
-    //      ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 --frames 620
+    //    the level loaded and the player alive, both flags raised by the level load and the player's release (README's level route;
+    //    the hash, which the save-hash combine ALRANOR_2f8e2c9b joins, lands in PLAYERPREFS_DIR/playerprefs.json: one string
+    //    entry, 3bf3b534…; no file at --frames 600 or without the load):
+    //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --frames 620
     //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
     //    object; from then on the 5 s session check keeps the session, whose login took the stored account (the log's "Logged in."
     //    once in 40 s); the other timers wait for the level-ready flags (a level load raises the first, LoadLevelButtonTests):

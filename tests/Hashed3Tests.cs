@@ -21,17 +21,20 @@ namespace Tests
     //    (no data sub-folder: DirectoryNotFoundException, started True, ready False; with it: ready True, F.ALRANOR_75b8601bf932c00fa78660941083ea4d074f6b03 prints the fingerprint)
     //  spawn entry (9b6c6560), utility copies (a10b4c96, d485a3ba: GameUtility's, e.g. --call "GameUtility.Rand=1;6@1"): no job of their own.
     //  global state:
-    //    edge travel, refusal: FIRST MAP MinimapController $PLAYER READY S.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1 Rigidbody.position=190,0,50
-    //      ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7edce9275fc75d4a2412f37c6f377f58c8c667e5=-10 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0=true --frames 4
-    //      (CameraCtrl passes x 190; the screen shows ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text).
-    //    edge crossing: the same without the event flag (ALRANOR_eaa86e2e....ALRANOR_2e210d5a), plus the warp's request and scene-ready flags (the global
-    //      state's player-free and level-ready flags, which a level load and the world builder's release raise: ALRANOR_4183a5d8…Tests' header runs them)
-    //      and one walkable cell (a grid cell the host gives): Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
-    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1" --call SecureStore.Get=SaveKeys.MapX@4 --call Enemy1.moved@4
-    //      (1001, True; the player printed at 20, 0, 29.5 turned 90; without the cell: 1000, False, the player stays at 190).
-    //    named travel: FIRST Enemy1.moveRequest=1 Enemy1.sceneReady=1 "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[1,20]=1" and the two SETs above, then
-    //      --call "S.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad=level7;3;1;2@2" --call SecureStore.Get=SaveKeys.AreaName@3 --call SecureStore.Get=SaveKeys.AreaId@3
-    //      --call ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.entrance@3 --frames 3   (level7, 3, 2)
+    //    edge travel, refusal: FIRST MAP MinimapController READY Rigidbody.position=190,0,50 OUT
+    //      ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2e210d5ae657208035751bd41299a311a4603cc0=true --frames 310
+    //      (OUT, the outdoor tile load (private, no caller), lowers the interior flag READY's interior load raised, which holds edge travel
+    //      back: ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf: --call "WB.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;2;city;90@120",
+    //      WB = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a; it stops at the city blocks no table fills, one NullReferenceException.
+    //      The event flag A_2e210d5a has no writer in the game: scene data. CameraCtrl passes x 190; the screen shows
+    //      ALRANOR_c9eb783e9b0715577fa3fc51bda2b25bc7cd34abf's text; not without OUT).
+    //    edge crossing: the same without the event flag, plus one walkable cell (a grid cell the host gives):
+    //      "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
+    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1" --call SecureStore.Get=SaveKeys.MapX@310 --call Enemy1.moved@310
+    //      (1001, True; the player printed at 20, 0.2, 28.1 turned 90; without the cell: 1000, False, the player stays at 190).
+    //    named travel, once READY's load and release have raised the warp's flags: FIRST READY "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[1,20]=1"
+    //      and the two SETs above, then --call "S.ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad=level7;3;1;2@96" --call SecureStore.Get=SaveKeys.AreaName@97
+    //      --call SecureStore.Get=SaveKeys.AreaId@97 --call ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.entrance@97 --frames 97   (level7, 3, 2; nothing stored and 0 without $LEVEL $LOAD)
     //    progress flag: SET ALRANOR_d34aef22de708c7cc92d1338dc61c6ea45cc980df;level7 --call S.ALRANOR_95e2f87023c3e5c9694ca9e4ae42ad57d34740df=true@1 GET level7@2   (1)
     //    anti-cheat check: --call S.ALRANOR_649e4ef41faaa269b193da35f5e835886225a826=100@1
     //      --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab=ALRANOR_c6fa1c19e483fa221e459eee36607a6386a1b82df@2   (report "60_0")
@@ -40,15 +43,16 @@ namespace Tests
     //    one-time grant: --call S.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb@1 GET ALRANOR_efed5c198c1e97a1f0bc1cdf0bcf06891d86373ef@2   (1)
     //    external link: FIRST S.ALRANOR_1d5659234e112d1782b1d04d653cecff035d2039=true --call S.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76@2, then the grant @2 and
     //      its GET @3: not stored, the default ~0362~~0364~ (the link blocks it); page script: the same with --call S.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df@2 first: 1 (it turned the link off)
-    //    player damage (no damage modifier ALRANOR_9000c7ab saved): FIRST $PLAYER READY SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
+    //    player damage (no damage modifier ALRANOR_9000c7ab saved), in the level READY loads: FIRST READY SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
     //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
-    //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=25;true;0;0;@2" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@3 --frames 3   (75)
+    //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=25;true;0;0;@20" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@21 --frames 21   (75; 100 with no level)
     //    searched-objects restore: P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (profile store): --call P.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1
     //      --call "P.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb=ALRANOR_1df3ed46ffb8770b487ef6332991a4e0ff345c3bf;crate3,,box9;true@1" --call S.searchedObjects@2
     //      --call S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce@2 --call S.searchedObjects@2 --frames 2   (empty, then [crate3, True],[box9, True])
-    //    join tallies and connection cache/state sync: FIRST $PLAYER S.ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d=true S.spawnState=1 S.syncEnabled=1
-    //      --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@20 --call S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=3@20 (twice) --call S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@20
-    //      --call S.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f@20 --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@21 --frames 21
+    //    join tallies and connection cache/state sync, the sync on once the instance is joined and READY's release has freed the player,
+    //      with the weapon ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 among $PLAYER's scripts (README's player-state sync): FIRST READY
+    //      --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@96 --call S.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef=3@96 (twice) --call S.ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79@96
+    //      --call S.ALRANOR_63caf82a9f0d46c8984e143c4bcdd8ed8cdf833f@96 --call S.ALRANOR_900a94dd59de8f2ff1dac50d9710118aa6bcc240@97 --frames 97
     //      (tally [3, 2]; the state table, empty before, holds the 24 entries of the state message sent, one of them the protocol 4; the sent message itself: SmartFoxHandlerTests)
     //  siren vomit: $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 BoxCollider.isTrigger=true
     //    BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60   (Emitter printed active)

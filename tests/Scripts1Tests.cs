@@ -89,10 +89,10 @@ namespace Tests
     //                      ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_42cff2c97c9935cfc2ea18bbfeb8eafdeee89fc7= --call "ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.Initialize=1000;200;1;1;1;1;1@2"
     //                      --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=400@3 --call ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a.TakeDamage=700@4 --frames 5
     //                    (Bandit gone after the second hit, still listed after the first; its prefab parts log errors for children it lacks)
-    //  player input:     dotnet run --project host -- SCENE PLAYER READY ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6=1
-    //                      --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 5…40) --frames 40   (PLAYER, READY: Core4Tests' $PLAYER and
-    //                    Scripts2Tests' READY, plus the state's second ready flag the test sets too, without which the input stays 0; the player
-    //                    walks forward to z 1.6 and the camera follows to z -2.4; 0 without the key)
+    //  player input:     dotnet run --project host -- SCENE READY --key ALRANOR_ecc8703a34d6f209a4c995a80d4ab22e4dc4d1edf@N (N = 100…135) --frames 135
+    //                    (READY: Scripts2Tests', Core4Tests' $PLAYER with the level load, whose release (by frame 96) raises the second ready
+    //                    flag the test sets, without which the input stays 0; the player walks forward to z 1.6 and the camera follows to
+    //                    z -2.4; 0 and -4 without the key)
     //  crosshair menu:   PLAYERPREFS_DIR=<folder> dotnet run --project host -- SCENE Bo3Crosshairs Bo3Crosshairs.crosshairMenuOpen=true Bo3Crosshairs.crosshairImages= --click Save@2 --frames 3
     //                    (the menu closes on Save and the crosshair is saved in the folder's store)
     //  angle mover:      dotnet run --project host -- SCENE ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody '#ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff:BoxCollider'

@@ -9,9 +9,9 @@ namespace Tests
     //          HUD.mapMarkerPrefab=Marker HUD.mapMarkerCirclePrefab=Circle
     //  PLAYER  the scene's player, named by its accessor, and the camera's angle mover:
     //          ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: Mover: MainCamera.angleMover=Mover
-    //  READY   the level-ready flag, which a level load's last set-up step raises (LoadLevelButtonTests' level load), set here
-    //          without the load: State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
-    //          ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //  READY   the player and a level loaded as in play (README's level route, the player at the origin): Core4Tests' $PLAYER and the
+    //          README's $SLOT0 $LEVEL $LOAD. The load's last step raises the level-ready and in-a-session flags (by frame 14), the
+    //          release frees the player (the player-free flag, by frame 96). Objects whose Rigidbody.position is set go before it.
     // The host prints a source's volume and play state, lights and renderers' colours; --call Class.member@N logs a field or property
     // (a private one too) of the first active object holding the class, or a static one. Material values and render textures stay unprinted.
     // Small scene components, started by the engine's messages as a scene would start them:
@@ -284,8 +284,8 @@ namespace Tests
     }
 
     // Part scripts2, classes that reach the scene cache (FIRST, MAP, PLAYER, READY: see Scripts2Tests above):
-    //  dotnet run --project host -- FIRST PLAYER READY Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 --frames 180
-    //    (DistChecker: the level piece registers with the scene's checker once the level is ready; 60 away it goes inactive)
+    //  dotnet run --project host -- FIRST Far:ObstacleEffectSoon+Rigidbody Rigidbody.position=60,0,0 READY --frames 180
+    //    (DistChecker: the level piece registers with the scene's checker once the level is ready; 60 away it goes inactive; active at 60 frames)
     //  dotnet run --project host -- FIRST PLAYER Sound:AudioSource+DistanceAudio+Rigidbody Rigidbody.position=25,0,0 --frames 120
     //    (DistanceAudio: the printed volume fades to 0.21 at 25 from the player)
     //  dotnet run --project host -- FIRST PLAYER Foot:AudioSource Voice:AudioSource Guard:Animation+DFEnemyComponents+DFEnemyVoice+OrbitRotator
@@ -849,11 +849,12 @@ namespace Tests
     //    dotnet run --project host -- --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --call SFSMultiplayer.accountName@3600 --frames 3600
     //    Another account stored later drops the session and the handler logs in again as that one; with the instance joined and the
     //    player freed, the quit sends the last state before it closes the connection (the tests).
-    //  Enemy1.Warp (called by the global state's map edge crossing with numbers), from the saved new-game cell 1000,1000:
-    //    dotnet run --project host -- W: Enemy1.moveRequest=1 Enemy1.sceneReady=1 --call 'SecureStore.Set=SaveKeys.MapX;1000@1' --call 'SecureStore.Set=SaveKeys.MapY;1000@1'
-    //      --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@2' --call Enemy1.moveRequest@3 --call SecureStore.Get=SaveKeys.MapX@3
-    //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9@3 --frames 3
-    //    (call …: 0, 0, 1: the move is taken, the map cell reset and the new-game flag raised; the save logs errors for its hidden texts)
+    //  Enemy1.Warp (called by the global state's map edge crossing with numbers), from the saved new-game cell 1000,1000, once READY's
+    //    load and release have raised its level-ready and player-free flags (moveRequest, sceneReady):
+    //    dotnet run --project host -- FIRST READY --call 'SecureStore.Set=SaveKeys.MapX;1000@1' --call 'SecureStore.Set=SaveKeys.MapY;1000@1'
+    //      --call 'Enemy1.Warp=-1;0;5;5;0;;0;0;0@96' --call Enemy1.moveRequest@97 --call SecureStore.Get=SaveKeys.MapX@97
+    //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92b12e2fafd5ffa89e23bda6f9576477f50e5dd9@97 --frames 97
+    //    (call …: 0, 0, 1: the move is taken, the map cell reset and the new-game flag raised; without $LEVEL $LOAD 0, 1000, 0)
     //  FadeOld.cs, FirstPersonCharacterController (4.FirstPersonCharacterController.cs): listed copies of the global state ALRANOR_4183a5d8's
     //    character mode and of the movement ALRANOR_3ee1b133 (Core4Tests' movement set-up). The mode (3, protected -1908273577) reaches the player:
     //    dotnet run --project host -- hub:ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c P:ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163
@@ -1061,8 +1062,9 @@ namespace Tests
     }
 
     // CrowdGenerator, FloorTexturing (and scripts3's InteriorManager) are listed copies of the world builder W = ALRANOR_f3196d23's restyle
-    // and player release (W on the command line as loader:W). Release: with READY's flag (=1) the held body is freed after 1.5 s (0: still held):
-    //   dotnet run --project host -- moved:Rigidbody Rigidbody.isKinematic=true loader:W ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    // and player release (W on the command line as loader:W; FIRST holds one). Release: once READY's load has raised the level-ready flag the
+    // held body is freed after 1.5 s (without $LEVEL $LOAD: still held, True):
+    //   dotnet run --project host -- FIRST moved:Rigidbody Rigidbody.isKinematic=true READY
     //     --call W.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e=moved@2 --call Rigidbody.isKinematic@100 --frames 100   (call …: False)
     // Restyle, fixture pass (the fixtures root is named by the accessor ALRANOR_de5f001c…f, FX; the other fixture palettes given empty,
     // W.sinkMaterials= and so on for bath, largeWindow1-3, smallWindow1-3): dotnet run --project host -- FX: FX/Bed:MeshRenderer MeshRenderer.sharedMaterial=BedA

@@ -552,11 +552,10 @@ namespace Tests
     }
 
     // Jobs of scripts4 that need a scene (SCENE as in Scripts4Tests' header), the host command for each and what it shows:
-    //  ObstacleEffectSoon (registers with the distance checker once the level is in):
-    //      dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover State:ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e
-    //        ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1 Bush:Rigidbody+ObstacleEffectSoon
-    //        Rigidbody.position=60,0,0 ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f: --frames 200
-    //      (Bush, 60 from the player, ends inactive; with the level flag at 0 it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
+    //  ObstacleEffectSoon (registers with the distance checker once the level is in: README's level route, its load raising the flag;
+    //  Bush goes before $PLAYER on the line, so that Rigidbody.position is Bush's):
+    //      dotnet run --project host -- SCENE Bush:Rigidbody+ObstacleEffectSoon Rigidbody.position=60,0,0 $PLAYER $SLOT0 $LEVEL $LOAD --frames 200
+    //      (Bush, 60 from the player, ends inactive; without $LEVEL $LOAD it stays active; ObstacleEffectSoon.isBig=1 keeps it shown)
     //  ParticleTransparencyApplier:    dotnet run --project host -- GameSettings+MeshRenderer+ParticleTransparencyApplier GameSettings.particleTransparency=0.4
     //        --call MeshRenderer.sharedMaterial.GetColor=ShaderProperties.GetColorPropertyName@1 --frames 1
     //      ("GetColor: RGBA(1.000, 1.000, 1.000, 0.400)": the alpha in the property ShaderProperties names; the printed _Color stays 1)

@@ -61,8 +61,8 @@ namespace Tests
     //                        (attributes [~8fef~~8ff0~, 12], alt fire False, shot time 17.720415, the protected 27 = 30 x 0.9; every 5 s the check
     //                        logs "SF … 23": the spread/recoil entries this catalog lacks differ; the clean check and a changed stat: the tests; the
     //                        weapon's Awake takes the movement part from its own object, whose Awake logs a NullReferenceException without the player's sound children)
-    //  edge travel (WorldEdgeHandler = A_999bd34b): Hashed3Tests' edge-crossing command (FIRST MAP MinimapController $PLAYER READY … one walkable cell
-    //                        "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1")   (MapX 1001, moved True, player at (20,0,29.5) turned 90)
+    //  edge travel (WorldEdgeHandler = A_999bd34b): Hashed3Tests' edge-crossing command (FIRST MAP MinimapController READY … OUT … one walkable cell
+    //                        "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1")   (MapX 1001, moved True, player at (20,0.2,28.1) turned 90)
     //  Vx's synced step: FIRST $PLAYER (Core4Tests': its model handler ALRANOR_82b9bd62 on the player) Rigidbody.isKinematic=true
     //                        --call "ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.ALRANOR_1e92f62c7b5904223324e9bbe19e5cae58589827=1,0,0;5;0;0@30" --frames 60
     //                        (player at (5,0,0), model Male turned y 264.9; without the call (0,0,0), y 181)

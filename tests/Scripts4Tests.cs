@@ -523,6 +523,7 @@ namespace Tests
             MinimapController.instance = minimap.AddComponent<MinimapController>();
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthLevel = 20;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthValue = 20;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.healthMax = 100;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.foodLevel = 60;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.tempFoodAmount = -1; // no armour: the backpack takes its slot
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_7aee2d37fb7080248d51ec0a99d8220c0e423424 = 0;

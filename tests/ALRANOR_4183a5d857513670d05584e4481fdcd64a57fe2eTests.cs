@@ -9,13 +9,16 @@ namespace Tests
     // object of its own), started here as their callers would. $SCENE is the first scene as Core1Tests' header defines it.
     //  world-edge travel A_999bd34b (CameraCtrl calls it with the player's x, z): the warp waits for the level-ready flag and the
     //    player freed by the world builder's release (its scene-ready flag and move request), which a level load and the stair's
-    //    hold give (README's $PLAYER, $SLOT0, $LEVEL, $LOAD); from the home map (1000, 1000), with the east neighbour walkable in
+    //    hold give (README's $PLAYER, $SLOT0, $LEVEL, $LOAD), and for the player outdoors: the interior the load brings raises the
+    //    interior flag, which the outdoor tile load (private, no caller; Hashed3Tests' OUT, which logs one NullReferenceException
+    //    at the city blocks no table fills) lowers; from the home map (1000, 1000), with the east neighbour walkable in
     //    the map table (a grid cell the host gives), the player at x 190 crosses east: the saved map x becomes 1001 ("call
     //    SecureStore.Get: 1001") and the player enters at (20.0, 0.2, 28.1) turned 90, held until the next release (x 5 instead
-    //    leaves the home map west, back to the start, "… 0"):
+    //    leaves the home map west, back to the start, "… 0"; without OUT 1000 and the player stays at (190.0, 0.2, 50.0)):
     //    dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=190,0,50 $SLOT0 $LEVEL $LOAD
     //      "ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e8336f0522f4aa1429c65ebbcd943906d379e1aa[2,20]=1"
-    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1"
+    //      --call "SecureStore.Set=SaveKeys.MapX;1000@1" --call "SecureStore.Set=SaveKeys.MapY;1000@1" ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:
+    //      --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=1;2;city;90@120"
     //      --call CameraCtrl.transform.position@299 --call SecureStore.Get=SaveKeys.MapX@400 --call CameraCtrl.transform.position@400 --frames 400
     //  sound volume (A_34903b4c): a blood effect's Emit (one bool, sent as a scene event would) sets its sound's volume by it; 15
     //    from $PLAYER the volume is 0.175 (printed vol=0.18; with no player 0.30): dotnet run --project host -- $SCENE
@@ -52,10 +55,13 @@ namespace Tests
     //      --call $S.ALRANOR_091096ee936addfb02f002a0969788d182ece9b2@2 --call $S.ALRANOR_737575ca0f307a14ea076f65ab23f379bc4d3d25@2
     //      --call ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.isBarricaded@3 --call BuildingEntranceTrigger.isBarricaded@3 --frames 3
     //  barricade log save: BuildingControllerTests' barricade build (stock 3 given by --call SafeValue.SetValue, the button held
-    //    10 s) saves the log into the profile: with PLAYERPREFS_DIR set, that command plus --call "SafeValue.SetValue=GameStrings.RegionKey;1000@1"
-    //    (AreaKey 1000, BuildingKey 7 alike), --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1"
-    //    and --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_db5713b569b62b46fc0c2f73586ba11ad58d152ef;true@612"
-    //    prints "1000_1000_7_2" and 99 commas (empty without the button)
+    //    to frame 700) saves the log into the profile: with PLAYERPREFS_DIR set, that command with the weapon
+    //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 and an AudioSource among $PLAYER's scripts (README's player-state sync: the
+    //    state message the build sends reads the local player's weapon; without it that send throws and the save stays empty), plus
+    //    --call "SafeValue.SetValue=GameStrings.RegionKey;1000@1" (AreaKey 1000, BuildingKey 7 alike),
+    //    --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1"
+    //    and --call "ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_98130993034e785e4a578ee013618f596b85d8d5=ALRANOR_db5713b569b62b46fc0c2f73586ba11ad58d152ef;true@702"
+    //    prints "1000_1000_7_2" and 99 commas, with the count 2 and Planks active (empty, 1 and inactive without the button)
     //  run bookkeeping (RunProgress's bodies) and the state message (PlayerStateSync's SyncState, A_66fc0743 behind A_9b87c0d3):
     //    A_9b87c0d3 is called by the barricade build above (it sends only when connected in a room with the sync flags set) and by
     //    ALRANOR_d3ab3dca.4 and ALRANOR_fb227c5f.2, whose entries nothing calls

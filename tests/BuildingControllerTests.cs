@@ -23,8 +23,11 @@ namespace Tests
     //     Barricade:AudioSource+ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c Barricade/Planks: ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeBuild=Build
     //     ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c.sound_barricadeFinish=Finish ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.barricadeObject=Barricade
     //     --call 'SafeValue.SetValue=GameStrings.BarricadeStockKey;3@1' --call 'SafeValue.SetValue=GameStrings.BarricadesUsedKey;1@1'
-    //     --key GameStrings.BarricadeButton@N (N = 3…610) --call SafeValue.GetString=GameStrings.BarricadesUsedKey@612 --frames 612
-    // (Barricade [audio playing] at --frames 300; at 612 Planks active and "call SafeValue.GetString: 2"; without the key Planks inactive and 1.)
+    //     --key GameStrings.BarricadeButton@N (N = 3…700) --call SafeValue.GetString=GameStrings.BarricadesUsedKey@702 --frames 702
+    // (Barricade [audio playing] at --frames 300. The 10 s count starts once the freed player claims the exit, about frame 95, so it
+    // ends about frame 695: at 702 Planks active and "call SafeValue.GetString: 2"; without the key Planks inactive and 1. The build
+    // sends a state message, which reads the local player's weapon: without ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 (with an
+    // AudioSource) among $PLAYER's scripts that send logs a NullReferenceException, ALRANOR_4183a5d8…Tests' barricade log save.)
     public class BuildingControllerTests
     {
         static Exit Scene(int stock, int used)

@@ -27,7 +27,7 @@ namespace Tests
     // (Barricade [audio playing] at --frames 300. The 10 s count starts once the freed player claims the exit, about frame 95, so it
     // ends about frame 695: at 702 Planks active and "call SafeValue.GetString: 2"; without the key Planks inactive and 1. The build
     // sends a state message, which reads the local player's weapon: without ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 (with an
-    // AudioSource) among $PLAYER's scripts that send logs a NullReferenceException, ALRANOR_4183a5d8…Tests' barricade log save.)
+    // AudioSource) among $PLAYER's scripts that send logs a NullReferenceException; ALRANOR_4183a5d8…Tests' barricade log save adds it.)
     public class BuildingControllerTests
     {
         static Exit Scene(int stock, int used)

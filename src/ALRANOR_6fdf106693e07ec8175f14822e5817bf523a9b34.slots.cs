@@ -10,10 +10,12 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     /// Spawns the player prefab of the global player manifest into slot index, on the ground at x, z and turned by angle
     /// about the vertical axis, and fills the slot's tables with it and its components; its caption starts empty. Its
     /// handler takes the slot as its player number (SetPlayer: the name, and for player 0 the ready poll), and so does
-    /// its server sync PlayerScript, once set up.
+    /// its server sync PlayerScript, once set up. A character (a type given) sets up its AI NPCScript with the type and the
+    /// turn and the slot as its player number; the character's id, data, chat script and event id are not taken by any of these.
     /// </summary>
     private static void ALRANOR_9bbace556028a45bc5ae08c8e5c773c6fe835a98(int index, object x, object z, object angle, object NPCType, object NPCID, object NPCNewName, string NPCNewData, string[] extraData, object extra)
     {
+        bool character = !string.IsNullOrEmpty(Convert.ToString(NPCType));
         GameObject prefab = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.mainPlayerPrefab;
         GameObject player = (GameObject)UnityEngine.Object.Instantiate(prefab, new Vector3(Convert.ToSingle(x), 0, Convert.ToSingle(z)), Quaternion.AngleAxis(Convert.ToSingle(angle), Vector3.up));
         ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[index] = player;
@@ -25,12 +27,22 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         {
             ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].SetPlayer(index, null);
             ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[player.GetInstanceID()] = ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index];
+            // A character takes its new name; a user's puppet the name the join recorded for the slot, when the join came first.
+            SmartFoxHandler users = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+            if (character) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = Convert.ToString(NPCNewName);
+            else if (index < users.playerNameArray.Length && users.playerNameArray[index] != null) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = users.playerNameArray[index];
         }
         PlayerScript sync = player.GetComponent<PlayerScript>();
         if ((bool)(UnityEngine.Object)sync)
         {
             sync.Initialize();
             sync.SetPlayerNum(index, null);
+        }
+        NPCScript ai = player.GetComponent<NPCScript>();
+        if (character && (bool)(UnityEngine.Object)ai)
+        {
+            ai.Setup(NPCType, angle);
+            ai.SetPlayerNumber(index, null);
         }
     }
 

@@ -93,7 +93,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 	/// <summary>
 	/// Records a joining user's parsed stats and writes them into the user's player slot (the one its name holds, else
 	/// the first free one from 1), with the time they came: each column into the table it names, protected as its
-	/// readers reveal it.
+	/// readers reveal it. The slot's handler, once spawned, takes the name.
 	/// </summary>
 	void Recet(Hashtable values, int userId)
 	{
@@ -104,6 +104,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 		if (slot < 0) return;
 		playerNameArray[slot] = userName;
 		playerNameIndex[userName] = slot;
+		// The puppet the roster's spawn put in the slot takes the name, when the spawn came first.
+		if ((bool)(UnityEngine.Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot]) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = userName;
 		ALRANOR_33b50e62f47c1cf74d241f4d8014e224769cbc47[slot] = DateTime.Now;
 		foreach (string key in playerKeys)
 		{

@@ -81,6 +81,19 @@ namespace Tests
     //    dotnet run --project host -- $SCENE Pl:Rigidbody+BoxCollider+M+D Pl/Scaler: Pl/Scaler/Foot:AudioSource Pl/Model: M.mainFemale=Model
     //      D.gender= Corpse: GlobalPlayerManifest.objectVars=ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform
     //      --call D.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@2 --frames 4
+    //    The death tells the player's server sync PlayerScript, which freezes ("call PlayerScript.frozen: False" at 59, "True" at 61;
+    //    False without the death), and its AI NPCScript where it has one. The player prefab of SmartFoxHandlerTests' header out of
+    //    debug mode, with its foot and the corpse keyed by the copy's gender (the constructor's, which Instantiate keeps), spawned
+    //    into slot 0 at 1 and put away (the copy's sync logs one error at 1: slot 0's aim, which no update fills, is empty),
+    //    M, D, MV, W, F, R as there:
+    //    dotnet run --project host -- $SCENE "Avatar:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+M+D+MV+PlayerScript+W+F"
+    //      Avatar/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Avatar/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //      Avatar/Scaler: Avatar/Scaler/Foot:AudioSource Avatar/Male: Avatar/Math: M.mainMale=Male M.mainFemale=Male M.animationMeshMale=Avatar
+    //      M.animationTorsoMale=Male M.animationBody=Male MV.playerMathObject=Math GlobalPlayerManifest.mainPlayerPrefab=Avatar Corpse:
+    //      GlobalPlayerManifest.objectVars=ALRANOR_7b8fbf8600f9725be8d545925a595223a15a01b8f+ALRANOR_a3f622032ba0b7f71b8743252c87917c1798ce6bf:Corpse:Transform
+    //      --call "R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;50;50;0@1" --call PlayerScript.gameObject.SetActive=false@1 --call PlayerScript.frozen@59
+    //      --call D.ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a=ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f@60 --call PlayerScript.frozen@61 --frames 61
+    //    (a user's puppet in slots 1 to 19 is removed by the same death, RPCKillPlayer, in that frame)
     //  world builder (W; $SCENE holds it):
     //    tile load (A_6185e204, private, no caller): the tile's root, named by its accessor, is turned 90 degrees about
     //    (100.6, 0, 100.1) (printed at (0.5, 0, 200.7)); it then stops at the city blocks, whose keys (ALRANOR_eaa86e2e's
@@ -471,12 +484,15 @@ namespace Tests
         }
 
         // The player handler's death sequence: nothing in the code calls its entry, so the test calls it as the engine's
-        // message would, with the pass value it checks.
+        // message would, with the pass value it checks. It tells the player's server sync and AI, which stop.
         [Fact]
-        public void DeathSwapsTheModelForACorpseInItsPoseAndMarksThePlayerDead()
+        public void DeathSwapsTheModelForACorpseInItsPoseMarksThePlayerDeadAndStopsItsSyncAndAI()
         {
             var cache = Hub();
             Handler player = Player();
+            PlayerScript sync = player.gameObject.AddComponent<PlayerScript>();
+            NPCScript ai = player.gameObject.AddComponent<NPCScript>();
+            sync.enabled = ai.enabled = false; // not set up: only the death's notice reaches them
             var model = player.GetComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
             model.mainMale = new GameObject("male").transform;
             model.mainMale.parent = player.transform;
@@ -500,6 +516,9 @@ namespace Tests
             Assert.False(model.mainMale.gameObject.activeSelf);
             Assert.False(player.GetComponent<Rigidbody>());
             Assert.True(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[0]);
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            Assert.True((bool)typeof(PlayerScript).GetField("frozen", own).GetValue(sync));
+            Assert.True((bool)typeof(NPCScript).GetField("isStopped", own).GetValue(ai));
             Transform dead = corpse.transform;
             foreach (GameObject o in Driver.Objects) if (o.name == "corpse(Clone)") dead = o.transform;
             Assert.Equal(new Vector3(50f, 0f, 51f), dead.position);

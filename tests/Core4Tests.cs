@@ -64,6 +64,18 @@ namespace Tests
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.pvpStatus=2 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1
     //      --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;2;0@1" --call "$R.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5=Hero;1;0@1" --frames 1
     //    (its timers A_bd57cb78 are counted down by the main loop above, its snapshots by the player prefab's physics step)
+    //    Its move A_9645de48 (no caller) puts each placed character (NpcScript) into the first free slot from 20, made again from
+    //    the player prefab; a character with a type has its AI NPCScript set up (the type, the turn, the slot as player number)
+    //    and its new name drawn over it near the camera ("Mira" on the screen; "call NPCScript.getNPCType: guard",
+    //    "…playerNum: 20"; without a type neither, and the copy's unset AI throws each step). The prefab here is a character
+    //    ($NPC: Core4's player model with NPCScript in place of CameraCtrl, M, D, MV, W, F as in SmartFoxHandlerTests' header),
+    //    put away once copied; it logs its unset AI's error each step before:
+    //    dotnet run --project host -- $SCENE "Npc:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+M+D+MV+NPCScript+W+F"
+    //      Npc/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Npc/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
+    //      Npc/Male: Npc/Math: M.mainMale=Male M.animationMeshMale=Npc M.animationTorsoMale=Male M.animationBody=Male MV.playerMathObject=Math
+    //      D.wDbg=true GlobalPlayerManifest.mainPlayerPrefab=Npc Placed:NpcScript NpcScript.NPCType=guard NpcScript.NPCNewName=Mira
+    //      --call "NpcScript.transform.Translate=4;0;-3@1" --call $R.ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c@5
+    //      --call NPCScript.gameObject.SetActive=false@5 --call NPCScript.getNPCType@60 --call NPCScript.playerNum@60 --frames 60
     //  registry ALRANOR_7fec0a90: exits, markers and the third kind join it on Awake and leave it on OnDestroy; the nearest-spawn
     //    search reads it (ALRANOR_4183a5d8…Tests' header: an exit at (10, 0, 4) is picked)
     //  corpse ALRANOR_bc593618: settles, freezes, fades and is destroyed (gone from the printed objects after 10 s):
@@ -239,28 +251,48 @@ namespace Tests
             }
         }
 
+        // The character is made again in the slot from the player prefab: a character with a type has its AI set up with the
+        // type, the turn and the slot as its player number, and the slot's handler takes its new name, which the name tags draw.
         [Fact]
-        public void TheRosterMovesAPlacedNpcIntoTheFirstFreeSlotFromTwenty()
+        public void TheRosterMovesAPlacedNpcIntoTheFirstFreeSlotFromTwentyAsACharacterWithItsNewName()
         {
             Driver.Reset();
             var cache = Cache();
             GameObject manifest = new GameObject("manifest");
             manifest.SetActive(false);
             cache.cached_globalPlayerManifest = manifest.AddComponent<GlobalPlayerManifest>();
-            cache.cached_globalPlayerManifest.mainPlayerPrefab = new GameObject("prefab");
+            cache.cached_mainCamera = Driver.Create("camera", typeof(Camera)).GetComponent<Camera>();
+            cache.cached_mainCamera.transform.position = new Vector3(45, 10, 55);
+            GameObject prefab = new GameObject("prefab", typeof(Rigidbody));
+            prefab.SetActive(false);
+            prefab.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+            prefab.AddComponent<NPCScript>();
+            cache.cached_globalPlayerManifest.mainPlayerPrefab = prefab;
             GameObject[] slots = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601;
             Array.Clear(slots, 20, 10);
             slots[20] = new GameObject("taken");
+            slots[20].SetActive(false);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[20] = slots[20].AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
             NpcScript.list.Clear();
             GameObject placed = Driver.Create("npc", typeof(NpcScript));
             placed.transform.position = new Vector3(40, 3, 60);
             placed.transform.rotation = Quaternion.AngleAxis(30, Vector3.up);
+            placed.GetComponent<NpcScript>().NPCType = "guard";
+            placed.GetComponent<NpcScript>().NPCNewName = "Mira";
+            prefab.SetActive(true);
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_9645de4892e12bbb843bc644edbb323e9a7c080c();
+            prefab.SetActive(false);
+            Tests.HudOverlayTests.Drawer.draw = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.DrawPlayerNames;
+            Driver.Create("drawer", typeof(Tests.HudOverlayTests.Drawer));
             Driver.Run(1);
             Assert.Equal(new Vector3(40, 0, 60), slots[21].transform.position);
             Assert.Equal(30f, slots[21].transform.eulerAngles.y, 3);
             Assert.True(placed == null);
+            NPCScript ai = slots[21].GetComponent<NPCScript>();
+            Assert.Equal(("guard", 21), (ai.getNPCType(), ai.playerNum));
+            Assert.Contains("Mira", Driver.ScreenText);
             Array.Clear(slots, 20, 10);
+            Array.Clear(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145, 20, 10);
         }
 
         // The roster's spawn into slot 0 hands the slot to the player handler: the local player's name, and its 0.2 s poll,
@@ -273,6 +305,7 @@ namespace Tests
             GameObject manifest = new GameObject("manifest");
             manifest.SetActive(false);
             cache.cached_globalPlayerManifest = manifest.AddComponent<GlobalPlayerManifest>();
+            cache.cached_sfsHandler = manifest.AddComponent<SmartFoxHandler>(); // the first scene's, whose join names the users' slots
             GameObject prefab = new GameObject("prefab", typeof(Rigidbody));
             prefab.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
             cache.cached_globalPlayerManifest.mainPlayerPrefab = prefab;

@@ -5,6 +5,8 @@ using SmartFoxClientAPI;
 using UnityEngine;
 using Xunit;
 using Names = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
+using Hud = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c;
+using Roster = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34;
 
 namespace Tests
 {
@@ -61,6 +63,17 @@ namespace Tests
     //   error after the spawn: the prefab, a scene object here until it is put away at 7, logs the sync's NullReferenceException each
     //   step before, the bare model one on each copy; without the spawn's set-up the clone stays at (28, 0, 38) and throws each step;
     //   spawned before the update it stays too, its sync timed out)
+    // The user's name over its puppet: the join hands the name it records for the slot to the slot's handler, and so does the
+    // spawn when it comes second. The same command with the update at x 3, z 2 and PvP 2 (…+=0$0$30$20$2$30_20$0$-1$-1$0$3$0#…),
+    // the spawn "R.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=1;3;2;0@7", Minimap:MinimapController added, the map key
+    // --key "~0318~~031a~@100" (the enlarged map), a chat line from bob --call "H.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f=bob;hello there@110",
+    // --call H.ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94@111 --call PlayerScript.ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6@120 --frames 120
+    // (H = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c): the screen shows "bob" (the outlined label's five strokes) over the puppet
+    // near the camera and again in the party list, with bob's caption "…hello there…" over it; the log has the caption in slot 1
+    // (",~846a~hello there~846a~,,…") and the status level the tag is coloured by, "…ALRANOR_723667d9…: 1" (PvP 2 outside modes 2
+    // and 3: the bright orange; with the status column 1 and PvP 0, 4: the gold). Spawned at 5, before the join, "bob" shows as well;
+    // spawned at 20;2 with the update at 200_20 (outside the 12-unit square about the camera at the origin), or with no user
+    // joined, no name is drawn.
     public class SmartFoxHandlerTests
     {
         static SFSMultiplayer Scene(string[] servers)
@@ -78,6 +91,40 @@ namespace Tests
             mp.nodes.Add(new SFSMultiplayer.InstanceNode("arealab:Area 1,instaname:Area 1 #1"));
             go.SetActive(true);
             return mp;
+        }
+
+        /// <summary>The player manifest's prefab as the scene holds it (left inactive), with its sync PlayerScript.</summary>
+        static GameObject Puppet()
+        {
+            GameObject puppet = new GameObject("puppet");
+            puppet.SetActive(false);
+            foreach (string sound in new[] { Names.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), Names.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff() })
+                new GameObject(sound, typeof(AudioSource)).transform.parent = puppet.transform;
+            puppet.AddComponent<Rigidbody>().isKinematic = true;
+            puppet.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
+            var model = puppet.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
+            model.animationMeshMale = puppet.AddComponent<Animation>();
+            model.animationBody = puppet.transform;
+            model.enabled = false;
+            puppet.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerMathObject = new GameObject("math").transform;
+            puppet.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
+            puppet.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
+            puppet.AddComponent<PlayerScript>();
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.gameObject.AddComponent<GlobalPlayerManifest>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.mainPlayerPrefab = puppet;
+            return puppet;
+        }
+
+        /// <summary>A second user of the server joins the handler's room and sends its update with these stat columns.</summary>
+        static void Join(SFSMultiplayer mp, string name, string columns)
+        {
+            var other = new SmartFoxClient();
+            other.Connect("localhost", 9339);
+            other.Login("zone", name, "");
+            other.JoinRoom(mp.roomObj.GetId());
+            other.SendObject(new Hashtable { { "u", Util.addValue(Util.addValue(string.Empty, Util.getUfromID(), columns), Util.getTFromID(), "1") } });
+            Driver.Run(1);
         }
 
         [Fact]
@@ -238,33 +285,11 @@ namespace Tests
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
             ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler = handler;
             Driver.Run(10);
-            var other = new SmartFoxClient();
-            other.Connect("localhost", 9339);
-            other.Login("zone", "bob", "");
-            other.JoinRoom(mp.roomObj.GetId());
-            string columns = Util.addValue(string.Empty, Util.getUfromID(), "0$0$300$400$0$300_400$0$-1$-1$0$3$0");
-            other.SendObject(new Hashtable { { "u", Util.addValue(columns, Util.getTFromID(), "1") } });
-            Driver.Run(1);
+            Join(mp, "bob", "0$0$300$400$0$300_400$0$-1$-1$0$3$0");
             Assert.Equal("bob", handler.playerNames[1]);
             Assert.Equal(30f, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(handler.ALRANOR_0abc37e6daf875db13192535252fa81486ee7874[1]));
 
-            GameObject puppet = new GameObject("puppet");
-            puppet.SetActive(false);
-            foreach (string sound in new[] { Names.ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef(), Names.ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff() })
-                new GameObject(sound, typeof(AudioSource)).transform.parent = puppet.transform;
-            puppet.AddComponent<Rigidbody>().isKinematic = true;
-            puppet.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>().wDbg = true;
-            var model = puppet.AddComponent<ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631>();
-            model.animationMeshMale = puppet.AddComponent<Animation>();
-            model.animationBody = puppet.transform;
-            model.enabled = false;
-            puppet.AddComponent<ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7>().playerMathObject = new GameObject("math").transform;
-            puppet.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
-            puppet.AddComponent<ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697>();
-            puppet.AddComponent<PlayerScript>();
-            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8c7906e9cca9a471553e6d455f830f25a7fc2c5f = 0; // no item tables: the weapon's start leaves it unset
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest = cache.AddComponent<GlobalPlayerManifest>();
-            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalPlayerManifest.mainPlayerPrefab = puppet;
+            GameObject puppet = Puppet();
             puppet.SetActive(true);
             ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0(1, 28f, 38f, 0f);
             puppet.SetActive(false);
@@ -274,6 +299,45 @@ namespace Tests
             Driver.Run(60);
             Assert.True(Vector3.Distance(new Vector3(30f, 0f, 40f), spawned.transform.position) < 0.5f);
             Assert.Equal(logged, Driver.Log.Count);
+        }
+
+        // The users' names over their puppets: the join records each user's name for its slot and the slot's handler takes it,
+        // whichever of the join and the roster's spawn comes second. The tags over the puppets near the camera draw it once the
+        // sync has worked out the status (bob's PvP status 2 is shown as 1, the bright orange), and the enlarged map's party
+        // list and the chat's sender lookup find the user by it.
+        [Fact]
+        public void AUsersNameReachesItsTagThePartyListAndTheChatWhicheverOfJoinAndSpawnComesSecond()
+        {
+            SFSMultiplayer mp = Scene(new[] { "localhost" });
+            GameObject cache = new GameObject("cache");
+            cache.SetActive(false);
+            var hub = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            hub.cached_sfsHandler = mp.GetComponent<SmartFoxHandler>();
+            hub.cached_mainCamera = Driver.Create("camera", typeof(Camera)).GetComponent<Camera>();
+            Driver.Run(10);
+            GameObject puppet = Puppet();
+            Join(mp, "bob", "0$0$30$20$2$30_20$0$-1$-1$0$3$0");
+            puppet.SetActive(true);
+            Roster.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0(1, 3f, 2f, 0f);
+            Roster.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0(2, -4f, 5f, 0f);
+            puppet.SetActive(false);
+            Join(mp, "carol", "0$0$-40$50$0$-40_50$0$-1$-1$0$3$0");
+            Assert.Equal(new[] { "bob", "carol" }, new[] { Roster.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[1].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Roster.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 });
+            Driver.Run(10);
+            Assert.Equal(1, Roster.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[1].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6);
+            HudOverlayTests.Drawer.draw = Hud.DrawPlayerNames;
+            Driver.Create("drawer", typeof(HudOverlayTests.Drawer));
+            GameObject map = new GameObject("map");
+            map.SetActive(false);
+            map.AddComponent<MinimapController>().enlargedMinimap = true;
+            map.SetActive(true);
+            Driver.Run(1);
+            Assert.Equal(10, Driver.ScreenText.Count(line => line == "bob")); // the outlined label's five strokes, over the puppet and in the party list
+            Assert.Equal(10, Driver.ScreenText.Count(line => line == "carol"));
+            Hud.ALRANOR_245dfc00683ead68303a0b0f0b4352228dc40f5f("carol", "hi", Color.white, false);
+            Assert.Contains("hi", Hud.ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[2]);
+            MinimapController.instance = null;
+            Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[1] = Roster.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[2] = null;
         }
     }
 }

@@ -67,9 +67,9 @@ namespace Tests
     //    Its move A_9645de48 (no caller) puts each placed character (NpcScript) into the first free slot from 20, made again from
     //    the player prefab; a character with a type has its AI NPCScript set up (the type, the turn, the slot as player number)
     //    and its new name drawn over it near the camera ("Mira" on the screen; "call NPCScript.getNPCType: guard",
-    //    "…playerNum: 20"; without a type neither, and the copy's unset AI throws each step). The prefab here is a character
-    //    ($NPC: Core4's player model with NPCScript in place of CameraCtrl, M, D, MV, W, F as in SmartFoxHandlerTests' header),
-    //    put away once copied; it logs its unset AI's error each step before:
+    //    "…playerNum: 20"; without a type neither, and the copy's unset AI throws each step). The prefab here is a character:
+    //    SmartFoxHandlerTests' puppet with InventoryUI and CharacterControlScript and with NPCScript in place of PlayerScript
+    //    (M, D, MV, W, F as there), put away once copied; it logs its unset AI's error each step before:
     //    dotnet run --project host -- $SCENE "Npc:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+M+D+MV+NPCScript+W+F"
     //      Npc/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Npc/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource
     //      Npc/Male: Npc/Math: M.mainMale=Male M.animationMeshMale=Npc M.animationTorsoMale=Male M.animationBody=Male MV.playerMathObject=Math

@@ -162,11 +162,13 @@ public partial class ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c : MonoBeha
             }
         }
         // This keeps cached_sfsMultiplayer in step with the network object: both are refreshed
-        // together whenever the object reference is lost.
+        // together whenever the object reference is lost and the object is found again; until
+        // then the last component stays cached.
         if (cached_smartFoxObject == null)
         {
             cached_smartFoxObject = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f3807fc84b6f2f1bb69fb8150505a4b8e52f8c8bf());
-            cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
+            if (cached_smartFoxObject != null)
+                cached_sfsMultiplayer = cached_smartFoxObject.GetComponent<SFSMultiplayer>();
         }
         if (cached_distanceChecker == null)
         {

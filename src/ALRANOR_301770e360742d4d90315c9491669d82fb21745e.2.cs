@@ -13,7 +13,7 @@ public partial class ALRANOR_301770e360742d4d90315c9491669d82fb21745e : UnityEng
                  ), out @number);
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         ALRANOR_0865036557db5bac7dd03ea7a1579a6a415c7fe2 = 159;
     }

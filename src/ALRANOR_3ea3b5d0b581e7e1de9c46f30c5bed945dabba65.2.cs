@@ -82,10 +82,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					{
 						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 					}
-					// Saves the movement state even when movementComp is not set up. The restore
+					// Saves the movement state only when movementComp is set up. The restore
 					// at the end reads this value only under the same attackWhileMoving and
 					// movementComp condition.
-					this.savedMovementState = owner.movementComp.state;
+					this.savedMovementState = (bool)owner.movementComp ? owner.movementComp.state : null;
 					if (owner.attackWhileMoving && (bool)owner.movementComp)
 					{
 						owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
@@ -124,7 +124,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					// stays at 9999 and the fire block is skipped entirely.
 					this.obstacleDistance = 9999f;
 					this.targetDistance = 9999f;
-					if ((bool)owner.lookNozzle && (bool)owner.movementComp.target)
+					if ((bool)owner.lookNozzle && (bool)owner.movementComp && (bool)owner.movementComp.target)
 					{
 						this.targetTransform = owner.movementComp.target.transform;
 						// Distance is measured on the ground plane only, with height ignored. For
@@ -520,7 +520,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					aiy.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
 				// The movement state is saved here and written back in FinishAttack only when
 				// attackWhileMoving is set.
-				aie = aiy.movementComp.state;
+				if (aiy.movementComp != null)
+					aie = aiy.movementComp.state;
 				// With attackWhileMoving, movement is re-enabled and switched to an attack state
 				// instead of staying stopped.
 				if (aiy.attackWhileMoving && aiy.movementComp != null)

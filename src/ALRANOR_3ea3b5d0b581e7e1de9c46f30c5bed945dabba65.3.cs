@@ -107,7 +107,8 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
                 // The state is saved here so EndAttack can put it back. When attackWhileMoving is
                 // set, the state is overwritten just below.
-                previousState = self.movementComp.state;
+                if ((bool)self.movementComp)
+                    previousState = self.movementComp.state;
                 if (self.attackWhileMoving && (bool)self.movementComp)
                 {
                     self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);

@@ -136,14 +136,17 @@ public partial class ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69 : MonoBeha
                                 bdv = bee.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bdr].transform.position.z - bee.transform.position.z;
                                 if (Mathf.Abs(bdu) <= Mathf.Abs(bdv))
                                 {
-                                    bdv = 1f;
-                                    bdu = bdu / Mathf.Abs(bdv);
+                                    if (bdv != 0f)
+                                    {
+                                        bdu = bdu / Mathf.Abs(bdv);
+                                    }
+                                    bdv = Mathf.Sign(bdv);
                                     ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.ALRANOR_fd3ab0864cdb7e5faad1e2ab98aa4b7154c16c1b = 183;
                                 }
                                 else
                                 {
-                                    bdu = 1f;
                                     bdv = bdv / Mathf.Abs(bdu);
+                                    bdu = Mathf.Sign(bdu);
                                     ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.ALRANOR_10ddb108e993391ba162ec3ba1e739be70e19e43 = ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.ALRANOR_bf8359e67652d62e04a1083659fa5f00b283051a - ALRANOR_52f21efc76b1eacbfcb99eed84cbd46f858f1d69.ALRANOR_a5f31333eb15b54aa53d2bd4a7d93efe39388a15;
                                 }
                                 bds = new Vector3(bdu, 0.0f, bdv);

@@ -17,6 +17,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 				float fillerValueC = 86.75f;
 				float maxDistance = 1000.0f;
 				int closestIndex = -1;
+				float closestDistance = maxDistance;
 				List<GameObject> targetsInRange = new List<GameObject> ();
 				// maxTargets caps candidates by their index in the list, not by how many are in
 				// range. A unique attribute can replace the cap with the floor of a parsed float,
@@ -39,11 +40,14 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 								// ignored. A target 3 units away on x and 4 on z counts as 7.
 								float distance = Mathf.Abs (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index].transform.position.x - this.transform.root.position.x) + Mathf.Abs (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index].transform.position.z - this.transform.root.position.z);
 								ALRANOR_5053b1a665f37defc49d5c2203307bcc1075e314 = (int)fillerValueA;
-								// closestIndex ends up as the last index within range, not the
-								// nearest one. It stays -1 only when no valid entry is closer than
+								// closestIndex ends up as the nearest index within range. It stays
+								// -1 only when no valid entry is closer than
 								// maxDistance.
 								if (!(distance >= maxDistance)) {
-										closestIndex = index;
+										if (distance < closestDistance) {
+												closestIndex = index;
+												closestDistance = distance;
+										}
 										ALRANOR_c2b839a937506da32b40124a794575d74f9a5115 = ALRANOR_c1e052ab156fd4b51c3a1ac924b072083f3a2cac - ALRANOR_e2b2b8d6a623bfdb33858c495e2243c9fa23af9e;
 										if (index < maxTargets) {
 												targetsInRange.Add (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index]);

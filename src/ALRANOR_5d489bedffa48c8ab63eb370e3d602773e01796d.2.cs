@@ -18,6 +18,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
         float maxDistance = 1000f;
         int nearestIndex = -1;
         System.Collections.Generic.List<UnityEngine.GameObject> targets = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        System.Collections.Generic.List<int> targetIndices = new System.Collections.Generic.List<int>();
         int maxTargets = 3;
         // When the value is found in this array, the multi-target cap drops from 3 to 2.
         if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b07c55449e8be9e6d107dcf5614afc62e90ce7b5f(), 0) >= 0)
@@ -56,6 +57,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
                     if (index < maxTargets)
                     {
                         targets.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
+                        targetIndices.Add(index);
                         ALRANOR_6b8ebb2feea9e20a63fc7880cd7bf901bca8bfea = ALRANOR_fb1db5fd39ee2d218fc5b70c5c2a2bde7af7bd6b - ALRANOR_0aa9d0b861cc77b5e8147c65e5cce68b0c766d6f;
                     }
                 }
@@ -188,10 +190,9 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
                         ALRANOR_b639516eca0bde26052063ff5d19f10d1337b9e6 = (int) resetValue;
                     }
 
-                    // Here the flag table is indexed by the position in the gathered list, not by
-                    // the original candidate index. The two match only when the gathered entries
-                    // were at indices 0, 1, 2.
-                    if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndex])
+                    // Here the flag table is indexed by the original candidate index of each
+                    // gathered target.
+                    if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[targetIndices[targetIndex]])
                     {
                         if (ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)
                         {

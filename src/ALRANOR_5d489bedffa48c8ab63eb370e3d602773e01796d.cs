@@ -23,6 +23,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : MonoBeha
 		}
 		// Resets scale and position from the stored values, then resizes. Calling Setup again on
 		// the same object does not stack offsets.
+		ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = (RuntimeServices.UnboxInt32(chainsaw));
 		self.ApplyScale();
 		ALRANOR_fb1db5fd39ee2d218fc5b70c5c2a2bde7af7bd6b = ALRANOR_3ff991cee84c3c9079ae900ad7f2a3ba59da7095 - ALRANOR_3d86610982664318988768c654017b1e2de68b0b;
 		memberID = (RuntimeServices.UnboxInt32(member));

@@ -103,7 +103,7 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 			for (int r = 0; r < profiles.length; r++) {
 				// Convert.ToDateTime parses using the current culture, which must match the
 				// culture the time string was written in.
-				time = System.Convert.ToDateTime(ALRANOR_98130993034e785e4a578ee013618f596b85d8d5(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7061f1e59333aba35c625b2e36196f900914a532f(), true));
+				time = System.Convert.ToDateTime(UnityEngine.PlayerPrefs.GetString(ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)profiles[r], "$"), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7061f1e59333aba35c625b2e36196f900914a532f())));
 				if (oldestIndex == - 1) {
 					oldestIndex = r;
 					oldestTime = time;

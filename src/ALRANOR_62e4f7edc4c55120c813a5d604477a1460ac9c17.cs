@@ -130,6 +130,9 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         portrait.ReadPixels(new Rect(0, 0, 256, 256), 0, 0);
         portrait.Apply();
         RenderTexture.active = previousActive;
+        if(ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture == renderTexture) ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = null;
+        renderTexture.Release();
+        Destroy(renderTexture);
         portrait.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c45ce567d958e40a60c7c86e9251c55a7c64ad53f();
         // Callers get the portrait as the coroutine's last yielded value, not through a return.
         yield return portrait;
@@ -222,6 +225,9 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         portrait.ReadPixels(new Rect(0, 0, 256, 256), 0, 0);
         portrait.Apply();
         RenderTexture.active = previousActive;
+        if(ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture == renderTexture) ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.targetTexture = null;
+        renderTexture.Release();
+        Destroy(renderTexture);
         portrait.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c45ce567d958e40a60c7c86e9251c55a7c64ad53f();
         // The target may already be destroyed while the coroutine waited, so it is checked before
         // handing over the portrait.

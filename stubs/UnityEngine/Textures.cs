@@ -149,6 +149,9 @@ namespace UnityEngine
         /// <summary>Makes the render target in the engine; here it only notes that it was made.</summary>
         public bool Create() { created = true; return true; }
 
+        /// <summary>Frees the render target in the engine; here it only notes that it is gone.</summary>
+        public void Release() { created = false; }
+
         public RenderTexture(int width, int height, int depth)
         {
             this.width = width;

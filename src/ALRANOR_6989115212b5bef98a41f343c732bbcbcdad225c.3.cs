@@ -120,7 +120,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : UnityEng
             text = Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
         return double.TryParse((string) text, out parsed);
     }
-    public override void Main()
+    public virtual void Main()
     {
         ALRANOR_b06bc179979c3543f2814692389cb2039029be94 = 111;
     }

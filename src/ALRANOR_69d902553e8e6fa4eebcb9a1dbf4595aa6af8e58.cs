@@ -216,14 +216,13 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBeha
 		lightningTracerPoolHolder = new GameObject("LightningTracerPoolHolder");
 		lightningTracerPoolHolder.transform.parent = this.transform;
 		lightningTracerPoolHolder.transform.position = transform.position;
-		// This holder is parented and positioned but kept only in a local variable, so no field
-		// refers to it afterwards.
-		GameObject spareHolderA = new GameObject("SparePoolHolder");
-		spareHolderA.transform.parent = this.transform;
-		spareHolderA.transform.position = transform.position;
-		GameObject spareHolderB = new GameObject("SparePoolHolder2");
-		spareHolderB.transform.parent = this.transform;
-		spareHolderB.transform.position = transform.position;
+		// These holders are parented and positioned and stored in their pool holder fields.
+		gunSmokePoolHolder = new GameObject("SparePoolHolder");
+		gunSmokePoolHolder.transform.parent = this.transform;
+		gunSmokePoolHolder.transform.position = transform.position;
+		flameSandProjectilePoolHolder = new GameObject("SparePoolHolder2");
+		flameSandProjectilePoolHolder.transform.parent = this.transform;
+		flameSandProjectilePoolHolder.transform.position = transform.position;
 		// This holder's object name matches the lightning tracer holder above, so the two cannot
 		// be told apart by name in the hierarchy.
 		laserTracerPoolHolder = new GameObject("LightningTracerPoolHolder");
@@ -345,9 +344,9 @@ public partial class ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 : MonoBeha
 				//put offscreen
 				poolName[i].transform.position = new Vector3 (0, 1000, 0);
 				poolName[i].SetActive(true);
-				// Scale is forced on every reuse, so any scale a caller set last time does not
-				// carry over.
-				poolName[i].transform.localScale = new Vector3 (1.5f, 1.5f, 1.6f);
+				// Scale goes back to the prefab's on every reuse, as a fresh copy has it, so any
+				// scale a caller set last time does not carry over (a pool with no prefab keeps it).
+				if (prefabToInstantiate != null) poolName[i].transform.localScale = prefabToInstantiate.transform.localScale;
 				// Reparenting puts the object back under the holder even if a caller moved it
 				// elsewhere while it was in use.
 				poolName[i].transform.parent = holder.transform;

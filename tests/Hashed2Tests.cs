@@ -518,7 +518,7 @@ namespace Tests
             GameObject first = pools.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(pools.flameProjectilePool, prefab, pools.flameProjectilePoolHolder);
             Assert.Same(pools.flameProjectilePool[0], first);
             Assert.True(first.activeSelf);
-            Assert.Equal(new Vector3(1.5f, 1.5f, 1.6f), first.transform.localScale);
+            Assert.Equal(prefab.transform.localScale, first.transform.localScale); // as a fresh copy
             Assert.Same(pools.flameProjectilePool[1], pools.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(pools.flameProjectilePool, prefab, pools.flameProjectilePoolHolder));
             foreach (GameObject copy in pools.flameProjectilePool) copy.SetActive(true);
             GameObject grown = pools.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(pools.flameProjectilePool, prefab, pools.flameProjectilePoolHolder);

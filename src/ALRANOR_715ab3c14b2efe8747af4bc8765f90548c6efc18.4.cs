@@ -224,7 +224,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 
 	/// <summary>
 	/// Returns the knockback vector, scaled by crit, charge, the knockback attribute, the unique
-	/// attribute and the physics step.
+	/// attribute, the name and flame reductions and the physics step.
 	/// </summary>
 	UnityEngine.Vector3 ALRANOR_901883bcabdefa0f87dc87e11e7ab3c938d05e1d (int critType, float chargeLevel, UnityEngine.Vector3 direction, int forcePower, string weaponName)
 	{
@@ -241,7 +241,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		// The attribute is stored as text and parsed each call. A missing key leaves the
 		// multiplier at 1.
 		float uniqueMultiplier = !wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91d8b8f1824d6e8b4f8323a50832ea41765fbf20f ()) ? 1 : UnityScript.Lang.UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91d8b8f1824d6e8b4f8323a50832ea41765fbf20f ()]);
-		float totalMultiplier = knockbackMultiplier * uniqueMultiplier;
+		float totalMultiplier = knockbackMultiplier * uniqueMultiplier * nameMultiplier * flameMultiplier;
 		// Dividing by fixedDeltaTime / 0.035 keeps the force tied to a 0.035 s step. At 0.02 s the
 		// divisor is 0.571, so the force grows by about 1.75x. A smaller step pushes harder per
 		// step, which offsets the more frequent steps.

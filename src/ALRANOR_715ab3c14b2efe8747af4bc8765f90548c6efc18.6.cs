@@ -248,9 +248,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 baseYaw = owner.gNozz.transform.rotation.eulerAngles.y;
                 if (owner.ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 > 1) owner.ALRANOR_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(owner.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
                 // The main shot is sent with false. Extra pellets below are sent with true, so the
-                // receiver can tell them apart. Each shot gets the per-shot damage but the full
+                // receiver can tell them apart. Each shot gets the per-shot damage and the per-shot
                 // force value.
-                owner.ALRANOR_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, shotArgA, shotArgB, shotArgC, shotArgD, false);
+                owner.ALRANOR_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, forcePerShot, shotArgA, shotArgB, shotArgC, shotArgD, false);
 
                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = 56.75F;
 
@@ -287,7 +287,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_61c2b2b0f961c1b3123a24f9253478df5db4525b = 62 - ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe;
 
-                    owner.ALRANOR_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, force, shotArgA, shotArgB, shotArgC, shotArgD, true);
+                    owner.ALRANOR_4afbc7987f05c2f9b3a367be40ff71b74533c0ff(direction, shotDamage, forcePerShot, shotArgA, shotArgB, shotArgC, shotArgD, true);
 
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_7be9cadfcd7bea88751ab01fca9a83dcb97bf45c = (int)(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed);
                 }

@@ -82,11 +82,9 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEng
         if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(forced, false) && ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 == true) return;
 
         bool goalReached = false;
-        bool counted = false;
         int triggerId = 0;
 
-        // Walks the id list in order. The first match decides which later entries fall into the
-        // else branch.
+        // Walks the id list in order. Only entries below zero fall into the else branch.
         var triggerIds = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_20a56204f901a6d323a40a506f3637f823e3ddb0);
         while (triggerIds.MoveNext())
         {
@@ -97,12 +95,10 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEng
                 continue;
 
             // Entries below zero skip this branch and are counted whatever the event type. Among
-            // the others, the first whose value matches etype is counted. After that, counted is
-            // true, so every later entry in the list falls through to the else branch and is
-            // incremented regardless of etype.
-            if (ALRANOR_f347bfacb221d9add30efefafe4041e19bc0552a[triggerId].ALRANOR_4072b4b8b638cd579b79295aa71f01c324148790() > -1 && !counted)
+            // the others, every entry whose value matches etype is counted.
+            if (ALRANOR_f347bfacb221d9add30efefafe4041e19bc0552a[triggerId].ALRANOR_4072b4b8b638cd579b79295aa71f01c324148790() > -1)
             {
-                // Before anything is counted, an entry whose value does not equal etype is skipped
+                // An entry whose value does not equal etype is skipped
                 // whole, including the goal check below.
                 if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_f347bfacb221d9add30efefafe4041e19bc0552a[triggerId].ALRANOR_4072b4b8b638cd579b79295aa71f01c324148790(), etype))
                 {
@@ -114,7 +110,6 @@ public partial class ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c : UnityEng
                 // increment.
                 UnityScript.Lang.UnityRuntimeServices.Update(triggerIds, triggerId);
                 ALRANOR_4d80eea8ca2265661000a7dd86026d9ce5d1c529 = (int)(-37f);
-                counted = true;
                 ALRANOR_2df6b44671503bd12f306865336ac6039c4abaa7 = 81 - ALRANOR_1668ea12e52eef6e295afb87ce6efd0ffe7f4a0b;
             }
 

@@ -284,11 +284,11 @@ namespace Tests
             Events.ALRANOR_a54a1eb6e5563dfbb466b023cd55d169c64c44ad = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(2f);
             Events.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = false;
 
-            // Type 2: entry 4 counts (a goal at 2), and every entry after the first counted one counts too.
+            // Type 2: entry 4 counts (a goal at 2) and the entry counting every type does; entry 6, of type 3, does not.
             Events.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30(2, false);
             Assert.Equal(2, Tracked(4).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
             Assert.Equal(1, Tracked(9).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
-            Assert.Equal(1, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
+            Assert.Equal(0, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
             // Type 5: no typed entry matches, so only the entry counting every type does.
             Events.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30(5, false);
             Assert.Equal(2, Tracked(4).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
@@ -296,9 +296,9 @@ namespace Tests
             // While the flag is set an unforced event is dropped; a forced one counts.
             Events.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = true;
             Events.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30(3, false);
-            Assert.Equal(1, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
+            Assert.Equal(0, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
             Events.ALRANOR_d4787802d3442789df34a19b74c20a319e3fcc30(3, true);
-            Assert.Equal(2, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
+            Assert.Equal(1, Tracked(6).ALRANOR_f69791ef471d26f52cc7eefef9fa6a33ba796ed0());
             Events.ALRANOR_c93d920c82e06c86802066214fec8e826de55ab7 = false;
 
             Events.ALRANOR_2dc9389b3edeb672fd0fd361906ba49208fa5579(9, 5);

@@ -143,10 +143,10 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
                             this.loadedRoot.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf();
                             ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_ac90c8d5d293faa4845df0f42226f9399fcc800b = 112.75f;
                         }
-                        // A non-zero rotation dereferences loadedRoot without checking it, so this
-                        // step relies on the root object having been found; when rotation is 0 the
-                        // root may be missing and the method still continues.
-                        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.rotation, 0))
+                        // A non-zero rotation is applied only when the root object was found; when
+                        // the root is missing or rotation is 0 the method skips this step and
+                        // still continues.
+                        if (this.loadedRoot != null && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.rotation, 0))
                         {
                             // The map turns about the vertical axis through the fixed point
                             // (100.6, 0, 100.1), in degrees, so after rotation the corner pieces

@@ -81,11 +81,13 @@ public static void ALRANOR_8ae0d6ec20e65c73be0d6e8ca2255c454f3f37bf()
 		focusPosition = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position;
 		focusPosition.z = sliderZ;
 		ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = focusPosition;
-		// Half extents of the view around the focus point; the clamps below use them.
-		var boundsMaxX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x + 6.308f;
-		var boundsMinX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x - 6.308f;
-		var boundsMaxZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z + 4.648f;
-		var boundsMinZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z - 4.648f;
+		// Half extents of the view around the focus point, scaled from the default zoom of 5; the
+		// clamps below use them.
+		var viewScale = ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize / 5f;
+		var boundsMaxX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x + 6.308f * viewScale;
+		var boundsMinX = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.x - 6.308f * viewScale;
+		var boundsMaxZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z + 4.648f * viewScale;
+		var boundsMinZ = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position.z - 4.648f * viewScale;
 		
 		//dragging the map with the left mouse button
 		if(Event.current.type == EventType.MouseDown && Event.current.button == 0)
@@ -113,7 +115,7 @@ public static void ALRANOR_8ae0d6ec20e65c73be0d6e8ca2255c454f3f37bf()
 			ALRANOR_ee9936e4ed44fd49f240c2c22b31da33fecdd90e = mousePosition;
 			focusPosition = ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position;
 			// The bounds were taken before the drag from the focus position, so one drag event can
-			// move at most 6.308 in x and 4.648 in z.
+			// move at most the view's half extents in x and z.
 			focusPosition.x = Mathf.Clamp(focusPosition.x, boundsMinX, boundsMaxX);
 			focusPosition.z = Mathf.Clamp(focusPosition.z, boundsMinZ, boundsMaxZ);
 			ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = focusPosition;

@@ -140,15 +140,15 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
         UnityRuntimeServices.Update(tagKeys, (object) tagKey);
       }
     }
-    // Tag tallies are emptied outright rather than reduced, so every tag starts again from zero
-    // after a confirm.
-    tagCounts.Clear();
+    // Tag tallies are reduced like the others, so tags counted after the report survive a
+    // confirm.
+    sentTagCounts.Clear();
     sentEnemyCounts.Clear();
     sentNameCounts.Clear();
   }
   
   /// <summary>
-  /// Builds the report and replaces the enemy and name snapshots that the confirm step subtracts.
+  /// Builds the report and replaces the enemy, name and tag snapshots that the confirm step subtracts.
   /// Calling it twice before a confirm overwrites the first snapshot.
   /// </summary>
   public virtual string ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f()
@@ -161,6 +161,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
     // 2.
     sentEnemyCounts = new Dictionary<int, int>(enemyCounts);
     sentNameCounts = new Dictionary<string, int>(nameCounts);
+    sentTagCounts = new Dictionary<string, int>(tagCounts);
     System.Collections.IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator((object) enemyCounts.Keys);
     while (enemyKeys.MoveNext())
     {

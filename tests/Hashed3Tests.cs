@@ -115,7 +115,7 @@ namespace Tests
             string tagName = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_9669f9364ff317b74ee963ef1e2dabf5e3132ab3(tag, true);
             Assert.Equal(kill + "Walker:2^" + bossKill + "Brute:1^" + named + "Bob:1^" + tagged + tagName + ":1", report);
 
-            // A kill between report and confirm survives the confirm; tags are cleared outright.
+            // A kill between report and confirm survives the confirm; the reported tag is subtracted.
             tally.ALRANOR_edd900e62d3936241892144edd6c3ab250f1ca25(1);
             tally.ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6();
             report = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_77b4c0dc1c8e3b21e507f006df7042f0b365a298(tally.ALRANOR_77260420bebabbc542ef8f795daa79123177ff6f(), 2);

@@ -58,27 +58,27 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 		// below 12 gives x2, below 6 gives x4, below 3 gives x8, below 2 gives x16 and below 1
 		// gives x32. For example, a 10 damage hit at a value of 4 becomes 40. When attackerId is 0
 		// or less, or the value is 20 or more, no multiplier is applied.
-		if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 20))
+		if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 20) && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 12)
 		{
 			damage *= 1.5f;
 			ALRANOR_4f89a18a4a76475f90cb7afbf7e31526c9b73f23 = (int)pad3;
 		}
-		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 12))
+		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 12) && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 6)
 		{
 			damage *= 2f;
 			ALRANOR_be5331d6d818b0101c65fecb29e8eb14c37adc72 = 81.25f;
 		}
-		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 6))
+		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 6) && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 3)
 		{
 			damage *= 4f;
 			ALRANOR_774b95a68ee0cdcb1f98aea7dd6f8e6770e7eaf5 = 64;
 		}
-		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 3))
+		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 3) && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 2)
 		{
 			damage *= 8f;
 			ALRANOR_13e6ad0d4962a2181c710f587aeb6e0c13d986de = (int)pad4;
 		}
-		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 2))
+		else if (attackerId > 0 && !(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 2) && ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e >= 1)
 		{
 			damage *= 16f;
 			ALRANOR_ba4e7449306b98d448564ed00b61fedb2af9593d = 20.75f;

@@ -158,11 +158,10 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                 {
                     targetIndex = index;
                     ALRANOR_6f306b2c68b703127350dc3f4132307c23a3bb35 = 36;
-                    // The cap is checked against the index in the source list rather than against
-                    // how many targets were added. Skipped or distant entries still use up slots,
-                    // and targetIndex ends up pointing at the last entry in reach, not the nearest
-                    // one.
-                    if (index < maxTargets)
+                    // The cap is checked against how many targets were added, so skipped or distant
+                    // entries do not use up slots. targetIndex ends up pointing at the last entry
+                    // in reach, not the nearest one.
+                    if (targets.Count < maxTargets)
                     {
                         targets.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
                         ALRANOR_1334f017a3604458b1f9e16e22b6d1c02dd42b70 = ((int)((ALRANOR_33f510c05ca702c9b1caee53ee507e454f9e99e4 - ALRANOR_ddb9ee53f4257173d72e005444ec2092de183096)));
@@ -251,8 +250,8 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
             }
             else
             {
-                // The second branch depends on the target list, which only holds entries whose
-                // index is under the cap.
+                // The second branch depends on the target list, which holds no more entries than
+                // the cap.
                 if (targets.Count > 0)
                 {
                     float damageScale;
@@ -312,9 +311,8 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                             ALRANOR_df6b3c600a4c2e2f5cf9713788cd56d7f68b1535 = 104.25f;
                         }
                         ;
-                        // This flag is looked up by hitIndex in the target list. It only lines up
-                        // with the source list while no entry has been left out.
-                        if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[hitIndex])
+                        // This flag is looked up by the target's position in the source list.
+                        if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308[ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.IndexOf(targets[hitIndex])])
                         {
                             // A statistic is recorded only when player 0 lands this type of hit.
                             if (ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && playerNum == 0)

@@ -51,14 +51,15 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         }
         ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
         ALRANOR_54de498299440303df6c36b075fc9b7c420bc443 = 34.75f;
-        // Combo multiplier. The tiers are checked from the widest count down, so the first match
-        // wins: a count below 20 gives x1.5, below 12 gives x2, below 6 gives x4, below 3 gives
+        // Combo multiplier. The tiers are checked from the widest count down, and each stops where
+        // the next begins: a count below 20 gives x1.5, below 12 gives x2, below 6 gives x4, below 3 gives
         // x8, below 2 gives x16, below 1 gives x32. A count of 20 or more leaves damage as it is.
         // Example: count 4 turns 10 into 40. Only hits with attackerId above 0 are scaled.
         if (
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e
                 >= 20
+                || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 12
             )
             && attackerId > 0
         )
@@ -72,6 +73,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e
                 >= 12
+                || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 6
             )
             && attackerId > 0
         )
@@ -85,6 +87,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e
                 >= 6
+                || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 3
             )
             && attackerId > 0
         )
@@ -98,6 +101,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e
                 >= 3
+                || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 2
             )
             && attackerId > 0
         )
@@ -111,6 +115,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e
                 >= 2
+                || ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e < 1
             )
             && attackerId > 0
         )
@@ -649,14 +654,14 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                     ALRANOR_5b329c4ad2521d3b17c83dcbffc42cea8f5ed6c7 = 132.25f;
                 }
                 // The low-health state is switched on below 25 percent and off at 25 or more,
-                // after every hit that survives. This goes through the instance handler even when
-                // the cached one was null.
+                // after every hit that survives. This goes through the instance handler and is
+                // skipped when the cached one was null.
                 if (!(hpRatioAfter >= 0.25f))
                 {
-                    if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+                    if ((bool)cached_player0Handler && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
                         ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(true);
                 }
-                else if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+                else if ((bool)cached_player0Handler && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
                     ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(false);
                 ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
                 ALRANOR_54de498299440303df6c36b075fc9b7c420bc443 = -26.75f;

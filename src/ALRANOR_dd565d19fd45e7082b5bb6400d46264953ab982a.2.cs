@@ -22,7 +22,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
         // the machine's locale.
         return double.TryParse((string)cur, out parsed);
     }
-    public override void Main()
+    public virtual void Main()
     {
         ALRANOR_b316ee69f678e0ad03ef6e7aa2388dbf9680700d = 11;
     }

@@ -128,14 +128,17 @@ public partial class ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b : MonoBeha
 							ctn = ctw.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[ctj].transform.position.z - ctw.transform.position.z;
 							if (!(Mathf.Abs(ctm) <= Mathf.Abs(ctn)))
 							{
-								ctm = 1f;
 								ctn /= Mathf.Abs(ctm);
+								ctm = Mathf.Sign(ctm);
 								ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b.ALRANOR_8756bed07a1727b87264e7c9b7d638f7b02bab1a = (int)t;
 							}
 							else
 							{
-								ctn = 1f;
-								ctm /= Mathf.Abs(ctn);
+								if (ctn != 0f)
+								{
+									ctm /= Mathf.Abs(ctn);
+								}
+								ctn = Mathf.Sign(ctn);
 								ALRANOR_dfe7663d12c805031206fc67b494f77c265ab30b.ALRANOR_975403095bdabf4ae38b7fa116d2b6dbfadda4b6 = -67;
 							}
 							ctk = new Vector3(ctm, 0f, ctn);

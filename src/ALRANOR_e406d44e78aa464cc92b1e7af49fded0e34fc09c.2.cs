@@ -121,19 +121,22 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBeha
 							{
 								brd = brn.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bra].transform.position.x - brn.transform.position.x;
 								bre = brn.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[bra].transform.position.z - brn.transform.position.z;
-								// The larger of the x and z offsets becomes 1 so the push favours
-								// that axis; the two operations are in this order, so the other
-								// axis ends up divided by 1.
+								// The larger of the x and z offsets becomes 1 with its sign kept
+								// so the push favours that axis; the other axis is first divided
+								// by the larger offset's magnitude.
 								if (!(Mathf.Abs(brd) <= Mathf.Abs(bre)))
 								{
-									brd = 1f;
 									bre /= Mathf.Abs(brd);
+									brd = Mathf.Sign(brd);
 									ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c.ALRANOR_ce0fa3c74a13dcc7c780861a85715303cd89599c = (int)num3;
 								}
 								else
 								{
-									bre = 1f;
-									brd /= Mathf.Abs(bre);
+									if (bre != 0f)
+									{
+										brd /= Mathf.Abs(bre);
+									}
+									bre = Mathf.Sign(bre);
 									ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c.ALRANOR_e863d0d7d3168a59cf66f58af01cd60b3e696f84 = ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c.ALRANOR_49012ce0e6aaca2b803ffd95c98376e655b34770 - ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c.ALRANOR_e863d0d7d3168a59cf66f58af01cd60b3e696f84;
 								}
 								brb = new Vector3(brd, 0f, bre);

@@ -249,7 +249,8 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
                     bsq.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
                 // The movement state is saved here and written back in FinishAttack only when
                 // attackWhileMoving is set.
-                bry = bsq.movementComp.state;
+                if (bsq.movementComp != null)
+                    bry = bsq.movementComp.state;
                 // With attackWhileMoving, movement is re-enabled and switched to an attack state
                 // instead of staying stopped.
                 if (bsq.attackWhileMoving && bsq.movementComp != null)
@@ -314,7 +315,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
                     {
                         // Distances here are Manhattan distances on the x-z plane, not
                         // straight-line distances.
-                        bsc = Mathf.Abs(bsq.targetPlayer.transform.position.x - bsq.lookNozzle.transform.position.x) + Mathf.Abs(bsq.transform.position.z - bsq.lookNozzle.transform.position.z);
+                        bsc = Mathf.Abs(bsq.targetPlayer.transform.position.x - bsq.lookNozzle.transform.position.x) + Mathf.Abs(bsq.targetPlayer.transform.position.z - bsq.lookNozzle.transform.position.z);
                         bsd = bsq.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                         bse = default(RaycastHit);
                         bsf = 1793024;
@@ -401,7 +402,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
                 bsk = 9999f;
                 if (bsq.lookNozzle != null && bsq.targetPlayer != null)
                 {
-                    bsk = Mathf.Abs(bsq.targetPlayer.transform.position.x - bsq.lookNozzle.transform.position.x) + Mathf.Abs(bsq.transform.position.z - bsq.lookNozzle.transform.position.z);
+                    bsk = Mathf.Abs(bsq.targetPlayer.transform.position.x - bsq.lookNozzle.transform.position.x) + Mathf.Abs(bsq.targetPlayer.transform.position.z - bsq.lookNozzle.transform.position.z);
                     bsl = bsq.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                     bsm = default(RaycastHit);
                     bsn = 1793024;
@@ -475,12 +476,11 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
             }
 
             /// <summary>
-            /// Unlike the strike checks, this test reads targetPlayer.name without a null test and
-            /// ignores the 70af flag and the 6548 field.
+            /// Unlike the strike checks, this test ignores the 70af flag and the 6548 field.
             /// </summary>
             private bool IsHoldingTarget()
             {
-                return bsq.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bsq.targetPlayer.name) && bsq.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && bsq.gameObject.activeSelf && !(brx < 1f);
+                return bsq.targetPlayer != null && bsq.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(bsq.targetPlayer.name) && bsq.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && bsq.gameObject.activeSelf && !(brx < 1f);
             }
 
             private bool FinishHits()

@@ -343,9 +343,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 		// reparented onto it before the component is added.
 		temp = new UnityEngine.GameObject();
 		ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 = ALRANOR_51b38efa76b324775831bea2fa0cf860e2ae3418 + ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f;
-		// The object that is checked here is not the object that is then reparented. If the second
-		// Find returns nothing, the assignment throws.
-		if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbda17f66668caa4f3afce997b071c500c8b7e15f() ) ) ) )
+		// The object that is checked here is the object that is then reparented.
+		if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf() ) ) ) )
 		{
 			UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf() ).transform.parent = temp.transform;
 		}

@@ -137,7 +137,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         // Rotation is boxed. A zero value skips the rotation entirely; any other
                         // value is unboxed as a float of degrees about the vertical axis through
                         // this fixed pivot.
-                        if (!RuntimeServices.EqualityOperator(rotation, 0))
+                        if (levelRoot != null && !RuntimeServices.EqualityOperator(rotation, 0))
                         {
                             levelRoot.transform.RotateAround(new Vector3(100.6F, 0, 100.1F), Vector3.up, RuntimeServices.UnboxSingle(rotation));
                         }

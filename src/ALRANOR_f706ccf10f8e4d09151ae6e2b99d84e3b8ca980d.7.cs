@@ -67,9 +67,10 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 					case 2:
 					{
 						// State 2 runs only when the special level was loaded with its extra
-						// sections; the block moves are skipped while a load is still in progress,
+						// sections; the state yields back to itself while a load is still in progress,
 						// so pieces not yet in the scene are not searched for.
 						ALRANOR_839edccf11c917467ce83a42a1ca7049cb70b790 = 2f+-51.25f;
+						if ( Application.isLoadingLevel ) return YieldDefault(2);
 						if ( !Application.isLoadingLevel )
 						{
 							firstBlock = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_86b050cb73fb6d2f43ae0ff55ffc5a82c27e7b4ff());
@@ -121,9 +122,9 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
 						}
 						// Rotation is boxed, so the comparison with zero goes through
 						// RuntimeServices; any nonzero angle turns the piece about the fixed point
-						// (100.6, 0, 100.1) around the world up axis. This runs even when the
+						// (100.6, 0, 100.1) around the world up axis. This is skipped when the
 						// object lookup above returned null.
-						if ( !RuntimeServices.EqualityOperator(rotation, 0) ) placedObject.transform.RotateAround(new Vector3(100.6f,0,100.1f),Vector3.up,RuntimeServices.UnboxSingle(rotation));
+						if ( placedObject != null && !RuntimeServices.EqualityOperator(rotation, 0) ) placedObject.transform.RotateAround(new Vector3(100.6f,0,100.1f),Vector3.up,RuntimeServices.UnboxSingle(rotation));
 						if ( !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 ) ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 						// Clearing this flag marks the minimap texture as out of date so it is
 						// rebuilt to include the newly placed piece.

@@ -87,7 +87,8 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
                 }
                 // The current movement state is kept so that EndAttack can put it back after the
                 // attack state set below.
-                previousState = owner.movementComp.state;
+                if (((bool)((UnityEngine.Object)owner.movementComp)))
+                    previousState = owner.movementComp.state;
                 if (owner.attackWhileMoving && ((bool)((UnityEngine.Object)owner.movementComp))) {
                     owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
                     owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();

@@ -187,9 +187,9 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
         {
             interruptState = 0;
             if (movementComp) movementComp.SetMovement(false, 0);
-            // previousState is read even when movementComp is null. It is restored at the end only
+            // previousState is read only when movementComp exists. It is restored at the end only
             // if the enemy attacks while moving.
-            previousState = movementComp.state;
+            if (movementComp) previousState = movementComp.state;
             if (attackWhileMoving && movementComp)
             {
                 movementComp.SetMovement(true, 0);
@@ -209,6 +209,15 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                     padE =
                         (int) (82.5f - padK);
                 }
+            }
+
+            if (string.IsNullOrEmpty(anim))
+            {
+                if (movementComp) movementComp.SetMovement(true, 0);
+                if (attackWhileMoving && movementComp) movementComp.state = previousState;
+                inAttack = false;
+                isAttacking = false;
+                yield break;
             }
 
             animationMesh.CrossFade(anim);
@@ -264,7 +273,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                         // the target, and a target closer than 2.5 times attackRange.
                         targetDistance =
                             UnityEngine.Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) +
-                            UnityEngine.Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                            UnityEngine.Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         var forward = lookNozzle.transform.TransformDirection(
                             new UnityEngine.Vector3(0, 0, 1));
                         var rayHit = default(UnityEngine.RaycastHit);
@@ -361,7 +370,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
                 {
                     playerDistance = UnityEngine.Mathf.Abs(targetPlayer.transform.position.x -
                                                        lookNozzle.transform.position.x) + UnityEngine.Mathf.Abs(
-                                                       transform.position.z - lookNozzle.transform.position.z);
+                                                       targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     var direction = lookNozzle.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 1));
                     var hit = default(UnityEngine.RaycastHit);
                     var layerMask = 1793024;

@@ -163,9 +163,8 @@ public partial class AnimalSoundAI : MonoBehaviour
           float wallDistance = 9999f;
           float targetDistance = 9999f;
           if (lookNozzle && targetPlayer) {
-            // The distance measure is Manhattan on x and z. Note that the z term uses the
-            // creature's own position, not the player's.
-            targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+            // The distance measure is Manhattan on x and z, from the player to the nozzle.
+            targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
             var directionB = lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
             var hitB = default(RaycastHit);
             var layerMaskA = 1793024;
@@ -214,7 +213,7 @@ public partial class AnimalSoundAI : MonoBehaviour
         float hitDistance = 9999f;
         float reachDistance = 9999f;
         if (lookNozzle && targetPlayer) {
-          reachDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+          reachDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
           var direction = lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
           var hit = default(RaycastHit);
           var layerMask = 1793024;

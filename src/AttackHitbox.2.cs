@@ -15,6 +15,7 @@ public partial class AttackHitbox : MonoBehaviour
         {
             ResolveHits();
         }
+        chainsawMode = RuntimeServices.UnboxInt32(chainsaw);
         ApplyHitboxSize();
         memberID = RuntimeServices.UnboxInt32(member);
         playerNum = RuntimeServices.UnboxInt32(pNum);
@@ -130,7 +131,7 @@ public partial class AttackHitbox : MonoBehaviour
                     // 40 to the first and 5 to each later one. damageType also resets to 0, so
                     // later hits don't count toward combos.
                     if (i > 0) { damageRate = 0.125f; damageType = 0; }
-                    if (!targetIsCharacter[i])
+                    if (!targetIsCharacter[targets.IndexOf(inRange[i])])
                     {
                         if (damageType == 1 && playerNum == 0)
                         {

@@ -126,7 +126,7 @@ public partial class AttackNew : MonoBehaviour
 		{
 			hardStop = 0;
 			if (movementComp) movementComp.setCannotMove(false, 0);
-			oldMovingState = movementComp.state;
+			if (movementComp) oldMovingState = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
 				movementComp.setCannotMove(true, 0);
@@ -177,7 +177,7 @@ public partial class AttackNew : MonoBehaviour
 					float distDone = 9999f;
 					if (lookNozzle != null && targetPlayer != null)
 					{
-						distDone = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+						distDone = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 						Vector3 fwd = lookNozzle.transform.TransformDirection(Vector3.forward);
 						RaycastHit hit = new RaycastHit();
 						int layerMask = 1793024;
@@ -237,7 +237,7 @@ public partial class AttackNew : MonoBehaviour
 				float distDone = 9999f;
 				if (lookNozzle != null && targetPlayer != null)
 				{
-					distDone = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+					distDone = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
 					//Check to ensure we don't hit any walls.
 					Vector3 fwd = lookNozzle.transform.TransformDirection(Vector3.forward);
 					RaycastHit hit = new RaycastHit();

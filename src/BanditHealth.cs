@@ -515,7 +515,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		GUI.color = Color.black;
 		GUI.DrawTexture(new Rect(vector.x - 40f, (float)Screen.height - vector.y + 32f, 65f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;
-		GUI.DrawTexture(new Rect(vector.x - 39f, (float)Screen.height - vector.y + 34f, currentHP / banditStartingHP * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(vector.x - 39f, (float)Screen.height - vector.y + 34f, SecureValue.Decode(currentHP) / SecureValue.Decode(banditStartingHP) * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.black;
 		GUI.DrawTexture(new Rect(vector.x + 27f, (float)Screen.height - vector.y + 32f, 13f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;

@@ -208,23 +208,23 @@ public partial class Bo3Crosshairs : MonoBehaviour
 
 	void ReplaceEmptyText(float px)
 	{
-		if (red == string.Empty)
+		if (AmendTextInput(red) == string.Empty)
 		{
 			red = GUI.TextField(new Rect(px, centerPosY - 65, 35f, 22f), "0", 3);
 		}
-		if (green == string.Empty)
+		if (AmendTextInput(green) == string.Empty)
 		{
 			green = GUI.TextField(new Rect(px, centerPosY - 35, 35f, 22f), "0", 3);
 		}
-		if (blue == string.Empty)
+		if (AmendTextInput(blue) == string.Empty)
 		{
 			blue = GUI.TextField(new Rect(px, centerPosY - 5, 35f, 22f), "0", 3);
 		}
-		if (alpha == string.Empty)
+		if (AmendTextInput(alpha) == string.Empty)
 		{
 			alpha = GUI.TextField(new Rect(px, centerPosY + 25, 35f, 22f), "0", 3);
 		}
-		if (size == string.Empty)
+		if (AmendTextInput(size) == string.Empty)
 		{
 			// This field is drawn with a limit of 3 characters, while the main size field above
 			// allows only 2.

@@ -99,7 +99,7 @@ public class BoxRegistry : MonoBehaviour
         float b = observer.gameObject.transform.position.z - tBox.transform.position.z;
         // Out of range when the viewer is at least 35 units away on x or at least 28 units on z; y
         // is ignored. Example: dx = 10, dz = -30 gives true because |dz| >= 28.
-        return (!(!(Mathf.Abs(a) >= 35f) && !(Mathf.Abs(b) >= 28f)) ? 0 : 1) != 0;
+        return (!(!(Mathf.Abs(a) >= 35f) && !(Mathf.Abs(b) >= 28f)) ? 1 : 0) != 0;
     }
 
     public static void HideBoxes(int maxCount)

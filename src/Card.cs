@@ -33,14 +33,13 @@ public partial class Card : MonoBehaviour
 		} else {
 			temp = index;
 			if (temp == 0) {
-				// From slot 0 the search starts at slot 2, so stepping back from slot 0 never
-				// lands on slot 3.
-				temp = 3;
+				// From slot 0 the search wraps around and starts at slot 3.
+				temp = 4;
 			}
 			// If no earlier slot is playable, nothing is set and the current slot stays.
 			while (temp > 0) {
 				temp--;
-				if (cards[temp].Length > 0 && self.CalculateScore(temp) != 0) {
+				if (temp != index && cards[temp].Length > 0 && self.CalculateScore(temp) != 0) {
 					SetCard(temp, 0);
 					return;
 				}

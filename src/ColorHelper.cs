@@ -147,6 +147,10 @@ public partial class ColorHelper
 	public static Color HslToColor(float hVal, float sVal, float lVal)
 	{
 		hVal -= 7.357f;
+		if (hVal < 0f)
+		{
+			hVal += 360f;
+		}
 		lVal *= 0.9f;
 		float num = (1f - Mathf.Abs(2f * lVal - 1f)) * sVal;
 		float num2 = num * (1f - Mathf.Abs(hVal / 60f % 2f - 1f));

@@ -39,7 +39,7 @@ namespace Tests
     //                      Card "Card.cards=;a;b;c" "Card.values=0;1;2;3" Card.playerCard=P --call 'Card.AddCard=1;0@2' --call Card.index@3
     //                      --call 'Card.AddCard=1;0@3' --call Card.index@4 --call 'Card.AddCard=1;0@4' --call Card.index@5 --frames 5   (call …: 2, 3, 2)
     //  colour helpers:   dotnet run --project host -- Helper: --call ColorHelper.GetColorName=Teal@1 --call 'ColorHelper.HslToColor=0;1;0.5@1' --frames 1
-    //                    (log: "call ColorHelper.GetColorName: teal", "call ColorHelper.HslToColor: RGBA(0.900, 0.000, 0.000, 1.000)")
+    //                    (log: "call ColorHelper.GetColorName: teal", "call ColorHelper.HslToColor: RGBA(0.900, 0.000, 0.110, 1.000)")
     //  audio fade-in:    dotnet run --project host -- AudioSource+AudioFadeIn AudioSource.volume=0.9 --frames 30 (the source's volume, printed, rises from 0 to the master volume: vol 1.02 after its last step)
     //  music fader:      dotnet run --project host -- AudioSource+MusicFader MusicFader.init=true MusicFader.willDestroy=true --frames 5 (src/Cast3.cs: silent at target 0, it removes its object)
     //  barrel spin:      dotnet run --project host -- ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+BarrelSpinner ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.isFiring=true --frames 61 (the barrel turns about z)

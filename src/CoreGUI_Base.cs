@@ -144,7 +144,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 
 	private string CoreBuiltin_Backpack_TextType (float coreGUI_TargetNumber) {
 
-		return !(coreGUI_TargetNumber < 76) ? "High" : (coreGUI_TargetNumber <= 75 && coreGUI_TargetNumber >= 51) ? "Medium" : (coreGUI_TargetNumber <= 50 && coreGUI_TargetNumber >= 26) ? "Low" : (coreGUI_TargetNumber <= 25 && coreGUI_TargetNumber > 0) ? "Critical" : coreGUI_TargetNumber > 0 ? string.Empty : "Empty";
+		return !(coreGUI_TargetNumber < 76) ? "High" : (coreGUI_TargetNumber < 76 && coreGUI_TargetNumber >= 51) ? "Medium" : (coreGUI_TargetNumber < 51 && coreGUI_TargetNumber >= 26) ? "Low" : (coreGUI_TargetNumber < 26 && coreGUI_TargetNumber > 0) ? "Critical" : coreGUI_TargetNumber > 0 ? string.Empty : "Empty";
 
 	}
 

@@ -29,9 +29,8 @@ public class DialogueinMissionComplete : MonoBehaviour {
     }
 
     public virtual IEnumerator ShowMissionComplete() {
-        // The guard is set on the first run and never cleared, so the sequence plays once per
-        // instance; Start already runs it, so later ActivateMissionComplete calls end here at
-        // once.
+        // The guard is set while a run is in progress and cleared when it ends, so calls made
+        // during a run end here at once and later ActivateMissionComplete calls play again.
         if (routineGuard) yield break; routineGuard = true;
         float t;
 
@@ -58,5 +57,6 @@ public class DialogueinMissionComplete : MonoBehaviour {
             t -= Time.deltaTime / missionCompleteFadeOutDuration;
         }
         missionCompleteCanvasGroup.alpha = 0;
+        routineGuard = false;
     }
 }

@@ -137,8 +137,8 @@ namespace Tests
             Driver.Run(100);
             Assert.Equal(0f, banner.GetComponent<CanvasGroup>().alpha);
             dialogue.ActivateMissionComplete();
-            Driver.Run(5);
-            Assert.Equal(0f, banner.GetComponent<CanvasGroup>().alpha);
+            Driver.Run(30);
+            Assert.InRange(banner.GetComponent<CanvasGroup>().alpha, 0.4f, 0.6f); // the activation plays it again
 
             GameObject second = Driver.Create("Second", typeof(CanvasGroup), typeof(DialogueinMissionComplete));
             Driver.Run(1);

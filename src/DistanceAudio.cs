@@ -40,9 +40,9 @@ public class DistanceAudio : MonoBehaviour {
 			
 			// The frame that picks up the listener skips the volume update and leaves the timer
 			// unreset, so distance is measured on the next frame.
-			if(!listenerPlayerTransform && GameManager.instance.cached_player0.transform){
+			if(!listenerPlayerTransform && GameManager.instance.cached_player0){
 				listenerPlayerTransform = GameManager.instance.cached_player0.transform;
-			}else{
+			}else if(listenerPlayerTransform){
 				float dist = Vector3.Distance(transform.position, listenerPlayerTransform.position);
 				float boostVolume = 0.7f;
  

@@ -85,7 +85,7 @@ public class Dot : MonoBehaviour
 		}
 		// Group cyan is applied after the status colour on every frame, so it overrides that
 		// colour while the dot's player and the local player share a real group name.
-		if (!GameState.groupColoursDisabled && playerNum > 0 && (bool)Players.playerObjects[playerNum] && Players.playerInfos[playerNum].groupName.Length > 0 && Players.playerInfos[playerNum].groupName != Strings.NoGroup() && LocalPlayerInfo.groupName.Length > 0 && LocalPlayerInfo.groupName != Strings.NoGroup() && Players.playerInfos[playerNum].groupName == LocalPlayerInfo.groupName && currentColor != playerStatus.colourIndex)
+		if (!GameState.groupColoursDisabled && playerNum > 0 && (bool)Players.playerObjects[playerNum] && Players.playerInfos[playerNum].groupName.Length > 0 && Players.playerInfos[playerNum].groupName != Strings.NoGroup() && LocalPlayerInfo.groupName.Length > 0 && LocalPlayerInfo.groupName != Strings.NoGroup() && Players.playerInfos[playerNum].groupName == LocalPlayerInfo.groupName && (bool)playerStatus && currentColor != playerStatus.colourIndex)
 		{
 			RuntimeServices.SetProperty(dotMaterial, "color", LocalPlayerInfo.Colour_status_cyan);
 		}

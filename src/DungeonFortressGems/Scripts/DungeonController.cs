@@ -51,7 +51,7 @@ namespace DungeonFortressGems.Scripts
                     // Group members always pass true for instant spawn, whatever
                     // blipGroupIsInstantSpawn says. Only the single-spawn branch honours that
                     // argument.
-                    SpawnBlip(blipGroupTypeNum, blipPosition, blipGroupRotation, blipGroupState, blipGroupMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true, 0);
+                    SpawnBlip(blipGroupTypeNum, blipPosition, blipGroupRotation, blipGroupState, blipMPNum, blipGroupIsExternal, blipGroupLoseMPTime, blipGroupDontAddLocal, true, 0);
                     blipGroupHeightOffset = (int)heightOffset;
                 }
             }

@@ -51,12 +51,12 @@ public class ElementalCone : MonoBehaviour
 		}
 		if (modelGameObject != null)
 		{
+			modelBaseScale = modelGameObject.transform.localScale;
 			modelRenderer = modelGameObject.GetComponent<Renderer>();
 			if (modelRenderer != null)
 			{
 				modelMaterial = modelRenderer.material;
 				modelBaseAlpha = modelMaterial.color.a;
-				modelBaseScale = modelGameObject.transform.localScale;
 			}
 		}
 	}

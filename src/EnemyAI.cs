@@ -197,7 +197,7 @@ public partial class EnemyAI : MonoBehaviour
                         // The distance is the sum of the x and z offsets, so height is ignored.
                         // The wall distance is measured the same way, so the two can be compared
                         // directly.
-                        playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                        playerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 forward = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                         RaycastHit hit = new RaycastHit();
                         int layerMask = 1793024;
@@ -275,7 +275,7 @@ public partial class EnemyAI : MonoBehaviour
             float hitPlayerDistance = 9999f;
             if ((bool)lookNozzle && (bool)targetPlayer)
             {
-                hitPlayerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                hitPlayerDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                 Vector3 aim = lookNozzle.transform.TransformDirection(new Vector3(0, 0, 1));
                 RaycastHit sightHit = new RaycastHit();
                 int sightMask = 1793024;

@@ -180,9 +180,9 @@ public partial class EnemyAttack : MonoBehaviour {
 					var obstacleDistance = 9999f;
 					var targetDistance = 9999f;
 					if (lookNozzle && targetPlayer) {
-						// Distance is measured Manhattan style. The z term uses this enemy's
-						// position, not the player's.
-						targetDistance = Mathf.Abs (targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs (transform.position.z - lookNozzle.transform.position.z);	
+						// Distance is measured Manhattan style. The z term uses the player's
+						// position.
+						targetDistance = Mathf.Abs (targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs (targetPlayer.transform.position.z - lookNozzle.transform.position.z);	
 						var aimDirection = lookNozzle.transform.TransformDirection (new Vector3 (0, 0, 1));
 						RaycastHit obstacleHit = new RaycastHit ();
 						// The listed layers are inverted so the ray ignores them and hits every
@@ -251,7 +251,7 @@ public partial class EnemyAttack : MonoBehaviour {
 				var blockDistance = 9999f;
 				var playerDistance = 9999f;
 				if (lookNozzle && targetPlayer) {
-					playerDistance = Mathf.Abs (targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs (this.transform.position.z - lookNozzle.transform.position.z);	
+					playerDistance = Mathf.Abs (targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs (targetPlayer.transform.position.z - lookNozzle.transform.position.z);	
 					Vector3 direction = lookNozzle.transform.TransformDirection (new Vector3 (0, 0, 1));
 					RaycastHit hit = new RaycastHit ();
 					var layerMask = 1 << 10 | 1 << 11 | 1 << 12 | 1 << 14 | 1 << 16 | 1 << 17 | 1 << 19 | 1 << 20;

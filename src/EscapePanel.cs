@@ -118,7 +118,7 @@ public partial class EscapePanel
                     {
                         text = Strings.Append(text, "|");
                     }
-                    text = Strings.Replace(text, gems.ToString(Strings.NumberFormat()), Strings.GemsToken());
+                    text = Strings.Replace(text, Strings.GemsToken(), gems.ToString(Strings.NumberFormat()));
                 }
                 notice[Strings.KeyType()] = Strings.TypeReward();
                 notice[Strings.KeyText()] = text;

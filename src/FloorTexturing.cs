@@ -66,8 +66,8 @@ public partial class FloorTexturing : MonoBehaviour {
 		if (!RuntimeServices.ToBool(firstTime)) {
 			//walls and floors
 			for( int i = 1; (i <= 20); i++ ) {
-				// Only "Room (1" to "Room (20" are searched, and a missing room is skipped.
-				GameObject room = GameObject.Find(("Room (" + i));
+				// Only "Room (1)" to "Room (20)" are searched, and a missing room is skipped.
+				GameObject room = GameObject.Find(("Room (" + i + ")"));
 				if (room) {
 					Component[] renderers = room.GetComponentsInChildren(typeof(Renderer));	
 					FindObjectReferenceThenAddMaterial(renderers, carpetFloorMaterials);					   	

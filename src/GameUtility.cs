@@ -9,8 +9,8 @@ using UnityScript.Lang;
 public partial class GameUtility : UnityEngine.MonoBehaviour
 {
     /// <summary>
-    /// Sets the table position to the seed, then wraps it into the table by repeated subtraction,
-    /// for at most 1000 rounds.
+    /// Sets the table position to the seed, then wraps it into the table by taking the remainder
+    /// of the table length.
     /// </summary>
     public static void SetSeed(int seed)
     {
@@ -19,7 +19,7 @@ public partial class GameUtility : UnityEngine.MonoBehaviour
         ALRANOR_d4ab87628830a7bf3825fd25dd36ec816678761c = (int)offset;
         for (int attempt = 1; attempt <= 1000; ++attempt) 
         {
-            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else 
             {
                 break;

@@ -66,9 +66,9 @@ public partial class GenerateCity : MonoBehaviour {
 						// District is picked from distance to the centre. Rules further down
 						// override it in order, so the last matching rule wins.
 						if (!(d >= 66) && !(e >= 66)) suburbanOverride = 2;
-						else if (!(d >= 80) && !(e >= 80)) suburbanOverride = Random.Range(1, 2);
+						else if (!(d >= 80) && !(e >= 80)) suburbanOverride = Random.Range(1, 3);
 						else suburbanOverride = 1;
-						if (x > 39) suburbanOverride = Random.Range(1, 2);
+						if (x > 39) suburbanOverride = Random.Range(1, 3);
 						if (x > 44) suburbanOverride = 2;
 						if (x > 49) suburbanOverride = 3;
 						if (y > 39) suburbanOverride = 4;
@@ -112,7 +112,7 @@ public partial class GenerateCity : MonoBehaviour {
 								blocksB = globalExteriorManifest.miscBlocksSize;
 							}
 							if (cbd != 0) {
-								if (Random.Range(1, 2) == 1) {
+								if (Random.Range(1, 3) == 1) {
 									blocks = CityStrings.Retail();
 									blocksB = globalExteriorManifest.retailBlocksSize;
 								}
@@ -153,7 +153,7 @@ public partial class GenerateCity : MonoBehaviour {
 								blocksB = globalExteriorManifest.newBlocksSize;
 							}
 							if (cbd != 0) {
-								if (Random.Range(1, 2) == 1) {
+								if (Random.Range(1, 3) == 1) {
 									blocks = CityStrings.Retail();
 									blocksB = globalExteriorManifest.retailBlocksSize;
 								}
@@ -172,7 +172,7 @@ public partial class GenerateCity : MonoBehaviour {
 							blocks = "parkBase_";
 							blocksB = globalExteriorManifest.miscBlocksSize;
 						}
-						blockNumber = Random.Range(0, blocksB.Length - 1);
+						blockNumber = Random.Range(0, blocksB.Length);
 						// Prefixing the index makes the name unique per variant. The duplicate
 						// check further down relies on this.
 						blocks = blockNumber + "_" + blocks;
@@ -240,7 +240,7 @@ public partial class GenerateCity : MonoBehaviour {
 					if (object.Equals(dSV[maxxi], 2)) {
 						// Orientation 1 fills column 0 and records a 270 rotation for paving.
 						// Otherwise row 0 is filled and the rotation is 0.
-						orientation = Random.Range(1, 2);
+						orientation = Random.Range(1, 3);
 						if (orientation == 1) {
 							fourWay = 270;
 							parcelBlocks[x, y, 0, 0] = (string)dBN[maxxi];

@@ -561,7 +561,8 @@ namespace Tests
     //  GenerateCity (a free parcel gets its blocks and label; its grids set cell by cell):
     //    dotnet run --project host -- FIRST "GlobalExteriorManifest.miscBlocksSize=1;1" GenerateCity.noParks=true "GenerateCity.blockExists[10,45]=1"
     //      "GenerateCity.buildingType[10,45]= " --call GenerateCity.Main@2 --call GenerateCity.buildingType@3 --call GenerateCity.parcelBlocks@3 --frames 3
-    //    (the grids logged: "CBD 1" in buildingType, four "0_parkBase_" in parcelBlocks; nothing without the cells)
+    //    (the grids logged: "CBD 1" in buildingType, four park blocks of the two in parcelBlocks, three "0_parkBase_" and one
+    //    "1_parkBase_"; nothing without the cells)
     //  enemyEquipmentDisplay.cs (EnemyLootMarker): showLootMarkers puts the map markers over the target (10049, 10030):
     //    dotnet run --project host -- FIRST MAP Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 Target:Rigidbody Rigidbody.position=150,0,130 Loot:EnemyLootMarker
     //      EnemyLootMarker.enemyRagdoll=Rag --call "EnemyLootMarker.showLootMarkers=Target;Rag:ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251@2" --frames 3
@@ -798,9 +799,12 @@ namespace Tests
             GenerateCity.buildingType[10, 45] = " ";
             GenerateCity.Main();
             Assert.Equal("CBD 1", GenerateCity.buildingType[10, 45]);
+            var slots = new System.Collections.Generic.List<string>();
             for (int k = 0; k < 2; k++)
                 for (int q = 0; q < 2; q++)
-                    Assert.Equal("0_parkBase_", GenerateCity.parcelBlocks[10, 45, k, q]);
+                    slots.Add(GenerateCity.parcelBlocks[10, 45, k, q]);
+            Assert.All(slots, s => Assert.Contains(s, new[] { "0_parkBase_", "1_parkBase_" }));
+            Assert.Contains("1_parkBase_", slots);   // the table's last block is drawn too
             GenerateCity.noParks = false;
         }
 

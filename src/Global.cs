@@ -84,7 +84,7 @@ public class Global {
     }
 
     public static void SendMusicVer(object ver) {
-        version = RuntimeServices.UnboxInt32(ver);
+        _music_version = RuntimeServices.UnboxInt32(ver);
     }
 
     public static void SendInvItemImageVer(object ver) {

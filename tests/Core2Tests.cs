@@ -572,7 +572,7 @@ namespace Tests
             bridge.SendUserID("7");
             Assert.Equal(42, ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187);
             bridge.SendMusicVer("9");
-            Assert.Equal(9, ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_5762e1655b61fc5e45eb3cf40fee683c3e7b5c44);
+            Assert.Equal(9, Global._music_version);
         }
 
         [Fact]

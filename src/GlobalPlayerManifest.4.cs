@@ -83,14 +83,16 @@ public partial class GlobalPlayerManifest : MonoBehaviour
     }
 
     /// <summary>
-    /// Mirrors GetReplacementShader but returns a different shader set. Unlike it, this method has
-    /// no separate fallback branch before the name tests.
+    /// Mirrors GetReplacementShader but returns a different shader set. Like it, a missing material
+    /// takes a separate fallback branch before the name tests.
     /// </summary>
     public static Shader ALRANOR_95a2ca96788b71742718094113cc6077f888e68a(Material material)
     {
         bool expected = true;
         Shader shader;
-        if ((Object)material != (Object)(null)
+        if (!((bool)material))
+            shader = ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+        else if ((Object)material != (Object)(null)
             && (Object)material.shader != (Object)(null)
             && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
             shader = material.shader;

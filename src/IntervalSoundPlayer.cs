@@ -14,8 +14,7 @@ public class IntervalSoundPlayer : MonoBehaviour {
 	public virtual void Start(){
 		if( !intervalAudioSource ) {
 			intervalAudioSource = GetComponent< AudioSource >();
-			// Casting to int truncates the bounds, so the defaults 0.75 and 1.5 become 0 and 1.
-			timeUntilNextSound = RandomUtil.Rand( (int)( intervalSoundRateMin ), (int)( intervalSoundRateMax ) );
+			timeUntilNextSound = UnityEngine.Random.Range( intervalSoundRateMin, intervalSoundRateMax );
 		}
 	}
 
@@ -31,7 +30,7 @@ public class IntervalSoundPlayer : MonoBehaviour {
 			intervalAudioSource.pitch = 0.95f + RandomUtil.Rand( 0, 4 ) * 0.025f;
 			intervalAudioSource.volume = AudioUtil.GetVolumeAtPosition( transform.position ) * intervalSoundVolMulti;
 			intervalAudioSource.PlayOneShot( intervalSoundClip );
-			timeUntilNextSound = RandomUtil.Rand( (int)( intervalSoundRateMin ), (int)( intervalSoundRateMax ) );
+			timeUntilNextSound = UnityEngine.Random.Range( intervalSoundRateMin, intervalSoundRateMax );
 		}
 	}
 

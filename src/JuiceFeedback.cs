@@ -20,7 +20,7 @@ public partial class JuiceFeedback : MonoBehaviour
         int slot = -1;
         // The last released player is checked before the dictionary lookup. A player who has
         // neither a cached nor a mapped slot gets slot -1, and nothing is cleared.
-        if (RuntimeServices.EqualityOperator(lastComboMpnum, mpnum))
+        if (RuntimeServices.EqualityOperator(lastComboMpnum, mpnum) && lastComboSlot > -1)
         {
             slot = lastComboSlot;
         }
@@ -42,7 +42,7 @@ public partial class JuiceFeedback : MonoBehaviour
         // reused for this player.
         lastComboMpnum = 0;
         driftBeta = (int)(75 + driftGamma);
-        lastComboSlot = 0;
+        lastComboSlot = -1;
         driftDelta = 152.25f;
         comboTimer[slot] = -1;
         driftEpsilon = (int)firstDrift;

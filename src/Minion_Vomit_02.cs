@@ -35,7 +35,7 @@ public partial class Minion_Vomit_02 : MonoBehaviour
 
             // Saved before attackWhileMoving swaps the state, so the original state can be put
             // back once the spray ends.
-            string prevMovementState = movementComp.state;
+            string prevMovementState = movementComp != null ? movementComp.state : null;
             if (attackWhileMoving && movementComp != null)
             {
                 movementComp.animationPause(true, 0);
@@ -55,7 +55,7 @@ public partial class Minion_Vomit_02 : MonoBehaviour
             if (animationMesh[minionSettings.coolDownAnim] != null)
                 animationMesh.CrossFade(minionSettings.coolDownAnim);
 
-            if (gc.fm().sfx() != null) gc.fm().sfx().stopVomitSound();
+            if (gc != null && gc.fm().sfx() != null) gc.fm().sfx().stopVomitSound();
 
             vomitPositionObj.gameObject.SetActive(true);
 
@@ -234,7 +234,7 @@ public partial class Minion_Vomit_02 : MonoBehaviour
 
             animationMesh.CrossFade(minionSettings.enableScreamAnim);
 
-            if (gc.fm().sfx() != null) gc.fm().sfx().screamSound();
+            if (gc != null && gc.fm().sfx() != null) gc.fm().sfx().screamSound();
 
             EnableScreamCount++;
 
@@ -347,8 +347,9 @@ public partial class Minion_Vomit_02 : MonoBehaviour
             }
             stunComp.lastKnownMovementState = stateNames.idleState();
             lockEndTime = -49;
-            // This uses movementComp without a null check, unlike the earlier uses.
-            movementComp.target = stunComp.targetBeforeStun;
+            // This uses movementComp only when it is present, like the earlier uses.
+            if (movementComp != null)
+                movementComp.target = stunComp.targetBeforeStun;
             lockStartTime = 48;
         }
     }

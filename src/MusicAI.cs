@@ -415,7 +415,7 @@ public partial class MusicAI : MonoBehaviour
 		{
 			// Rotation only happens in chill mode (0), so a new track never cuts in during aggro
 			// or battle. The timer keeps running below zero until the mode drops back.
-			if (trackTimer <= 0 && currentMode == 0) // the track should be changed
+			if (trackTimer <= 0 && currentMode == 0 && !eventMusicIsPlaying) // the track should be changed
             {
                 int nextTrack = GetNextTrack();
                 if (nextTrack != currentTrack)
@@ -536,6 +536,7 @@ public partial class MusicAI : MonoBehaviour
 		}
 		#endregion
 
+		isLoading = false;
 		if (fail == false)
 		{
             queuedLowClip = cachedLowClips[trackIndex];

@@ -94,6 +94,7 @@ public partial class MusicPlayer : UnityEngine.MonoBehaviour
             wwwLoader.Dispose();
         }
 
+        this.onceLoadedFlag = false;
         if (!fail)
         {
             this.audioComponent.clip = ((UnityEngine.AudioClip)RuntimeServices.Coerce(this.loadedTracks[tempClip], typeof(UnityEngine.AudioClip)));

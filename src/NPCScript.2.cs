@@ -607,11 +607,11 @@ public partial class NPCScript : MonoBehaviour
         if (gun && gun.gNozz && Physics.Linecast(gun.gNozz.transform.position + gun.gNozz.transform.forward * 1.2f, destination, mask)) return;
         Collider[] hits = Physics.OverlapSphere(destination, 2f, mask);
         bool blocked = false;
-        if (hits.Length - 1 > 0)
+        if (hits.Length > 0)
         {
-            // The loop stops one short of the array end, so the last overlapping collider is never
-            // examined, and a single hit never blocks the point.
-            for (int i = 0; i < hits.Length - 1; i++)
+            // Every overlapping collider is examined, and any one that is not ignored blocks the
+            // point.
+            for (int i = 0; i < hits.Length; i++)
             {
                 // The && binds tighter than ||, so the name test on the second ignored name runs
                 // without the null checks before it.

@@ -69,7 +69,8 @@ namespace Tests
     //      Bandit/Male: Bandit/Math: $M.mainMale=Male $M.animationMeshMale=Bandit $M.animationTorsoMale=Male $M.animationBody=Male
     //      $MV.playerMathObject=Math $H.wDbg=true NPCScript.isBandit=true $H.isABandit=true $H.playerNum=30
     //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0]=Zed" "…[30]=Bandit" $WEAPON(on Bandit)
-    //      Rigidbody.position=0,0,-0.8 $ENEMY(left at the origin) $PROFILE --call "NPCScript.Setup=bandit;0@2"
+    //      Rigidbody.position=0,0,-0.8 $ENEMY(left at the origin, as Zed#…%12: on layer 12, one the wander pick's obstacle check skips; on
+    //      layer 0 the enemy blocks the wander points beside it and the bandit never steps up to it) $PROFILE --call "NPCScript.Setup=bandit;0@2"
     //      --call "NPCScript.SetPlayerNumber=30;@2" --call "$G.ALRANOR_4c7f03ea25c641ec6709257a2b649a4d495e3c6a=x;0@30"
     //      --call NPCScript.banditState@500 --call $G.autoFire@500 --call ZedScript.damageTaken@900 --frames 900
     //    ($M = ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631, $H = ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163, $MV = ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7)

@@ -185,9 +185,8 @@ public partial class PlayerAvatar : MonoBehaviour {
 					visibleRenderers.Add (visibleRenderersArmours [i]);
 				for (int f = 0; f < materialsToCombineArmours.Count; f++)
 					materialsToCombine.Add (materialsToCombineArmours [f]);
-				// This lookup uses the full nameTag, while every other slot looks up the lowered,
-				// parsed itemName.
-				GameObject allGear = Manifest.FindGearRendererHats (gender + "_" + nameTag);
+				// This lookup uses the lowered, parsed itemName, like every other slot.
+				GameObject allGear = Manifest.FindGearRendererHats (gender + "_" + itemName);
 				if (allGear)
 					allGear.SetActive (true);
 				return;

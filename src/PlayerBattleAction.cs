@@ -54,27 +54,27 @@ public partial class PlayerBattleAction : MonoBehaviour
 		scratchIntF = (int)(scratchFloatB - scratchFloatC);
 		
 		// Board scaling applies only to hits that have an attacker (attackerNum above 0).
-		if (BoardState.tilesLeft < 20 && attackerNum > 0)
+		if (BoardState.tilesLeft < 20 && BoardState.tilesLeft >= 12 && attackerNum > 0)
 		{
 			inAttackMult *= 1.5f;
 			scratchFloatD = 57.5f - scratchIntC;
 		}
-		else if (BoardState.tilesLeft < 12 && attackerNum > 0)
+		else if (BoardState.tilesLeft < 12 && BoardState.tilesLeft >= 6 && attackerNum > 0)
 		{	
 			inAttackMult *= 2f;
 			scratchIntE = (int)(scratchIntE + scratchFloatE);
 		}
-		else if (BoardState.tilesLeft < 6 && attackerNum > 0)
+		else if (BoardState.tilesLeft < 6 && BoardState.tilesLeft >= 3 && attackerNum > 0)
 		{
 			inAttackMult *= 4f;
 			scratchFloatC = scratchIntG + scratchFloatF;
 		}
-		else if (BoardState.tilesLeft < 3 && attackerNum > 0)
+		else if (BoardState.tilesLeft < 3 && BoardState.tilesLeft >= 2 && attackerNum > 0)
 		{
 			inAttackMult *= 8f;
 			scratchIntC = (int)(scratchFloatF - scratchFloatG);
 		}
-		else if (BoardState.tilesLeft < 2 && attackerNum > 0)
+		else if (BoardState.tilesLeft < 2 && BoardState.tilesLeft >= 1 && attackerNum > 0)
 		{
 			inAttackMult *= 16f;
 			scratchIntA = (int)(scratchFloatH - scratchFloatI);
@@ -408,14 +408,14 @@ public partial class PlayerBattleAction : MonoBehaviour
 				// above 25% is picked up on the next hit.
 				if (healthRatioAfter < 0.25f)
 				{
-					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
+					if (playerHandler && playerHandler.GetHealthIndicator())
 					{
 						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(true);
 					}
 				}
 				else
 				{
-					if (GlobalVariables.instance.cached_player0Handler.GetHealthIndicator())
+					if (playerHandler && playerHandler.GetHealthIndicator())
 					{
 						GlobalVariables.instance.cached_player0Handler.GetHealthIndicator().SetCritical(false);
 					}

@@ -140,9 +140,9 @@ public partial class PlayerCyberGuyLookState1
             }
             else
             {
-                // With wall following, the prediction is the current position, so the stuck check
-                // measures whether the body moved at all since this step.
-                prevPosition = base.transform.position;
+                // With wall following, the prediction is the full-step target, as above, so the
+                // stuck check measures whether the body reached it.
+                prevPosition = vector;
                 if (!GetComponent<PlayerMonsterAI>().FindPlayers(vector + new Vector3(0f, 0.7f, 0f), 0.25f))
                 {
                     playerRigidBody.MovePosition(vector);

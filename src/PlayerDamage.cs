@@ -43,32 +43,32 @@ public partial class PlayerDamage : MonoBehaviour
         fillerE = 68.5f;
         // Only hits with an attackerId above 0 are scaled by difficulty, and only the first branch
         // whose condition holds applies.
-        if (!(Difficulty.level >= 20) &&
+        if (!(Difficulty.level >= 20) && Difficulty.level >= 12 &&
             attackerId > 0)
         {
             damage *= 1.5f;
             fillerC = 124.25f;
         }
         else if (!(Difficulty.level >=
-                   12) && attackerId > 0)
+                   12) && Difficulty.level >= 6 && attackerId > 0)
         {
             damage *= 2;
             fillerF = (int)(fillerG -
                 fillerB);
         }
-        else if (!(Difficulty.level >= 6)
+        else if (!(Difficulty.level >= 6) && Difficulty.level >= 3
                  && attackerId > 0)
         {
             damage *= 4;
             fillerH = 45;
         }
-        else if (!(Difficulty.level >= 3)
+        else if (!(Difficulty.level >= 3) && Difficulty.level >= 2
                  && attackerId > 0)
         {
             damage *= 8;
             fillerA = 30.5f;
         }
-        else if (!(Difficulty.level >= 2)
+        else if (!(Difficulty.level >= 2) && Difficulty.level >= 1
                  && attackerId > 0)
         {
             damage *= 16;

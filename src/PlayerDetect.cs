@@ -23,7 +23,7 @@ public partial class PlayerDetect : MonoBehaviour {
             for( var i = 0; i < list.Count; i++){
                 if(list[i].collider != null) {
                     //DOUBLE SHOT, we hit two colliders at basically the same time
-                    if(   previousHit.distance != 0 && ( transform.GetComponent<Collider>().transform.parent == previousHit.collider.transform.parent
+                    if(   previousHit.distance != 0 && ( list[i].collider.transform.parent == previousHit.collider.transform.parent
                         || list[i].distance - previousHit.distance <= 0.28f )) {
                         newShotCount += 1;                        
                         previousHit = list[i];

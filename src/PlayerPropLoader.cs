@@ -198,10 +198,11 @@ public partial class PlayerAvatar : MonoBehaviour
             string hat_2_string = ValueConverter.ToStringValue(PlayerAppearanceManifest.GetEntry(appearanceData, PlayerAppearanceManifest.TEXTURE_HAT_2));
 
             // Either hat slot naming a known player asset forces the hair to the hidden value,
-            // which ends processing on the check just below. The hair cache has already stored the
-            // real hair name at this point.
+            // which ends processing on the check just below. The hair cache had already stored the
+            // real hair name at this point, so that name is cleared again here.
             if (globalManifest.containsPlayerAsset(Tools.GetAssetName(hat_string).ToLower()) || globalManifest.containsPlayerAsset(Tools.GetAssetName(hat_2_string).ToLower()))
             {
+                prev_hair = null;
                 asset_bundle_to_load = PlayerAppearanceManifest.HAIR_HIDDEN;
             }
 

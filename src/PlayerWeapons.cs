@@ -150,7 +150,7 @@ public partial class PlayerWeapons : MonoBehaviour
         encodedResetValue = SecureValue.Encode(-1);
         noise26 = 18.25f;
         
-        if (!(SecureValue.Decode(encodedShotDelay) > 0 || SecureValue.Decode(wMeleeWeapon) > 0 || SecureValue.Decode(encodedClipAmmo[currentWeaponSlot]) >= SecureValue.Decode(encodedClipSize)))
+        if (SecureValue.Decode(encodedShotDelay) > 0 || SecureValue.Decode(wMeleeWeapon) > 0 || SecureValue.Decode(encodedClipAmmo[currentWeaponSlot]) >= SecureValue.Decode(encodedClipSize))
             return;
 
         // The next shot time is set from the weapon's shot time. encodedShotDelay takes the same

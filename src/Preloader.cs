@@ -106,11 +106,13 @@ public class Preloader : MonoBehaviour
 			if (!string.IsNullOrEmpty(wwwFile.error))
 			{
 				status = wwwFile.error;
+				load = false;
 				wwwFile.Dispose();
 			}
 			else if (!((bool)(UnityEngine.Object)wwwFile.assetBundle))
 			{
 				status = "Data Error";
+				load = false;
 			}
 			else
 			{
@@ -122,6 +124,7 @@ public class Preloader : MonoBehaviour
 				else
 				{
 					status = "Data Error";
+					load = false;
 					yield break;
 				}
 				done = true;
@@ -140,7 +143,7 @@ public class Preloader : MonoBehaviour
 		if (wwwFile != null)
 		{
 			float num;
-			if (!done)
+			if (!done && load)
 			{
 				// Live download fraction scaled by backgroundProgress; with backgroundProgress at
 				// 1, a download at 0.42 shows 42%.
@@ -161,7 +164,10 @@ public class Preloader : MonoBehaviour
 				num = 0f;
 			}
 			GUI.color = new Color(1f, 0f, 0f, 1f);
-			status = "Loading Game Data\n" + Mathf.RoundToInt(num * 100).ToString() + "%";
+			if (load)
+			{
+				status = "Loading Game Data\n" + Mathf.RoundToInt(num * 100).ToString() + "%";
+			}
 			GUI.Label(new Rect((float)(Screen.width / 2 - 300), (float)(Screen.height / 2 - 5), 600f, 200f), status);
 		}
 	}

@@ -288,7 +288,7 @@ namespace Tests
                     {
                         Assert.Equal("", Driver.Level);
                         Assert.True(go);
-                        Assert.Contains(Driver.ScreenText, line => line.StartsWith("Loading Game Data"));
+                        Assert.Contains("404 Not Found", Driver.ScreenText);
                     }
                 }
             }

@@ -21,6 +21,7 @@ public class PumpkinWitchBoss : MonoBehaviour
     float fireTimer = 0;
     Vector3 originalBombScale;
     BossManager bossManager;
+    int bombGeneration = 0;
 
     void Awake()
     {
@@ -143,14 +144,21 @@ public class PumpkinWitchBoss : MonoBehaviour
         if (null == bomb) {
             yield break;
         }
+        int generation = bombGeneration;
         bomb.transform.SetParent(null);
         bomb.transform.localScale = originalBombScale;
         bomb.transform.position = pumpkinBombSpawnPoint.position;
         bomb.SetActive(true);
         // The fuse wait starts only after the lob finishes. Each bomb explodes about 1.2 seconds
         // after launch: 0.45 seconds of flight plus 0.75 seconds of fuse.
-        yield return StartCoroutine(LobBomb(bomb, direction));
+        IEnumerator lob = LobBomb(bomb, direction);
+        while (generation == bombGeneration && lob.MoveNext()) {
+            yield return lob.Current;
+        }
         yield return new WaitForSeconds(0.75f);
+        if (generation != bombGeneration) {
+            yield break;
+        }
         // The damage uses the landing position, so it must run before the bomb is parked away at
         // height 999.
         ExplodeBomb(bomb);
@@ -220,6 +228,7 @@ public class PumpkinWitchBoss : MonoBehaviour
 
     public virtual void ClearAllHazards()
     {
+        bombGeneration++;
         foreach (GameObject hazard in acidHazardPool)
         {
             if (null != hazard && hazard.activeSelf)

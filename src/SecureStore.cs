@@ -39,8 +39,8 @@ public partial class SecureStore
             multiplier = ((int)(Util.Rand(2, 999)));
         // Scaling is reversed in Get as (v - m) / m. With value 5 and multiplier 10 this stores
         // 60, which reads back as (60 - 10) / 10 = 5.
-        value = (value+1)*multiplier;
-        Stage(key, ((object)(value)), extra);
+        long scaled = ((long)value+1)*multiplier;
+        Stage(key, ((object)(scaled)), extra);
     }
     
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra)

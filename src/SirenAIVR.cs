@@ -92,7 +92,7 @@ public partial class SirenAI : MonoBehaviour {
 		{
 			interruptCount = 0;
 			if (movementComp) movementComp.SetCanMove(false, 0);
-			oldState = movementComp.state;
+			if (movementComp) oldState = movementComp.state;
 			if (attackWhileMoving && movementComp)
 			{
 				movementComp.SetCanMove(true, 0);

@@ -39,7 +39,7 @@ public partial class SirenAttack : MonoBehaviour {
 			
 			exitTime = (int)(approachDistance - stunOffset);
 			if (animationMesh[motor.vomitAnimation]) animationMesh.CrossFade(motor.vomitAnimation);
-			if (manager.GetInterface().GetDebugger()) manager.GetInterface().GetDebugger().ShowVomitInfo();
+			if (manager && manager.GetInterface().GetDebugger()) manager.GetInterface().GetDebugger().ShowVomitInfo();
 			flameEmitter.gameObject.SetActive(true);
 			recoveryCount = (int)(attackPower + powerBonus);
 			flameEmitter.emit = true;
@@ -196,7 +196,7 @@ public partial class SirenAttack : MonoBehaviour {
 			
 			if (movementComp) movementComp.ToggleMovement(false, 0);
 			animationMesh.CrossFade(motor.screamAnimation);
-			if (manager.GetInterface().GetDebugger()) manager.GetInterface().GetDebugger().ShowScreamInfo();
+			if (manager && manager.GetInterface().GetDebugger()) manager.GetInterface().GetDebugger().ShowScreamInfo();
 			screamStep++;
 			
 			exitDelay = 25-attackPower;

@@ -33,7 +33,7 @@ public partial class SkillsTooltip : UnityEngine.MonoBehaviour {
             dmgReductionDesc = StringUtil.Combine(int_to_sign(_xp_perc), percentage_to_string(_xp_perc), "% Incoming Damage Reduction\n");
         }
         if (luckMultiplier != 1f) {
-            var _xp_perc = increase_to_percentage(luckMultiplier) * -1f;
+            var _xp_perc = increase_to_percentage(luckMultiplier);
             lootItemDesc = StringUtil.Combine(int_to_sign(_xp_perc), percentage_to_string(_xp_perc), "% Item Loot Chance\n");
         }
         if (luckMasterCraftedMultiplier != 1f) {

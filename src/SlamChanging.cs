@@ -4,12 +4,10 @@ public partial class SlamChanging : BaseEffects
 	{
 	public override void ImpactEffects (Vector3 actualHitPos, Vector3 impactNormal) 
 		{
-		// Only the effect-type attribute controls whether a hit effect is shown. Without it the
-		// method returns before any pool is touched, so the Effects.ForceElectric() default below
-		// never reaches the pool choice.
+		// The effect-type attribute, when present, selects the hit effect. Without it the
+		// Effects.ForceElectric() default below is used for the pool choice.
 		SlamChanging me = this;
 		string effectType = Effects.ForceElectric();
-		if (!wUniqueAttributes.ContainsKey(Effects.effectTypeAttr())) return;
 		if(wUniqueAttributes.ContainsKey(Effects.effectTypeAttr()))
 			effectType = wUniqueAttributes[Effects.effectTypeAttr()];
 			
@@ -23,7 +21,7 @@ public partial class SlamChanging : BaseEffects
 		GameObject impactGO = null;
 
 		// Electric and fire share the lightning pool. Any type not matched by these checks falls
-		// through to the default pool, so every value that passes the guard above yields some
+		// through to the default pool, so every value yields some
 		// pooled object.
 		if (effectType == Effects.electricEffect() || effectType == Effects.fireEffect()) {
 			impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.lightningHitPool, MasterAudio.instance.lightningHitPrefab, MasterAudio.instance.lightningHitPoolHolder);

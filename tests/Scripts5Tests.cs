@@ -383,8 +383,12 @@ namespace Tests
             pools.lightningTracerPoolHolder = Driver.Create("BoltHolder");
             SlamChanging effects = Driver.Create("Slam", typeof(SlamChanging)).GetComponent<SlamChanging>();
 
-            // Without an effect type the weapon shows no hit at all.
+            pools.defaultHitPrefab = Driver.Create("Puff");
+            pools.defaultHitPool = new System.Collections.Generic.List<GameObject>();
+            pools.defaultHitPoolHolder = Driver.Create("PuffHolder");
+            // Without an effect type the weapon shows the default type's hit.
             effects.ImpactEffects(new Vector3(5f, 0f, 2f), Vector3.back);
+            Assert.Single(pools.defaultHitPool);
             Assert.Empty(pools.lightningHitPool);
 
             effects.wUniqueAttributes[Effects.effectTypeAttr()] = Effects.electricEffect();

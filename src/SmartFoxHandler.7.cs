@@ -108,7 +108,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			uiScript.RefreshBarricadeList();
 		} else {
 			flag = Convert.ToInt32(hash[GameStrings.BarricadeLevelKey()]);
-			slot = sfsPlayerNameIndex[playerName];
+			if (sfsPlayerNameIndex.ContainsKey(playerName))
+				slot = sfsPlayerNameIndex[playerName];
 			// Updates for a known winner apply only when the level rises and the faction is
 			// unchanged; otherwise nothing, not even the winner record, is touched.
 			if (flag <= SecurePrefs.Read(barricadeLevels[slot]) ||

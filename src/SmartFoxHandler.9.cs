@@ -58,9 +58,8 @@ public partial class SmartFoxHandler : MonoBehaviour
         {
             this.blockedUsers.Push((object)userName);
             int matchIndex = Utils.IndexOf(this.matchList, userName);
-            // A match index of 0 is not cancelled here, because the test is "> 0" rather than ">
-            // -1".
-            if (matchIndex > 0)
+            // Any match index that was found, including 0, is cancelled here.
+            if (matchIndex > -1)
             {
                 CancelInvitationMatch(matchIndex, false);
             }

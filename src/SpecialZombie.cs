@@ -231,18 +231,19 @@ public partial class SpecialZombie : MonoBehaviour
                 // between bursts.
                 float burstDelay = 0.25f + animationMesh[ZombieAI.ScreamAnimationName].length * 0.7f / 4f;
                 yield return new WaitForSeconds(0.15f);
-                // One pulse fires before the loop, so a frost scream deals five pulses in total,
-                // not four.
+                // One pulse fires before the loop and three follow in it, so a frost scream deals
+                // four pulses in total.
                 if (SafeNumber.Read(enemyStats.explodeDamage) > 0)
                     AreaDamage.Apply(transform.position, 0, SafeNumber.Read(enemyStats.explodeDamage),
                         4f, true, enemyCore);
-                for (int burst = 0; burst < 4; burst++)
+                for (int burst = 1; burst < 4; burst++)
                 {
+                    yield return new WaitForSeconds(burstDelay);
                     if (SafeNumber.Read(enemyStats.explodeDamage) > 0)
                         AreaDamage.Apply(transform.position, 0, SafeNumber.Read(enemyStats.explodeDamage),
                             4f, true, enemyCore);
-                    yield return new WaitForSeconds(burstDelay);
                 }
+                yield return new WaitForSeconds(burstDelay);
             }
             else
             {

@@ -56,7 +56,12 @@ public class SpeedDisplay : UnityEngine.MonoBehaviour
     private void MeasureSpeeds()
     {
         this.trackedObjects = UnityEngine.GameObject.FindGameObjectsWithTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f());
-        // Arrays hold 30 slots; more tagged objects than that overflow speeds and lastPositions.
+        // Arrays start with 30 slots and grow when more tagged objects are found.
+        if (this.trackedObjects.Length > this.speeds.Length)
+        {
+            System.Array.Resize(ref this.speeds, this.trackedObjects.Length);
+            System.Array.Resize(ref this.lastPositions, this.trackedObjects.Length);
+        }
         for (int i = 0; i < trackedObjects.Length; i += 1)
         {
             // Speed is distance since the last sample over updateInterval, not the real elapsed

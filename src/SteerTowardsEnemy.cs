@@ -48,8 +48,8 @@ public class SteerTowardsEnemy:MonoBehaviour {
 	}
 	void OnDisable() {
 		// The flag starts true and is cleared on the first disable, so the first disable spawns no
-		// ghost and every later disable does.
-		if(!spawnGhostOnDisable){
+		// ghost and every later disable does, if there is a visual to copy.
+		if(!spawnGhostOnDisable && seekerVisualTransform != null){
 			GhostManager.SpawnNewGhost(seekerVisualTransform.position + new Vector3(0, 0.5f, 0), seekerVisualTransform.rotation, 0, true, 0.5f);
 		}
 		if(spawnGhostOnDisable){
@@ -108,7 +108,7 @@ public class SteerTowardsEnemy:MonoBehaviour {
 		}
 	}
 	public void SteerTowardsEnemyTarget() {
-		Vector3 steerDir = (targetTransform.position - seekerVisualTransform.position).normalized;
+		Vector3 steerDir = (targetTransform.position - (seekerVisualTransform != null ? seekerVisualTransform.position : transform.position)).normalized;
 		steerDir.y = 0;
 		// A lerp factor of steeringPower * fixedDeltaTime at or above 1 snaps straight onto
 		// steerDir; 5 * 0.02 moves 10% of the way each step.

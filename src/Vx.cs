@@ -38,11 +38,11 @@ public partial class Vx : MonoBehaviour
         // speeds they were given.
         if (ALRANOR_dc99ba93cf16f53a40a75300039c7be05bd7d3b1.playerNum == 0)
         {
-            // The remaining walk boost time goes through toInt before the check and before the
-            // subtraction, so a value between 0 and 1 counts as expired, and each tick starts from
-            // the truncated whole number minus this frame's deltaTime.
+            // The remaining walk boost time goes through toInt for the check, so a value between
+            // 0 and 1 counts as expired, and each tick starts from the full remaining time minus
+            // this frame's deltaTime.
             if (!(mathUtil.toInt(ALRANOR_06352ce063345db40afbc012e026b08d45aebc18) <= 0))
-                TickWalkBoost(mathUtil.toInt(ALRANOR_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0);
+                TickWalkBoost(mathUtil.toFloat(ALRANOR_06352ce063345db40afbc012e026b08d45aebc18) - Time.deltaTime, 0);
             else if (ALRANOR_db4b357fdba51589b6a254986a57e83e5889387e != mathUtil.toFloat(0))
             {
                 ClearWalkBoost(0, 0);
@@ -53,7 +53,7 @@ public partial class Vx : MonoBehaviour
             // Same truncation rule as the walk boost: fractional remaining run boost time is
             // treated as expired.
             if (!(mathUtil.toInt(ALRANOR_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) <= 0))
-                TickRunBoost(mathUtil.toInt(ALRANOR_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0);
+                TickRunBoost(mathUtil.toFloat(ALRANOR_ce2cb3f03b8377df37bda72c0a5a0c4abe3a7e05) - Time.deltaTime, 0);
             else if (ALRANOR_f0b68689ca81d764f3a9caf11e031adb807f6081 != mathUtil.toFloat(0))
             {
                 ClearRunBoost(0, 0);

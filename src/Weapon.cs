@@ -39,7 +39,8 @@ public partial class Weapon : MonoBehaviour
 		}
 
 		// Flamethrower
-		object r = newProjectileType;
+		bool altSpawns = altFireType != string.Empty && altFireActive && (altFireType == Strings.FlameType() || altFireType == Strings.FlameDawnType() || altFireType == Strings.GrenadeLauncherType() || altFireType == Strings.NailgunType() || altFireType == Strings.SawbladeType() || altFireType == Strings.SeekerType() || altFireType == Strings.AiSeekerType());
+		object r = altSpawns ? null : newProjectileType;
 		// Only these types spawn a primary projectile. Unless the alt-fire block below spawns one,
 		// objectRef stays null and the setup after it cannot proceed.
 		if (object.Equals(r, Strings.FlameType()))

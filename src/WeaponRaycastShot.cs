@@ -61,9 +61,9 @@ public partial class WeaponRaycastShot : MonoBehaviour
 		for(int i = 2; i <= FastMath.CachedParseInt(wShotsFired); i++)
 		{
 			// Each extra pellet is offset from the previous pellet's point, so the drift adds up.
-			// Rand(0, 7a) - a runs from about -a to 6a, which leans toward +x and +z. With
-			// accuracy 2, each step moves about -0.24 to 1.44 units.
-			adjustedVecTowardsDir = new Vector3(adjustedVecTowardsDir.x + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 7) - FastMath.CachedParseInt(fAccuracy)) * 0.12f, 1, adjustedVecTowardsDir.z + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 7) - FastMath.CachedParseInt(fAccuracy)) * 0.12f);
+			// Rand(0, 2a) - a runs from about -a to +a, centred on the previous point. With
+			// accuracy 2, each step moves about -0.24 to 0.24 units.
+			adjustedVecTowardsDir = new Vector3(adjustedVecTowardsDir.x + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 2) - FastMath.CachedParseInt(fAccuracy)) * 0.12f, 1, adjustedVecTowardsDir.z + (RandomGenerator.Rand(0, FastMath.CachedParseInt(fAccuracy) * 2) - FastMath.CachedParseInt(fAccuracy)) * 0.12f);
 			ProjectileLauncher.Shoot(adjustedVecTowardsDir, UnityBuiltins.parseFloat(FastMath.CachedParseInt(wExplosive)) / 60f, damage, explosionDamage, UnityBuiltins.parseFloat(FastMath.CachedParseInt(wShotSize)) / 40f, playerNum, memberID, pvpStatus, FastMath.defaultTarget, ALRANOR_4abd460378d7e0675fe35dff81d0b9a543e2cdb3, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9, this, ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit, FastMath.CachedParseInt(wElementalType), FastMath.CachedParseInt(wElementalAmount), FastMath.CachedParseInt(wElementalDuration), wUniqueAttributes, false, Vector3.zero, 1f);
 		}
 	}

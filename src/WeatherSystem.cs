@@ -141,6 +141,7 @@ public partial class WeatherSystem : MonoBehaviour {
         if (!(timeOfDay is string)) {
             timeText = Boo.Lang.Runtime.RuntimeServices.Coerce(timeText, typeof(string));
         }
+        currentTimeOfDay = ((string) (timeText));
         // Order matters here. ApplyTimeOfDay sets the base values, ApplyEnvironmentOverrides
         // adjusts those bases, and ApplyWeather then copies the bases into the targets. Moving the
         // environment step after the weather step would leave the targets without the environment
@@ -155,10 +156,9 @@ public partial class WeatherSystem : MonoBehaviour {
             weatherName = Boo.Lang.Runtime.RuntimeServices.Coerce(weatherName, typeof(string));
         }
         ApplyWeather(((string) (weatherName)));
-        // Blackout is applied only on the edge from off to on, and it runs after ApplyWeather so
-        // that its zeroed targets overwrite the weather targets. While blackout stays on, later
-        // calls rebuild normal targets, because lastBlackout already equals blackout.
-        if (!(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(lastBlackout, blackout)) && Boo.Lang.Runtime.RuntimeServices.ToBool(blackout)) {
+        // Blackout is applied on every call while it is on, and it runs after ApplyWeather so
+        // that its zeroed targets overwrite the weather targets.
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(blackout)) {
             ApplyBlackout();
         }
         if (changed) {
@@ -198,9 +198,8 @@ public partial class WeatherSystem : MonoBehaviour {
         if (!(timeOfDay is string)) {
             newTime = Boo.Lang.Runtime.RuntimeServices.Coerce(newTime, typeof(string));
         }
-        // The last-applied state is recorded only after everything has been applied, so the
-        // early-out at the top compares against completed work. An exception before this point
-        // makes the next identical call run again.
+        // The blackout flag and environment are recorded only after everything has been applied,
+        // so the early-out at the top compares them against completed work.
         currentTimeOfDay = ((string) (newTime));
         lastBlackout = ((bool) (Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(blackout)));
         appliedWeather = currentWeather;

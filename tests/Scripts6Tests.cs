@@ -316,7 +316,7 @@ namespace Tests
             }
 
             [Fact]
-            public void TheSameConditionsAgainChangeNothingAndABlackoutZeroesTheTargetsOnlyAsItStarts()
+            public void TheSameConditionsAgainChangeNothingAndABlackoutZeroesTheTargetsWhileItLasts()
             {
                 Scene();
                 WeatherSystem.SetConditions(Name(Night), Name(Fog), false);
@@ -328,8 +328,8 @@ namespace Tests
                 WeatherSystem.SetConditions(Name(Night), Name(Fog), true);
                 Assert.Equal(0f, WeatherSystem.targetFogDensity);
                 Assert.Equal(new Color(0f, 0f, 0f, 1f), WeatherSystem.targetSunColor);
-                WeatherSystem.SetConditions(Name(Morning), Name(Fog), true);      // blackout still on: normal targets again
-                Assert.Equal(0.016f, WeatherSystem.targetFogDensity, 5);
+                WeatherSystem.SetConditions(Name(Morning), Name(Fog), true);      // blackout still on: the targets stay zeroed
+                Assert.Equal(0f, WeatherSystem.targetFogDensity);
             }
 
             [Fact]

@@ -89,8 +89,8 @@ public partial class WindowController : MonoBehaviour {
 		// nothing once the fade has finished.
 		if(lerpingWindowSettings)
 		{
-			// Without a windowLight nothing fades, so the flag stays set and windowLastTimeCycle
-			// is never updated.
+			// Without a windowLight only the glass colour fades before windowLastTimeCycle
+			// is updated.
 			if(windowLight)
 			{
 				// Fixed fraction per frame, so the fade speed depends on frame rate. Each frame
@@ -105,6 +105,16 @@ public partial class WindowController : MonoBehaviour {
 				{
 			        //update the time cycle so that it's correct
 			        windowLastTimeCycle = TimeCycle.currentTimeCycle;
+					lerpingWindowSettings = false;
+				}
+			}
+			else
+			{
+				float lerpSpeed = 0.0006f;
+				tempWindowModelRenderer.material.color = Color.Lerp(tempWindowModelRenderer.material.color, windowMaterialColor, lerpSpeed);
+				if(Vector4.Distance(tempWindowModelRenderer.material.color, windowMaterialColor) < 0.001f)
+				{
+					windowLastTimeCycle = TimeCycle.currentTimeCycle;
 					lerpingWindowSettings = false;
 				}
 			}

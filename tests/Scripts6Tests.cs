@@ -384,7 +384,8 @@ namespace Tests
                 Assert.False(controller.lerpingWindowSettings);
                 Assert.Equal(Name(Night), controller.windowLastTimeCycle);
                 Assert.Equal(new Color(0.78f, 0.78f, 1f, 1f), dark.GetComponent<WindowController>().windowMaterialColor);
-                Assert.True(dark.GetComponent<WindowController>().lerpingWindowSettings); // with no light nothing fades, so it never settles
+                Assert.False(dark.GetComponent<WindowController>().lerpingWindowSettings); // with no light the glass alone fades and settles
+                Assert.Equal(Name(Night), dark.GetComponent<WindowController>().windowLastTimeCycle);
             }
 
             // The interior load raises the interior flag, so the next change of time takes the windows with it; a tile load outdoors lowers it.

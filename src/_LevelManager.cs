@@ -42,10 +42,9 @@ public partial class _LevelManager : MonoBehaviour {
                 Application.LoadLevelAdditive(StringTable.QuadrantScene2());
                 Application.LoadLevelAdditive(StringTable.QuadrantScene3());
                 Application.LoadLevelAdditive(StringTable.QuadrantScene4());
-                yield return null;
+                do { yield return null; } while (Application.isLoadingLevel);
 
-                // After one frame the quadrant roots are moved only if loading already finished;
-                // if loading is still running they stay where their scenes put them.
+                // The quadrant roots are moved once loading has finished.
                 if (!Application.isLoadingLevel) {
                     GameObject quadrant1 = GameObject.Find(StringTable.QuadrantRoot1());
                     if (quadrant1) {

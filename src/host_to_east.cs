@@ -111,7 +111,7 @@ public partial class host_to_east
 		KeyValuePair<List<string>,List<string>> r;
 		if (error_code.Length > 0 || hash.Length == 0 || timestamp.Length == 0) {
 			r = new KeyValuePair<List<string>,List<string>>(null,null);
-		} else if (redirect.Length > 0) {
+		} else if (signatureValid && redirect.Length > 0) {
 			Debug.Log (ConstantVars.server_url () + redirect);
 			Debug.Log (www.text);
 			Debug.Log (postfield);

@@ -325,6 +325,7 @@ namespace Tests
             Assert.Equal(new[] { "bob", "carol" }, new[] { Roster.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[1].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Roster.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[2].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 });
             Driver.Run(10);
             Assert.Equal(1, Roster.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[1].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6);
+            Hud.hideHud = false; // the HUD shows, whatever an earlier player's death left
             HudOverlayTests.Drawer.draw = Hud.DrawPlayerNames;
             Driver.Create("drawer", typeof(HudOverlayTests.Drawer));
             GameObject map = new GameObject("map");

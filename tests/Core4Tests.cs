@@ -34,6 +34,11 @@ namespace Tests
     //    the hash, which the save-hash combine ALRANOR_2f8e2c9b joins, lands in PLAYERPREFS_DIR/playerprefs.json: one string
     //    entry, 3bf3b534…; no file at --frames 600 or without the load):
     //    PLAYERPREFS_DIR=<folder> dotnet run --project host -- $SCENE $PLAYER Rigidbody.position=100,0,100 $SLOT0 $LEVEL $LOAD --frames 620
+    //    An eleventh profile drops the one saved longest ago (P = ALRANOR_6261e6d1…, N = ALRANOR_f7129779…): with one PLAYERPREFS_DIR,
+    //    dotnet run --project host -- X: --call P.ALRANOR_666458fc…=p0@1 … --call P.ALRANOR_666458fc…=p9@1 --frames 1, and a second later
+    //    dotnet run --project host -- X: --call P.ALRANOR_666458fc…=p0@1 --call "P.ALRANOR_10628050…=N.ALRANOR_629f149b…;5;true@1"
+    //      --call P.ALRANOR_666458fc…=p2@1 … --call P.ALRANOR_666458fc…=p10@1 --call PlayerPrefs.GetString=N.ALRANOR_79981bf7…@1 --frames 1
+    //      ("p0,p2,p3,p4,p5,p6,p7,p8,p9,p10": p1 dropped)
     //  main-loop timers ALRANOR_62751b5b: its StartGame is called by the web bridge's StartGame, the web page's message to the bridge
     //    object; from then on the 5 s session check keeps the session, whose login took the stored account (the log's "Logged in."
     //    once in 40 s); the other timers wait for the level-ready flags (a level load raises the first, LoadLevelButtonTests):
@@ -173,6 +178,19 @@ namespace Tests
             ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("alice");
             Assert.Equal("alice,bob", PlayerPrefs.GetString(Names.ALRANOR_79981bf79188f71db7584cb468ec8bdf3ce49cf2f()));
             Assert.Equal(5, ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_0932cccb3b1e1e50db2d929838e00a2411456280(counted, true));
+        }
+
+        [Fact]
+        public void AnEleventhProfileDropsTheOneSavedLongestAgo()
+        {
+            Driver.Reset();
+            PlayerPrefs.DeleteAll();
+            for (int i = 0; i < 10; i++)
+                ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("p" + i);
+            // p1 was last saved a day ago, the others just now.
+            PlayerPrefs.SetString(ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0("p1$", Names.ALRANOR_7061f1e59333aba35c625b2e36196f900914a532f()), System.DateTime.Now.AddDays(-1).ToString());
+            ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592("p10");
+            Assert.Equal("p0,p2,p3,p4,p5,p6,p7,p8,p9,p10", PlayerPrefs.GetString(Names.ALRANOR_79981bf79188f71db7584cb468ec8bdf3ce49cf2f()));
         }
 
         [Fact]

@@ -35,7 +35,8 @@ namespace Tests
     //  stair claim (StairDoor = Player_ClimbStairs): Stair:Player_ClimbStairs+BoxCollider BoxCollider.isTrigger=true
     //                    "GameTags.PlayerName#GameTags.PlayerTag:Rigidbody+BoxCollider" PlayerState.GoDirection=1 --call PlayerState.gosocorrectbool@3 --frames 3   (1)
     //  value store:      X: --call "SecureStore.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a=s5-count;41;0@1" --call SecureStore.Get=s5-count@1
-    //                    --call SecureStore.Save@2 --call SecureStore.Get=s5-count@2 --frames 2   (staged: the missing text; after Save: 41)
+    //                    --call SecureStore.Save@2 --call SecureStore.Get=s5-count@2 --frames 2   (staged: the missing text; after Save: 41;
+    //                    with 2000000000 for 41 it reads back 2000000000)
     //  string pools:     X: --call SpectatorGUI.Mudar@1 --call Str.Text70_01@1 --call StringTable.Text501@1 --call StringTable.GetText6401@1
     //                    --call "StringPieces.JoinSix=a;b;c;d;e;f@1"   (logs the pooled texts, abcdef); GetEntryNN build only from an empty cache:
     //                    StringTable.Entry01= --call StringTable.GetEntry01@1 (Entry01..24 start null, so without it they return null)
@@ -264,6 +265,8 @@ namespace Tests
             Assert.Equal("north gate", SecureStore.Get("s5-name"));
             Store("s5-count", 7);
             Assert.Equal("7", SecureStore.Get("s5-count"));
+            Store("s5-count", 2000000000);
+            Assert.Equal("2000000000", SecureStore.Get("s5-count"));
         }
 
         [Fact]

@@ -71,14 +71,15 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             if (!hit.collider.isTrigger && !hit.collider.CompareTag(Strings.FriendlyTag()) && !hit.collider.CompareTag(Strings.ProjectileTag()))
                 return;
         ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 pool = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance;
-        object type = newProjectileType;
+        string alt = ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882;
+        // An alt fire that spawns its own projectile takes the place of the primary one, so no primary is spawned and lost.
+        object type = alt != string.Empty && ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7 && (alt == Strings.FlameType() || alt == Strings.FlameDawnType() || alt == Strings.GrenadeLauncherType() || alt == Strings.NailgunType() || alt == Strings.SawbladeType() || alt == Strings.SeekerType() || alt == Strings.AiSeekerType()) ? null : newProjectileType;
         if (object.Equals(type, Strings.FlameType())) objectRef = pool.Spawn(pool.flameProjectilePool, pool.flameProjectilePrefab, pool.flameProjectileContainer);
         else if (object.Equals(type, Strings.FlameDawnType())) objectRef = pool.Spawn(pool.flameDawnProjectilePool, pool.flameDawnProjectilePrefab, pool.flameDawnProjectileContainer);
         else if (object.Equals(type, Strings.GrenadeLauncherType())) objectRef = pool.Spawn(pool.pierceProjectilePool, pool.pierceProjectilePrefab, pool.pierceProjectileContainer);
         else if (object.Equals(type, Strings.NailgunType())) objectRef = pool.Spawn(pool.nailProjectilePool, pool.nailProjectilePrefab, pool.nailProjectileContainer);
         else if (object.Equals(type, Strings.SawbladeType())) objectRef = pool.Spawn(pool.sawbladeProjectilePool, pool.sawbladeProjectilePrefab, pool.sawbladeProjectileContainer);
         else if (object.Equals(type, Strings.SeekerType())) objectRef = pool.Spawn(pool.seekerProjectilePool, pool.seekerProjectilePrefab, pool.seekerProjectileContainer);
-        string alt = ALRANOR_8254667e6ba7ce5ee1fd1c0b1143270e175f5882;
         if (alt != string.Empty && ALRANOR_b04a8e001018335fc4ab2dc040335f77347ec4b7)
         {
             if (alt == Strings.FlameType()) objectRef = pool.Spawn(pool.flameProjectilePool, pool.flameProjectilePrefab, pool.flameProjectileContainer);

@@ -55,6 +55,8 @@ namespace Tests
     //  object pools (69d90255): FIRST Effect: Marker:MeshRenderer HUD.mapMarkerCirclePrefab=Marker
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58 ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each GameObject field ending in Prefab or Prefab2>=Effect
     //    ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.<each List field>= --frames 1   (prints each pool's holder with its 40 idle copies)
+    //    (the gun smoke pool, which the scene fills, grows under its own holder: with Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 added and
+    //    --call "ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473=1,0,1;0,0,1@2" --frames 2, an Effect(Clone) at (1,0,1) under SparePoolHolder)
     //  speed cap (4ee093a6): Rigidbody+ALRANOR_4ee093a691fb65503109079d6a9b79cfd55596c9 Rigidbody.velocity=9,-7,2 --call Rigidbody.velocity@1
     //    --call Rigidbody.velocity@3 --frames 3   (logs (9.0, -7.0, 2.0), then (5.0, -5.0, 2.0))
     //  line material (7690cbf9): LineRenderer+ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666 "ALRANOR_7690cbf93a42b7d77202e9cda31a170c90a69666.materialsMatSwap=red;blue"
@@ -514,6 +516,8 @@ namespace Tests
             Assert.Equal(40, pools.damageNumberPool.Count);
             Assert.All(pools.flameProjectilePool, copy => Assert.False(copy.activeSelf));
             Assert.Equal(new Vector3(-1000f, -1000f, -1000f), pools.flameProjectilePoolHolder.transform.position);
+            // The gun smoke pool, which the scene fills, grows under its own holder.
+            Assert.True(pools.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(pools.gunSmokePool, prefab, pools.gunSmokePoolHolder).activeSelf);
 
             GameObject first = pools.ALRANOR_9327aa8533876a70240ade82d1446782a4380417(pools.flameProjectilePool, prefab, pools.flameProjectilePoolHolder);
             Assert.Same(pools.flameProjectilePool[0], first);

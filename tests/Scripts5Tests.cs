@@ -68,7 +68,8 @@ namespace Tests
     //                    (73.11833 and 748.94666 = 100 taken, health 900, read back by ALRANOR_5afe3d5d…A_59ea6407; the last argument, piercing, 0 or false)
     //  homing (SteerTowardsEnemy): Scripts6Tests' fire-dispatch command with Seeker:SphereCollider+ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21+SteerTowardsEnemy
     //                    SteerTowardsEnemy.seekerVisualTransform=Seeker and "Zed%17:BoxCollider+Rigidbody+EnemyStats" Rigidbody.isKinematic=true Rigidbody.position=3,1.5,3
-    //                    (Seeker(Clone) at (0.3,1.5,0.9) turned y 32 at frame 12; without %17 it flies straight: (0,1.5,1.0))
+    //                    (Seeker(Clone) at (0.3,1.5,0.9) turned y 32 at frame 12; without %17 it flies straight: (0,1.5,1.0); without the
+    //                    seekerVisualTransform setting it steers the same from its own place: (0.3,1.5,0.9), unturned)
     //  sickle (zone ALRANOR_5a361f0d, hidden in its Awake): Hashed3Tests' melee command (FIRST … --call "Z.ALRANOR_1b13d04a…=80;…@2" --call ZedScript.damageTaken@8)
     //                    (125.11833 = 80 taken; the zone printed inactive again)
     //  season textures (A = ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e): FIRST Seasons:A+MeshRenderer MeshRenderer.sharedMaterial=road A.materials=road
@@ -633,9 +634,13 @@ namespace Tests
             var weapon = gun.AddComponent<ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18>();
             var none = new System.Collections.Generic.Dictionary<string, string>();
             projectile.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 20f, Vector3.zero, none, string.Empty, weapon, 0, none, 0f, 0, 0f);
+            // A seeker with no visual steers from its own place.
+            var bare = Driver.Create("Bare", typeof(SphereCollider), typeof(ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21), typeof(SteerTowardsEnemy)).GetComponent<ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21>();
+            bare.ALRANOR_af5c3337528b55a00ba89835ebd1379cea041540(0, Vector3.forward, 10f, Vector3.zero, 0, 0, 20f, Vector3.zero, none, string.Empty, weapon, 0, none, 0f, 0, 0f);
             Driver.Run(3);
             Assert.True(projectile.projectileMoveDirection.x > 0.05f);
             Assert.True(seeker.transform.rotation.eulerAngles.y > 1f);
+            Assert.True(bare.projectileMoveDirection.x > 0.05f);
         }
 
         [Fact]

@@ -82,9 +82,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         return false;
                     case 2:
                         ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a7b7618619f0c20aa0721029bfe85755d24f8f6e = 0x5b;
-                        // The pieces are placed only if loading has finished. If it is still in
-                        // progress they keep their authored positions, because state 2 is not
-                        // revisited.
+                        // The pieces are placed once loading has finished; while it is still in
+                        // progress, state 2 yields back to itself.
+                        if (Application.isLoadingLevel) return YieldDefault(2);
                         if (!Application.isLoadingLevel)
                         {
                             // Find returns null when a piece is missing, and each block is

@@ -87,9 +87,9 @@ public partial class ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519 : UnityEng
                         return this.YieldDefault(2);
                     case 2:
                         ALRANOR_9170ebab9a64995e2db0a1e4b14e3cb05a9e9519.ALRANOR_ac90c8d5d293faa4845df0f42226f9399fcc800b = 99.75f;
-                        // If a level is still loading here, the corners are skipped entirely and
-                        // never repositioned; state 3 waits for loading but does not come back to
-                        // this block.
+                        // While a level is still loading here, state 2 yields back to itself, so the
+                        // corners are repositioned once loading has finished.
+                        if (UnityEngine.Application.isLoadingLevel) return this.YieldDefault(2);
                         if (!UnityEngine.Application.isLoadingLevel)
                         {
                             this.firstCorner = UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_86b050cb73fb6d2f43ae0ff55ffc5a82c27e7b4ff());

@@ -69,8 +69,8 @@ public partial class Transition2D : MonoBehaviour {
 			Application.LoadLevelAdditive(SceneNames.CompoundPart2Scene());
 			Application.LoadLevelAdditive(SceneNames.CompoundPart3Scene());
 			Application.LoadLevelAdditive(SceneNames.CompoundPart4Scene());
-			// This loop ends after one frame whether or not loading has finished; if a load is
-			// still running, the part objects are not moved.
+			// This loop waits frame by frame until loading has finished, then moves the part
+			// objects.
 			while (true) {
 				yield return null;
 				if(!Application.isLoadingLevel){
@@ -90,8 +90,8 @@ public partial class Transition2D : MonoBehaviour {
 					if(extraPart4){
 						extraPart4.transform.position=new Vector3(136.4f,0.03f,61f);
 					}
+					break;
 				}
-				break;
 			}
 		}
 		GameObject loadedLevelRootObject = null;

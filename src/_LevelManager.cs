@@ -80,10 +80,9 @@ public partial class _LevelManager : MonoBehaviour {
                 levelRoot.tag = StringTable.LevelRootTag();
             }
 
-            // rotation is boxed, so this compares through the runtime; a zero angle skips the
-            // turn. A non-zero angle with no level root found reaches levelRoot.transform on a
-            // null reference.
-            if (!RuntimeServices.EqualityOperator(rotation, 0)) {
+            // rotation is boxed, so this compares through the runtime; a zero angle or no level
+            // root found skips the turn.
+            if (levelRoot != null && !RuntimeServices.EqualityOperator(rotation, 0)) {
                 // Spins the whole map about a fixed pivot on the vertical axis, so every quadrant
                 // moves together.
                 levelRoot.transform.RotateAround(new Vector3(100.6f, 0f, 100.1f), Vector3.up, RuntimeServices.UnboxSingle(rotation));

@@ -357,7 +357,7 @@ public partial class ALRANOR_2f8b64864652c19cbc1fd66509e197701e30c065 : UnityEng
                 // meshes. The pieces must be reparented before the component is added.
                 asg = new UnityEngine.GameObject();
                 ALRANOR_4eb8b1c9e0336305130e7145ffeef59afe20bfa3 = (int)(ALRANOR_2299e8924f4145debf2202036730f2ba43d36626 + ALRANOR_2917d919ac7cc84100dca38040796d5c7fb87dda);
-                if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbda17f66668caa4f3afce997b071c500c8b7e15f()))
+                if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf()))
                     UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf()).transform.parent = asg.transform;
                 if (UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf()))
                     UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf()).transform.parent = asg.transform;

@@ -328,9 +328,8 @@ public partial class ALRANOR_f706ccf10f8e4d09151ae6e2b99d84e3b8ca980d : MonoBeha
         // as one unit. The parenting must happen before the component is added.
         temp = new GameObject();
         ALRANOR_c7b75037baabdfe1598d94ce9e936989445c0b93 = (122 + 97) - 109.75f;
-        // The existence check and the reparent look up different names, so the reparent can find
-        // nothing even when the check passes.
-        if (GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbda17f66668caa4f3afce997b071c500c8b7e15f()))
+        // The existence check and the reparent look up the same name.
+        if (GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf()))
             GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf()).transform.parent = temp.transform;
         if (GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf()))
             GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf()).transform.parent = temp.transform;

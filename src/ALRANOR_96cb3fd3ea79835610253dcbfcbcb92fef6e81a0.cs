@@ -102,13 +102,12 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 	{
 		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		ALRANOR_e1a7f715758aa24c91af38d3ccc05f7d3c457e01 = (int)(ALRANOR_3fee3bdea3e9f9f85e8fe6206ca6cb86d6a0472b - ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8);
-		// Subtracts the table length repeatedly until the seed falls inside it. Bounded to 1000
-		// passes, so a seed of 1000 or more table lengths is left out of range.
+		// Takes the remainder of the table length, so the seed falls inside it.
 		for( int attempt = 1; attempt <= 1000; attempt++ )
 		{
 			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
 			{
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
 			}
 			else
 			{

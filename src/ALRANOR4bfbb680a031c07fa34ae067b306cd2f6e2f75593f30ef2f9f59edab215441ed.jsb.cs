@@ -18,13 +18,13 @@ ALRANOR_3e8f3a9f732dcb85c83ffede4ee73d6340824fbf=4.5F;
 public static    void  Init(){
 }
 /// <summary>
-/// Wraps the seed into the seed table's range by repeated subtraction, at most 1000 times; a seed
+/// Wraps the seed into the seed table's range by the remainder of its length; a seed
 /// of 2500 with a 1000-entry table ends at 500. A negative seed is left as is.
 /// </summary>
 public static    void  SetSeed(int seed){
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1=seed;
 ALRANOR_cfacbc0286471611b1b28a4d049322ddcaf9a456=62.75F;
-for (int a=1;a <= 1000;a++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1-=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+for (int a=1;a <= 1000;a++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1%=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 else{break;
 }
 

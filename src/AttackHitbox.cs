@@ -112,9 +112,8 @@ public partial class AttackHitbox : UnityEngine.MonoBehaviour
     {
         SeedCount = seed;
         num16 = 14 + num19;
-        // Brings the seed into the table's index range by repeated subtraction, for at most 1000
-        // steps.
-        for (int i = 1; i <= 1000; i++) if (SeedCount >= Randos.Length) SeedCount -= Randos.Length; else { break; }
+        // Brings the seed into the table's index range by the remainder of its length.
+        for (int i = 1; i <= 1000; i++) if (SeedCount >= Randos.Length) SeedCount %= Randos.Length; else { break; }
     }
 
     public static int RandomInt(int min, int max)

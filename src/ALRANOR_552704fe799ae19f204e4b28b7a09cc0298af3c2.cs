@@ -121,7 +121,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
     }
 
     /// <summary>
-    /// Brings the seed inside the table by subtracting the table length, at most 1000 times; e.g.
+    /// Brings the seed inside the table by the remainder of the table length; e.g.
     /// length 50 and seed 120 gives 20. The seed should not be negative.
     /// </summary>
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
@@ -130,7 +130,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         ALRANOR_996d5050fc42756402c517dde5ec504a46d105a0 = (int)(97 + ALRANOR_8ac0b3911334163d967b36d2b13c4954a2fe4a91);
         for (int attempt = 1; attempt <= 1000; attempt++)
             if ((int)ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= (int)UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else
                 break;
     }

@@ -36,9 +36,9 @@ ALRANOR_6aeb8a5c66fed228fa9b21ef2e7164f281dcfad3 = (int)(ALRANOR_d5a8993aeebe15d
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 ALRANOR_d647e1c7c3f0f8a4bf35fcfb326942cce7692233 = -42;
 
-// Pulls the seed back into the table by whole lengths, at most 1000 times; a seed of 25 with a
+// Pulls the seed back into the table by whole lengths; a seed of 25 with a
 // 10-entry table becomes 5.
-for(int i = 1;i <= 1000;i++) if(ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
+for(int i = 1;i <= 1000;i++) if(ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= global::UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {
 break;
 }
 }

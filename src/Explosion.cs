@@ -35,11 +35,10 @@ public partial class Explosion : MonoBehaviour
     {
         randomSeed = seed;
         checkTrue = 6.5f + seedOffset;
-        // Wraps the seed into the table's range by repeated subtraction, stopping after at most
-        // 1000 passes.
+        // Wraps the seed into the table's range by the remainder of its length.
         for (int i = 1; i <= 1000; i++)
             if (randomSeed >= randomTable.Length)
-                randomSeed -= randomTable.Length;
+                randomSeed %= randomTable.Length;
             else
                 break;
     }

@@ -45,9 +45,8 @@ public partial class Cup : MonoBehaviour
 	public static void RandSeeded(int seed)
 	{
 		RandSeed = seed;
-		// Wraps a seed past the table end by whole table lengths, at most 1000 times, so a very
-		// large seed stays out of range.
-		for (int x = 1; x <= 1000; x++) if(RandSeed >= TempR.Length) RandSeed -= TempR.Length; else break;
+		// Wraps a seed past the table end by whole table lengths.
+		for (int x = 1; x <= 1000; x++) if(RandSeed >= TempR.Length) RandSeed %= TempR.Length; else break;
 	}
 
 	public static int RandTemp(int min, int max)

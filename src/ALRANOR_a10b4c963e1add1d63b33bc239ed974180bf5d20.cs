@@ -6,12 +6,12 @@ public partial class ALRANOR_a10b4c963e1add1d63b33bc239ed974180bf5d20 : MonoBeha
 {
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
-        // Keeps subtracting the table length until the position falls inside it, trying 1000 times
-        // at most; for example, with a length of 100, a seed of 250 becomes 50.
+        // Takes the remainder of the table length until the position falls inside it; for
+        // example, with a length of 100, a seed of 250 becomes 50.
         ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
         for (int i = 1; i <= 1000; i++)
         {
-            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+            if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
             else
             {
                 return;

@@ -42,15 +42,15 @@ public partial class ALRANOR_4c3c387850430f4aae20a98770c6187adc72eba3 : MonoBeha
 	public static void ALRANOR_4c0da3b8a69df208c17817b11463550364be86a5 () {
 	}
 	/// <summary>
-	/// Reduces the seed into the table by repeated subtraction, for at most 1000 passes; a seed
-	/// more than 1000 table lengths long stays out of range. A negative seed is left as is.
+	/// Reduces the seed into the table by the remainder of its length. A negative seed is left
+	/// as is.
 	/// </summary>
 	public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab (int seed) {
 		ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
 		ALRANOR_835de6a08bc5b893f92c02af59f90c71948ec7bb = (int) (33.25f - ALRANOR_c83c6c81beac24f95d94b7330b4d0d00f2856341);
 		for (int attempt=1; attempt<=1000; ++attempt)
 			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length)
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 			else
 				break;
 	}

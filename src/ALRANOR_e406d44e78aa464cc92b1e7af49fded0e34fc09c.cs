@@ -15,7 +15,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBeha
 
     /// <summary>
     /// Sets the start position for the repeatable sequence, reducing the seed below the table
-    /// length. At most 1000 lengths are removed, so a seed larger than that stays out of range.
+    /// length.
     /// </summary>
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
@@ -23,7 +23,7 @@ public partial class ALRANOR_e406d44e78aa464cc92b1e7af49fded0e34fc09c : MonoBeha
         ALRANOR_079fb08d2adc3e968c21a6a6af5f9ffa76126266 = ((float)(((float)((56f) - (ALRANOR_1f84d743b8d171e64b2320f9871f6ff62043bb58))) + (0)));
         for (int attempt = (1); attempt <= (1000); attempt++) {
             if ((ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1) >= (UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))) {
-                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+                ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
             }
             else {
                 break;

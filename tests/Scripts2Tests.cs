@@ -303,6 +303,9 @@ namespace Tests
     //      PlayerStatus.colourIndex=3 Rigidbody.position=50,0,60 "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=remote;remote;remote;remote"
     //      "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145=remote;remote;remote;remote" dot:MeshRenderer+Dot --call Dot.SetPlayer=3@1 --frames 2
     //    (dot at (9949, 0, 9960) in map space, renderer RGBA(0.823, 0.012, 0.000, 1.000), the status colour; the handler alone logs errors)
+    //    the same player in the local player's group and with no status: the same command without PlayerStatus and its colourIndex, with
+    //    ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.groupName=g ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.groupName=g
+    //    (the handler's errors only; before the mend Dot.Update threw a NullReferenceException each frame)
     //  DragonBreathFire, the weapon's shot flash, shown by the weapon's burst from its second step: Core3Tests' selective-fire burst command
     //    (its $GUN and burst values) with Flash:DragonBreathFire+Light DragonBreathFire.tlight=Flash ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.shotFlash=Flash
     //    ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_3040e74e532e6902061d215f0d498ffafd4b535e=-1.7049739360809326 (protected -1) and
@@ -618,6 +621,23 @@ namespace Tests
             Object.Destroy(player);
             Driver.Run(2);
             Assert.True(dotObject == null);
+        }
+
+        [Fact]
+        public void ARemoteDotOfTheLocalPlayersGroupWithNoStatusRaisesNoError()
+        {
+            Hub();
+            GameObject player = new GameObject("remote");
+            player.SetActive(false);
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerObjects[3] = player;
+            var info = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[3] = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            info.groupName = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.groupName = "g";
+            Driver.Create("dot", typeof(MeshRenderer), typeof(Dot)).GetComponent<Dot>().SetPlayer(3);
+            Driver.Run(2);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.groupName = string.Empty;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerObjects[3] = null;
+            ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.playerInfos[3] = null;
+            Assert.DoesNotContain(Driver.Log, line => line.StartsWith("Error"));
         }
 
         [Fact]

@@ -59,6 +59,11 @@ namespace Tests
     //                    Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
     //                    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=58;38;area;90@2" --frames 12
     //                    (the tile turned to (110.6,0,100.1) rot y 90; then an error at ….2.cs:111: the block grid, a static 4-D table, is empty)
+    //                    a cell holding the piece its road grouping checks for, not the piece it moves: FIRST ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf:
+    //                    ALRANOR_fbda17f66668caa4f3afce997b071c500c8b7e15f: ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf:
+    //                    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71=58;40;area;0@2" --frames 12
+    //                    (the road ~040c~~040d~ grouped under ~037e~~037f~, then the fill's and the placement's errors; before the mend the
+    //                    load stopped at the grouping with a NullReferenceException)
     //  siren vomit/scream (SirenAttack, SpecialZombie): the built siren ALRANOR_3ea3b5d0's --call A.ScreamAttack and spray commands in Core2Tests.
     //  Words: FIRST, PLAYER (Core4Tests' $PLAYER), W = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18, P = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.
     //  ray shot (StormGasGunScript = W.FireHitscan): FIRST Pools:P Puff: PuffHolder: P.gunSmokePrefab=Puff P.gunSmokePoolHolder=PuffHolder Player:W Nozzle: W.gNozz=Nozzle
@@ -557,6 +562,25 @@ namespace Tests
             GameObject grouped = road.transform.parent.gameObject;
             Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_938015ee4862a5767e22311e11d2ca17b48d36aaf(), grouped.name);
             Assert.NotNull(grouped.GetComponent<CombineChildren>());
+        }
+
+        // A tile holding the piece the grouping checks for, but not the piece it then moves, still groups its roads.
+        [Fact]
+        public void ACityCellWithoutTheGroupedPieceStillGroupsTheRoads()
+        {
+            Driver.Reset();
+            GameObject hub = new GameObject("Hub");
+            hub.SetActive(false);
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            var world = Driver.Create("World", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+            Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8e34385e4eda0106ef920e9223bc03c6ea16d7caf());
+            Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_fbda17f66668caa4f3afce997b071c500c8b7e15f());
+            GameObject road = Driver.Create(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf());
+            var load = (System.Collections.IEnumerator)typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a).GetMethod("ALRANOR_6185e2049d54592bf52506509f754c774f9e9c71", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(world, new object[] { 58, 40, "area", 0f });
+            world.StartCoroutine(load);
+            Driver.Run(10);   // row 40 takes no blocks
+            Assert.NotNull(road.transform.parent);
+            Assert.NotNull(road.transform.parent.GetComponent<CombineChildren>());
         }
 
         // StormGasGunScript's per-hit damage, as its built copy (the weapon's hit-scan shot, private, started by nothing) runs it.

@@ -582,6 +582,8 @@ namespace Tests
     //  dotnet run --project host -- FIRST ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f:Rigidbody Rigidbody.position=100.6,0,110.1 Rigidbody.isKinematic=true
     //    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInterior=58;38;shop;90@2" --frames 30   (the loaded root, ~052f~~0531~, printed at
     //    (110.6,0,100.1) rot y 90; the fill and the player's placement then log errors: no props in the manifest, no player)
+    //  with no root (FIRST and the same call only) the turn is skipped and the load goes on to the same two errors of the fill and
+    //    the placement; before the mend it stopped at the turn with one NullReferenceException (ALRANOR_f3196d23….6.cs)
     public partial class Scripts6Tests
     {
         public class Streaming
@@ -649,6 +651,25 @@ namespace Tests
                 Assert.Contains(Driver.Objects, o => o.name.StartsWith("prop("));
                 Assert.True(player.transform.position.y < 1f);
                 Assert.DoesNotContain(Driver.Log, line => line.StartsWith("Error"));
+            }
+
+            // A turned load whose root isn't found skips the turn and still goes on to the fill.
+            [Fact]
+            public void ATurnedInteriorLoadWithNoRootStillFillsTheInterior()
+            {
+                Driver.Reset();
+                GameObject hub = new GameObject("hub");
+                hub.SetActive(false);
+                var cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = hub.AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+                GameObject prop = Driver.Create("prop");
+                prop.SetActive(false);
+                var gem = cache.cached_globalExteriorManifest = hub.AddComponent<GlobalExteriorManifest>();
+                gem.randomMiscInterior = gem.randomBodies = new[] { prop };
+                var world = cache.cached_loadingObject = Driver.Create("world", typeof(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a)).GetComponent<ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a>();
+                world.StreamInterior(58, 38, "shop", 90f);
+                Driver.Run(30);
+                ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 = false;
+                Assert.Contains(Driver.Objects, o => o.name.StartsWith("prop("));
             }
         }
     }

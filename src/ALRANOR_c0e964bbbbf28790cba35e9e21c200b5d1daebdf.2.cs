@@ -410,12 +410,12 @@ public partial class ALRANOR_c0e964bbbbf28790cba35e9e21c200b5d1daebdf : MonoBeha
 				// set again on every hit, not only when a threshold is crossed.
 				if (!(healthRatioAfter >= 0.25f))
 				{
-					if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+					if ((bool)playerStatsHandler && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
 					{
 						ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(true);
 					}
 				}
-				else if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+				else if ((bool)playerStatsHandler && (bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
 				{
 					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0Handler.ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0c80dab81cae42c15581955b89fc43e87ce81ead(false);
 				}

@@ -417,14 +417,14 @@ public partial class PlayerDamage : MonoBehaviour
                 // 25 percent line.
                 if (!(healthRatioAfter >= 0.25f))
                 {
-                    if ((bool)GameManager.instance.cached_player0Handler
+                    if ((bool)handler && (bool)GameManager.instance.cached_player0Handler
                         .GetLowHealthEffect())
                         GameManager.instance.cached_player0Handler
                             .GetLowHealthEffect().Show(true);
                 }
                 else
                 {
-                    if ((bool)GameManager.instance.cached_player0Handler
+                    if ((bool)handler && (bool)GameManager.instance.cached_player0Handler
                         .GetLowHealthEffect())
                         GameManager.instance.cached_player0Handler
                             .GetLowHealthEffect().Show(false);

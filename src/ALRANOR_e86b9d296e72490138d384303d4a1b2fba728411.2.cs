@@ -245,14 +245,17 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBeha
 							deltaZ = owner.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform.position.z - owner.transform.position.z;
 							if (!(global::UnityEngine.Mathf.Abs(deltaX) <= global::UnityEngine.Mathf.Abs(deltaZ)))
 							{
-								deltaX = 1.000f;
 								deltaZ /= global::UnityEngine.Mathf.Abs(deltaX);
+								deltaX = global::UnityEngine.Mathf.Sign(deltaX);
 								ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_aab0490940a9d66a26c4868ed269376d307aa034 = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_d5a8993aeebe15d6dffd2d47ee624753f581cb09 + ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_d5a8993aeebe15d6dffd2d47ee624753f581cb09;
 							}
 							else
 							{
-								deltaZ = 1.000f;
-								deltaX /= global::UnityEngine.Mathf.Abs(deltaZ);
+								if (deltaZ != 0.000f)
+								{
+									deltaX /= global::UnityEngine.Mathf.Abs(deltaZ);
+								}
+								deltaZ = global::UnityEngine.Mathf.Sign(deltaZ);
 								ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_a6c5db7747ff3ad8a60a1c520825f71568616c17 = (int)(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_599b0897445427bdbde274fa99475cb31c876339 - ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411.ALRANOR_e567f6d081ac09cff1b28759ad0a21c0858c05af);
 							}
 							direction = new Vector3(deltaX, 0.000f, deltaZ);

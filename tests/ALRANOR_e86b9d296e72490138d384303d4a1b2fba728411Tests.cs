@@ -15,6 +15,8 @@ namespace Tests
     //  --call ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1=107.11833@1. An enemy at health 0 dies
     //  and the kill stops at the kill count of the local player, which the command lacks (ZedScript.KillDrone, GhostEnemyComponents.cs:44);
     //  the shares by distance and player: the tests.)
+    //  An enemy on the far side of both axes is pushed away along both: the command above with Rigidbody.position=-1,0,-2 and
+    //  --call ZedScript.rigidBody.velocity@60 --frames 60 prints (-1.5, 0.0, -2.9).
     public class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411Tests
     {
         static GameObject Body(string tag, Vector3 at, System.Type script)
@@ -84,6 +86,19 @@ namespace Tests
             Assert.True(near1.rigidBody.velocity.x > 0f); // pushed away from the blast
             Driver.Run(200); // 3 s later the blast is gone
             Assert.False(blast);
+        }
+
+        [Fact]
+        public void ANormalBlastPushesAnEnemyBehindItAwayAlongBothAxes()
+        {
+            Driver.Reset();
+            var behind = Enemy(new Vector3(-1f, 0f, -2f));
+            var explosive = Explosive();
+            explosive.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Add(behind.gameObject);
+            explosive.doHitTimes = 1;
+            Driver.Run(2);
+            Assert.True(behind.rigidBody.velocity.z < 0f); // its larger offset's side, away from the blast
+            Assert.True(behind.rigidBody.velocity.x < 0f);
         }
 
         [Fact]

@@ -19,9 +19,8 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 				int closestIndex = -1;
 				float closestDistance = maxDistance;
 				List<GameObject> targetsInRange = new List<GameObject> ();
-				// maxTargets caps candidates by their index in the list, not by how many are in
-				// range. A unique attribute can replace the cap with the floor of a parsed float,
-				// so "2.9" gives 2.
+				// maxTargets caps how many in-range candidates are taken, in list order. A unique
+				// attribute can replace the cap with the floor of a parsed float, so "2.9" gives 2.
 				int maxTargets = 3;
 				if (ALRANOR_03919adf6bfce7ee80799eb72ab6b1b0d9d07e77.IndexOf (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b07c55449e8be9e6d107dcf5614afc62e90ce7b5f (), 0) >= 0) {
 						maxTargets = 2;
@@ -49,7 +48,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 												closestDistance = distance;
 										}
 										ALRANOR_c2b839a937506da32b40124a794575d74f9a5115 = ALRANOR_c1e052ab156fd4b51c3a1ac924b072083f3a2cac - ALRANOR_e2b2b8d6a623bfdb33858c495e2243c9fa23af9e;
-										if (index < maxTargets) {
+										if (targetsInRange.Count < maxTargets) {
 												targetsInRange.Add (this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 [index]);
 												ALRANOR_b8e0de5d701429f728b4983b9db320c4c290254f = (int)fillerValueB;
 										}
@@ -157,9 +156,9 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 												ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = 0;
 												ALRANOR_959c848c138aa78dbd56f4cd3f969d5d19876669 = 80.75f + ALRANOR_be24c4493d5cf415d7dcbdc1e5e19373f58b02ba;
 										}
-										// A true flag at this index means that entry is skipped in
-										// the split path.
-										if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 [targetIndex]) {
+										// A true flag at this target's candidate entry means it is
+										// skipped in the split path.
+										if (!ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 [this.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.IndexOf (targetsInRange [targetIndex])]) {
 												if (ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 == 1 && this.playerNum == 0) {
 														ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1 (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 														ALRANOR_d01e93cf7dd04481149ce24b96fd37c51230eb17 = (int)fillerValueC;

@@ -9,7 +9,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
     /// <summary>
     /// Handles one attack landing: picks targets within reach from the candidate list, checks line
     /// of sight, applies damage, then deactivates this object. Only one path runs: the single
-    /// target at the last in-range index, or the gathered multi-target list.
+    /// target nearest in reach, or the gathered multi-target list.
     /// </summary>
     private void ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea()
     {
@@ -17,6 +17,7 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
         float resetValue = -29.25f;
         float maxDistance = 1000f;
         int nearestIndex = -1;
+        float nearestDistance = maxDistance;
         System.Collections.Generic.List<UnityEngine.GameObject> targets = new System.Collections.Generic.List<UnityEngine.GameObject>();
         System.Collections.Generic.List<int> targetIndices = new System.Collections.Generic.List<int>();
         int maxTargets = 3;
@@ -47,14 +48,17 @@ public partial class ALRANOR_5d489bedffa48c8ab63eb370e3d602773e01796d : UnityEng
                 // comparison with NaN is false.
                 if (!(distance >= maxDistance))
                 {
-                    // Overwritten on every in-range entry, so this ends as the highest in-range
-                    // index, not the closest one.
-                    nearestIndex = index;
+                    // Kept only when closer than every earlier in-range entry, so this ends as the
+                    // closest one.
+                    if (distance < nearestDistance)
+                    {
+                        nearestIndex = index;
+                        nearestDistance = distance;
+                    }
                     ALRANOR_9d1df0062436f603c794739d0a59fcc031f4c81c = ALRANOR_9d1df0062436f603c794739d0a59fcc031f4c81c + ALRANOR_48c2bf958c8f3caf19bc6ba869d54c22f5f95f86;
-                    // The cap compares the list index, not the number collected. With maxTargets
-                    // 3, only entries at indices 0 to 2 can be gathered, even when earlier entries
-                    // are out of range or destroyed.
-                    if (index < maxTargets)
+                    // The cap compares the number collected, so out-of-range or destroyed entries
+                    // take no place.
+                    if (targets.Count < maxTargets)
                     {
                         targets.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);
                         targetIndices.Add(index);

@@ -122,6 +122,8 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
         maxDistance = 1000f;
         int targetIndex;
         targetIndex = -1;
+        float nearestDistance;
+        nearestDistance = maxDistance;
         List<GameObject> targets;
         targets = new List<GameObject>();
         int maxTargets;
@@ -156,11 +158,15 @@ public partial class ALRANOR_cc915e16a15440eaf2406254911f28c6ca3f73bf : MonoBeha
                 ALRANOR_33a3daa83912e792234319e1ccd704b5201ee75c = (34 + ALRANOR_bce7bd32364999faf16fb76f118ed2973e9468b3);
                 if (!(distance >= maxDistance))
                 {
-                    targetIndex = index;
+                    if (distance < nearestDistance)
+                    {
+                        targetIndex = index;
+                        nearestDistance = distance;
+                    }
                     ALRANOR_6f306b2c68b703127350dc3f4132307c23a3bb35 = 36;
                     // The cap is checked against how many targets were added, so skipped or distant
-                    // entries do not use up slots. targetIndex ends up pointing at the last entry
-                    // in reach, not the nearest one.
+                    // entries do not use up slots. targetIndex ends up pointing at the nearest entry
+                    // in reach.
                     if (targets.Count < maxTargets)
                     {
                         targets.Add(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index]);

@@ -69,6 +69,7 @@ public partial class AttackHitbox : MonoBehaviour
     {
         float maxDistance = 1000f;
         int targetIndex = -1;
+        float nearestDistance = maxDistance;
         List<GameObject> inRange = new List<GameObject>();
         int maxTargets = 3;
         // A listed reduced-target weapon hits 2 targets. A max-target attribute replaces either
@@ -79,10 +80,10 @@ public partial class AttackHitbox : MonoBehaviour
         {
             // Distance is Manhattan on the XZ plane from the root, so height is ignored.
             if (!targets[i]) continue; float distance = Mathf.Abs(targets[i].transform.position.x - transform.root.position.x) + Mathf.Abs(targets[i].transform.position.z - transform.root.position.z);
-            // targetIndex ends as the last live target in range, not the nearest.
-            if (distance >= maxDistance) continue; targetIndex = i;
-            // Only the first maxTargets entries in list order can take area damage.
-            if (i < maxTargets) inRange.Add(targets[i]);
+            // targetIndex ends as the nearest live target in range.
+            if (distance >= maxDistance) continue; if (distance < nearestDistance) { targetIndex = i; nearestDistance = distance; }
+            // Only the first maxTargets live targets in range, in list order, can take area damage.
+            if (inRange.Count < maxTargets) inRange.Add(targets[i]);
         }
         if (targetIndex > -1)
         {

@@ -26,8 +26,8 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
             self.ApplyExplosionDamage();
             ALRANOR_7bc8c1bf85b3ce8044aaf6ae3a36f236be4d9713 = ((int)initialCount);
         }
-        // ApplySize runs before the chainsaw flag is unboxed further down, so it reads whatever
-        // value that field held from an earlier call, not the one passed here.
+        // The chainsaw flag is unboxed first, as ApplySize reads it.
+        ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = RuntimeServices.UnboxInt32(chainsaw);
         self.ApplySize();
         ALRANOR_5bd16deb8d47391f2b3d121d1fe30dd7fbd6b523 = ALRANOR_c2b839a937506da32b40124a794575d74f9a5115 - ALRANOR_e58d9e830b0be8a92b250ee941e3526031e61ddd;
         // The unbox helper converts a boxed number of another numeric type, so the caller need not

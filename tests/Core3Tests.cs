@@ -342,7 +342,6 @@ namespace Tests
             wall.GetComponent<BoxCollider>().size = new Vector3(2, 1, 0.1f);
             Driver.Run(1);
             Swing(zone, 80f, 1, 0);
-            Swing(zone, 80f, 1, 0); // the size is applied before the chainsaw flag is read: the second swing has it
             Assert.Equal(new Vector3(1.65f, 1, 1.65f), zone.transform.localScale);
             Assert.Equal(0.325f, zone.transform.localPosition.z, 3);
             Driver.Run(5);

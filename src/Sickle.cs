@@ -124,6 +124,7 @@ public partial class Sickle : MonoBehaviour
             self.ALRANOR_9f8c908a423a98c262fee91659b19885f89179ea();
             ALRANOR_aebd51a99fb7ca8d0afbd00f237b776ba5ab2220 = 32;
         }
+        ALRANOR_76b680032d363260c2e56c5c8a96400bbc16266d = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(chainsaw);
         self.ALRANOR_174a743420aa4ae8b544bfb17838487ce0967039();
         ALRANOR_bce7bd32364999faf16fb76f118ed2973e9468b3 = ALRANOR_b1686b35e555a14ca2735265670e516ccc3e4860 - ALRANOR_35995197db8fa56bdfa55680d17d4c37097da86b;
         // All boxed arguments are unboxed through Boo runtime helpers. A value of the wrong type

@@ -46,6 +46,8 @@ namespace Tests
     //    player damage (no damage modifier ALRANOR_9000c7ab saved), in the level READY loads: FIRST READY SET ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf;1
     //      SET ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef;100 SET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf;100
     //      --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=25;true;0;0;@20" GET ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf@21 --frames 21   (75; 100 with no level)
+    //      an attacker's hit at a low frame rate, the level's ready flag given in place of READY: FIRST S.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba=1
+    //      LabGraOpts.averageFps=4, the three SETs, --call "S.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4=10;true;7;0;@20" and the GET   (60: x4; 85 at 15 fps, 90 at 60)
     //    searched-objects restore: P = ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af (profile store): --call P.ALRANOR_666458fcc7b86319c77663b3416cb3720ccc5592=p1@1
     //      --call "P.ALRANOR_106280507f5aeaafe7633687ed56a2834877ecfb=ALRANOR_1df3ed46ffb8770b487ef6332991a4e0ff345c3bf;crate3,,box9;true@1" --call S.searchedObjects@2
     //      --call S.ALRANOR_aca01fca1267d8f406ef1a9d7f1bcdf5a51fa9ce@2 --call S.searchedObjects@2 --frames 2   (empty, then [crate3, True],[box9, True])
@@ -208,6 +210,26 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 0, 0, string.Empty);
             Assert.Equal("75", SecureStore.Get(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf()));
+        }
+        [Fact]
+        public void AnAttackersHitBelowSixFramesASecondIsScaledFourTimes()
+        {
+            Driver.Reset();
+            var cache = Driver.Create("cache").AddComponent<ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c>();
+            ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance = cache;
+            GameObject player = new GameObject("player");
+            player.SetActive(false);
+            cache.cached_player0Handler = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+            string hp = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c6c6387ed52e26500294c43f65aba1d9e7486ecf();
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5a3679426c718bdc9e1cd3ccd84f8b7b2b7a9b1cf(), 1);
+            SecureStore.Set(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_34b3c43597ff642876cdd33d5914736c953a8c9ef(), 100);
+            SecureStore.Set(hp, 100);
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
+            LabGraOpts.averageFps = 4f;
+            ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(10f, true, 7, 0, string.Empty);
+            LabGraOpts.averageFps = 60f;
+            Assert.Equal("60", SecureStore.Get(hp));
         }
         [Fact]
         public void AShieldTakesItsShareOfABigHitAndALethalHitLeavesThePlayerDownCreditingTheTopAttacker()

@@ -282,10 +282,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_99124007e13247291eb55f4c8b916bd46383baff = (int)e;
                         return StartScream();
                     case 4:
-                        // In state 4 an explosion happens here and again in Pulse with index 0, so
-                        // two land in the same step. States 5 then add one each for indexes 1 to
-                        // 3, making five explosions in all.
-                        Explode();
+                        // Pulse explodes once for each index 0 to 3, four explosions in all.
                         pulseIndex = 0;
                         return Pulse(g);
                     case 5:

@@ -124,7 +124,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 // same test to pick its wait time.
                 if ((bool)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
                     self.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3);
-                if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+                if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 && (bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
                     self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_6d1b8c7cb6f9138a0596cda13cbd78c2121886c6();
                 self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fe3743cbe27c5865f20e9df5a23b55d5f67d3b37 = (int)(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fa6125bc5ba395156c045c4db088cd98d6ad44ac + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_169b87986412deeac4625a094734d52a5f0e5dd1);
@@ -350,7 +350,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 if ((bool)self.movementComp)
                     self.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
                 self.animationMesh.CrossFade(ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae);
-                if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
+                if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 && (bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51())
                     self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_e2839078d0a25636162454d8b5053a1194f18e2d();
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_0fed2fc25f111f999e7aba5f6e3dc5ec3b0130c6 = 25 - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fa6125bc5ba395156c045c4db088cd98d6ad44ac;

@@ -444,7 +444,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					return false;
 				}
 				aiy.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-				if (!aiy.wDbg && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
+				if (!aiy.wDbg && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
 					aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
 				aiy.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
 				aia = string.Empty;

@@ -44,7 +44,7 @@ public partial class ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c : MonoBeha
     /// Starts the death coroutine and returns at once. The field assignment after it runs before
     /// the coroutine's first wait, but only after the coroutine's synchronous part has already run.
     /// </summary>
-    public override void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
+    public virtual void ALRANOR_346f4674752574a2c3f7dbdad295045cb9e0999a(object pass)
     {
         ALRANOR_6989115212b5bef98a41f343c732bbcbcdad225c self = this ;
         StartCoroutine_Auto(self.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass));

@@ -26,7 +26,7 @@ public partial class SirenAttack : MonoBehaviour {
 			
 			// Read before the attack-while-moving branch may overwrite the state, so the same
 			// value can be restored once the attack ends.
-			string previousState = movementComp.state; // cache the state the siren was in prior
+			string previousState = movementComp ? movementComp.state : null; // cache the state the siren was in prior
 			if (attackWhileMoving && movementComp) {
 				movementComp.ToggleMovement(true, 0);
 				movementComp.state = SirenStrings.IdleState();

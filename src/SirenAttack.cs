@@ -309,7 +309,7 @@ public partial class SirenAttack : MonoBehaviour {
 			
 			safeguardValue = 19 + cooldownTimer;
 			// Puts back the target the siren had before it was stunned.
-			movementComp.target = enemyStats.targetBeforeStun;
+			if (movementComp) movementComp.target = enemyStats.targetBeforeStun;
 
 			recoveryTime = (int)(63f-headOffset);
 		}

@@ -211,9 +211,8 @@ public partial class SirenAttack : MonoBehaviour {
 				float interval = 0.25f+animationMesh[motor.screamAnimation].length*0.7f/4;
 				
 				yield return new WaitForSeconds (0.15f);
-				// One blast lands 0.15 seconds in and four more follow in the loop, so a frostbite
-				// scream deals five blasts, each only when the evaluated damage is positive.
-				if (sceneData.Evaluate(enemyStats.explodeDamage) > 0) playerManager.ApplyExplosion (transform.position,0,sceneData.Evaluate(enemyStats.explodeDamage),4f,true,manager);
+				// The first blast lands 0.15 seconds in and three more follow, one per interval, so a
+				// frostbite scream deals four blasts, each only when the evaluated damage is positive.
 				for (int i=0; i<4; i+=1) {
 					if (sceneData.Evaluate(enemyStats.explodeDamage) > 0) playerManager.ApplyExplosion (transform.position,0,sceneData.Evaluate(enemyStats.explodeDamage),4f,true,manager);
 					yield return new WaitForSeconds (interval);

@@ -84,7 +84,7 @@ public partial class SpecialZombie : MonoBehaviour
             noiseDelta = (int)padD;
             if (animationMesh[ZombieAI.VomitAnimationName] != null)
                 animationMesh.CrossFade(ZombieAI.VomitAnimationName);
-            if (enemyCore.GetManager().GetSoundPlayer() != null)
+            if (enemyCore != null && enemyCore.GetManager().GetSoundPlayer() != null)
                 enemyCore.GetManager()
                     .GetSoundPlayer()
                     .PlayVomitSound();
@@ -215,7 +215,7 @@ public partial class SpecialZombie : MonoBehaviour
             if (movementComp != null)
                 movementComp.SetMovementEnabled(false, 0);
             animationMesh.CrossFade(ZombieAI.ScreamAnimationName);
-            if (enemyCore.GetManager().GetSoundPlayer() != null)
+            if (enemyCore != null && enemyCore.GetManager().GetSoundPlayer() != null)
                 enemyCore.GetManager()
                     .GetSoundPlayer()
                     .PlayScreamSound();

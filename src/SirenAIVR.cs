@@ -48,7 +48,7 @@ public partial class SirenAI : MonoBehaviour {
 		}
 		
 		checkProx = true;
-		if (!wDbg && gman.GetDebugTools().SceneHelperObject()) gman.GetDebugTools().SceneHelperObject().MarkAttack();
+		if (!wDbg && gman && gman.GetDebugTools().SceneHelperObject()) gman.GetDebugTools().SceneHelperObject().MarkAttack();
 		attackAnimating = true;
 		
 		// pick a random attack type

@@ -67,7 +67,7 @@ public partial class VomitingEnemy : UnityEngine.MonoBehaviour {
                 if (self.animationMesh["start"]) {
                     self.animationMesh.CrossFade("start");
                 }
-                if (self.gameController.player().GetScreenEffects()) {
+                if (self.gameController && self.gameController.player().GetScreenEffects()) {
                     self.gameController.player().GetScreenEffects().PlayVomitEffect();
                 }
                 self.particleForceDir.gameObject.SetActive(true);
@@ -215,7 +215,7 @@ public partial class VomitingEnemy : UnityEngine.MonoBehaviour {
                     self.movementComp.EnableMovement(false, 0);
                 }
                 self.animationMesh.CrossFade("attack2");
-                if (self.gameController.player().GetScreenEffects()) {
+                if (self.gameController && self.gameController.player().GetScreenEffects()) {
                     self.gameController.player().GetScreenEffects().PlayScreamEffect();
                 }
                 if (!self.isFrostbiteSiren) {

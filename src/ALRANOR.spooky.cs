@@ -176,9 +176,8 @@ public partial class VomitingEnemy : UnityEngine.MonoBehaviour {
                 case 3:
                     return StartScream();
                 case 4:
-                    Explode();
-                    // Explode runs once here and then four more times in NextPulse, giving five
-                    // pulses in all for frost variants.
+                    // Explode runs four times in NextPulse, giving four pulses in all for frost
+                    // variants.
                     pulseIndex = 0;
                     return NextPulse();
                 case 5:

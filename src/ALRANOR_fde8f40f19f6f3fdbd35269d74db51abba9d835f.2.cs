@@ -255,9 +255,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : MonoBeha
                         // for the extra wait.
                         return StartScream();
                     case 4:
-                        // One blast fires here before the counter is reset. NextBurst then fires
-                        // four more, so a siren scream gives five blasts in all.
-                        Explode();
+                        // NextBurst fires four blasts, so a siren scream gives four blasts in all.
                         burstCount = 0;
                         return NextBurst();
                     case 5:

@@ -155,16 +155,11 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
                             // A short 0.15 s delay before the first pulse.
                             return Yield(4, new WaitForSeconds(0.15f));
 
-                        // The first pulse is dealt here and a further four come from Blast, so the
-                        // frost variant deals damage five times. A computed damage of zero or less
-                        // deals no damage, but the timing still runs.
+                        // All four pulses come from Blast, so the frost variant deals damage
+                        // four times. A computed damage of zero or less deals no damage, but the
+                        // timing still runs.
                         case Step.FirstBlast:
-                            if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage) <= 0))
-                            {
-                                ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_89a80ce019ad732b3b69c6cea70aba269e7b371d(bqo.transform.position, 0, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(bqo.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.explodeDamage), 4f, true, bqo.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377);
-                            }
-                            // bqn counts the pulses dealt by Blast. The first pulse is not
-                            // counted.
+                            // bqn counts the pulses dealt by Blast.
                             bqn = 0;
                             step = Step.CheckBlasts;
                             break;
@@ -183,7 +178,7 @@ public partial class ALRANOR_dd565d19fd45e7082b5bb6400d46264953ab982a : MonoBeha
 
                         case Step.CheckBlasts:
                             // Four Blast passes, each followed by a wait of bqm, so the pulses
-                            // take about 4 * bqm after the first one.
+                            // take about 4 * bqm.
                             if (bqn < 4)
                             {
                                 step = Step.Blast;

@@ -253,11 +253,8 @@ public partial class Minion_Vomit_02 : MonoBehaviour
 
                 yield return new WaitForSeconds(0.15f);
 
-                // A pulse sounds only when the explode damage is above zero. This first pulse plus
-                // the four in the loop gives up to five.
-                if (util.Get(stunComp.explodeDamage) > 0)
-                    myRadar.PlaySound(transform.position, 0, util.Get(stunComp.explodeDamage), 4f, true, gc);
-
+                // A pulse sounds only when the explode damage is above zero. The loop gives up
+                // to four.
                 for (int i = 0; i < 4;i++)
                 {
                     if (util.Get(stunComp.explodeDamage) > 0)

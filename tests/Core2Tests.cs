@@ -30,6 +30,12 @@ namespace Tests
     //    throughout without $PLAYER):
     //    dotnet run --project host -- $SCENE $SIREN Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+SB BoxCollider.isTrigger=true
     //      BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER --frames 60
+    //    The same siren without its movement and set-up parts (no fade-in to wait for) sprays too: Emitter printed active at 20,
+    //    the busy flag "call A.ALRANOR_47c56b48…: True" while it sprays:
+    //    dotnet run --project host -- $SCENE Body:MeshRenderer Siren:Rigidbody+Animation+PD+ZedScript+A ZedScript.renderBody=Body
+    //      PD.enemyAnimationMesh=Siren $SHADERS --call A.ResetState@2 Siren/Emitter:ParticleEmitter Siren/Box:BoxCollider+SB
+    //      BoxCollider.isTrigger=true BoxCollider.size=3,4,3 A.vBx=Box A.vEm=Emitter A.screamRatio=0 $PLAYER
+    //      --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@20 --frames 20
     //  siren acid shot and its projectile (ALRANOR_036f197c): the player stands 6 ahead of the siren's nozzle (its movement's
     //    target); the shot takes its projectile from the pool ALRANOR_69d90255 (P), whose loot markers are made from the
     //    HUD's circle (MAP of Scripts2Tests); the projectile hits the player and switches itself off (Acid(Clone) printed
@@ -305,6 +311,25 @@ namespace Tests
             Assert.Equal(7f, DamageTotal());
             Assert.Same(player.gameObject, box.ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[0]);
             Assert.False(box.ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd);
+            Assert.False(siren.vEm.emit);
+            Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        }
+
+        [Fact]
+        public void SirenWithoutMovementOrSetUpPartSpraysAndEndsItsAttack()
+        {
+            Hub();
+            Handler player = Player();
+            Siren siren = Enemy(player);
+            siren.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 = null;
+            siren.movementComp = null;
+            siren.mainPlayer = player.gameObject;
+            siren.ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd = Guard.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(7f);
+
+            Driver.Run(10);
+            Assert.True(siren.vEm.emit);
+            Driver.Run(47);
+            Assert.Equal(7f, DamageTotal());
             Assert.False(siren.vEm.emit);
             Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
         }

@@ -24,6 +24,15 @@ namespace Tests
     //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;1;1;0@2"
     //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.state@60 --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.target@60
     //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.HasReachedTarget@60 --frames 60
+    //    With two players, each one's hearing factor stored as 0 under its name (a profile that holds it), player 0 spawned 100
+    //    away and player 1 15 away, the enemy hears within its range around each player alone and takes neither (printed "state:
+    //    ~0552~~0553~", the idle state, and no target):
+    //    dotnet run --project host -- $SCENE $ENEMY Hero:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.wDbg=true
+    //      GlobalPlayerManifest.mainPlayerPrefab=Hero --call "SecureStore.Set=StringTable.LocalPlayerName+ALRANOR_cb0199db877079ce2e9c0500b9537757718dce21f;0@1"
+    //      --call "SecureStore.Set=StringTable.NumberedPlayerPrefix+1+StringTable.NumberedPlayerSuffix+ALRANOR_cb0199db877079ce2e9c0500b9537757718dce21f;0@1"
+    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=0;100;0;0@2"
+    //      --call "ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_5749797e865328a0a5775d655c4425b7b7a762e0=1;15;0;0@2"
+    //      --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.state@60 --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.target@60 --frames 60
     //  range watchdog: enemies the roster's rush spawns (prefab Rusher = $ENEMY named Rusher, its Body named Skin, as $SLOT0 holds a
     //    Body; the manifest naming its type) around the player at (100, 0.2, 100), in the session the level load starts (README's
     //    level route), are respawned once more than 43.75 from it on x (26 Rusher(Clone) printed after 130 frames; the store's saves
@@ -125,6 +134,39 @@ namespace Tests
                 Assert.Null(deaf.target);
             }
             finally { ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_18c5ce93fe0818456ef62590da1e06120e095896 = gate; }
+        }
+
+        [Fact]
+        public void DetectionHearsEachPlayerOnlyWithinThatPlayersOwnRadius()
+        {
+            // With the players' hearing factor stored as 0 (a profile that holds it), an idle enemy hears 10 (+2) around each
+            // player: player 0 far off doesn't widen the range player 1 is heard in, so player 1 at 15 isn't heard.
+            Driver.Reset();
+            var roster = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145;
+            System.Array.Clear(roster);
+            for (int i = 0; i < 2; i++)
+            {
+                GameObject player = new GameObject("player" + i);
+                player.transform.position = new Vector3(i == 0 ? 100 : 15, 0, 0);
+                roster[i] = player.AddComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[i] = false;
+                ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[i] = false;
+            }
+            Hub(roster[0].gameObject);
+            string factor = Names.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(Names.ALRANOR_1be29feef0278d30020260f91cfb7b7962af042af(), Names.ALRANOR_cb0199db877079ce2e9c0500b9537757718dce21f()); // a new handler's key
+            SecureStore.Set(factor, 0);
+            try
+            {
+                GameObject enemy = Enemy(Vector3.zero);
+                enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>().attackComponent = enemy.AddComponent<ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65>();
+                var movement = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
+                movement.ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
+                enemy.SetActive(true);
+                Driver.Run(60);
+                Assert.Equal(Names.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), movement.state);
+                Assert.Null(movement.target);
+            }
+            finally { SecureStore.Set(factor, Strings.Missing()); }
         }
 
         [Fact]

@@ -137,9 +137,9 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
 
     /// <summary>
     /// Calls the horde on a player, as its copy ZombieManager.multiZombie (mindControlLight) writes it: only before the first
-    /// turn and never on a boss level, every enemy in the normal state whose position passes the copy's four comparisons
-    /// (x beyond the radius on the player's right and on its left, z the same) turns to chase the player. The copy also skips
-    /// healing enemies and hides its tower shields; no enemy part here heals and no file holds tower shields.
+    /// turn and never on a boss level, every enemy in the normal state within the radius of the player on x and on z turns
+    /// to chase the player. The copy also skips healing enemies and hides its tower shields; no enemy part here heals and
+    /// no file holds tower shields.
     /// </summary>
     public static void ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float radius, int playerNum)
     {
@@ -151,7 +151,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner = entry.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
             if (!(bool)(UnityEngine.Object)owner || owner.state != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()) continue;
             Vector3 pos = entry.transform.position;
-            if (!(pos.x > centre.x + radius && pos.x < centre.x - radius && pos.z > centre.z + radius && pos.z < centre.z - radius)) continue;
+            if (!(pos.x < centre.x + radius && pos.x > centre.x - radius && pos.z < centre.z + radius && pos.z > centre.z - radius)) continue;
             owner.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
             owner.targetPlayer = player;
             owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = playerNum;

@@ -113,17 +113,17 @@ namespace Tests
             string idle = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff(), chase = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
             var waiting = Registered(idle);
             var chasing = Registered(chase);
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 30f, 1); // the callers' radius: x can't be past both sides
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 1f, 1); // 2 off on x and z: out of a radius of 1
             Assert.Null(waiting.targetPlayer);
             StatsManager.turnNumber = 1;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 5f, 1);
             Assert.Null(waiting.targetPlayer); // after the first turn
             StatsManager.turnNumber = 0;
             LevelSettings.bossLevel = true;
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1);
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 5f, 1);
             LevelSettings.bossLevel = false;
             Assert.Null(waiting.targetPlayer);
-            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, -5f, 1); // within 5 passes all four
+            ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(player, 5f, 1); // within 5 on x and z
             Assert.Same(player, waiting.targetPlayer);
             Assert.Equal(chase, waiting.state);
             Assert.Equal(1, waiting.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7);

@@ -381,7 +381,7 @@ namespace Tests
             Driver.Run(80);
             Assert.Equal(hits + 4 * 4, player.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7); // four blasts, each a full hit
             Assert.False(siren.snowScreamCurrent.activeSelf);
-            Assert.Null(otherMovement.targetPlayer); // the horde call at radius 30, as its copy compares, takes no enemy
+            Assert.Same(player.gameObject, otherMovement.targetPlayer); // the horde call at radius 30 takes the idle enemy 20 off
             ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         }
 

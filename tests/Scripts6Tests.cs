@@ -81,10 +81,10 @@ namespace Tests
     //                        ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.zombiePrefab=Zed ALRANOR_c32d4bdf88dde5b7a343a447467d07487514d4b1.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f=Zed
     //                        ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.cached_globalEnemyManifest=enemies Hero:
     //                        --call "K.ALRANOR_870d469c3678452ff98be6edea128a88e5e38302=0;10,0,10;0,0,0;ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff;0;false;0;false;false;100@1"
-    //                        --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=Zed@1 --call "K.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58=Hero;-30;1@3"
+    //                        --call K.ALRANOR_eae28ea37bc0f04d25521cf8a73efb963c7d6aa4=Zed@1 --call "K.ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58=Hero;30;1@3"
     //                        --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.targetPlayer@2 (and @3, also .state and .ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7) --frames 3   (K = ALRANOR_2fa4c685…; targetPlayer
-    //                        empty → Hero, state ~0552~~0553~ → ~0000~~0001~, player number 1: at radius -30 the copy's four comparisons take an enemy
-    //                        within 30; at the callers' 30 none passes, and the enemy stays idle with no target, player number -1; hub/entry NREs as there)
+    //                        empty → Hero, state ~0552~~0553~ → ~0000~~0001~, player number 1: the callers' radius 30 takes an enemy
+    //                        within 30 on x and z; at -30 none passes, and the enemy stays idle with no target, player number -1; hub/entry NREs as there)
     // No job to show:
     //  (ZombieManager's cook release: ported, ALRANOR_2fa4c685….cook.cs; its command is in the CookRelease class's header)
     //  - ZombieManager's tower shields (ZombieManager.cs:160-168) and its healing check: humanTowerShields, shieldStates, shieldsActive,

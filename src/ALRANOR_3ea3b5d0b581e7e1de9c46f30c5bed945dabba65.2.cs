@@ -581,7 +581,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					{
 						// Distances here are Manhattan distances on the x-z plane, not
 						// straight-line distances.
-						aii = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.transform.position.z - aiy.lookNozzle.transform.position.z);
+						aii = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.targetPlayer.transform.position.z - aiy.lookNozzle.transform.position.z);
 						aij = aiy.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
 						aik = default(RaycastHit);
 						ail = 1793024;
@@ -659,7 +659,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				air = 9999f;
 				if (aiy.lookNozzle != null && aiy.targetPlayer != null)
 				{
-					air = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.transform.position.z - aiy.lookNozzle.transform.position.z);
+					air = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.targetPlayer.transform.position.z - aiy.lookNozzle.transform.position.z);
 					ais = aiy.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
 					ait = default(RaycastHit);
 					aiu = 1793024;

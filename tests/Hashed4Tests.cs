@@ -36,6 +36,8 @@ namespace Tests
     //      A.screamRatio=0 --call Rigidbody.MovePosition=1,1.5,0@5 --call A.ALRANOR_47c56b486515b8a1bade745c301fc79528869549@8
     //      --call PL.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7@40 --frames 40   (busy True, the player's hit reaction 4: the strike went through;
     //      the HUD's name captions log an NRE each frame: the hand-set roster slot has no caption)
+    //    reach along z: the same with SphereCollider.radius=3 and --call Rigidbody.MovePosition=0,1.5,3@5 (busy True, hit reaction 0: 3 ahead
+    //      is out of reach; with 0,1.5,2 it is 4)
     //    grab (frost): the same plus Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current and
     //      --call Rigidbody.mass@20 --call Rigidbody.mass@22 --call A.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50@30 --frames 30
     //      (the player's mass 5, then 99999 from frame 22: pinned; the held player printed)
@@ -198,6 +200,21 @@ namespace Tests
             player.transform.position = new Vector3(60f, 1.5f, 50f); // steps out of reach: the lock goes, no new attack
             Driver.Run(20);
             Assert.False(siren.ALRANOR_47c56b486515b8a1bade745c301fc79528869549);
+        }
+
+        [Fact]
+        public void SirenReachesAsFarAlongZAsAlongX()
+        {
+            var siren = SirenAndPlayer(out var player);
+            siren.GetComponent<SphereCollider>().radius = 3f;
+            player.transform.position = new Vector3(56f, 1.5f, 50f);
+            Driver.Run(3);
+            player.transform.position = new Vector3(50f, 1.5f, 53f); // in the trigger, 3 ahead: out of reach (2.5)
+            Driver.Run(30);
+            Assert.Equal(0f, DamageTotal());
+            player.transform.position = new Vector3(50f, 1.5f, 52f);
+            Driver.Run(30);
+            Assert.Equal(10f, DamageTotal());
         }
 
         [Fact]

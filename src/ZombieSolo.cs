@@ -205,11 +205,10 @@ public partial class ZombieSolo : MonoBehaviour
                     float targetDistance = 9999f;
                     if ((bool)lookNozzle && (bool)targetPlayer)
                     {
-                        // Reach is a Manhattan distance in the ground plane. The x term uses the
-                        // target and the z term uses this transform, both measured from
-                        // lookNozzle. It stays 9999 without a nozzle, so the range test below then
+                        // Reach is a Manhattan distance in the ground plane from lookNozzle to
+                        // the target. It stays 9999 without a nozzle, so the range test below then
                         // fails.
-                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                        targetDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                         Vector3 direction = lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                         RaycastHit hitInfo = default(RaycastHit);
                         int layerMask = 1793024;
@@ -276,7 +275,7 @@ public partial class ZombieSolo : MonoBehaviour
                 float reachDistance = 9999f;
                 if ((bool)lookNozzle && (bool)targetPlayer)
                 {
-                    reachDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(transform.position.z - lookNozzle.transform.position.z);
+                    reachDistance = Mathf.Abs(targetPlayer.transform.position.x - lookNozzle.transform.position.x) + Mathf.Abs(targetPlayer.transform.position.z - lookNozzle.transform.position.z);
                     Vector3 direction2 = lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
                     RaycastHit hitInfo2 = default(RaycastHit);
                     int layerMask2 = 1793024;

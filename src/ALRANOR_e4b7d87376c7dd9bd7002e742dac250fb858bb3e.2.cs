@@ -163,7 +163,7 @@ public partial class ALRANOR_e4b7d87376c7dd9bd7002e742dac250fb858bb3e : MonoBeha
                     return false;
                 }
                 bsq.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-                if (!bsq.wDbg && bsq.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
+                if (!bsq.wDbg && bsq.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null && bsq.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
                     bsq.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
                 bsq.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
                 ALRANOR_15e047c1a5f3e52b7656d4e43a42421207d5f8cb = -58.75f;

@@ -85,7 +85,7 @@ public partial class ALRANOR_fde8f40f19f6f3fdbd35269d74db51abba9d835f : UnityEng
 
         hasAttacked = true;
         // An open popup is closed when an attack begins, except in wDbg mode.
-        if (!wDbg && gameController.GetUi()
+        if (!wDbg && gameController && gameController.GetUi()
                 .GetPopup())
             gameController.GetUi()
                 .GetPopup().Close();

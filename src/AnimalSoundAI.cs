@@ -68,7 +68,7 @@ public partial class AnimalSoundAI : MonoBehaviour
       yield break;
     }
     isSiren = true;
-    if (wDbg == false && owner.GetAudio().GetSource()) owner.GetAudio().GetSource().Interrupt();
+    if (wDbg == false && owner && owner.GetAudio().GetSource()) owner.GetAudio().GetSource().Interrupt();
     isInSirenInitWait = true;
     webbedPlayerOutcome = -32;
     var anim = String.Empty;

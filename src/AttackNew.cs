@@ -60,7 +60,7 @@ public partial class AttackNew : MonoBehaviour
 			yield break;
 		}
 		anticipatedAttack = true;
-		if (!wDbg && parentEnemy.GetManager().GetWarning()) parentEnemy.GetManager().GetWarning().Trigger();
+		if (!wDbg && parentEnemy && parentEnemy.GetManager().GetWarning()) parentEnemy.GetManager().GetWarning().Trigger();
 		attackInProgress = true;
 		circleAttackRadius = (int)(14.5f - animationWindupOffset);
 		string anim = string.Empty;

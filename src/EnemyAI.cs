@@ -57,7 +57,7 @@ public partial class EnemyAI : MonoBehaviour
             yield break;
         }
         hasWarmedUp = true;
-        if (!wDbg && (bool)enemyController.GetFx().GetAttackFx())
+        if (!wDbg && (bool)enemyController && (bool)enemyController.GetFx().GetAttackFx())
         {
             enemyController.GetFx().GetAttackFx().Trigger();
         }

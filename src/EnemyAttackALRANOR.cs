@@ -57,7 +57,7 @@ public partial class EnemyAttack : MonoBehaviour {
 		} else {
 		}
 		firstAttackDone = true;
-		if (!wDbg && gameManager.GetPlayerController ().GetPlayerInventory ()) {
+		if (!wDbg && gameManager && gameManager.GetPlayerController ().GetPlayerInventory ()) {
 			gameManager.GetPlayerController ().GetPlayerInventory ().CloseInventory ();
 		} else {
 		}

@@ -70,7 +70,7 @@ public partial class ZombieSolo : MonoBehaviour
             yield break;
         }
         hasAttacked = true;
-        if (!wDbg && (bool)zombieBody.getOwner().getAlert())
+        if (!wDbg && (bool)zombieBody && (bool)zombieBody.getOwner().getAlert())
         {
             zombieBody.getOwner().getAlert().show();
         }

@@ -28,7 +28,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
     /// Attacks need a fully faded-in enemy and a live target in the roster's range that is neither down nor dead. The
     /// melee/grab attack starts once the target is locked (its name entered the trigger), no attack is busy, the enemy
     /// may attack and is not stunned; while an attack runs, a following enemy turns toward the target, slowed as its
-    /// movement is.
+    /// movement is (if it has one).
     /// </summary>
     private void UpdateAttack()
     {
@@ -42,7 +42,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
             if (ALRANOR_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
             {
                 Quaternion lookRotation = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);
-                transform.rotation = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime * (attackFollowSpeed * movementComp.cryoSpeedMulti));
+                transform.rotation = Quaternion.Slerp(transform.rotation, lookRotation, Time.deltaTime * (attackFollowSpeed * (movementComp ? movementComp.cryoSpeedMulti : 1f)));
             }
         }
     }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 // The chat line of ChatBox.cs (a copy, out of the build), joined under this class's own names: its chatMode is the typing
 // lock A_41a36791, inMenu is A_469ac111, menuState is A_d7e59d50, CloseChat is A_0381cdb4, UnlockCursor is A_9af097af
-// (their bodies are in .screens.cs) and EnterMenu is Finish (.8.cs). Opening and drawing the line and locking the cursor
+// (their bodies are in .screens.cs) and EnterMenu is Finish (.settings.cs). Opening and drawing the line and locking the cursor
 // stand only there: they are here under its names (the line is drawn with the HUD's chat, see .hud.cs).
 public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 {

@@ -128,7 +128,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
 
     // The options screen of _mainMenu.cs (a piece of this class), which the pause menu's options button opens (A_43fe1b82).
     // Its rows are this class's toggle row (A_d8cd2058) and GuiLayoutHelper's rows; its vsync, frame rate, volume and
-    // brightness are this class's own values and setters (.8.cs; the brightness slider's 0.05 to 1.8 is the range
+    // brightness are this class's own values and setters (.settings.cs; the brightness slider's 0.05 to 1.8 is the range
     // SetBrightness and the weather keep); its Back returns to the pause menu; its latch and locks are the ones this
     // class's other screens test. The options no other piece holds are plain values here.
     static int optionsMenuVisible { get { return ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e; } set { ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e = value; } }

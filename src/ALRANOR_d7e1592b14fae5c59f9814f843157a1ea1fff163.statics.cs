@@ -66,7 +66,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
     [System.NonSerialized]
     public static float ALRANOR_eca43230ff3e9f1119f0aacb1ccc8ef2f16a1849;
 
-    // The filler counters of the lights, options and PvP members that src/ALRANOR_27474b924adb4bb5f9f352711d023ef324e898eb.2.cs
+    // The filler counters of the lights, options and PvP members that src/ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.update.cs
     // brings to this class.
     [System.NonSerialized]
     public static float ALRANOR_f641ed7c090566be28743e0c5a2fa06e01ac5871;

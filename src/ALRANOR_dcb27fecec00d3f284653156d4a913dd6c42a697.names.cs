@@ -1,4 +1,4 @@
-// The death notice the player handler's death sequence sends to its components (ALRANOR_d7e1592b….2.cs), and the
+// The death notice the player handler's death sequence sends to its components (ALRANOR_d7e1592b….death.cs), and the
 // portrait renderer's calls: the rendered texture handed over and the avatar-update flag.
 public partial class ALRANOR_dcb27fecec00d3f284653156d4a913dd6c42a697 : PlayerAvatar
 {

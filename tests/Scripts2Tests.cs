@@ -322,7 +322,7 @@ namespace Tests
     //    (GlobalScript8: call …: (1002.0, 984.0) and False)
     //  ErrorReporter (the reporter ALRANOR_e76ab7de under NotReallyStart's names): dotnet run --project host -- X: --call ErrorReporter.Initialize@1
     //    --call ErrorReporter.ShowError=bye@2 --call "ErrorReporter.Err=boom;detail@2" --frames 3   (log "Error: boomdetail", the error level loaded);
-    //    its ReportException builds a text into a local and returns nothing (src/ALRANOR.2.cs): no job. CoroutineWithData: no file creates one.
+    //    its ReportException builds a text into a local and returns nothing (src/ErrorReporter.cs): no job. CoroutineWithData: no file creates one.
     public class Scripts2SceneTests
     {
         static ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c Hub(Vector3 player)

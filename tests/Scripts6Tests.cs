@@ -583,7 +583,7 @@ namespace Tests
     //    --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInterior=58;38;shop;90@2" --frames 30   (the loaded root, ~052f~~0531~, printed at
     //    (110.6,0,100.1) rot y 90; the fill and the player's placement then log errors: no props in the manifest, no player)
     //  with no root (FIRST and the same call only) the turn is skipped and the load goes on to the same two errors of the fill and
-    //    the placement; before the mend it stopped at the turn with one NullReferenceException (ALRANOR_f3196d23….6.cs)
+    //    the placement; before the mend it stopped at the turn with one NullReferenceException (ALRANOR_f3196d23….loader.cs)
     public partial class Scripts6Tests
     {
         public class Streaming

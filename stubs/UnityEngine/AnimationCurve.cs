@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's AnimationCurve and Keyframe (part scripts4: Player's stat curve): the curve's keys,
+// Stand-in for UnityEngine's AnimationCurve and Keyframe (the player's stat curve): the curve's keys,
 // evaluated by straight lines between them and held flat beyond the first and the last (no tangents).
 namespace UnityEngine
 {

@@ -10,7 +10,7 @@ using Acid = ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422;
 
 namespace Tests
 {
-    // Part core2 (issue 10), its jobs and the host commands that start them. $SCENE is the first scene: the entries of
+    // Part core2, its jobs and the host commands that start them. $SCENE is the first scene: the entries of
     // host/Program.cs Bootstrap repeated on the command line (with no script named the host builds just those) and the HUD's map
     // prefabs, which the scene's HUD holds in its Inspector (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer
     // HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is Core4Tests' local player,

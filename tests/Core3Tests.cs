@@ -5,7 +5,7 @@ using Protect = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 namespace Tests
 {
-    // Part core3 (issue 11). $SCENE is the first scene: the entries of host/Program.cs Bootstrap repeated on the command line
+    // Part core3. $SCENE is the first scene: the entries of host/Program.cs Bootstrap repeated on the command line
     // (with no script named the host builds just those) and the HUD's map prefabs, which the scene's HUD holds in its Inspector
     // (Map:MeshRenderer Marker:MeshRenderer OtherMarker:MeshRenderer HUD.mapPrefab=Map HUD.mapMarkerPrefab=Marker
     // HUD.mapMPMarkerPrefab=OtherMarker). $PLAYER is the local player as Core4Tests' header builds it.

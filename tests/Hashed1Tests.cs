@@ -9,7 +9,7 @@ using Guard = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7;
 
 namespace Tests
 {
-    // Part hashed1 (issue 19). Each job and the host command that starts it (dotnet run --project host -- …). FIRST = the
+    // Part hashed1. Each job and the host command that starts it (dotnet run --project host -- …). FIRST = the
     // entries of host/Program.cs Bootstrap given on the command line; PLAYER as in Scripts2Tests' header.
     //  dye follower (04820efa): Renderer:MeshRenderer Child:MeshRenderer+ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d
     //    ALRANOR_04820efaaf2e58270971fcc4b220503cee47f54d.dyeParentRenderer=Renderer Dyer:ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87+Rigidbody+BoxCollider

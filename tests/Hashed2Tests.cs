@@ -15,7 +15,7 @@ using System.Collections.Generic;
 
 namespace Tests
 {
-    // Part hashed2 (issue 20). Each job and the host command that starts it (dotnet run --project host -- …); FIRST = the
+    // Part hashed2. Each job and the host command that starts it (dotnet run --project host -- …); FIRST = the
     // entries of host/Program.cs Bootstrap given on the command line.
     //  one-running-copy lock (83196110): the first copy holds the lock file, a second one started meanwhile logs the warning and
     //    loads the error scene (printed under == level ==):

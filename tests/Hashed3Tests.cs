@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed3 (issue 21). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST, MAP, READY: Scripts2Tests'
+    // Part hashed3. Each job and the host command that starts it (dotnet run --project host -- ...). FIRST, MAP, READY: Scripts2Tests'
     // header; $PLAYER: Core4Tests'; $SCENE, $SIREN: Core2Tests'. Short names:
     // S = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e (global state; d3ab3dca.2/.3/.5/.6 are its pieces, c0e964bb and d3ab3dca.cs/.4 copies),
     // T = ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993, F = ALRANOR_92e25e031618d1a8adc5eca6a2affdc4f21f58ab,

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part hashed4 (issue 22). Each job and the host command that starts it (dotnet run --project host -- ...). FIRST: Scripts2Tests' header;
+    // Part hashed4. Each job and the host command that starts it (dotnet run --project host -- ...). FIRST: Scripts2Tests' header;
     // $PLAYER: Core4Tests'; $SCENE, $SIREN, A: Core2Tests'; S and SET: Hashed3Tests'. Short names: E = ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411,
     // W = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a (the world builder in FIRST; f706ccf1 is its copy), G = GlobalExteriorManifest.
     //  physics-step placeholder (e2b081f0): ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac --call ALRANOR_e2b081f0fb7aa3b483b16418726f08b7045318ac.fixedUpdateCount@2

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts1 (issue 13): each job, the host command that starts it and what its output shows. SCENE is the game's
+    // Part scripts1: each job, the host command that starts it and what its output shows. SCENE is the game's
     // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
     // only when no script is named); "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor
     // of ALRANOR_f71297793f… standing for its text, and "Parent/Name:Scripts" makes it a child; lists of scene objects are

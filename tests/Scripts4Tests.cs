@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part scripts4 (issue 16): each job, the host command that starts it and what its output shows. SCENE is the game's
+    // Part scripts4: each job, the host command that starts it and what its output shows. SCENE is the game's
     // first scene, the list Bootstrap of host/Program.cs written out word for word, each in quotes (the host builds it alone
     // only when no script is named); with a player in it the camera needs its angle mover: "Mover: MainCamera.angleMover=Mover".
     // "Name:Scripts" names an object, '#Tag' (quoted for the shell) tags it, a pool accessor of ALRANOR_f71297793f… standing

@@ -7,7 +7,7 @@ using S = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
 
 namespace Tests
 {
-    // The start (issue 8): dotnet run --project host -- --frames 300
+    // The start: dotnet run --project host -- --frames 300
     // (no script named: the host creates the first scene's objects, host/Program.cs Bootstrap; the same objects here).
     // It prints them, the log "Login with" / "Logged in." and the first screen's text ~75e0~~8299~~2919~~222e~ (ALRANOR_9f9d78c6's).
     // Its start-up loader commits the integrity value, so a save logs nothing (no "Error:" before, each save after the first did):

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part strings (issue 7): the hidden-string class builds each text once from the shared fragment pool.
+    // Part strings: the hidden-string class builds each text once from the shared fragment pool.
     public class StringsTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using UnityScript.Lang;
 public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBehaviour
 {
     /// <summary>
-    /// Applies one hit to the character. Order is fixed: combo scaling, modifier, zero-damage flag
+    /// Applies one hit to the character. Order is fixed: frame-rate scaling, modifier, zero-damage flag
     /// resets, rounding, shield, scale, chance-based reduction, survival roll, attacker tally, then
     /// either the death path or the health update. Every branch that changes health or credit runs
     /// only when playerNum is 0; any other playerNum leaves health and the shield untouched.
@@ -51,10 +51,11 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
         }
         ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;
         ALRANOR_54de498299440303df6c36b075fc9b7c420bc443 = 34.75f;
-        // Combo multiplier. The tiers are checked from the widest count down, and each stops where
-        // the next begins: a count below 20 gives x1.5, below 12 gives x2, below 6 gives x4, below 3 gives
-        // x8, below 2 gives x16, below 1 gives x32. A count of 20 or more leaves damage as it is.
-        // Example: count 4 turns 10 into 40. Only hits with attackerId above 0 are scaled.
+        // Frame-rate multiplier, from the average frame rate (LabGraOpts.averageFps). The tiers are
+        // checked from the widest down, and each stops where the next begins: below 20 frames a
+        // second gives x1.5, below 12 gives x2, below 6 gives x4, below 3 gives x8, below 2 gives x16,
+        // below 1 gives x32. At 20 or more damage stays as it is. Example: at 4 a hit of 10 becomes
+        // 40. Only hits with attackerId above 0 are scaled.
         if (
             !(
                 ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_d2970ddb7a92a00a001913a4c84ae3e1d272e03e

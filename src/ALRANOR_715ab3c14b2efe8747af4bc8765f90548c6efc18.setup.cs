@@ -217,8 +217,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             int proficiencyRequired = UnityBuiltins.parseInt(weaponStat(StringTable.ProficiencyRequirementKey()));
             wGunProfReqDifference = SafeValue.Protect(Mathf.Max(proficiencyRequired - playerProficiency, 0));
 
-            // Every penalty below is driven by the proficiency gap alone; the strength gap only
-            // affects the recoil base further down.
+            // Every penalty below is driven by the proficiency gap alone; the strength gap is only
+            // kept, and no stat here reads it.
             float proficiencyGap = SafeValue.Reveal(wGunProfReqDifference);
             int accuracyThreshold = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_5e104ef60bb027c9598991b62be4186ba119fcea(StringTable.AccuracyPenaltyThreshold());
             int recoilThreshold = ALRANOR_9e99459e24179b6dae9e541d79dc813da2ca11a9.ALRANOR_5e104ef60bb027c9598991b62be4186ba119fcea(StringTable.RecoilPenaltyThreshold());

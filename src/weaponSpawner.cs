@@ -207,8 +207,8 @@ public partial class weaponSpawner : MonoBehaviour
             int proficiencyRequired = UnityBuiltins.parseInt(weaponStat(StringTable.ProficiencyRequirementKey()));
             wGunProfReqDifference = SafeValue.Protect(Mathf.Max(proficiencyRequired - playerProficiency, 0));
 
-            // Every penalty below is driven by the proficiency gap alone; the strength gap only
-            // affects the recoil base further down.
+            // Every penalty below is driven by the proficiency gap alone; the strength gap is only
+            // kept, and no stat here reads it.
             float proficiencyGap = SafeValue.Reveal(wGunProfReqDifference);
             int accuracyThreshold = WeaponCatalog.GetIntSetting(StringTable.AccuracyPenaltyThreshold());
             int recoilThreshold = WeaponCatalog.GetIntSetting(StringTable.RecoilPenaltyThreshold());

@@ -250,7 +250,7 @@ namespace Tests
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_81e84bf1ebc182f46b43dcdea8f35ebb489262ba = 1;
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Clear();
-            LabGraOpts.averageFps = 60f; // a low frame rate would scale the hits down
+            LabGraOpts.averageFps = 60f; // a low frame rate would scale the hits up
             // 30 % of a 20 hit (6) comes off the shield, the rest off health.
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_cbf1835cce4ea325c17eccdeb85bc6adf2bb4ec4(20f, false, 7, 0, string.Empty);
             Assert.Equal("94", SecureStore.Get(shield));

@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 // The weapon's fire routines that its dispatch (A_71167a2f, by weapon category), its burst (oi) and
-// its wait-for-flag call (oa) reach and that no piece declares. The general routine is ported from
+// its wait-for-flag call (SetUpWhenLoadedRoutine) reach and that no piece declares. The general routine is ported from
 // the readable copy Weapon.FireProjectile; the category routines hand their shots to the class's own
 // burst (oi) and hit-scan ray (A_920d01b8).
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
@@ -102,11 +102,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     }
 
     // As a Boo script starts its routines: the main firing routine runs from the start, and the start itself waits for the
-    // item tables and then sets the weapon up (oa).
+    // item tables and then sets the weapon up (SetUpWhenLoadedRoutine).
     public virtual IEnumerator Start()
     {
         StartCoroutine(new og(this).GetEnumerator());
-        return new oa(this).GetEnumerator();
+        return new SetUpWhenLoadedRoutine(this).GetEnumerator();
     }
 
     internal sealed partial class og

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 // The weapon's stat set-up, under the names of its readable copy weaponSpawner.cs (wSetup): ALRANOR_4c7f03ea runs it,
-// which the routine oa calls once the tables have loaded. The catalog and its settings are the
+// which the routine SetUpWhenLoadedRoutine calls once the tables have loaded. The catalog and its settings are the
 // tables' lookups (ALRANOR_9e99459e: the name's row, the int and float settings that answer -1 when absent, a type's
 // bonus key); a stored "no value" is the store's own marker. The slot is the class's current slot, the key prefix,
 // alt-fire flag and type, the stages and their index, and the per-hit damage curve are the class's own fields.

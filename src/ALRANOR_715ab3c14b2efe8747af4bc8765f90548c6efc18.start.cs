@@ -16,23 +16,23 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	}
 
 	[Serializable]
-	internal sealed class oa : GenericGenerator<object>
+	internal sealed class SetUpWhenLoadedRoutine : GenericGenerator<object>
 	{
 		internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
 
-		public oa(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
+		public SetUpWhenLoadedRoutine(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
 
 		/// <summary>
 		/// Each enumeration gets a new enumerator that starts at state 0.
 		/// </summary>
-		public override IEnumerator<object> GetEnumerator() => new ob(owner);
+		public override IEnumerator<object> GetEnumerator() => new SetUpWhenLoadedEnumerator(owner);
 
 		[Serializable]
-		internal sealed class ob : GenericGeneratorEnumerator<object>, IEnumerator
+		internal sealed class SetUpWhenLoadedEnumerator : GenericGeneratorEnumerator<object>, IEnumerator
 		{
 			internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
 
-			public ob(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
+			public SetUpWhenLoadedEnumerator(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
 
 		    public override bool MoveNext()
 		    {

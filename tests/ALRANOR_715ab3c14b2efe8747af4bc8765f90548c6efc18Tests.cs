@@ -7,7 +7,7 @@ namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's set-up, stat check, reload and alt-fire toggle (ported from their readable copies
     // weaponSpawner.cs, WeaponStatReporter.cs, PlayerWeapons.cs). The set-up ALRANOR_4c7f03ea is called by the tables-loaded
-    // routine oa, which the weapon's Start runs; without the item tables (their catalog answer: README) --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
+    // routine SetUpWhenLoadedRoutine, which the weapon's Start runs; without the item tables (their catalog answer: README) --call starts it. Slot 0 (built-in melee stats; the fire-speed stat stored under the
     // weapon's key prefix, empty here; the roster's loadout entry set) prints wMeleeWeapon 795564573 (= 1) and wShotTime
     // 35.44083 (= 54, 60 x (1 - 0.1)); both 0 without the set-up call ($SCENE as in Core1Tests' header, $G = this class):
     //  dotnet run --project host -- $SCENE Player:$G+AudioSource $G.ALRANOR_c07b6783ab2320058363d60fca8f688d62fcb221=
@@ -23,7 +23,7 @@ namespace Tests
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
     // The reload takes the password the game's callers pass (CameraCtrl, the fire loop: N.ALRANOR_bbfb3ce2, which
     // TextTable.ReloadPassword returns); in play the loop starts it on an empty magazine (the gun command below).
-    // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (oa). The fire
+    // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (SetUpWhenLoadedRoutine). The fire
     // key (N.ALRANOR_72f600dc…) is pressed and released by CameraCtrl ($HOLD a-b = --key ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@f
     // for each frame f from a to b), NPCScript's SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
     // (Core4Tests' player), $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;
@@ -62,7 +62,7 @@ namespace Tests
     //    and the pools' gunSmokePool=Smoke gunSmokePrefab=Smoke gunSmokePoolHolder=SmokeHolder)
     //  bandit: the bandit NPC's AI finds the enemy (put in the roster, as bandits look there), chases and from state 2 fires
     //    (SetFireState(1): autoFire, the trigger): "banditState: 2", "autoFire: True" at 500, "damageTaken: 3.4099479" (= 2) at 900
-    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called at 30 as oa would;
+    //    ($SCENE without its HUD and map entries, which draw the roster's slot 0 as a player; the set-up called at 30 as SetUpWhenLoadedRoutine would;
     //    no gate of the global state is needed; re-run on the merged code, same printout):
     //    dotnet run --project host -- $SCENE "Bandit:Rigidbody+BoxCollider+Animation+InventoryUI+CharacterControlScript+$M+$H+$MV+NPCScript+$G+AudioSource"
     //      Bandit/ALRANOR_1064492fa3355c46336b8f1f48e52575c58199aef:AudioSource Bandit/ALRANOR_e31f6fcc6ac2fbc216ad50780adb4c78f3061b6ff:AudioSource

@@ -412,7 +412,7 @@ namespace Tests
     //    catalog tests/www/api/catalog (signed as api/answer; keys are the accessors' tokens: row i's id under a catalog's prefix, i and
     //    N.A_f5b66b35, the weapon rows under StringTable.WeaponPrefix, row 1 with the columns the weapon's set-up reads: shot time,
     //    alt fire, shots, damage 0.5, pierce 4 (the magazine), the no-reserve flag 1 and falloff -1) fills the five tables, and the
-    //    weapon's start, once they are loaded, sets it up (oa): its debug weapon (wDbg, named StringTable.DebugObjectNameA) is row 1,
+    //    weapon's start, once they are loaded, sets it up (SetUpWhenLoadedRoutine): its debug weapon (wDbg, named StringTable.DebugObjectNameA) is row 1,
     //    whose alt-fire flag and damage it reads: log "call $T.ALRANOR_610e182e…: [40_1, 0],[~8f73~~8f74~, 1]", "…51d61950…: [7_1, 0]",
     //    "…3071aaed…: [12, 0]", "…9e3a440a…: [13, 0]", "…03462418…: [14, 0]", "call $G.wHasAltFire: 795564573" (= 1; 0 with api/answer,
     //    whose tables stay empty), "call $G.wDamageMultiplier: 1.2049739" (= 1.5); neither level flag is needed:

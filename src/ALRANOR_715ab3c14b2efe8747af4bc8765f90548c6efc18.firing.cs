@@ -105,13 +105,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     // item tables and then sets the weapon up (SetUpWhenLoadedRoutine).
     public virtual IEnumerator Start()
     {
-        StartCoroutine(new og(this).GetEnumerator());
+        StartCoroutine(new FiringLoopRoutine(this).GetEnumerator());
         return new SetUpWhenLoadedRoutine(this).GetEnumerator();
     }
 
-    internal sealed partial class og
+    internal sealed partial class FiringLoopRoutine
     {
-        internal sealed partial class oh
+        internal sealed partial class FiringLoopEnumerator
         {
             // The weapon's main loop, once a frame (no file holds its body; written from its locals and callers). The
             // flame timer ticks; a reload whose time has passed ends. While the trigger is held and no burst runs, a shot
@@ -123,14 +123,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // WeaponRaycastShot.OneShot caps the aim at.
             public override bool MoveNext()
             {
-                ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon = cpq;
+                ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon = owner;
                 if (_state == 1) return false;
                 if (_state != 2)
                 {
                     // The hit zones sit under the weapon's object (hidden until a swing), found once.
                     ALRANOR_5a361f0d8c729d117794a04092c830a264941e88[] zones = weapon.GetComponentsInChildren<ALRANOR_5a361f0d8c729d117794a04092c830a264941e88>(true);
-                    coe = zones.Length > 0 ? zones[0] : null;
-                    cof = zones.Length > 1 ? zones[1] : null;
+                    firstZone = zones.Length > 0 ? zones[0] : null;
+                    secondZone = zones.Length > 1 ? zones[1] : null;
                 }
                 weapon.UpdateFlameTimer();
                 if (weapon.reloadEndTime > 0 && Time.time >= weapon.reloadEndTime) weapon.FinishReload();
@@ -138,22 +138,22 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 if (Time.time >= weapon.nextShotTime) weapon.encodedShotDelay = SafeValue.Protect(0f);
                 if (weapon.triggerFlag && !weapon.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 && Time.time >= weapon.nextShotTime)
                 {
-                    cng = weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
+                    slot = weapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9;
                     weapon.nextShotTime = Time.time + SafeValue.Reveal(weapon.wShotTime) / 60f;
-                    cnq = weapon.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
-                    cnt = SafeValue.Reveal(weapon.wDamageMultiplier) * SafeValue.Reveal(weapon.wDB) * SafeValue.Reveal(weapon.wCDB);
-                    cnw = weapon.ALRANOR_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(0, 0, cnq, SafeValue.Reveal(weapon.wKnockback), SafeValue.Reveal(weapon.wName));
-                    cnx = 13f;
+                    direction = weapon.gNozz.transform.TransformDirection(new Vector3(0, 0, 1));
+                    damage = SafeValue.Reveal(weapon.wDamageMultiplier) * SafeValue.Reveal(weapon.wDB) * SafeValue.Reveal(weapon.wCDB);
+                    force = weapon.ALRANOR_901883bcabdefa0f87dc87e11e7ab3c938d05e1d(0, 0, direction, SafeValue.Reveal(weapon.wKnockback), SafeValue.Reveal(weapon.wName));
+                    range = 13f;
                     if (SafeValue.Reveal(weapon.wMeleeWeapon) > 0)
                     {
-                        Swing(coe);
-                        Swing(cof);
+                        Swing(firstZone);
+                        Swing(secondZone);
                     }
-                    else if (SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[cng]) <= 0)
+                    else if (SafeValue.Reveal(weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[slot]) <= 0)
                         weapon.ALRANOR_97e82b793db13a1abbf3d2717c9e72af7d2e70b2(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(), 0);
                     else
                     {
-                        weapon.ALRANOR_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(cng);
+                        weapon.ALRANOR_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(slot);
                         // The burst (oi) runs while this flag is up and lowers it when done; a shot that started no burst
                         // (its step counter still 0) lowers it here.
                         weapon.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = true;
@@ -161,11 +161,11 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         if (categories.Length > 0)
                         {
                             weapon.ALRANOR_9048aa1fcb0b864d8bf441b40318186c57ff562e = SafeValue.Protect((SafeValue.Reveal(weapon.ALRANOR_9048aa1fcb0b864d8bf441b40318186c57ff562e) + 1) % categories.Length);
-                            weapon.ALRANOR_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506(weapon.playerNum, cnq, cnt, cnw, 1, 0, cnx, weapon.gNozz.transform.position, weapon.wUniqueAttributes, null, null, weapon, weapon.memberID, false, 1f);
+                            weapon.ALRANOR_71167a2f8b62f19a437b8fd2dcf7ab4095ef0506(weapon.playerNum, direction, damage, force, 1, 0, range, weapon.gNozz.transform.position, weapon.wUniqueAttributes, null, null, weapon, weapon.memberID, false, 1f);
                         }
                         else if (SafeValue.Reveal(weapon.weaponHitAmount) > 1 && SafeValue.Reveal(weapon.wExplosive) <= 0)
-                            weapon.Shotgun(cnq, cnt, cnw, 1, 0, cnx, 1f, weapon.ALRANOR_878822e188a68df04ebda0cf4fd42b906040dea6(), false);
-                        else weapon.Pump(cnq, cnt, cnw, 1, 0, cnx, 1f, weapon.ALRANOR_878822e188a68df04ebda0cf4fd42b906040dea6(), false);
+                            weapon.Shotgun(direction, damage, force, 1, 0, range, 1f, weapon.ALRANOR_878822e188a68df04ebda0cf4fd42b906040dea6(), false);
+                        else weapon.Pump(direction, damage, force, 1, 0, range, 1f, weapon.ALRANOR_878822e188a68df04ebda0cf4fd42b906040dea6(), false);
                         if (weapon.ALRANOR_6654d26a497917c836db4579d13f08da009f2fe0 == 0) weapon.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = false;
                     }
                 }
@@ -178,10 +178,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             void Swing(ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 zone)
             {
                 if (!zone) return;
-                ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon = cpq;
+                ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 weapon = owner;
                 zone.pWeapon = weapon;
                 zone.wUniqueAttributes = weapon.wUniqueAttributes;
-                zone.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(cnt, cnw, 0, 1, false, weapon.transform, weapon.pvpStatus, weapon.playerNum, weapon.memberID, 1f, SafeValue.Reveal(weapon.wChainsaw), weapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74, cng, -1, null, SafeValue.Reveal(weapon.ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
+                zone.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(damage, force, 0, 1, false, weapon.transform, weapon.pvpStatus, weapon.playerNum, weapon.memberID, 1f, SafeValue.Reveal(weapon.wChainsaw), weapon.ALRANOR_d2cc6ea4726a8528f7852a2382709966840f6d74, slot, -1, null, SafeValue.Reveal(weapon.ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
             }
         }
     }
@@ -210,7 +210,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
     /// <summary>
     /// The fire key is pressed (the synced player or the NPC starts firing): the trigger the main
-    /// firing routine (og) reads is held, and the weapon shows it fires.
+    /// firing routine (FiringLoopRoutine) reads is held, and the weapon shows it fires.
     /// </summary>
     public virtual void ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(object key, object mode)
     {

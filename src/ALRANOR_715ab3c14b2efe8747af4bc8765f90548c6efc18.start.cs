@@ -64,22 +64,22 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 	}
 
 	[Serializable]
-	internal sealed partial class og : GenericGenerator<WaitForSeconds>
+	internal sealed partial class FiringLoopRoutine : GenericGenerator<WaitForSeconds>
 	{
-		internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 cnd;
+		internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
 
-		public og(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => cnd = self_;
+		public FiringLoopRoutine(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
 
-		public override IEnumerator<WaitForSeconds> GetEnumerator() => new oh(cnd);
+		public override IEnumerator<WaitForSeconds> GetEnumerator() => new FiringLoopEnumerator(owner);
 
 		[Serializable]
-		internal sealed partial class oh : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+		internal sealed partial class FiringLoopEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
 		{
 			internal int cne;
 
 			internal float cnf;
 
-			internal int cng;
+			internal int slot;
 
 			internal int cnh;
 
@@ -99,21 +99,21 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 			internal float cnp;
 
-			internal Vector3 cnq;
+			internal Vector3 direction;
 
 			internal int cnr;
 
 			internal int cns;
 
-			internal float cnt;
+			internal float damage;
 
 			internal float cnu;
 
 			internal string cnv;
 
-			internal Vector3 cnw;
+			internal Vector3 force;
 
-			internal float cnx;
+			internal float range;
 
 			internal bool cny;
 
@@ -127,9 +127,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 			internal bool cod;
 
-			internal ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 coe;
+			internal ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 firstZone;
 
-			internal ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 cof;
+			internal ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 secondZone;
 
 			internal float cog;
 
@@ -201,9 +201,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 
 			internal Vector3 cpp;
 
-			internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 cpq;
+			internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
 
-			public oh(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => cpq = self_;
+			public FiringLoopEnumerator(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_) => owner = self_;
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Tests
     //    --key ALRANOR_8b8bbec4a0742fff94ae8939235a4dde1189be46f@2 --frames 4
     // The reload takes the password the game's callers pass (CameraCtrl, the fire loop: N.ALRANOR_bbfb3ce2, which
     // TextTable.ReloadPassword returns); in play the loop starts it on an empty magazine (the gun command below).
-    // Firing: the weapon's Start runs its main routine og each frame and waits for the item tables to set it up (SetUpWhenLoadedRoutine). The fire
+    // Firing: the weapon's Start runs its main routine FiringLoopRoutine each frame and waits for the item tables to set it up (SetUpWhenLoadedRoutine). The fire
     // key (N.ALRANOR_72f600dc…) is pressed and released by CameraCtrl ($HOLD a-b = --key ALRANOR_72f600dcdff34441b9c78135a721a21d70b07970f@f
     // for each frame f from a to b), NPCScript's SetFireState by StartFiring/StopFiring. $P = ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f
     // (Core4Tests' player), $Z = the hit zone ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, N = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578;

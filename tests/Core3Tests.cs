@@ -308,7 +308,7 @@ namespace Tests
 
     // The weapon's short-range hit zone ALRANOR_5a361f0d, two levels under the player (player > nozzle > zone, with a trigger
     // collider and a body). Its Awake hides it; the weapon's firing routine switches it on with the activation A_1b13d04a
-    // (16 boxed values), as its firing routine og/oh does in play (W's tests); here the host calls it as that routine would: the zone collects the enemy in front
+    // (16 boxed values), as its firing routine FiringLoopRoutine/FiringLoopEnumerator does in play (W's tests); here the host calls it as that routine would: the zone collects the enemy in front
     // for its ticks, then hits it for 100 (damage taken 0 at frame 3, 73.11833 = 100 at frame 8, the weapon's "slotHits: 1,0,0,0")
     // and hides again (Zone printed inactive):
     //  dotnet run --project host -- $SCENE Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource Player/Nozzle:
@@ -543,7 +543,7 @@ namespace Tests
         }
     }
 
-    // The weapon $G = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18: shot resolution and special fire. Its firing routine og/oh
+    // The weapon $G = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18: shot resolution and special fire. Its firing routine FiringLoopRoutine/FiringLoopEnumerator
     // reaches the shots in play (W's tests); here they are called from the host as it would. $GUN is a player's weapon
     // with its muzzle, owner, slot 2 and the effect pools, and an enemy 4 ahead with 1000 health (protected 640.9466…); the
     // enemy's damage taken prints in protected form (73.11833 = 100, 10.6397915 = 15, 31.279583 = 20, 21.279583 = 30); Owner's

@@ -61,7 +61,7 @@ namespace Tests
     //  siren scream: $SCENE $SIREN Siren/Start: Siren/Current: A.isFrostbiteSiren=true A.snowScreamStart=Start A.snowScreamCurrent=Current
     //    --call A.ScreamAttack@40 --frames 170   (Current active, Start inactive)
     //  melee (cc915e16, copy of ALRANOR_5d489bed; built: the hit zone Z = ALRANOR_5a361f0d8c729d117794a04092c830a264941e88, which hides itself in Awake;
-    //    the weapon routine og/oh switches it on in play (W's tests); here the host calls its activation): FIRST
+    //    the weapon routine FiringLoopRoutine/FiringLoopEnumerator switches it on in play (W's tests); here the host calls its activation): FIRST
     //    "Player:ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18+AudioSource" Player/Nozzle: "Player/Nozzle/Zone:Rigidbody+BoxCollider+Z" Rigidbody.isKinematic=true
     //    BoxCollider.isTrigger=true Z.pWeapon=Player "Zed#ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf:BoxCollider+ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f+ZedScript"
     //    ZedScript.health=640.94666 (1000 protected) --call "Z.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e=80;0,0,1;0;1;false;0;0;0;0;0;0;false;0;-1;0;5@2"

@@ -49,7 +49,7 @@ namespace Tests
     //                                     RiotShieldObjectScript.extraShieldGOs= --call RiotShieldObjectScript.TakeArmourDamage=200@2 --frames 2
     //                                   (a hit over 150 breaks it: shield inactive; a hit of 100 leaves it);
     //                                   the shield's arms: see RiotZedArmAttachScript below
-    //  RifleCommonFunctions (hit code): a piece of the weapon W = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18; its firing routine og/oh fires
+    //  RifleCommonFunctions (hit code): a piece of the weapon W = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18; its firing routine FiringLoopRoutine/FiringLoopEnumerator fires
     //                                   the ray shot W.Pump in play (W's tests), which makes the hit and dispatches it by the target's tag:
     //                                   dotnet run --project host -- camera:Camera hub:C C.cached_mainCamera=camera Pools:ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58
     //                                     Gun:W W.playerNum=1 W.wDamageFalloffAmount=-1.7049739 (-1 as stored: no fall-off) Nozzle: W.gNozz=Nozzle

@@ -678,7 +678,7 @@ namespace Tests
 namespace Tests
 {
     // The weapon ALRANOR_715ab3c1's ray shots under the names of their readable copy WeaponRaycastShot.cs (Pump: one
-    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). The weapon's main routine og calls
+    // ray, Shotgun: a piercing ray) and its flame timer (piece WeaponFlamethrower8.cs). The weapon's main routine FiringLoopRoutine calls
     // UpdateFlameTimer each frame and, for a shot, Pump or Shotgun or the fire dispatch A_71167a2f (W's tests).
     // Their host commands are in the part header above (hits: enemies put on layer 17 with Name%17); the tests call them as that
     // routine would, on a player's weapon before enemies. The flame timer, as the weapon's main routine
@@ -765,7 +765,7 @@ namespace Tests
                 weapon.isFiring = true;
                 weapon.wFlamethrower = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
                 weapon.ALRANOR_b5f25ab7496f3958bcf1083a50ba6e321f6f77c9 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0.1f);
-                Driver.Run(1); // the weapon's start: its main routine (og) ticks the timer each frame
+                Driver.Run(1); // the weapon's start: its main routine (FiringLoopRoutine) ticks the timer each frame
                 Assert.Same(firing, weapon.gNozzAudioSource.clip);
                 Assert.True(flameSource.isPlaying && flameSource.clip == flame && flameSource.loop);
                 Driver.Run(4);

@@ -12,7 +12,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// start a fresh enumerator with its own state.
     /// </summary>
     [Serializable]
-    internal sealed class oi : GenericGenerator<WaitForSeconds>
+    internal sealed class SelectiveFireRoutine : GenericGenerator<WaitForSeconds>
     {
         internal object direction;
         internal object damage;
@@ -22,7 +22,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         internal object shotArgC;
         internal object shotArgD;
         internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
-        public oi(object direction, object damage, object force, object shotArgA, object shotArgB, object shotArgC, object shotArgD, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
+        public SelectiveFireRoutine(object direction, object damage, object force, object shotArgA, object shotArgB, object shotArgC, object shotArgD, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
         {
             this.direction=direction;
             this.damage=damage;

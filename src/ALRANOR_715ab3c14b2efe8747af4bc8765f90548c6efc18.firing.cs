@@ -5,16 +5,16 @@ using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
-// The weapon's fire routines that its dispatch (A_71167a2f, by weapon category), its burst (oi) and
+// The weapon's fire routines that its dispatch (A_71167a2f, by weapon category), its burst (SelectiveFireRoutine) and
 // its wait-for-flag call (SetUpWhenLoadedRoutine) reach and that no piece declares. The general routine is ported from
 // the readable copy Weapon.FireProjectile; the category routines hand their shots to the class's own
-// burst (oi) and hit-scan ray (A_920d01b8).
+// burst (SelectiveFireRoutine) and hit-scan ray (A_920d01b8).
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
     // First category (Weapon.FireWeapon's burst): the shots go out over time as one burst.
     void ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e(object direction, object damage, object force, object giveXP, object crit, object range, object specialMulti, object extra, object isAdditional)
     {
-        StartCoroutine(new oi(direction, damage, force, giveXP, crit, range, specialMulti, this).GetEnumerator());
+        StartCoroutine(new SelectiveFireRoutine(direction, damage, force, giveXP, crit, range, specialMulti, this).GetEnumerator());
     }
 
     // Second category (the spread): one volley at once, the main shot and its pellets fanned by the
@@ -154,7 +154,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     else
                     {
                         weapon.ALRANOR_3f17ee1ac730c2bb6ea3a009012ae1689f91aec2(slot);
-                        // The burst (oi) runs while this flag is up and lowers it when done; a shot that started no burst
+                        // The burst (SelectiveFireRoutine) runs while this flag is up and lowers it when done; a shot that started no burst
                         // (its step counter still 0) lowers it here.
                         weapon.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = true;
                         string[] categories = weapon.ALRANOR_d3427f7e4be59d573751fa5fa803466d5a81141e;

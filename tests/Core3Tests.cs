@@ -558,7 +558,7 @@ namespace Tests
     //  hit-scan ray A_920d01b8 ("slotHits: 0,0,1,0", damage taken 73.11833):
     //    dotnet run --project host -- $GUN --call "$G.ALRANOR_920d01b89184c5c4086661b89f3d5d5045361718=0,0,1;100;0,0,0;1;0;20;;-1@2"
     //      --call $G.slotHits@3 --call ZedScript.damageTaken@3 --frames 3
-    //  selective-fire burst oi through the category dispatch A_71167a2f (burst values protected: 3 shots, 0.1 s, split
+    //  selective-fire burst SelectiveFireRoutine through the category dispatch A_71167a2f (burst values protected: 3 shots, 0.1 s, split
     //    0.5;0.3;0.2, one pellet, 10 rounds in slot 2): damage taken 21.279583 (15 + 9 + 6) after 25 frames; calling the burst
     //    itself (--call "$G.ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e=0,0,1;30;0,0,0;1;0;20;;;false@2"
     //    --call $G.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13@25) also prints the rounds left, 0,0,13.6397915,0 (8):
@@ -661,7 +661,7 @@ namespace Tests
             weapon.ALRANOR_4bef1d19013c08043050efae6384aa8d183eea13[2] = Protect.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(10f);
             weapon.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a = weapon.gNozz;
             weapon.ALRANOR_6f1cb5c055a5f061099d797bacd9adbcfe38e4b6 = true;
-            // The first category's shots go out as one burst (oi).
+            // The first category's shots go out as one burst (SelectiveFireRoutine).
             Call(weapon, "ALRANOR_f62aad61d33e1d0230e011e7c73245539dfeff0e", Vector3.forward, 30f, Vector3.zero, 1, 0, 20f, null, null, false);
             Assert.Equal(15f, Taken(enemy));
             Driver.Run(20);

@@ -350,86 +350,86 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     }
 
     [Serializable]
-    internal sealed partial class ok : GenericGenerator<WaitForSeconds>
+    internal sealed partial class TeslaChainRoutine : GenericGenerator<WaitForSeconds>
     {
-        internal object cqv;
-        internal object cqw;
-        internal object cqx;
-        internal object cqy;
-        internal object cqz;
-        internal object cra;
-        internal object crb;
-        internal object crc;
-        internal object crd;
-        internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 cre;
-        public ok(object direction, object damage, object force, object impact, object crit, object range, object extra, object layerMask, object isExtraShot, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
+        internal object direction;
+        internal object damage;
+        internal object force;
+        internal object impact;
+        internal object crit;
+        internal object range;
+        internal object extra;
+        internal object layerMask;
+        internal object isExtraShot;
+        internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
+        public TeslaChainRoutine(object direction, object damage, object force, object impact, object crit, object range, object extra, object layerMask, object isExtraShot, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
         {
-            cqv=direction;
-            cqw=damage;
-            cqx=force;
-            cqy=impact;
-            cqz=crit;
-            cra=range;
-            crb=extra;
-            crc=layerMask;
-            crd=isExtraShot;
-            cre=self_;
+            this.direction=direction;
+            this.damage=damage;
+            this.force=force;
+            this.impact=impact;
+            this.crit=crit;
+            this.range=range;
+            this.extra=extra;
+            this.layerMask=layerMask;
+            this.isExtraShot=isExtraShot;
+            owner=self_;
         }
 
         /// <summary>
         /// A new enumerator per enumeration, carrying copies of the same arguments and the owner.
         /// </summary>
-        public override IEnumerator<WaitForSeconds> GetEnumerator() { return new ol(cqv, cqw, cqx, cqy, cqz, cra, crb, crc, crd, cre); }
+        public override IEnumerator<WaitForSeconds> GetEnumerator() { return new TeslaChainEnumerator(direction, damage, force, impact, crit, range, extra, layerMask, isExtraShot, owner); }
 
         [Serializable]
-        internal sealed partial class ol : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class TeslaChainEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
-            internal float crf;
-            internal float crg;
-            internal float crh;
-            internal float cri;
-            internal Vector3 crj;
-            internal float crk;
-            internal Vector3 crl;
-            internal Vector3 crm;
-            internal bool crn;
-            internal Vector3 cro;
-            internal int crp;
-            internal string crq;
-            internal int crr;
-            internal Collider[] crs;
-            internal bool crt;
-            internal int cru;
-            internal GameObject crv;
-            internal Vector3 crw;
-            internal RaycastHit[] crx;
-            internal RaycastHit cry;
-            internal bool crz;
-            internal int csa;
-            internal Vector3 csb;
-            internal nv csc;
-            internal object csd;
-            internal object cse;
-            internal object csf;
-            internal object csg;
-            internal object csh;
-            internal object csi;
-            internal object csj;
-            internal object csk;
-            internal object csl;
-            internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 csm;
-            public ol(object direction, object damage, object force, object impact, object crit, object range, object extra, object layerMask, object isExtraShot, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
+            internal float shotDamage;
+            internal float chainRange;
+            internal float chainDelay;
+            internal float chainForceMulti;
+            internal Vector3 nozzlePosition;
+            internal float baseRange;
+            internal Vector3 missEndPoint;
+            internal Vector3 firstImpactPoint;
+            internal bool continueChain;
+            internal Vector3 chainOrigin;
+            internal int hitLimit;
+            internal string startSlotId;
+            internal int jumpCount;
+            internal Collider[] candidates;
+            internal bool foundTarget;
+            internal int candidateIndex;
+            internal GameObject candidateRoot;
+            internal Vector3 jumpDirection;
+            internal RaycastHit[] lineHits;
+            internal RaycastHit lineHit;
+            internal bool clearLine;
+            internal int lineHitIndex;
+            internal Vector3 jumpImpactPoint;
+            internal nv firstHit;
+            internal object direction;
+            internal object damage;
+            internal object force;
+            internal object impact;
+            internal object crit;
+            internal object range;
+            internal object extra;
+            internal object layerMask;
+            internal object isExtraShot;
+            internal ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 owner;
+            public TeslaChainEnumerator(object direction, object damage, object force, object impact, object crit, object range, object extra, object layerMask, object isExtraShot, ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 self_)
             {
-                csd=direction;
-                cse=damage;
-                csf=force;
-                csg=impact;
-                csh=crit;
-                csi=range;
-                csj=extra;
-                csk=layerMask;
-                csl=isExtraShot;
-                csm=self_;
+                this.direction=direction;
+                this.damage=damage;
+                this.force=force;
+                this.impact=impact;
+                this.crit=crit;
+                this.range=range;
+                this.extra=extra;
+                this.layerMask=layerMask;
+                this.isExtraShot=isExtraShot;
+                owner=self_;
             }
         }
     }

@@ -329,7 +329,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     public virtual GameObject ALRANOR_80d845a58b1543b12b18f2c03482f444e6b909b2() => gNozz;
 
     // The tesla chain's aim-assist entry, ported from the class's readable copy TeslaModulator (which
-    // starts the same chain, ok here): the nearest visible target in front of the nozzle decides the
+    // starts the same chain, TeslaChainRoutine here): the nearest visible target in front of the nozzle decides the
     // direction the chain is fired in.
     public virtual void FireWithAimAssist(object aimDirection, object damageMultiplier, object force, object hitFlag, object crit, object range, object hitSource, object layerMask, object hitOwner)
     {
@@ -377,7 +377,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             break;
         }
         // If no target qualifies, the chain fires along the normalized original aim.
-        StartCoroutine(new ok(bestDir, damageMultiplier, force, hitFlag, crit, range, hitSource, layerMask, hitOwner, this).GetEnumerator());
+        StartCoroutine(new TeslaChainRoutine(bestDir, damageMultiplier, force, hitFlag, crit, range, hitSource, layerMask, hitOwner, this).GetEnumerator());
         ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = 18.25f - ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2;
     }
 

@@ -407,7 +407,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             internal bool clearLine;
             internal int lineHitIndex;
             internal Vector3 jumpImpactPoint;
-            internal nv firstHit;
+            internal FirstHitHolder firstHit;
             internal object direction;
             internal object damage;
             internal object force;

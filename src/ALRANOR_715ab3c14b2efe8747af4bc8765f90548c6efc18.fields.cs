@@ -314,52 +314,52 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// The point the nearest-first collider comparison measures from.
     /// </summary>
     [Serializable]
-    internal class nw
+    internal class SortOrigin
     {
-        internal Vector3 cme;
+        internal Vector3 point;
     }
 
-    internal partial class nz
+    internal partial class NearestToOriginComparer
     {
-        internal nw cmh;
+        internal SortOrigin origin;
 
-        public nz(nw cmh)
+        public NearestToOriginComparer(SortOrigin origin)
         {
-            this.cmh = cmh;
+            this.origin = origin;
         }
     }
 
     // The nearest-first sort helpers the shots (.6, .7) use.
     [Serializable]
-    internal class nv
+    internal class FirstHitHolder
     {
-        internal RaycastHit cmd;
+        internal RaycastHit hit;
     }
 
     [Serializable]
-    internal class nx
+    internal class NearestToFirstHitComparer
     {
-        internal nv csc;
+        internal FirstHitHolder firstHit;
 
-        public nx(nv csc)
+        public NearestToFirstHitComparer(FirstHitHolder firstHit)
         {
-            this.csc = csc;
+            this.firstHit = firstHit;
         }
 
         public int Invoke(Collider a, Collider b)
         {
-            return Vector3.Distance(a.transform.position, csc.cmd.point).CompareTo(Vector3.Distance(b.transform.position, csc.cmd.point));
+            return Vector3.Distance(a.transform.position, firstHit.hit.point).CompareTo(Vector3.Distance(b.transform.position, firstHit.hit.point));
         }
     }
 
     [Serializable]
-    internal class ny
+    internal class NearestHitComparer
     {
-        internal nv csc;
+        internal FirstHitHolder firstHit;
 
-        public ny(nv csc)
+        public NearestHitComparer(FirstHitHolder firstHit)
         {
-            this.csc = csc;
+            this.firstHit = firstHit;
         }
 
         public int Invoke(RaycastHit a, RaycastHit b)
@@ -371,10 +371,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
     /// <summary>
     /// Nearest hit first, for the obstacle hits of a sphere-cast shot.
     /// </summary>
-    private int clz(RaycastHit first, RaycastHit second) => first.distance.CompareTo(second.distance);
+    private int CompareObstacleHits(RaycastHit first, RaycastHit second) => first.distance.CompareTo(second.distance);
 
     /// <summary>
     /// Nearest hit first, for the target hits of a sphere-cast shot.
     /// </summary>
-    private int cma(RaycastHit first, RaycastHit second) => first.distance.CompareTo(second.distance);
+    private int CompareTargetHits(RaycastHit first, RaycastHit second) => first.distance.CompareTo(second.distance);
 }

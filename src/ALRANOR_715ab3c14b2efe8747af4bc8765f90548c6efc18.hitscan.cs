@@ -37,7 +37,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         // After sorting, obstacleHits[0] is taken as the nearest obstacle, and the per-target
         // obstacle count below stops at the first obstacle that is not closer, so both rely on
         // this sort putting nearer hits first.
-        System.Array.Sort(obstacleHits, new Comparison<RaycastHit>(clz));
+        System.Array.Sort(obstacleHits, new Comparison<RaycastHit>(CompareObstacleHits));
         ALRANOR_7be9cadfcd7bea88751ab01fca9a83dcb97bf45c = (int)(98 + ALRANOR_be63f38fecd07e71be312921e4c8f962190ff761);
         // With no obstacle in range the cutoff stays at the full range, so multi-hit targets are
         // limited only by range.
@@ -91,7 +91,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         }
         // Target hits are sorted before selection; the loop below takes them in array order and
         // stops at maxTargets.
-        Array.Sort(targetHits, new Comparison<RaycastHit>(cma));
+        Array.Sort(targetHits, new Comparison<RaycastHit>(CompareTargetHits));
         ALRANOR_3a3c1fa462c17291ee2d50bc49e0f822a3a55953 = 73 - ALRANOR_86f749769388eaa5aef9703655d815c474cef12d;
         System.Int32 maxTargets;
         if (multiHit)

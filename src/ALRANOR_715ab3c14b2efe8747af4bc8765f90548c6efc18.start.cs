@@ -6,13 +6,13 @@ using UnityEngine;
 
 public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBehaviour
 {
-	internal partial class nz
+	internal partial class NearestToOriginComparer
 	{
 		/// <summary>
-		/// Returns a negative value when the first collider is nearer to cmh.cme, so sorting with
+		/// Returns a negative value when the first collider is nearer to origin.point, so sorting with
 		/// it puts the nearest colliders first. Both distances are recomputed on every comparison.
 		/// </summary>
-		public int Invoke(Collider aCollider1, Collider bCollider1) => Vector3.Distance(cmh.cme, aCollider1.transform.position).CompareTo(Vector3.Distance(cmh.cme, bCollider1.transform.position));
+		public int Invoke(Collider aCollider1, Collider bCollider1) => Vector3.Distance(origin.point, aCollider1.transform.position).CompareTo(Vector3.Distance(origin.point, bCollider1.transform.position));
 	}
 
 	[Serializable]

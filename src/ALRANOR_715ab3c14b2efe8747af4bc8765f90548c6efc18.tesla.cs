@@ -23,10 +23,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 if (_state != 2)
                 {
-                    firstHit = new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.nv();
+                    firstHit = new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.FirstHitHolder();
                     owner.ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Clear();
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_3a3c1fa462c17291ee2d50bc49e0f822a3a55953 = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c9aec7dd29f6d15b032b19b6c660e8d49512e39d;
-                    firstHit.cmd = default(RaycastHit);
+                    firstHit.hit = default(RaycastHit);
                     shotDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage);
                     chainRange = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.wTeslaChainRange);
                     // The delay is cut by a parsed fraction. For example, a delay of 0.5 with a
@@ -44,7 +44,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     }
                     // The first shot is one ray from the muzzle along direction, up to range, on
                     // layer mask layerMask.
-                    if (!Physics.Raycast(owner.gNozz.transform.position, (Vector3)direction, out firstHit.cmd, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask)))
+                    if (!Physics.Raycast(owner.gNozz.transform.position, (Vector3)direction, out firstHit.hit, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(range), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(layerMask)))
                     {
                         // On a miss, the effect endpoint is the muzzle position plus direction times the
                         // range, with its height fixed at 1.5.
@@ -70,26 +70,26 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     {
                         return false;
                     }
-                    owner.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(owner.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(owner.gNozz.transform.position, firstHit.cmd.collider.transform.position), owner.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
+                    owner.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(owner.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform.position, (Vector3)direction, Vector3.Distance(owner.gNozz.transform.position, firstHit.hit.collider.transform.position), owner.ALRANOR_ec027cb450231738ba98ce76613cde7ab0e5057a.transform, true);
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_62efeedbd9d26fc5f37f562dc2b070741e469244 = 68.5f;
-                    firstImpactPoint = new Vector3(firstHit.cmd.collider.transform.position.x, 1.5f, firstHit.cmd.collider.transform.position.z);
+                    firstImpactPoint = new Vector3(firstHit.hit.collider.transform.position.x, 1.5f, firstHit.hit.collider.transform.position.z);
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e56adbc365347b59ff1028efe11ac3d9603c0843 = 113.5f;
                     owner.ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(firstImpactPoint, (Vector3)direction);
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed = (int)hitMarker;
                     // If the hit call returns false, the sequence ends without recording the
                     // target or starting a chain.
-                    if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(firstHit.cmd, direction, (object)shotDamage, force, impact, crit, (object)baseRange, extra, layerMask, isExtraShot))
+                    if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(firstHit.hit, direction, (object)shotDamage, force, impact, crit, (object)baseRange, extra, layerMask, isExtraShot))
                     {
                         return false;
                     }
                     // The root object is recorded so that neither the overlap test nor the sight
                     // check can strike the same target twice.
-                    owner.ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(firstHit.cmd.collider.transform.root.gameObject);
+                    owner.ALRANOR_1a3ada34a87356f40ada75ee7d8d66fe9894d991.Add(firstHit.hit.collider.transform.root.gameObject);
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80 = 90.25f;
                     continueChain = true;
                     // chainOrigin is where the next jump starts. After each successful jump it moves to
                     // that jump's hit point.
-                    chainOrigin = firstHit.cmd.point;
+                    chainOrigin = firstHit.hit.point;
                     // hitLimit is the total number of hits allowed, counting the first shot.
                     hitLimit = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.weaponHitAmount);
                     owner.ALRANOR_f6271ceddc54188519b0b17314180a7cecd64927 = true;
@@ -127,9 +127,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         }
                         else
                         {
-                            // The candidates are reordered by the comparison in nx before they are
+                            // The candidates are reordered by the comparison in NearestToFirstHitComparer before they are
                             // tried in order.
-                            Array.Sort(candidates, new Comparison<Collider>(new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.nx(firstHit).Invoke));
+                            Array.Sort(candidates, new Comparison<Collider>(new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.NearestToFirstHitComparer(firstHit).Invoke));
                             ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7 = -41;
                             foundTarget = false;
                             candidateIndex = 0;
@@ -157,7 +157,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                                 {
                                     continue;
                                 }
-                                Array.Sort(lineHits, new Comparison<RaycastHit>(new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ny(firstHit).Invoke));
+                                Array.Sort(lineHits, new Comparison<RaycastHit>(new ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.NearestHitComparer(firstHit).Invoke));
                                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = 83f + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec6a74b838ce64fe7b275916f5b3908cfc8c6379;
                                 lineHit = default(RaycastHit);
                                 clearLine = false;

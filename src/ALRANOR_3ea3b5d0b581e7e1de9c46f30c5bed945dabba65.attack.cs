@@ -3,7 +3,7 @@ using UnityEngine;
 // The siren's per-frame target refresh and attack start, which its copies MotherAlien.cs (UpdateTarget, UpdateAttack) and
 // ALRANOR_ebf18e8241dcb67633ddca601f9ba376cf64c1ae.cs (RefreshState, UpdateState) hold under placeholder names and this
 // class lacked: they read this class's attackFollowsPlayer, attackFollowSpeed and mainPlayer, which nothing else reads,
-// and start the melee/grab attack ef, which nothing else starts.
+// and start the melee/grab attack MeleeAttackRoutine, which nothing else starts.
 public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 {
     /// <summary>
@@ -38,7 +38,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
         if (targetPlayer != null && index > -1 && index < ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b.Length && !(fadeAlpha < 1f) && fadeDirection == 0 && targetPlayer.activeSelf && !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[index] && !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_781b7391381cd6ba9b38d5b99bb7e339ddb528be[index])
         {
             if (ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name) && !ALRANOR_47c56b486515b8a1bade745c301fc79528869549 && ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a && !ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635)
-                StartCoroutine(new ef(this).GetEnumerator());
+                StartCoroutine(new MeleeAttackRoutine(this).GetEnumerator());
             if (ALRANOR_381112a6fc07346839e9cb04de249c2814291106 && attackFollowsPlayer)
             {
                 Quaternion lookRotation = Quaternion.LookRotation(targetPlayer.transform.position - transform.position);

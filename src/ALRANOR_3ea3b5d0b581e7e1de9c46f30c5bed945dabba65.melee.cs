@@ -233,79 +233,79 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 	}
 	
 	[Serializable]
-	internal sealed partial class ef :
+	internal sealed partial class MeleeAttackRoutine :
 		Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 		
-		public ef(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+		public MeleeAttackRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
 		{
 			this.owner = self_;
 		}
 		
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new eg(owner);
+			return new MeleeAttackEnumerator(owner);
 		}
 		
 		[Serializable]
-		internal sealed partial class eg :
+		internal sealed partial class MeleeAttackEnumerator :
 			Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>,
 			System.Collections.IEnumerator
 		{
-			internal int ahz;
+			internal int checkCount;
 
-			internal string aia;
+			internal string animationName;
 
-			internal int aib;
+			internal int roll;
 
-			internal int aic;
+			internal int sequenceStep;
 
-			internal float aid;
+			internal float fadeAlpha;
 
-			internal string aie;
+			internal string savedMovementState;
 
-			internal float aif;
+			internal float clipTime;
 
-			internal float aig;
+			internal float speedFactor;
 
-			internal float aih;
+			internal float grabObstacleDistance;
 
-			internal float aii;
+			internal float grabTargetDistance;
 
-			internal Vector3 aij;
+			internal Vector3 grabDirection;
 
-			internal RaycastHit aik;
+			internal RaycastHit grabHit;
 
-			internal int ail;
+			internal int grabLayerMask;
 
-			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ain;
+			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 grabbedPlayer;
 
-			internal Rigidbody aio;
+			internal Rigidbody grabbedBody;
 
-			internal bool aip;
+			internal bool multiHit;
 
-			internal float aiq;
+			internal float strikeObstacleDistance;
 
-			internal float air;
+			internal float strikeTargetDistance;
 
-			internal Vector3 ais;
+			internal Vector3 strikeDirection;
 
-			internal RaycastHit ait;
+			internal RaycastHit strikeHit;
 
-			internal int aiu;
+			internal int strikeLayerMask;
 
-			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 aiv;
+			internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 struckPlayer;
 
-			internal Rigidbody aiw;
+			internal Rigidbody struckBody;
 
 			internal bool aix;
 
-			internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 aiy;
+			internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 			
-			public eg(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+			public MeleeAttackEnumerator(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
 			{
-				this.aiy = self_;
+				this.owner = self_;
 			}
 
 			private const bool ExpectedFlag = true;
@@ -329,34 +329,34 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 						TryGrabTarget();
 						return WaitBeforeStrike();
 					case 4:
-					// State 4 comes from the shorter frostbite wait (aif * 0.22) and state 5 from
-					// the full aif wait. Both lead to the same strike.
+					// State 4 comes from the shorter frostbite wait (clipTime * 0.22) and state 5 from
+					// the full clipTime wait. Both lead to the same strike.
 					case 5:
 						return StrikeTarget();
 					// States 6 to 8 are the extra hits of the frostbite variant. Each hit first
-					// rechecks the hold, then zeroes the per-hit field on aiv before applying
+					// rechecks the hold, then zeroes the per-hit field on struckPlayer before applying
 					// damage again.
 					case 6:
 						if (IsHoldingTarget())
 						{
-							aiv.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
-							aiv.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+							struckPlayer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+							struckPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
 						}
-						// Gaps between the extra hits are fractions of aif. With aif = 1.025 they
+						// Gaps between the extra hits are fractions of clipTime. With clipTime = 1.025 they
 						// are about 0.031 s here and 0.246 s at state 7.
-						return Yield(7, new WaitForSeconds(aif * 0.03f));
+						return Yield(7, new WaitForSeconds(clipTime * 0.03f));
 					case 7:
 						if (IsHoldingTarget())
 						{
-							aiv.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
-							aiv.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+							struckPlayer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+							struckPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
 						}
-						return Yield(8, new WaitForSeconds(aif * 0.24f));
+						return Yield(8, new WaitForSeconds(clipTime * 0.24f));
 					case 8:
 						if (IsHoldingTarget())
 						{
-							aiv.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
-							aiv.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+							struckPlayer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+							struckPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
 						}
 						// After the third extra hit, FinishHits runs its final check and releases
 						// the target.
@@ -391,177 +391,177 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			{
 				// When this flag is set, the attack is replaced by a fixed animation and the
 				// coroutine ends without damage or grabbing.
-				if (aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+				if (owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 				{
-					if (aiy.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()] != null)
+					if (owner.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()] != null)
 					{
-						aiy.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff());
+						owner.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff());
 					}
 					return false;
 				}
 				// The sequence length is read from eUniqueAttributes only while it is still zero,
 				// so the value is parsed once per enemy.
-				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dba180882a0ab42fdf574bda74fa3acdeaa373bcf()))
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) == 0 && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dba180882a0ab42fdf574bda74fa3acdeaa373bcf()))
 				{
-					aiy.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dba180882a0ab42fdf574bda74fa3acdeaa373bcf()]));
+					owner.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseInt(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_dba180882a0ab42fdf574bda74fa3acdeaa373bcf()]));
 				}
-				// ahz counts the checks passed and failed during this run, and FinishAttack
+				// checkCount counts the checks passed and failed during this run, and FinishAttack
 				// compares it with 3. It must start at zero on every run.
-				ahz = 0;
-				aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+				checkCount = 0;
+				owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
 				// Busy guard. A second run started while the flag is set ends here without
 				// touching the attack state.
-				if (aiy.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
+				if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67) > 0))
 				{
-					aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+					owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
 					return false;
 				}
 				// The busy flag is set before any yield, so runs overlapping the 0.25 s wait below
 				// are rejected.
-				aiy.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
+				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 				// The first attack after 7275 is cleared waits 0.25 s once, then re-enters at
 				// BeginAttack through state 2.
-				if (!aiy.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3)
+				if (!owner.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3)
 				{
-					aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+					owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
 					return Yield(2, new WaitForSeconds(0.25f));
 				}
 				return BeginAttack();
 			}
 
 			/// <summary>
-			/// Picks the attack animation, stops movement, computes the timing base aif, and
+			/// Picks the attack animation, stops movement, computes the timing base clipTime, and
 			/// schedules the wind-up wait.
 			/// </summary>
 			private bool BeginAttack()
 			{
 				// If the enemy's stored target no longer matches targetPlayer's name, the attack
 				// is abandoned. The busy flag is cleared so a later run can start.
-				if (aiy.targetPlayer != null && aiy.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(aiy.targetPlayer.name))
+				if (owner.targetPlayer != null && owner.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(owner.targetPlayer.name))
 				{
-					aiy.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-					aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
+					owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+					owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 4;
 					return false;
 				}
-				aiy.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
-				if (!aiy.wDbg && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
-					aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
-				aiy.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-				aia = string.Empty;
-				if (!aiy.wDbg)
+				owner.ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = true;
+				if (!owner.wDbg && owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null && owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51() != null)
+					owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_beb23efaadc22b79d4c95b976eaeeec949c59ffb().ALRANOR_25fe74ddff73198094bf72b8ebea391a855ddc51().ALRANOR_35779be25f3255191290501484c71cb23b3e6fc8();
+				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+				animationName = string.Empty;
+				if (!owner.wDbg)
 				{
 					// The random pick only runs when at least one of the three clips exists.
-					// Otherwise aia stays empty unless the sequence below sets it.
-					if (aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null || aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] != null || aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null)
+					// Otherwise animationName stays empty unless the sequence below sets it.
+					if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null || owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] != null || owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null)
 					{
-						aib = 1;
-						// Each of the 100 passes may overwrite aia, so the last successful roll
+						roll = 1;
+						// Each of the 100 passes may overwrite animationName, so the last successful roll
 						// wins. An arm clip is only eligible while that arm's damage is zero.
-						while (aib <= 100)
+						while (roll <= 100)
 						{
-							if (aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
-								aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
-							if (aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
-								aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
-							if (aiy.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] != null && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
-								aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
-							aib++;
+							if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520] != null && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
+								animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+							if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32] != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.leftArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
+								animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+							if (owner.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11] != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.rightArmDamage == 0 && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 3) == 1)
+								animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
+							roll++;
 						}
 					}
 				}
 				// A positive sequence length overrides the random pick with a fixed rotation of
 				// clips.
-				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
+				if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133) > 0)
 				{
 					// The counter advances before the switch, so the first attack uses case 1.
 					// Values of 4 and above fall back to the first clip.
-					aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
-					aic = aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
-					if (aic == 1)
+					owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43) + 1;
+					sequenceStep = owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43;
+					if (sequenceStep == 1)
 					{
-						aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+						animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 					}
-					else if (aic == 2)
+					else if (sequenceStep == 2)
 					{
-						aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
+						animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_032098b7adc1e85b7163a1dbf274752ecdceab11;
 					}
-					else if (aic == 3)
+					else if (sequenceStep == 3)
 					{
-						aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
+						animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_9cca936ad3dc32541bbd467c1bc1b5d05b749520;
 					}
 					else
 					{
-						aia = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
+						animationName = ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_fd7d7c1c5c5fd87842ccf735ce48e3e7f2188f32;
 					}
 					// The counter wraps to 0 once it reaches the length. With a length of 3 the
 					// clips run 1, 2, 3, 1, 2, 3, and so on.
-					if (aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133))
+					if (owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 >= ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_7134dd6eb96eb67c7da846897a76a6bba2340133))
 					{
-						aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
+						owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = 0;
 					}
-					aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(aiy.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
+					owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(owner.ALRANOR_3fd4c8eea8ae469e33d20358584a343ed68e6c43);
 				}
-				// aid defaults to 1 when the 98d component is missing. Every later hold check
-				// requires aid >= 1, so a fade below 1 prevents grabbing and damage.
-				aid = 1f;
-				if (aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null)
+				// fadeAlpha defaults to 1 when the 98d component is missing. Every later hold check
+				// requires fadeAlpha >= 1, so a fade below 1 prevents grabbing and damage.
+				fadeAlpha = 1f;
+				if (owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null)
 				{
-					aid = aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
+					fadeAlpha = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.fadeAlpha;
 				}
-				aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+				owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
 				// In the wDbg mode the strike happens immediately, with no movement change,
 				// crossfade or wait.
-				if (aiy.wDbg)
+				if (owner.wDbg)
 					return StrikeTarget();
 				// This field must be 0 for the grab and strike checks to pass, so it is cleared
 				// before the wind-up.
-				aiy.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
-				if (aiy.movementComp != null)
-					aiy.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
+				owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
+				if (owner.movementComp != null)
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
 				// The movement state is saved here and written back in FinishAttack only when
 				// attackWhileMoving is set.
-				if (aiy.movementComp != null)
-					aie = aiy.movementComp.state;
+				if (owner.movementComp != null)
+					savedMovementState = owner.movementComp.state;
 				// With attackWhileMoving, movement is re-enabled and switched to an attack state
 				// instead of staying stopped.
-				if (aiy.attackWhileMoving && aiy.movementComp != null)
+				if (owner.attackWhileMoving && owner.movementComp != null)
 				{
-					aiy.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
-					aiy.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+					owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
 				}
-				if (aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
+				if (owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
 				{
-					aia = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff();
-					if (aiy.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()] != null)
+					animationName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff();
+					if (owner.animationMesh[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()] != null)
 					{
-						aiy.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff());
+						owner.animationMesh.Play(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff());
 					}
 				}
-				aiy.animationMesh.CrossFade(aia);
+				owner.animationMesh.CrossFade(animationName);
 				// The speed field is clamped to at least 0.5 before it is used in the timing
 				// below.
-				if (!(aiy.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 >= 0.5f))
+				if (!(owner.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 >= 0.5f))
 				{
-					aiy.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 0.5f;
+					owner.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 = 0.5f;
 				}
-				// aif is half the clip duration plus 0.025 s. A clip of length 2 at speed 1 gives
+				// clipTime is half the clip duration plus 0.025 s. A clip of length 2 at speed 1 gives
 				// 2 / 2 / 1 + 0.025 = 1.025 s.
-				aif = aiy.animationMesh[aia].length / 2 / aiy.animationMesh[aia].speed + 0.025f;
-				if (aiy.isFrostbiteSiren)
-					aif = aiy.animationMesh[aia].length / aiy.animationMesh[aia].speed + 0.025f;
-				// For any speed field other than 1, aif is recomputed from the clip speed. Speed
-				// 1.5 gives a factor of 0.5 and aif = 2 * 0.5 + 0.025 = 1.025; speed 2 or more
-				// gives a factor of 0 and aif = 0.025.
-				if (aiy.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 != 1f)
+				clipTime = owner.animationMesh[animationName].length / 2 / owner.animationMesh[animationName].speed + 0.025f;
+				if (owner.isFrostbiteSiren)
+					clipTime = owner.animationMesh[animationName].length / owner.animationMesh[animationName].speed + 0.025f;
+				// For any speed field other than 1, clipTime is recomputed from the clip speed. Speed
+				// 1.5 gives a factor of 0.5 and clipTime = 2 * 0.5 + 0.025 = 1.025; speed 2 or more
+				// gives a factor of 0 and clipTime = 0.025.
+				if (owner.ALRANOR_8df87a34b2cfcb090c4ae810443315e2b70d4227 != 1f)
 				{
-					aig = Mathf.Max(0f, 1 - (aiy.animationMesh[aia].speed - 1));
-					aif = aiy.animationMesh[aia].length * aig + 0.025f;
+					speedFactor = Mathf.Max(0f, 1 - (owner.animationMesh[animationName].speed - 1));
+					clipTime = owner.animationMesh[animationName].length * speedFactor + 0.025f;
 				}
-				// Only the frostbite variant takes the extra short wait (aif * 0.15) and the grab
+				// Only the frostbite variant takes the extra short wait (clipTime * 0.15) and the grab
 				// attempt at state 3.
-				if (!aiy.isFrostbiteSiren)
+				if (!owner.isFrostbiteSiren)
 					return WaitBeforeStrike();
-				return Yield(3, new WaitForSeconds(aif * 0.15f));
+				return Yield(3, new WaitForSeconds(clipTime * 0.15f));
 			}
 
 			/// <summary>
@@ -571,49 +571,49 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			/// </summary>
 			private void TryGrabTarget()
 			{
-				if (aiy.targetPlayer != null && aiy.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(aiy.targetPlayer.name) && !aiy.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && aiy.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && aiy.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && aiy.gameObject.activeSelf && !(aid < 1f))
+				if (owner.targetPlayer != null && owner.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(owner.targetPlayer.name) && !owner.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d == 0 && owner.gameObject.activeSelf && !(fadeAlpha < 1f))
 				{
-					// With no ray hit, aih stays 9999, which exceeds any target distance, so a
+					// With no ray hit, grabObstacleDistance stays 9999, which exceeds any target distance, so a
 					// missing hit counts as a clear line.
-					aih = 9999f;
-					aii = 9999f;
-					if (aiy.lookNozzle != null && aiy.targetPlayer != null)
+					grabObstacleDistance = 9999f;
+					grabTargetDistance = 9999f;
+					if (owner.lookNozzle != null && owner.targetPlayer != null)
 					{
 						// Distances here are Manhattan distances on the x-z plane, not
 						// straight-line distances.
-						aii = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.targetPlayer.transform.position.z - aiy.lookNozzle.transform.position.z);
-						aij = aiy.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-						aik = default(RaycastHit);
-						ail = 1793024;
+						grabTargetDistance = Mathf.Abs(owner.targetPlayer.transform.position.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(owner.targetPlayer.transform.position.z - owner.lookNozzle.transform.position.z);
+						grabDirection = owner.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+						grabHit = default(RaycastHit);
+						grabLayerMask = 1793024;
 						// The inverted mask makes the ray hit every layer except those in 1793024.
-						ail = ~ail;
-						ahz++;
+						grabLayerMask = ~grabLayerMask;
+						checkCount++;
 						// Ray length is 1.5 times the enemy's range, while the reach limit below
 						// is 2.5 times. With a range of 2 that is 3 and 5.
-						if (Physics.Raycast(aiy.lookNozzle.transform.position, aij, out aik, aiy.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, ail) && !aik.collider.isTrigger && !aik.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()) && !aik.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()))
+						if (Physics.Raycast(owner.lookNozzle.transform.position, grabDirection, out grabHit, owner.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, grabLayerMask) && !grabHit.collider.isTrigger && !grabHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()) && !grabHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()))
 						{
-							aih = Mathf.Abs(aik.point.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aik.point.z - aiy.lookNozzle.transform.position.z);
+							grabObstacleDistance = Mathf.Abs(grabHit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(grabHit.point.z - owner.lookNozzle.transform.position.z);
 						}
 					}
 					// The grab needs the first solid hit to be farther than the target and the
 					// target to be nearer than 2.5 times the range.
-					if (!(aih <= aii) && !(aii >= aiy.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f))
+					if (!(grabObstacleDistance <= grabTargetDistance) && !(grabTargetDistance >= owner.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f))
 					{
-						if (aiy.targetPlayer != null)
+						if (owner.targetPlayer != null)
 						{
-							ain = aiy.targetPlayer.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-							if (ain != null)
+							grabbedPlayer = owner.targetPlayer.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+							if (grabbedPlayer != null)
 							{
-								aio = ain.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
-								// Only playerNum 0 with a non-null aio is pinned, and the grabbed
-								// player is recorded on aiy for the release.
-								if (ain.playerNum == 0 && aio != null)
+								grabbedBody = grabbedPlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+								// Only playerNum 0 with a non-null grabbedBody is pinned, and the grabbed
+								// player is recorded on owner for the release.
+								if (grabbedPlayer.playerNum == 0 && grabbedBody != null)
 								{
-									ain.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
-									aio.mass = 99999f;
-									aiy.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = ain;
-									if (aiy.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa != null)
-										aiy.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = 99999f;
+									grabbedPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().isGrabbed = true;
+									grabbedBody.mass = 99999f;
+									owner.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50 = grabbedPlayer;
+									if (owner.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa != null)
+										owner.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = 99999f;
 								}
 							}
 						}
@@ -622,70 +622,70 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			}
 
 			/// <summary>
-			/// The frostbite variant waits 22% of aif before the strike. Other variants wait the
-			/// full aif.
+			/// The frostbite variant waits 22% of clipTime before the strike. Other variants wait the
+			/// full clipTime.
 			/// </summary>
 			private bool WaitBeforeStrike()
 			{
-				if (!aiy.isFrostbiteSiren)
-					return Yield(5, new WaitForSeconds(aif));
-				return Yield(4, new WaitForSeconds(aif * 0.22f));
+				if (!owner.isFrostbiteSiren)
+					return Yield(5, new WaitForSeconds(clipTime));
+				return Yield(4, new WaitForSeconds(clipTime * 0.22f));
 			}
 
 			/// <summary>
-			/// Applies the main hit after re-validating the target. Any failed check adds 3 to ahz
+			/// Applies the main hit after re-validating the target. Any failed check adds 3 to checkCount
 			/// and goes straight to ReleaseTarget.
 			/// </summary>
 			private bool StrikeTarget()
 			{
-				aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
-				// aip marks whether the frostbite multi-hit path was taken. It selects the release
+				owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+				// multiHit marks whether the frostbite multi-hit path was taken. It selects the release
 				// wait in ReleaseTarget.
-				aip = false;
-				if (aiy.targetPlayer == null)
+				multiHit = false;
+				if (owner.targetPlayer == null)
 				{
-					ahz += 3;
+					checkCount += 3;
 					return ReleaseTarget();
 				}
 				// These are the same conditions as the grab test, rechecked because the target may
 				// have changed during the wait.
-				if (!(aiy.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(aiy.targetPlayer.name)) || aiy.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 || aiy.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != ExpectedFlag || aiy.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !aiy.gameObject.activeSelf || aid < 1f)
+				if (!(owner.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(owner.targetPlayer.name)) || owner.ALRANOR_70afa213efdb8dbddb7ab816327c0a9f93335635 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != ExpectedFlag || owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d != 0 || !owner.gameObject.activeSelf || fadeAlpha < 1f)
 				{
-					ahz += 3;
+					checkCount += 3;
 					return ReleaseTarget();
 				}
-				ahz++;
-				aiq = 9999f;
-				air = 9999f;
-				if (aiy.lookNozzle != null && aiy.targetPlayer != null)
+				checkCount++;
+				strikeObstacleDistance = 9999f;
+				strikeTargetDistance = 9999f;
+				if (owner.lookNozzle != null && owner.targetPlayer != null)
 				{
-					air = Mathf.Abs(aiy.targetPlayer.transform.position.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(aiy.targetPlayer.transform.position.z - aiy.lookNozzle.transform.position.z);
-					ais = aiy.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
-					ait = default(RaycastHit);
-					aiu = 1793024;
-					aiu = ~aiu;
-					ahz++;
-					if (Physics.Raycast(aiy.lookNozzle.transform.position, ais, out ait, aiy.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, aiu) && !ait.collider.isTrigger && !ait.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()) && !ait.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()))
+					strikeTargetDistance = Mathf.Abs(owner.targetPlayer.transform.position.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(owner.targetPlayer.transform.position.z - owner.lookNozzle.transform.position.z);
+					strikeDirection = owner.lookNozzle.transform.TransformDirection(new Vector3(0f, 0f, 1f));
+					strikeHit = default(RaycastHit);
+					strikeLayerMask = 1793024;
+					strikeLayerMask = ~strikeLayerMask;
+					checkCount++;
+					if (Physics.Raycast(owner.lookNozzle.transform.position, strikeDirection, out strikeHit, owner.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 1.5f, strikeLayerMask) && !strikeHit.collider.isTrigger && !strikeHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()) && !strikeHit.collider.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()))
 					{
-						aiq = Mathf.Abs(ait.point.x - aiy.lookNozzle.transform.position.x) + Mathf.Abs(ait.point.z - aiy.lookNozzle.transform.position.z);
+						strikeObstacleDistance = Mathf.Abs(strikeHit.point.x - owner.lookNozzle.transform.position.x) + Mathf.Abs(strikeHit.point.z - owner.lookNozzle.transform.position.z);
 					}
 				}
 				else
 				{
-					ahz++;
+					checkCount++;
 				}
 				// The line-of-sight and reach rule matches TryGrabTarget. A blocker nearer than
 				// the target, or a target at 2.5 times the range or more, cancels the hit.
-				if (aiq <= air || air >= aiy.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f)
+				if (strikeObstacleDistance <= strikeTargetDistance || strikeTargetDistance >= owner.ALRANOR_a74eef036b047c0e3a0f927c22d291d920b3ac7e * 2.5f)
 				{
-					ahz++;
+					checkCount++;
 					return ReleaseTarget();
 				}
-				aiv = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)aiy.targetPlayer.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
-				aiw = aiv.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
+				struckPlayer = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)owner.targetPlayer.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+				struckBody = struckPlayer.ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8();
 				// This field is zeroed before the hit. FinishHits compares it with 4 afterwards.
-				aiv.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
-				if (aiv.playerNum == 0)
+				struckPlayer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 = 0;
+				if (struckPlayer.playerNum == 0)
 				{
 					// This block runs only when the stored time is earlier than the current real
 					// time. It then records the current time and adds this hit's damage to the
@@ -693,30 +693,30 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 					{
 						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67));
+						ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67));
 					}
-					if (aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff357867f2a34af088cb94b79d6fafc0c58221fcf()))
+					if (owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff357867f2a34af088cb94b79d6fafc0c58221fcf()))
 					{
-						aiv.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(aiy.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff357867f2a34af088cb94b79d6fafc0c58221fcf()]));
+						struckPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_cd3840ccb51abe15aa580c2e34d52ce126395e8d(UnityScript.Lang.UnityBuiltins.parseFloat(owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.eUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ff357867f2a34af088cb94b79d6fafc0c58221fcf()]));
 					}
 					// Status effects apply only when the 6772 value is positive: the first effect
 					// with a 0 argument, the second with 1, followed by both updates on the 05ae
 					// component.
-					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
+					if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490) <= 0))
 					{
-						aiv.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
-						aiv.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
-						aiv.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetSpeed(aiv.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
-						aiv.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(aiv.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
+						struckPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_5e4a84b5b622d6174390eb492fc31db4bc8e82f3(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_6772dacdc839f84837781d01674c92a4b77ef490), 0f);
+						struckPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_b6a07584d22f26cb9adea4e40e48ded3b5e8bdfd(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_fe2b973cd88b0f13447ac2a942966214fba43692), 1f);
+						struckPlayer.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetSpeed(struckPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_d8dfb47b0a175ed5bfba5e081d7f78467eebdbac());
+						struckPlayer.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().SetRunSpeed(struckPlayer.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_6a3fcf2c52407a3454514130c1e1f40822a58103());
 					}
 				}
-				ahz++;
-				aiv.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(aiy.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
+				checkCount++;
+				struckPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(owner.ALRANOR_166f69f221761f884df67256be78cd8c76ca6f67), 1, true, 0, -1, false);
 				// Non-frostbite attacks end after this single hit.
-				if (!aiy.isFrostbiteSiren)
+				if (!owner.isFrostbiteSiren)
 					return FinishHits();
-				aip = true;
-				return Yield(6, new WaitForSeconds(aif * 0.3f));
+				multiHit = true;
+				return Yield(6, new WaitForSeconds(clipTime * 0.3f));
 			}
 
 			/// <summary>
@@ -725,13 +725,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			/// </summary>
 			private bool IsHoldingTarget()
 			{
-				return aiy.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(aiy.targetPlayer.name) && aiy.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && aiy.gameObject.activeSelf && !(aid < 1f);
+				return owner.ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 == ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(owner.targetPlayer.name) && owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a == ExpectedFlag && owner.gameObject.activeSelf && !(fadeAlpha < 1f);
 			}
 
 			private bool FinishHits()
 			{
 				// The call runs only while the per-hit field is below 4 after the hit.
-				if (aiv.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4)
+				if (struckPlayer.ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7 < 4)
 					ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
 				return ReleaseTarget();
 			}
@@ -742,29 +742,29 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			/// </summary>
 			private bool ReleaseTarget()
 			{
-				aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
-				aiy.ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
+				owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+				owner.ALRANOR_908f03c628d632c73b9f89d06115d05ea079eca0();
 				// The 99999 mass from TryGrabTarget is undone here. If the 98d component is
 				// missing, the mass stays raised.
-				if (aiy.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa != null && aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null)
-					aiy.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = aiy.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
-				if (aiy.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 != null)
+				if (owner.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa != null && owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377 != null)
+					owner.ALRANOR_d4f6fb4db610826d523eeed0a02a4604f6ed32aa.mass = owner.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377.ALRANOR_64cf04ed4f3e741cf02bc4a144e14841ca780123;
+				if (owner.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 != null)
 				{
-					aiy.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ALRANOR_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
-					aia = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961f();
-					aiy.animationMesh.CrossFade(aia);
+					owner.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5.ALRANOR_ba531fa061cc688ce407dd8d57f00130b66ad2f0();
+					animationName = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4bbc7785104dd12d6225eaacdaa2a8ca0d216961f();
+					owner.animationMesh.CrossFade(animationName);
 				}
 				// Wait choice in priority order: recorded grab, wDbg, non-frostbite, then
 				// frostbite with or without the multi-hit.
-				if (aiy.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 != null)
-					return Yield(13, new WaitForSeconds(0.5f - aiy.attAnimWait));
-				if (aiy.wDbg)
+				if (owner.ALRANOR_9068a590abc2aa2b05b3e463c8fd2adecba3d3b5 != null)
+					return Yield(13, new WaitForSeconds(0.5f - owner.attAnimWait));
+				if (owner.wDbg)
 					return Yield(12, new WaitForSeconds(1f));
-				if (!aiy.isFrostbiteSiren)
-					return Yield(11, new WaitForSeconds(aiy.animationMesh[aia].length / 2 + 0.1f));
-				if (!aip)
-					return Yield(10, new WaitForSeconds(aif * 0.57f + 0.1f));
-				return Yield(9, new WaitForSeconds(aif * 0.04f + 0.1f));
+				if (!owner.isFrostbiteSiren)
+					return Yield(11, new WaitForSeconds(owner.animationMesh[animationName].length / 2 + 0.1f));
+				if (!multiHit)
+					return Yield(10, new WaitForSeconds(clipTime * 0.57f + 0.1f));
+				return Yield(9, new WaitForSeconds(clipTime * 0.04f + 0.1f));
 			}
 
 			/// <summary>
@@ -773,17 +773,17 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			/// </summary>
 			private bool FinishAttack()
 			{
-				if (aiy.movementComp != null)
-					aiy.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
-				if (aiy.attackWhileMoving && aiy.movementComp != null)
-					aiy.movementComp.state = aie;
-				aiy.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
-				aiy.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
-				// ahz below 3 means the run stopped before enough checks were recorded, for
+				if (owner.movementComp != null)
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+				if (owner.attackWhileMoving && owner.movementComp != null)
+					owner.movementComp.state = savedMovementState;
+				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
+				owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+				// checkCount below 3 means the run stopped before enough checks were recorded, for
 				// example when the wDbg path skipped them.
-				if (ahz < 3)
+				if (checkCount < 3)
 					ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
-				aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = aiy.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
+				owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b = owner.ALRANOR_70ba8340b18ed0414dc235fe034d0e52c008826b + 1;
 				// Setting state 1 makes any later MoveNext return false.
 				YieldDefault(1);
 				return false;

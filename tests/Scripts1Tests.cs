@@ -107,7 +107,7 @@ namespace Tests
     //    dotnet run --project host -- player:Rigidbody+ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163+ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7 Rigidbody.mass=99999
     //      ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163.playerNum=1 ALRANOR_3ee1b133c157a57cb19e9f7fe6ae0a342ca00ec7.isGrabbed=true siren:ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
     //      ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_b3902a990ab645c71cbb0eb01a0504bf312a1a50=player --call ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.DropBox@2 --call Rigidbody.mass@3 --frames 3
-    //  AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests), with its damage set directly (A = ALRANOR_3ea3b5d0…,
+    //  AnimalSoundAI and AttackNew (the siren ALRANOR_3ea3b5d0's attack MeleeAttackRoutine/MeleeAttackEnumerator, Core2Tests), with its damage set directly (A = ALRANOR_3ea3b5d0…,
     //  D = ALRANOR_d7e1592b…): the attack strikes the locked player; its hit kind goes 0 -> 4 (call …: 8 steps, 4; without the damage the busy guard
     //  refuses every frame: 145, 0; the player handler alone logs errors):
     //    dotnet run --project host -- SCENE "player1#ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f:BoxCollider+Rigidbody+D" "siren:A+SphereCollider+Rigidbody+Animation+ZedScript"

@@ -584,7 +584,7 @@ namespace Tests
     //      --send ALRANOR_936dec732a0b07bf307063e78d72d67ac17ffd81f.StartGame@1 --key ALRANOR_93c0cbdc26bf21868f362c8cd63cad868c1ed31df@N for every N from 100 to 500
     //      --call EnemyLootMarker.gameObject.activeSelf@120 --call EnemyLootMarker.enemyLootMarker.transform.position@120 --call EnemyLootMarker.gameObject.activeSelf@500 --frames 500
     //  Listed copies: Explosion (the enemy bomb ALRANOR_552704fe: Hashed2Tests' command), ExplosionDamageArea (ALRANOR_e86b9d29: its tests' header);
-    //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack ef/eg, Core2Tests), with its damage field set directly: Scripts1Tests' header
+    //  EnemyAI, EnemyAttack (the siren ALRANOR_3ea3b5d0's attack MeleeAttackRoutine/MeleeAttackEnumerator, Core2Tests), with its damage field set directly: Scripts1Tests' header
     //    (AnimalSoundAI and AttackNew), the attack strikes the player: call …: 8 steps, hit kind 4 (145 and 0 without the damage).
     //  EmpowerEmbersDamageScript (the enemy body's slow ending, built in ZedScript): ZedScriptTests' command with --call ZedScript.elementalEffectActive@3
     //    --call ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f.cryoSpeedMulti@3 --call ZedScript.elementalRegularSlowMulti@3 and the same @200 --frames 200

@@ -237,7 +237,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     }
 
     /// <summary>The acid shot, the spray and the scream, as coroutines.</summary>
-    public virtual IEnumerator SpecialAttack() => new eb(this).GetEnumerator();
+    public virtual IEnumerator SpecialAttack() => new SpecialAttackRoutine(this).GetEnumerator();
 
     public virtual IEnumerator VomitAttack() => new eh(this).GetEnumerator();
 
@@ -277,13 +277,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65
 {
-    internal sealed partial class eb
+    internal sealed partial class SpecialAttackRoutine
     {
-        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 ahg;
+        internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 
-        public eb(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        public SpecialAttackRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
         {
-            ahg = self_;
+            owner = self_;
         }
     }
 }

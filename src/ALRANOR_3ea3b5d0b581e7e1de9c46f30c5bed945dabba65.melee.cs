@@ -5,16 +5,16 @@ using System.Collections.Generic;
 
 public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
 {
-	internal sealed partial class eb :
+	internal sealed partial class SpecialAttackRoutine :
 		Boo.Lang.GenericGenerator<WaitForSeconds>
 	{
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new eb.ec(ahg);
+			return new SpecialAttackRoutine.SpecialAttackEnumerator(owner);
 		}
 		
 		[Serializable]
-		internal sealed class ec :
+		internal sealed class SpecialAttackEnumerator :
 			Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>,
 			System.Collections.IEnumerator
 		{
@@ -44,7 +44,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
 			internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 owner;
 			
-			public ec(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+			public SpecialAttackEnumerator(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
 			{
 				this.owner = self_;
 			}

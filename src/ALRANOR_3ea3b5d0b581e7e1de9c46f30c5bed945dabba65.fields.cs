@@ -239,9 +239,9 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     /// <summary>The acid shot, the spray and the scream, as coroutines.</summary>
     public virtual IEnumerator SpecialAttack() => new SpecialAttackRoutine(this).GetEnumerator();
 
-    public virtual IEnumerator VomitAttack() => new eh(this).GetEnumerator();
+    public virtual IEnumerator VomitAttack() => new VomitAttackRoutine(this).GetEnumerator();
 
-    public virtual IEnumerator ScreamAttack() => new ej(this).GetEnumerator();
+    public virtual IEnumerator ScreamAttack() => new ScreamAttackRoutine(this).GetEnumerator();
 
     /// <summary>
     /// Takes the target over and starts the melee/grab attack when it may (UpdateTarget, UpdateAttack); then

@@ -8,26 +8,26 @@ using UnityEngine.UI;
 public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBehaviour
 {
     /// <summary>
-    /// Generator for the spray attack. Each enumeration starts a fresh VomitRoutine bound to the
+    /// Generator for the spray attack. Each enumeration starts a fresh VomitAttackEnumerator bound to the
     /// same enemy, so the attack can be run more than once.
     /// </summary>
     [Serializable]
-    internal sealed class eh : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed class VomitAttackRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
 
-        public eh(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        public VomitAttackRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
         {
             self = self_;
         }
 
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new VomitRoutine(self);
+            return new VomitAttackEnumerator(self);
         }
 
         [Serializable]
-        internal sealed class VomitRoutine : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class VomitAttackEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal float fadeAlpha;
 
@@ -45,7 +45,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
             internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
 
-            public VomitRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            public VomitAttackEnumerator(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
             {
                 self = self_;
             }
@@ -230,22 +230,22 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
     }
 
     [Serializable]
-    internal sealed class ej : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed class ScreamAttackRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
 
-        public ej(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+        public ScreamAttackRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
         {
             self = self_;
         }
 
         public override IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new ScreamRoutine(self);
+            return new ScreamAttackEnumerator(self);
         }
 
         [Serializable]
-        internal sealed class ScreamRoutine : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class ScreamAttackEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             internal float fadeAlpha;
 
@@ -255,7 +255,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 
             internal ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self;
 
-            public ScreamRoutine(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
+            public ScreamAttackEnumerator(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 self_)
             {
                 self = self_;
             }

@@ -63,22 +63,22 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
     /// enumerator bound to the same owner, so the routine's progress is never shared between runs.
     /// </summary>
     [Serializable]
-    internal sealed class dm : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed class DetectionRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         
         internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner;
         
-        public dm ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
+        public DetectionRoutine ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
         {
             owner = self_;
         }
         
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator (  ) {
-            return new dm.dn ( owner ) ;
+            return new DetectionRoutine.DetectionEnumerator ( owner ) ;
         }
         
         [Serializable]
-        internal sealed class dn : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed class DetectionEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             
             internal bool playerSpotted;
@@ -115,7 +115,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
             
             internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner;
             
-            public dn ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
+            public DetectionEnumerator ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
             {
                 owner = self_;
             }
@@ -343,22 +343,22 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
     }
     
     [Serializable]
-    internal sealed partial class dt : Boo.Lang.GenericGenerator<WaitForSeconds>
+    internal sealed partial class RangeWatchdogRoutine : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         
-        internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f afx;
+        internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner;
         
-        public dt ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
+        public RangeWatchdogRoutine ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
         {
-            afx = self_;
+            owner = self_;
         }
         
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator (  ) {
-            return new dt.du ( afx ) ;
+            return new RangeWatchdogRoutine.RangeWatchdogEnumerator ( owner ) ;
         }
         
         [Serializable]
-        internal sealed partial class du : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class RangeWatchdogEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             
             internal Vector3 afy;
@@ -375,11 +375,11 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
             
             internal float age;
             
-            internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f agf;
+            internal ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner;
             
-            public du ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
+            public RangeWatchdogEnumerator ( ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f self_ )
             {
-                agf = self_;
+                owner = self_;
             }
 
             internal IEnumerator running;
@@ -392,7 +392,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                 if (_state == 1)
                     return false;
                 if (_state == 0)
-                    running = agf.ALRANOR_13f5574480b8dc5ba269e19ee2a9b7547b866662();
+                    running = owner.ALRANOR_13f5574480b8dc5ba269e19ee2a9b7547b866662();
                 if (running.MoveNext())
                     return Yield(2, (WaitForSeconds)running.Current);
                 YieldDefault(1);

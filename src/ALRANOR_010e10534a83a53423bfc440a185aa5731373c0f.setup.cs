@@ -21,7 +21,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
         mainPlayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
         StartCoroutine(ALRANOR_8b3210ec61cbbf75fd0cef14ef347d051ad8b7ed());
         StartCoroutine(ALRANOR_13f5574480b8dc5ba269e19ee2a9b7547b866662());
-        StartCoroutine(new dm(this).GetEnumerator());
+        StartCoroutine(new DetectionRoutine(this).GetEnumerator());
         ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_ab01044a88852e5ac472f146f340a0a8bf263576 = 1;
     }
 

@@ -158,32 +158,32 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     }
     
     [Serializable]
-    internal sealed partial class op : GenericGenerator<WaitForSeconds>
+    internal sealed partial class DeathSequenceRoutine : GenericGenerator<WaitForSeconds>
     {
         /// <summary>
         /// The argument and owner are kept here only to be handed to each new enumerator.
         /// </summary>
-        internal object csn;
+        internal object pass;
         
-        internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 cso;
+        internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 owner;
         
-        public op(
+        public DeathSequenceRoutine(
             object pass,
             ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self_
             )
         {
-            this.csn = pass;
-            this.cso = self_;
+            this.pass = pass;
+            this.owner = self_;
         }
         
         /// <summary>
         /// Each enumeration gets a fresh enumerator built from the stored argument and owner, so
         /// running the coroutine twice starts from the beginning each time.
         /// </summary>
-        public override global::System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() => new oq(csn, cso);
+        public override global::System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() => new DeathSequenceEnumerator(pass, owner);
         
         [Serializable]
-        internal sealed partial class oq : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed partial class DeathSequenceEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             /// <summary>
             /// These fields hold the coroutine's working state between yields, since locals cannot
@@ -203,17 +203,17 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             
             internal Vector3 csv;
             
-            internal object csw;
+            internal object pass;
             
-            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 csx;
+            internal ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 owner;
             
-            public oq(
+            public DeathSequenceEnumerator(
                 object pass,
                 ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 self_
                 )
             {
-                this.csw = pass;
-                this.csx = self_;
+                this.pass = pass;
+                this.owner = self_;
             }
 
             internal IEnumerator running;
@@ -226,7 +226,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
                 if (_state == 1)
                     return false;
                 if (_state == 0)
-                    running = csx.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(csw);
+                    running = owner.ALRANOR_130888b88ebfe7026982d5e99f8096c6a97bc61e(pass);
                 if (running.MoveNext())
                     return Yield(2, (WaitForSeconds)running.Current);
                 YieldDefault(1);

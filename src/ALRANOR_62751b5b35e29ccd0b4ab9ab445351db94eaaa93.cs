@@ -1,20 +1,20 @@
 public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEngine.MonoBehaviour
 {
-    internal sealed partial class bu : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed partial class RequestPumpRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.bu.bv();
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.RequestPumpRoutine.RequestPumpEnumerator();
         }
 
         [System.Serializable]
-        internal sealed class bv : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class RequestPumpEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             internal ALRANOR_981e92c027540cae8bf56262707a20be3f334562 pendingRequest;
             /// <summary>
-            /// <para>Initializes a new instance of the bv class.</para>
+            /// <para>Initializes a new instance of the RequestPumpEnumerator class.</para>
             /// </summary>
-            public bv()
+            public RequestPumpEnumerator()
             {
             }
 
@@ -85,18 +85,18 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.cj.ck(owner);
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.cj.IdleMessageEnumerator(owner);
         }
 
         [System.Serializable]
-        internal sealed class ck : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class IdleMessageEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             internal bool sent;
             internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
             /// <summary>
-            /// <para>Initializes a new instance of the ck class.</para>
+            /// <para>Initializes a new instance of the IdleMessageEnumerator class.</para>
             /// </summary>
-            public ck(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+            public IdleMessageEnumerator(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
             {
                 owner = self_;
             }
@@ -141,28 +141,28 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
     }
 
     [System.Serializable]
-    internal sealed class cp : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed class CountdownRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         /// <summary>
-        /// <para>Initializes a new instance of the cp class.</para>
+        /// <para>Initializes a new instance of the CountdownRoutine class.</para>
         /// </summary>
-        public cp()
+        public CountdownRoutine()
         {
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.cp.cq();
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.CountdownRoutine.CountdownEnumerator();
         }
 
         [System.Serializable]
-        internal sealed class cq : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class CountdownEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             internal int remaining;
             /// <summary>
-            /// <para>Initializes a new instance of the cq class.</para>
+            /// <para>Initializes a new instance of the CountdownEnumerator class.</para>
             /// </summary>
-            public cq()
+            public CountdownEnumerator()
             {
             }
 
@@ -221,27 +221,27 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
     }
 
     [System.Serializable]
-    internal sealed class ct : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed class PanelRefreshRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         /// <summary>
-        /// <para>Initializes a new instance of the ct class.</para>
+        /// <para>Initializes a new instance of the PanelRefreshRoutine class.</para>
         /// </summary>
-        public ct()
+        public PanelRefreshRoutine()
         {
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.ct.cu();
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.PanelRefreshRoutine.PanelRefreshEnumerator();
         }
 
         [System.Serializable]
-        internal sealed class cu : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class PanelRefreshEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
-            /// <para>Initializes a new instance of the cu class.</para>
+            /// <para>Initializes a new instance of the PanelRefreshEnumerator class.</para>
             /// </summary>
-            public cu()
+            public PanelRefreshEnumerator()
             {
             }
 
@@ -282,27 +282,27 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
     }
 
     [System.Serializable]
-    internal sealed class cv : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed class MarkerRefreshRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         /// <summary>
-        /// <para>Initializes a new instance of the cv class.</para>
+        /// <para>Initializes a new instance of the MarkerRefreshRoutine class.</para>
         /// </summary>
-        public cv()
+        public MarkerRefreshRoutine()
         {
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.cv.cw();
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.MarkerRefreshRoutine.MarkerRefreshEnumerator();
         }
 
         [System.Serializable]
-        internal sealed class cw : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class MarkerRefreshEnumerator : Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
-            /// <para>Initializes a new instance of the cw class.</para>
+            /// <para>Initializes a new instance of the MarkerRefreshEnumerator class.</para>
             /// </summary>
-            public cw()
+            public MarkerRefreshEnumerator()
             {
             }
 

@@ -43,11 +43,11 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     public virtual IEnumerator StartGame()
     {
         startTime = Time.realtimeSinceStartup;
-        StartCoroutine(new bu().GetEnumerator());
+        StartCoroutine(new RequestPumpRoutine().GetEnumerator());
         StartCoroutine(new cj(this).GetEnumerator());
-        StartCoroutine(new cp().GetEnumerator());
-        StartCoroutine(new ct().GetEnumerator());
-        StartCoroutine(new cv().GetEnumerator());
+        StartCoroutine(new CountdownRoutine().GetEnumerator());
+        StartCoroutine(new PanelRefreshRoutine().GetEnumerator());
+        StartCoroutine(new MarkerRefreshRoutine().GetEnumerator());
         StartCoroutine(CheckConnectionLoop(null, null));
         StartCoroutine(RefreshLoop(null, null));
         yield break;

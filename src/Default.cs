@@ -96,12 +96,12 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
 	}
 	[System.Serializable]
 	internal sealed partial class bs : Boo.Lang.GenericGenerator<object> {
-		internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 acz;
+		internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
 		public bs(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_) {
-			acz = self_;
+			owner = self_;
 		}
 		public override System.Collections.Generic.IEnumerator<object> GetEnumerator() {
-			return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.bs.bt(acz);
+			return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.bs.bt(owner);
 		}
 		[System.Serializable]
 		internal sealed partial class bt : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator {
@@ -110,9 +110,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
 			internal float adc;
 			internal float ade;
 			internal int adf;
-			internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 adg;
+			internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
 			public bt(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_) {
-				adg = self_;
+				owner = self_;
 			}
 		}
 	}

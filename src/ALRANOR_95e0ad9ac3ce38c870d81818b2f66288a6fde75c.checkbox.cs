@@ -71,18 +71,18 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     }
     
     [System.Serializable]
-    internal sealed partial class ff : Boo.Lang.GenericGenerator<WaitForEndOfFrame> {
-        public ff() {
+    internal sealed partial class EndOfFrameRoutine : Boo.Lang.GenericGenerator<WaitForEndOfFrame> {
+        public EndOfFrameRoutine() {
         }
         
         public override IEnumerator<WaitForEndOfFrame> GetEnumerator() {
             // Each enumeration starts a fresh enumerator, so the frame routine's state is never
             // shared between runs.
-            return new fg();
+            return new EndOfFrameEnumerator();
         }
         
         [System.Serializable]
-        internal sealed partial class fg : Boo.Lang.GenericGeneratorEnumerator<WaitForEndOfFrame>, System.Collections.IEnumerator {
+        internal sealed partial class EndOfFrameEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForEndOfFrame>, System.Collections.IEnumerator {
             internal GameObject aox;
             
             internal GameObject aoy;
@@ -147,7 +147,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             
             internal Vector3 aqc;
 
-            public fg() {
+            public EndOfFrameEnumerator() {
             }
         }
     }

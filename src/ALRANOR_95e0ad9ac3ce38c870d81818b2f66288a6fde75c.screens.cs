@@ -217,9 +217,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         if (!(bool)ALRANOR_190ea94e9fb352326235ecd62820e3218ac7a22f) ALRANOR_f5f03a4c82969661b869fd58be473f6c44f7fb29();
     }
 
-    internal sealed partial class ff
+    internal sealed partial class EndOfFrameRoutine
     {
-        internal sealed partial class fg
+        internal sealed partial class EndOfFrameEnumerator
         {
             /// <summary>The frame routine waits for the end of one frame and ends.</summary>
             public override bool MoveNext()

@@ -11,10 +11,10 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     // When the last level setup finished (BanditHealth starts no loot timer within 1.5 s of it).
     [System.NonSerialized] public float loadCompleteTime;
 
-    // The transition routine w/aa (its body stands in SceneTransitioner.Respawn under readable names).
+    // The transition routine (TransitionRoutine/TransitionEnumerator; its body stands in SceneTransitioner.Respawn under readable names).
     public virtual IEnumerator ALRANOR_ef56871b9a7b1835a1c434ee1c38ac1403fa4403(object fade, object x, object z, object angle, object extra)
     {
-        return new w(fade, x, z, angle, extra, this).GetEnumerator();
+        return new TransitionRoutine(fade, x, z, angle, extra, this).GetEnumerator();
     }
 
     // After a cell's layout is rebuilt (the minimap flag was just cleared): the minimap is made again
@@ -158,9 +158,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         return new ad(x, y, interiorName, rotation, this).GetEnumerator();
     }
 
-    internal sealed partial class w
+    internal sealed partial class TransitionRoutine
     {
-        internal sealed partial class aa
+        internal sealed partial class TransitionEnumerator
         {
             // Ported from SceneTransitioner.Respawn where its calls are the builder's own: the respawn
             // timestamp, the player held kinematic while moved, placed at (x, 0.1, z) with its
@@ -174,21 +174,21 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                     case 2:
                         break;
                     default:
-                        if (sz.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87) sz.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
-                        sz.ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
-                        sq = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-                        if (sq) sq.GetComponent<Rigidbody>().isKinematic = true;
+                        if (owner.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87) owner.ALRANOR_45ad04120fd36e2ab9d43fee2b4ada6c807f7a87 = false;
+                        owner.ALRANOR_1425ec771a0e952518514a0df969da0db2cab175 = Time.realtimeSinceStartup;
+                        player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
+                        if (player) player.GetComponent<Rigidbody>().isKinematic = true;
                         return YieldDefault(2);
                 }
-                sr = RuntimeServices.UnboxSingle(sv);
-                ss = RuntimeServices.UnboxSingle(sw);
+                placeX = RuntimeServices.UnboxSingle(x);
+                placeZ = RuntimeServices.UnboxSingle(z);
                 ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c cache = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance;
                 if (cache.cached_player0)
                 {
-                    cache.cached_player0.transform.position = new Vector3(sr, 0.1f, ss);
-                    cache.cached_player0Rigidbody.position = new Vector3(sr, 0.1f, ss);
-                    cache.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(sx));
-                    cache.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().LookAt(RuntimeServices.UnboxInt32(sx));
+                    cache.cached_player0.transform.position = new Vector3(placeX, 0.1f, placeZ);
+                    cache.cached_player0Rigidbody.position = new Vector3(placeX, 0.1f, placeZ);
+                    cache.cached_player0Handler.ALRANOR_17c9f5e0046ee35a690fe5ba947ac419ea97c1eb().ALRANOR_e251b3e917c5d29c8485356103f2bee114ff6b8d(RuntimeServices.UnboxInt32(angle));
+                    cache.cached_player0Handler.ALRANOR_05ae51260cb2c389c78e89f68c84848adb7f5863().LookAt(RuntimeServices.UnboxInt32(angle));
                     cache.cached_player0Rigidbody.isKinematic = true;
                 }
                 YieldDefault(1);

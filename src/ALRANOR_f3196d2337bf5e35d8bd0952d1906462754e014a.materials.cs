@@ -113,53 +113,53 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
   }
   
   [Serializable]
-  internal sealed partial class w : Boo.Lang.GenericGenerator<object>
+  internal sealed partial class TransitionRoutine : Boo.Lang.GenericGenerator<object>
   {
-    internal object sj;
-    internal object sk;
-    internal object sl;
-    internal object sm;
-    internal object sn;
-    internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a so;
+    internal object fade;
+    internal object x;
+    internal object z;
+    internal object angle;
+    internal object extra;
+    internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
     
-    public w(object fade, object x, object z, object angle, object extra, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+    public TransitionRoutine(object fade, object x, object z, object angle, object extra, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
     {
-      sj = fade;
-      sk = x;
-      sl = z;
-      sm = angle;
-      sn = extra;
-      so = self_;
+      this.fade = fade;
+      this.x = x;
+      this.z = z;
+      this.angle = angle;
+      this.extra = extra;
+      owner = self_;
     }
     
     public override IEnumerator<object> GetEnumerator()
     {
-      return new ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.w.aa(sj, sk, sl, sm, sn, so);
+      return new ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.TransitionRoutine.TransitionEnumerator(fade, x, z, angle, extra, owner);
     }
     
     [Serializable]
-    internal sealed partial class aa : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
+    internal sealed partial class TransitionEnumerator : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
     {
       internal bool sp;
-      internal GameObject sq;
-      internal float sr;
-      internal float ss;
+      internal GameObject player;
+      internal float placeX;
+      internal float placeZ;
       internal int st;
-      internal object su;
-      internal object sv;
-      internal object sw;
-      internal object sx;
-      internal object sy;
-      internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a sz;
+      internal object fade;
+      internal object x;
+      internal object z;
+      internal object angle;
+      internal object extra;
+      internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
       
-      public aa(object fade, object x, object z, object angle, object extra, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+      public TransitionEnumerator(object fade, object x, object z, object angle, object extra, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
       {
-        su = fade;
-        sv = x;
-        sw = z;
-        sx = angle;
-        sy = extra;
-        sz = self_;
+        this.fade = fade;
+        this.x = x;
+        this.z = z;
+        this.angle = angle;
+        this.extra = extra;
+        owner = self_;
       }
     }
   }

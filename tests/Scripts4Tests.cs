@@ -766,7 +766,8 @@ namespace Tests
     }
 
     // SceneTransitioner (src/SceneTransitioner.cs, a listed copy): its Respawn is the world builder's transition
-    // routine (ALRANOR_f3196d23's w/aa, started by A_ae25152d), built with the steps that are the builder's own.
+    // routine (ALRANOR_f3196d23's TransitionRoutine/TransitionEnumerator, started by A_ae25152d), built with the
+    // steps that are the builder's own.
     // GameStarter's start sequence starts it (MusicPlayer.SetupScene passes on x 0, z 0, angle 90), with the scene's player:
     //  dotnet run --project host -- SCENE Mover: MainCamera.angleMover=Mover Music:AudioSource+MusicPlayer Start:GameStarter
     //    ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f:Rigidbody Rigidbody.position=5,0,5 --frames 10

@@ -152,10 +152,10 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         StartCoroutine(ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
     }
 
-    // The interior load the streaming piece (WorldStreamer.cs) starts, which is the builder's own level-load routine ad.
+    // The interior load the streaming piece (WorldStreamer.cs) starts, which is the builder's own level-load routine LoadLevelRoutine.
     System.Collections.IEnumerator StreamInteriorRoutine(object x, object y, string interiorName, object rotation)
     {
-        return new ad(x, y, interiorName, rotation, this).GetEnumerator();
+        return new LoadLevelRoutine(x, y, interiorName, rotation, this).GetEnumerator();
     }
 
     internal sealed partial class TransitionRoutine

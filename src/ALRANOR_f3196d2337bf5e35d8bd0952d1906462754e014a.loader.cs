@@ -6,17 +6,17 @@ using UnityEngine;
 public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBehaviour {
     /// <summary>
     /// Generator for the level-loading routine. It holds the arguments so each enumeration starts
-    /// from a fresh ae.
+    /// from a fresh LoadLevelEnumerator.
     /// </summary>
     [Serializable]
-    internal sealed class ad : Boo.Lang.GenericGenerator<Coroutine> {
+    internal sealed class LoadLevelRoutine : Boo.Lang.GenericGenerator<Coroutine> {
         internal object x;
         internal object y;
         internal string levelName;
         internal object rotation;
         internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public ad(
+        public LoadLevelRoutine(
             object x,
             object y,
             string levelName,
@@ -33,7 +33,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 
         public override System.Collections.Generic.IEnumerator<Coroutine> GetEnumerator()
         {
-            return new ae(x, y, levelName, rotation, self);
+            return new LoadLevelEnumerator(x, y, levelName, rotation, self);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         /// ends, 4 runs the follow-up, and 5/6 apply the final settings.
         /// </summary>
         [Serializable]
-        internal sealed class ae : Boo.Lang.GenericGeneratorEnumerator<Coroutine>, System.Collections.IEnumerator {
+        internal sealed class LoadLevelEnumerator : Boo.Lang.GenericGeneratorEnumerator<Coroutine>, System.Collections.IEnumerator {
             internal GameObject firstPiece;
             internal GameObject secondPiece;
             internal GameObject thirdPiece;
@@ -54,7 +54,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             internal object rotation;
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-            public ae(
+            public LoadLevelEnumerator(
                 object x,
                 object y,
                 string levelName,

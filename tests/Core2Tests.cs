@@ -111,7 +111,7 @@ namespace Tests
     //    dotnet run --project host -- Exit:Rigidbody+BoxCollider+ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 Rigidbody.position=30,0,40
     //      ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83.exitNum=2 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_919fd792283665101e9385cc384fb8b6560e4219=2
     //      $SCENE $PLAYER $SLOT0 --call W.ALRANOR_fbe5a47d1511259fd72e823fe864da022f02561f=true@3 --frames 60
-    //    level load (ad, from WorldStreamer.StreamInterior): the same line with ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: and
+    //    level load (LoadLevelRoutine, from WorldStreamer.StreamInterior): the same line with ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: and
     //      --call "W.StreamInteriorRoutine=1;2;interior;0@2" instead: the interior's root is renamed (~052f~~0531~), the
     //      player placed at the exit, then the tile fill stops in GameUtility.SeededRange (GameUtility.cs:42, a zero span); with the
     //      lists it draws from given (README's $LEVEL) the load ends in its last set-up step, which raises the level-ready flag

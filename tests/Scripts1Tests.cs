@@ -125,7 +125,7 @@ namespace Tests
     //    dotnet run --project host -- P: ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601=P Near:ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad+Rigidbody
     //      Rigidbody.position=8,0,9 --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_f40fe1ccfa4589b9c6a7764a1a6fbb96b72a00d8@200
     //      --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_59764dac391a5cd2ded0c7eb0196141ec3c541e5@201 --call ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a35042263bc2686c0d24b1a86119819f819accc7@201 --frames 201
-    //  _LevelManager (the world builder's level load ad, started from the host:
+    //  _LevelManager (the world builder's level load LoadLevelRoutine, started from the host:
     //    dotnet run --project host -- SCENE ALRANOR_2225f86627ea9a7e482a9567e67f7052cc45ea49f: --call "ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.StreamInteriorRoutine=100;100;Interior;90@2" --frames 60
     //    (the level root is renamed and turned 90 about (100.6, 0, 100.1): pos (0.5, 0, 200.7) rot y 90; then the player placement and the
     //    blank manifest's empty lists log errors), cilly_coolchick (the player handler's death A_346f4674, Core2Tests; D = ALRANOR_d7e1592b…,

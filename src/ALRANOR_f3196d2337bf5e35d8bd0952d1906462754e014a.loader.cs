@@ -227,25 +227,25 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
 
     /// <summary>
-    /// Generator that rebuilds the exterior event-box pool. Each enumeration makes a fresh ag, so
-    /// restarting the routine never shares state with a previous run.
+    /// Generator that rebuilds the exterior event-box pool. Each enumeration makes a fresh
+    /// RebuildEventBoxesEnumerator, so restarting the routine never shares state with a previous run.
     /// </summary>
     [Serializable]
-    internal sealed class af : Boo.Lang.GenericGenerator<object> {
+    internal sealed class RebuildEventBoxesRoutine : Boo.Lang.GenericGenerator<object> {
         internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public af(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+        public RebuildEventBoxesRoutine(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
         {
             self = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<object> GetEnumerator()
         {
-            return new ag(self);
+            return new RebuildEventBoxesEnumerator(self);
         }
 
         [Serializable]
-        internal sealed class ag : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator {
+        internal sealed class RebuildEventBoxesEnumerator : Boo.Lang.GenericGeneratorEnumerator<object>, System.Collections.IEnumerator {
             internal string exteriorKey;
             internal int index;
             internal int activeCount;
@@ -260,7 +260,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             internal int cleanupIndex;
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-            public ag(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+            public RebuildEventBoxesEnumerator(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
             {
                 self = self_;
             }

@@ -197,16 +197,16 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         }
     }
 
-    internal sealed partial class ah
+    internal sealed partial class FinishLevelSetupRoutine
     {
         // The level setup's last step (A_4b8c3381, FinishLevelSetup in the readable twin): loading is
         // complete from here, so the level-ready flag the camera, the release and the timers wait for rises,
         // and with it the in-a-session flag (A_f9a2ec39) of play, online or not.
-        internal sealed class ai : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
+        internal sealed class FinishLevelSetupEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, IEnumerator
         {
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-            public ai(int x, int y, object optionA, object optionB, object optionC, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+            public FinishLevelSetupEnumerator(int x, int y, object optionA, object optionB, object optionC, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
             {
                 owner = self_;
             }

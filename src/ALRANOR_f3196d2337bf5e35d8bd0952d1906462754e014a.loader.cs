@@ -420,7 +420,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
 
     [Serializable]
-    internal sealed partial class ah : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
+    internal sealed partial class FinishLevelSetupRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds> {
         internal int x;
         internal int y;
         internal object optionA;
@@ -428,7 +428,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         internal object optionC;
         internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public ah(
+        public FinishLevelSetupRoutine(
             int x,
             int y,
             object optionA,
@@ -447,7 +447,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new ai(x, y, optionA, optionB, optionC, self);
+            return new FinishLevelSetupEnumerator(x, y, optionA, optionB, optionC, self);
         }
     }
 }

@@ -28,7 +28,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
 
     /// <summary>
-    /// Wraps the ah routine, handing it this instance, so that a caller can run it as a coroutine.
+    /// Wraps FinishLevelSetupRoutine, handing it this instance, so that a caller can run it as a coroutine.
     /// </summary>
     private System.Collections.IEnumerator ALRANOR_01d2d24ee81a485d6611dfb5327b0ca12b9876e7(
         int x,
@@ -37,7 +37,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         object second,
         object third)
     {
-        return new ah(
+        return new FinishLevelSetupRoutine(
             x,
             y,
             first,

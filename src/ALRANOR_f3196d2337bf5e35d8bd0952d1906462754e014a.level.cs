@@ -133,8 +133,9 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     }
 
     // Loading the location behind a stair (LoadLevelButton, through the scene cache's loading object): the same
-    // sequence as the after-load placements ap..ay of this class, for any location object: the movement routine is
-    // waited for, player 0 is put at the location (0.1 above it, turned as it is) and then held until the world is loaded.
+    // sequence as the after-load placements of this class (ap, ar, PlaceAtExitRoutine, PlaceAtEntranceRoutine and
+    // PlaceAtSpawnPointRoutine), for any location object: the movement routine is waited for, player 0 is put at the
+    // location (0.1 above it, turned as it is) and then held until the world is loaded.
     public virtual void LoadLocation(Component location)
     {
         StartCoroutine(LoadLocationRoutine(location));

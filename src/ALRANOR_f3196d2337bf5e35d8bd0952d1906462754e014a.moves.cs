@@ -160,13 +160,13 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 	/// Same sequence as ap, but for a different target type and with different shared values.
 	/// </summary>
 	[Serializable]
-	internal sealed class au : GenericGenerator<Coroutine>
+	internal sealed class PlaceAtExitRoutine : GenericGenerator<Coroutine>
 	{
 		internal ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target;
 
 		internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-		public au(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public PlaceAtExitRoutine(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
 		{
 			target = obj;
 			owner = self_;
@@ -223,13 +223,13 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 	/// Same sequence as ap, but for a different target type and with different shared values.
 	/// </summary>
 	[Serializable]
-	internal sealed class aw : GenericGenerator<Coroutine>
+	internal sealed class PlaceAtEntranceRoutine : GenericGenerator<Coroutine>
 	{
 		internal ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target;
 
 		internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-		public aw(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public PlaceAtEntranceRoutine(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
 		{
 			target = obj;
 			owner = self_;
@@ -278,8 +278,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_dda7bb5a706fea7e6f4130c4bacff8d515ce33ce = (int)amount;
 				}
 				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));
-				// This reads the static that au sets to 89.25 after its movement. For example, 10
-				// + 89.25 gives 99 after the cast.
+				// This reads the static that PlaceAtExitRoutine sets to 89.25 after its movement. For
+				// example, 10 + 89.25 gives 99 after the cast.
 				ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f = (int)(ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_dd6b5096a85e02ede7a9ee9c0a14c8e82289aa37 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_eaee1bb53b262626078f75b0304819c0a7a4dafc);
 				YieldDefault(1);
 				return false;
@@ -291,13 +291,13 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 	/// Same sequence as ap, but for a different target type and with different shared values.
 	/// </summary>
 	[Serializable]
-	internal sealed class ay : GenericGenerator<Coroutine>
+	internal sealed class PlaceAtSpawnPointRoutine : GenericGenerator<Coroutine>
 	{
 		internal ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target;
 
 		internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a owner;
 
-		public ay(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
+		public PlaceAtSpawnPointRoutine(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self_)
 		{
 			target = obj;
 			owner = self_;
@@ -339,8 +339,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 				if (player)
 				{
 					owner.ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(target, player, 1f);
-					// This adds the value that aw writes (12 when aw found a player), so the
-					// result depends on whether aw ran first.
+					// This adds the value that PlaceAtEntranceRoutine writes (12 when it found a
+					// player), so the result depends on whether PlaceAtEntranceRoutine ran first.
 					ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e = ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_f01047b320d35d35bda95daeb3e8bd2caa686653 + ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_dda7bb5a706fea7e6f4130c4bacff8d515ce33ce;
 				}
 				owner.StartCoroutine_Auto(owner.ALRANOR_34099eb013bb20c27604c8564488919702e7ea5e(player));

@@ -69,11 +69,11 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
     }
 
     [System.Serializable]
-    internal sealed class et : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed class HitTargetsRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         internal ALRANOR_7946d1b7125148382675317434463519aff2ef1c owner;
 
-        public et(ALRANOR_7946d1b7125148382675317434463519aff2ef1c self_)
+        public HitTargetsRoutine(ALRANOR_7946d1b7125148382675317434463519aff2ef1c self_)
         {
             this.owner = self_;
         }
@@ -81,11 +81,11 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds>
         GetEnumerator()
         {
-            return new et.eu(owner);
+            return new HitTargetsRoutine.HitTargetsEnumerator(owner);
         }
 
         [System.Serializable]
-        internal sealed class eu :
+        internal sealed class HitTargetsEnumerator :
             Boo.Lang.GenericGeneratorEnumerator<UnityEngine.WaitForSeconds>,
             System.Collections.IEnumerator
         {
@@ -99,7 +99,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
 
             internal ALRANOR_7946d1b7125148382675317434463519aff2ef1c rocket;
 
-            public eu(ALRANOR_7946d1b7125148382675317434463519aff2ef1c self_)
+            public HitTargetsEnumerator(ALRANOR_7946d1b7125148382675317434463519aff2ef1c self_)
             {
                 this.rocket = self_;
             }

@@ -28,7 +28,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
 
     // The hit window, run as the enemy bomb ALRANOR_552704fe runs its own (the same window, list and hit routine shape):
     // while it is open, the tagged solid colliders the blast touches are gathered once each; when it closes, the hit
-    // routine et runs on them.
+    // routine HitTargetsRoutine runs on them.
     public virtual void OnTriggerStay(Collider other)
     {
         if (doHitTimes == 0) return;
@@ -44,7 +44,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c
             if (doHitTimes <= 0)
             {
                 doHitTimes = 0;
-                StartCoroutine(new et(this).GetEnumerator());
+                StartCoroutine(new HitTargetsRoutine(this).GetEnumerator());
             }
         }
     }

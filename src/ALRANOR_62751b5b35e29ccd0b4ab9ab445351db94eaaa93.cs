@@ -72,20 +72,20 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
     }
 
     [System.Serializable]
-    internal sealed class cj : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
+    internal sealed class IdleMessageRoutine : Boo.Lang.GenericGenerator<UnityEngine.WaitForSeconds>
     {
         internal ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 owner;
         /// <summary>
-        /// <para>Initializes a new instance of the cj class.</para>
+        /// <para>Initializes a new instance of the IdleMessageRoutine class.</para>
         /// </summary>
-        public cj(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+        public IdleMessageRoutine(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
         {
             owner = self_;
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
         {
-            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.cj.IdleMessageEnumerator(owner);
+            return new ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93.IdleMessageRoutine.IdleMessageEnumerator(owner);
         }
 
         [System.Serializable]

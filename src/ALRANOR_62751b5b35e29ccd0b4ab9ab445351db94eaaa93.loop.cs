@@ -44,7 +44,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : MonoBeha
     {
         startTime = Time.realtimeSinceStartup;
         StartCoroutine(new RequestPumpRoutine().GetEnumerator());
-        StartCoroutine(new cj(this).GetEnumerator());
+        StartCoroutine(new IdleMessageRoutine(this).GetEnumerator());
         StartCoroutine(new CountdownRoutine().GetEnumerator());
         StartCoroutine(new PanelRefreshRoutine().GetEnumerator());
         StartCoroutine(new MarkerRefreshRoutine().GetEnumerator());

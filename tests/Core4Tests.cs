@@ -251,7 +251,7 @@ namespace Tests
                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 = 0;
                 var loop = Driver.Create("loop", typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93)).GetComponent<ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93>();
                 // The idle timer StartGame starts, without the pump that would hand the queued message on to the web bridge.
-                Type timer = typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("cj", System.Reflection.BindingFlags.NonPublic);
+                Type timer = typeof(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93).GetNestedType("IdleMessageRoutine", System.Reflection.BindingFlags.NonPublic);
                 loop.StartCoroutine(((IEnumerable)Activator.CreateInstance(timer, new object[] { loop })).GetEnumerator());
                 Driver.Run(62);
                 Assert.Single(queue);

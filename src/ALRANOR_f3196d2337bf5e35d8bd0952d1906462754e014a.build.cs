@@ -324,26 +324,26 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 
         internal object misc;
 
-        internal object arg3;
+        internal object bodies;
 
-        internal object arg4;
+        internal object miscInterior;
 
         internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-        public BuildSceneRoutine(int x, int y, object cars, object misc, object arg3, object arg4, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self)
+        public BuildSceneRoutine(int x, int y, object cars, object misc, object bodies, object miscInterior, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self)
         {
             this.x = x;
             this.y = y;
             this.cars = cars;
             this.misc = misc;
-            this.arg3 = arg3;
-            this.arg4 = arg4;
+            this.bodies = bodies;
+            this.miscInterior = miscInterior;
             this.self = self;
         }
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
         {
-            return new BuildSceneRoutine.BuildSceneEnumerator(this.x, this.y, this.cars, this.misc, this.arg3, this.arg4, this.self);
+            return new BuildSceneRoutine.BuildSceneEnumerator(this.x, this.y, this.cars, this.misc, this.bodies, this.miscInterior, this.self);
         }
 
         [Serializable]
@@ -351,85 +351,85 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         {
             internal GlobalExteriorManifest gem;
 
-            internal int loopIndex;
+            internal int tileDistance;
 
-            internal float rz;
+            internal float xDistancePercent;
 
-            internal float carAccel;
+            internal float yDistancePercent;
 
-            internal int numInvisBuildings;
+            internal int vehicleMix;
 
-            internal float a1;
+            internal float anchorX;
 
-            internal float a2;
+            internal float anchorZ;
 
-            internal float b1;
+            internal float anchorRadius;
 
-            internal float b2;
+            internal float lastPlacedX;
 
-            internal float b3;
+            internal float lastPlacedZ;
 
             internal string[] parts1;
 
-            internal string[] parts2;
+            internal string[] entryNames;
 
             internal string[] parts3;
 
-            internal string[] parts4;
+            internal string[] entryLabels;
 
-            internal string[] parts5;
+            internal string[] entryKeys;
 
             internal int counter1;
 
-            internal bool flag1;
+            internal bool anchorOnFirstEntry;
 
-            internal string[] parts6;
+            internal string[] extraBuildingNames;
 
-            internal int counter2;
+            internal int extraBuildingTarget;
 
-            internal bool flag2;
+            internal bool anchorExtraBuildings;
 
-            internal int counter3;
+            internal int i;
 
-            internal int counter4;
+            internal int attempt;
 
-            internal int counter5;
+            internal int counterBeforeSpawn;
 
-            internal string lbl;
+            internal string label;
 
-            internal string k;
+            internal string key;
 
-            internal GameObject obj;
+            internal GameObject landmark;
 
-            internal int counter6;
+            internal int missingBuildings;
 
-            internal string buildingPos;
+            internal string buildingName;
 
-            internal GameObject invisCar;
+            internal GameObject extraBuilding;
 
             internal GameObject spawnedObject;
 
-            internal int s;
+            internal int savedSeed;
 
-            internal int index;
+            internal int bigRockCount;
 
-            internal int invisIndex;
+            internal int bigHazardCount;
 
-            internal int start;
+            internal int cabinRoll;
 
-            internal int end;
+            internal int cabinCount;
 
-            internal string behaviorType;
+            internal string woodlandVariant;
 
-            internal int jj;
+            internal int vehicleBonus;
 
-            internal UnityScript.Lang.Array logArr;
+            internal UnityScript.Lang.Array vehiclePool;
 
-            internal int kk;
+            internal int vehicleRoll;
 
-            internal GameObject carObject;
+            internal GameObject placedObject;
 
-            internal int counter7;
+            internal int spawnCount;
 
             internal int x;
 
@@ -439,20 +439,20 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
 
             internal object misc;
 
-            internal object arg3;
+            internal object bodies;
 
-            internal object arg4;
+            internal object miscInterior;
 
             internal ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self;
 
-            public BuildSceneEnumerator(int x, int y, object cars, object misc, object arg3, object arg4, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self)
+            public BuildSceneEnumerator(int x, int y, object cars, object misc, object bodies, object miscInterior, ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a self)
             {
                 this.x = x;
                 this.y = y;
                 this.cars = cars;
                 this.misc = misc;
-                this.arg3 = arg3;
-                this.arg4 = arg4;
+                this.bodies = bodies;
+                this.miscInterior = miscInterior;
                 this.self = self;
             }
 
@@ -475,350 +475,350 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             /// <summary>
             /// Fills the area in fixed phases: configured spawn entries, chained extra spawns, the
             /// themed scenery for whichever area flags are set, then vehicles, misc props, interior
-            /// props and bodies. Each later phase runs only if its flag (cars, misc, arg4, arg3) is
+            /// props and bodies. Each later phase runs only if its flag (cars, misc, miscInterior, bodies) is
             /// still true by then, so the theme branches decide which of them happen.
             /// </summary>
             private System.Collections.Generic.IEnumerator<WaitForSeconds> GenerateArea() {
                 self.ALRANOR_034eda95c38bf98d944c9cac09bcd830da1ca632();
                 gem = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalExteriorManifest;
-                // loopIndex grows with the distance of x from zero and of y from 20. The clamp below
-                // keeps it between 30 and 70, so every count later built from loopIndex stays bounded.
-                loopIndex = Mathf.Abs( x ) + Mathf.Abs( y - 20 );
-                if ( loopIndex > 70 ) loopIndex = 70;
-                if ( loopIndex < 30 ) loopIndex = 30;
-                // rz is |x - 20| as a percentage of 19, truncated and capped at 100. For
-                // example, x = 30 gives 10 / 19 * 100 = 52.6, so rz = 52. carAccel does the same
+                // tileDistance grows with the distance of x from zero and of y from 20. The clamp below
+                // keeps it between 30 and 70, so every count later built from tileDistance stays bounded.
+                tileDistance = Mathf.Abs( x ) + Mathf.Abs( y - 20 );
+                if ( tileDistance > 70 ) tileDistance = 70;
+                if ( tileDistance < 30 ) tileDistance = 30;
+                // xDistancePercent is |x - 20| as a percentage of 19, truncated and capped at 100. For
+                // example, x = 30 gives 10 / 19 * 100 = 52.6, so xDistancePercent = 52. yDistancePercent does the same
                 // with y.
-                rz = UnityScript.Lang.UnityBuiltins.parseFloat( Mathf.Abs( x - 20 ) );
-                rz = UnityScript.Lang.UnityBuiltins.parseInt( rz / 19 * 100 );
-                carAccel = UnityScript.Lang.UnityBuiltins.parseFloat( Mathf.Abs( y - 20 ) );
-                carAccel = UnityScript.Lang.UnityBuiltins.parseInt( carAccel / 19 * 100 );
-                if ( rz > 100 ) rz = 100;
-                if ( carAccel > 100 ) carAccel = 100;
-                numInvisBuildings = 0;
-                // numInvisBuildings picks the vehicle mix. It is 2 when both percentages are under 63, a random
+                xDistancePercent = UnityScript.Lang.UnityBuiltins.parseFloat( Mathf.Abs( x - 20 ) );
+                xDistancePercent = UnityScript.Lang.UnityBuiltins.parseInt( xDistancePercent / 19 * 100 );
+                yDistancePercent = UnityScript.Lang.UnityBuiltins.parseFloat( Mathf.Abs( y - 20 ) );
+                yDistancePercent = UnityScript.Lang.UnityBuiltins.parseInt( yDistancePercent / 19 * 100 );
+                if ( xDistancePercent > 100 ) xDistancePercent = 100;
+                if ( yDistancePercent > 100 ) yDistancePercent = 100;
+                vehicleMix = 0;
+                // vehicleMix picks the vehicle mix. It is 2 when both percentages are under 63, a random
                 // 1 or 2 when both are under 79, and 1 otherwise.
-                if ( rz < 63 && carAccel < 63 ) numInvisBuildings = 2; else if ( rz < 79 && carAccel < 79 ) numInvisBuildings = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2); else numInvisBuildings = 1;
-                // A high loopIndex overrides the percentage rule. Above 50 numInvisBuildings is random again, and
+                if ( xDistancePercent < 63 && yDistancePercent < 63 ) vehicleMix = 2; else if ( xDistancePercent < 79 && yDistancePercent < 79 ) vehicleMix = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2); else vehicleMix = 1;
+                // A high tileDistance overrides the percentage rule. Above 50 vehicleMix is random again, and
                 // above 55 it is forced to 2, because the second test runs after the first.
-                if ( loopIndex > 50 ) numInvisBuildings = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
-                if ( loopIndex > 55 ) numInvisBuildings = 2;
+                if ( tileDistance > 50 ) vehicleMix = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 2);
+                if ( tileDistance > 55 ) vehicleMix = 2;
                 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980 = 0;
-                a1 = 0;
-                a2 = 0;
-                b1 = 0;
-                b2 = 0;
-                b3 = 0;
+                anchorX = 0;
+                anchorZ = 0;
+                anchorRadius = 0;
+                lastPlacedX = 0;
+                lastPlacedZ = 0;
                 parts1 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_5f6a99dd7aafa9096c49743cb967160cff33e318;
-                parts2 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_7b97ce8198239ac9fb384dda6bdbf8cf40e44926;
+                entryNames = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_7b97ce8198239ac9fb384dda6bdbf8cf40e44926;
                 parts3 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_69288e14eae9898677ce7fed1f44ce41f09adfe3;
-                parts4 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a4a5704472f52a5f3be8e19c258914c5b9a2821d;
-                parts5 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a71b373fb82ed5e484d5ea510c8e63d5d86bc01d;
+                entryLabels = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a4a5704472f52a5f3be8e19c258914c5b9a2821d;
+                entryKeys = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a71b373fb82ed5e484d5ea510c8e63d5d86bc01d;
                 counter1 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d819c3cc2c012e924d29a36d1b34c088063c64cf;
-                flag1 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a5f1a194d8694da32ac42270826162c99b6b6751;
-                parts6 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_bbe2af9f39b8fcf4f2f2a0823f7773d69af6921a;
-                counter2 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e7f30d48d7ce98680c5bc7abe00321b9186dac95;
-                flag2 = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_4ed68144c6cdef88f3dd30a386ba934ebdc40ede;
+                anchorOnFirstEntry = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_a5f1a194d8694da32ac42270826162c99b6b6751;
+                extraBuildingNames = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_bbe2af9f39b8fcf4f2f2a0823f7773d69af6921a;
+                extraBuildingTarget = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_e7f30d48d7ce98680c5bc7abe00321b9186dac95;
+                anchorExtraBuildings = ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_4ed68144c6cdef88f3dd30a386ba934ebdc40ede;
                 // The spawn entries run in order and stop at the first empty name, so entries
                 // after a gap are never reached. An empty first entry skips the whole phase.
                 if ( !string.IsNullOrEmpty( parts1[ 0 ] ) ) {
-                for (counter3=0; counter3<parts1.Length; counter3=counter3+1){
-                if (string.IsNullOrEmpty(parts1[counter3])){
+                for (i=0; i<parts1.Length; i=i+1){
+                if (string.IsNullOrEmpty(parts1[i])){
                 break;
                 }
-                if (parts1[counter3].Length<=0){
+                if (parts1[i].Length<=0){
                 break;
                 }
                 // One entry is retried up to 100 times. The counter is raised before the call and
-                // copied into counter5, and the loop breaks as soon as a call leaves the counter
+                // copied into counterBeforeSpawn, and the loop breaks as soon as a call leaves the counter
                 // unchanged. So it only repeats while the spawn call itself moves the counter on.
-                for (counter4=0; counter4<100; counter4=counter4+1){
+                for (attempt=0; attempt<100; attempt=attempt+1){
                 ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980++;
-                counter5=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980;
-                lbl=string.Empty;
-                k=string.Empty;
-                if (!string.IsNullOrEmpty(parts4[counter3])){
-                lbl=parts4[counter3];
+                counterBeforeSpawn=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980;
+                label=string.Empty;
+                key=string.Empty;
+                if (!string.IsNullOrEmpty(entryLabels[i])){
+                label=entryLabels[i];
                 }
-                if (!string.IsNullOrEmpty(parts5[counter3])){
-                k=parts5[counter3];
+                if (!string.IsNullOrEmpty(entryKeys[i])){
+                key=entryKeys[i];
                 }
-                // a1, a2 and b1 act as an anchor x, an anchor z and a radius. They are all 0
+                // anchorX, anchorZ and anchorRadius act as an anchor x, an anchor z and a radius. They are all 0
                 // until an anchor has been chosen.
-                obj=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(UnityScript.Lang.UnityBuiltins.parseInt(parts1[counter3]), parts2[counter3], parts3[counter3], counter1, lbl, k, a1, a2, b1);
+                landmark=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_066ee0af66dfd66020d98de9ec14038986e54bd2(UnityScript.Lang.UnityBuiltins.parseInt(parts1[i]), entryNames[i], parts3[i], counter1, label, key, anchorX, anchorZ, anchorRadius);
                 // Waiting 3.5 fixed steps after the spawn call gives the placed object time to
                 // settle before its position is read below.
                 yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f );
-                // b2 and b3 keep the last known placed position. A failed spawn leaves them at
+                // lastPlacedX and lastPlacedZ keep the last known placed position. A failed spawn leaves them at
                 // the previous object's position, or at 0 if nothing was placed yet.
-                if ((bool)((UnityEngine.Object)obj)){
-                b2=obj.transform.position.x;
-                b3=obj.transform.position.z;
+                if ((bool)((UnityEngine.Object)landmark)){
+                lastPlacedX=landmark.transform.position.x;
+                lastPlacedZ=landmark.transform.position.z;
                 }
-                // When flag1 is set, the object from the first entry becomes the anchor with radius
+                // When anchorOnFirstEntry is set, the object from the first entry becomes the anchor with radius
                 // 15 for all later entries.
-                if (flag1&&counter3==0){
-                a1=b2;
-                a2=b3;
-                b1=15;
+                if (anchorOnFirstEntry&&i==0){
+                anchorX=lastPlacedX;
+                anchorZ=lastPlacedZ;
+                anchorRadius=15;
                 }
-                if (counter5==ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980){
+                if (counterBeforeSpawn==ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f78a032148c77f0a20b39b4438419f4ec664d980){
                 break;
                 }
                 }
                 }
                 }
-                // The extra spawn phase runs only when counter2 is positive. With flag2 set and a spawn
+                // The extra spawn phase runs only when extraBuildingTarget is positive. With anchorExtraBuildings set and a spawn
                 // position recorded, it is anchored at the last spawn with radius 20; otherwise it
                 // starts unanchored.
-                if (counter2>0){
+                if (extraBuildingTarget>0){
                 // A coordinate of exactly 0 on either axis counts as no position, so an object
                 // placed exactly on x = 0 or z = 0 does not become an anchor.
-                if (flag2&&b2!=0&&b3!=0){
-                a1=b2;
-                a2=b3;
-                b1=20;
+                if (anchorExtraBuildings&&lastPlacedX!=0&&lastPlacedZ!=0){
+                anchorX=lastPlacedX;
+                anchorZ=lastPlacedZ;
+                anchorRadius=20;
                 }
                 else{
-                a1=0;
-                a2=0;
-                b1=0;
+                anchorX=0;
+                anchorZ=0;
+                anchorRadius=0;
                 }
-                // counter6 is how many spawns are still short of counter2, measured against a counter kept
+                // missingBuildings is how many spawns are still short of extraBuildingTarget, measured against a counter kept
                 // on the spawner. Each pass tries that many, and the phase ends once none are
                 // short, or after 100 passes if spawns keep failing.
-                for (counter4=0; counter4<100; counter4=counter4+1){
-                counter6=counter2-ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa;
-                if (counter6<1){
+                for (attempt=0; attempt<100; attempt=attempt+1){
+                missingBuildings=extraBuildingTarget-ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0cf13a1ccd358e399849fca9270cb3b0c1535efa;
+                if (missingBuildings<1){
                 break;
                 }
-                for (counter3=0; counter3<counter6; counter3=counter3+1){
+                for (i=0; i<missingBuildings; i=i+1){
                 // The draw runs from 1 to the array length, and subtracting 1 turns it into an
                 // index starting at 0.
-                buildingPos=parts6[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, parts6.Length)-1];
-                        object prefab = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[(object) buildingPos];
+                buildingName=extraBuildingNames[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, extraBuildingNames.Length)-1];
+                        object prefab = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[(object) buildingName];
                         // Pool entries are stored as object, so a value that is not already a GameObject
                         // is coerced before the cast.
                         if ( !(prefab is GameObject)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(GameObject));
-                        invisCar = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
-                (GameObject)prefab, (object) 0, (object) true, a1, a2, b1 );
-                // Only the first successful unanchored spawn while flag2 is set goes past this
+                        extraBuilding = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
+                (GameObject)prefab, (object) 0, (object) true, anchorX, anchorZ, anchorRadius );
+                // Only the first successful unanchored spawn while anchorExtraBuildings is set goes past this
                 // point. After that the anchor is nonzero and every later spawn continues straight
                 // away.
-                if (!flag2 || !(bool)((UnityEngine.Object) invisCar ) || a1!=0 || a2!=0 || b1 != 0){
+                if (!anchorExtraBuildings || !(bool)((UnityEngine.Object) extraBuilding ) || anchorX!=0 || anchorZ!=0 || anchorRadius != 0){
                 continue;
                 }
                 yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f );
                 // The spawned object is checked again after the wait because it may have been
                 // destroyed in the meantime. If it is still there, its position becomes the anchor
                 // with radius 20.
-                if ((bool)((UnityEngine.Object)invisCar)){
-                a1=invisCar.transform.position.x;
-                a2=invisCar.transform.position.z;
-                b1=20;
+                if ((bool)((UnityEngine.Object)extraBuilding)){
+                anchorX=extraBuilding.transform.position.x;
+                anchorZ=extraBuilding.transform.position.z;
+                anchorRadius=20;
                 }
                 }
                 yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f );
                 }
                 }
                 // This theme clears cars, so the general vehicle pass never runs for it, and it
-                // switches on bodies (arg3) and interior props (arg4).
+                // switches on bodies and interior props (miscInterior).
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_1c9c789948345521f25b5590e717c5dfd6dfb917){
                 cars = false;
-                arg3 = true;
-                arg4 = true;
+                bodies = true;
+                miscInterior = true;
                 // The two branches differ only in counts: 35 misc items and 100 bodies here,
                 // against 205 vehicles, 80 death-row bodies, 35 misc items and 500 bodies in the
                 // other. The other branch also turns interior props back off.
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47){
-                counter3=1;
-                for (;counter3<=35;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowMisc )-1)], 1, false);
-                counter3=1;
-                for (;counter3<=100;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=35;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowMisc )-1)], 1, false);
+                i=1;
+                for (;i<=100;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
                 }
                 else{
-                arg4 = false;
-                counter3=1;
-                for (;counter3<=205;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowVehicles )-1)], 1, false);
-                counter3=1;
-                for (;counter3<=80;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowBodies )-1)], 1, false);
-                counter3=1;
-                for (;counter3<=35;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowMisc )-1)], 1, false);
-                counter3=1;
-                for (;counter3<=500;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                miscInterior = false;
+                i=1;
+                for (;i<=205;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowVehicles )-1)], 1, false);
+                i=1;
+                for (;i<=80;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowBodies )-1)], 1, false);
+                i=1;
+                for (;i<=35;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomDeathRowMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomDeathRowMisc )-1)], 1, false);
+                i=1;
+                for (;i<=500;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
                 }
                 }
                 if(ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0ca986e718ddbc33c9a39d289c408bc4cc04f894){
                 cars = false;
-                arg3 = false;
-                arg4 = false;
+                bodies = false;
+                miscInterior = false;
                 misc = false;
-                counter3=1;
+                i=1;
                 // There is one frame wait after the first 15 scenery objects. The rest of this
                 // theme is placed in the same frame.
-                for (;counter3<=15;counter3=counter3+1) spawnedObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsScenary[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsScenary )-1)], 0, false);
+                for (;i<=15;i=i+1) spawnedObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsScenary[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsScenary )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=15;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsVehicles )-1)], 1, false);
-                counter3=1;
-                for (;counter3<=50;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsMisc )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=60;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=100;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsDecals )-1)], 0, false);
+                i=1;
+                for (;i<=15;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsVehicles[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsVehicles )-1)], 1, false);
+                i=1;
+                for (;i<=50;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsMisc )-1)], 0, false);
+                i=1;
+                for (;i<=60;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=100;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomWastelandsDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomWastelandsDecals )-1)], 0, false);
                 }
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b){
                 cars = false;
-                arg3 = false;
+                bodies = false;
                 misc = false;
                 // When either of these flags is set, no woodland is placed here. Only bodies and
                 // misc props are switched on for the later phases.
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5cf8092a2b401bb57e9b5af1018b3c62ce83fd00||ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5b7b01baf8cbd5b82510cca68326bbcf1411f8ca){
-                arg3 = true;
+                bodies = true;
                 misc = true;
                 }
                 else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2df9b9781751dfe9d82a3b810f1f1d0991362284){
-                counter3=1;
-                for (;counter3<=30;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDecals )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=100;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
+                i=1;
+                for (;i<=30;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDecals )-1)], 0, false);
+                i=1;
+                for (;i<=100;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
                 }
                 else if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47){
-                arg4 = false;
-                s=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
-                // The generator is reseeded with x + y and later given s back, which was
-                // read before the reseed. Only index, invisIndex and start are drawn in between, so those
+                miscInterior = false;
+                savedSeed=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1;
+                // The generator is reseeded with x + y and later given savedSeed back, which was
+                // read before the reseed. Only bigRockCount, bigHazardCount and cabinRoll are drawn in between, so those
                 // three come from a seed fixed by the coordinates.
                 ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(x+y);
-                index=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
-                invisIndex=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
-                start=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
-                end=0;
-                // The tests build on each other, so the highest one passed wins. start below 70
+                bigRockCount=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 15);
+                bigHazardCount=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(5, 10);
+                cabinRoll=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, 100);
+                cabinCount=0;
+                // The tests build on each other, so the highest one passed wins. cabinRoll below 70
                 // gives no cabins, 70 to 79 gives 2, 80 to 89 gives 3, and 90 and up gives 6.
-                if (start>=70){
-                end=2;
+                if (cabinRoll>=70){
+                cabinCount=2;
                 }
-                if (start>=80){
-                end=3;
+                if (cabinRoll>=80){
+                cabinCount=3;
                 }
-                if (start>=90){
-                end=6;
+                if (cabinRoll>=90){
+                cabinCount=6;
                 }
-                ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(s);
-                counter3=1;
-                // end can be 0, in which case this loop places nothing.
-                for (;counter3<=end;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsCabins[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsCabins )-1)], 0, false);
+                ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(savedSeed);
+                i=1;
+                // cabinCount can be 0, in which case this loop places nothing.
+                for (;i<=cabinCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsCabins[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsCabins )-1)], 0, false);
                 self.ALRANOR_a77fea0b0c0f3face498a3e49a9548f2905e96c8();
                 yield return null;
-                behaviorType=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
-                // behaviorType selects the woodland variant. A value matching none of the four checks falls
+                woodlandVariant=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
+                // woodlandVariant selects the woodland variant. A value matching none of the four checks falls
                 // to the last branch, which uses the forest pools with slightly lower counts.
-                if (behaviorType==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_efc28b9c0a0f9c68a8db8b9b43f78214856574edf()){
-                counter3=1;
-                for (;counter3<=index;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestBigRocks )-1)], 0, false);
+                if (woodlandVariant==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_efc28b9c0a0f9c68a8db8b9b43f78214856574edf()){
+                i=1;
+                for (;i<=bigRockCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestBigRocks )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=15;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsBig )-1)], 0, false);
+                i=1;
+                for (;i<=15;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsBig )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=220;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestTrees )-1)], 0, false);
+                i=1;
+                for (;i<=220;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestTrees )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=45;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDeadTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=7;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestFallenTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=20;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDecals )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=220;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=250;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=50;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestSmallRocks )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=10;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsSmall )-1)], 0, false);
+                i=1;
+                for (;i<=45;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDeadTrees )-1)], 0, false);
+                i=1;
+                for (;i<=7;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestFallenTrees )-1)], 0, false);
+                i=1;
+                for (;i<=20;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDecals )-1)], 0, false);
+                i=1;
+                for (;i<=220;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
+                i=1;
+                for (;i<=250;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=50;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestSmallRocks )-1)], 0, false);
+                i=1;
+                for (;i<=10;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsSmall )-1)], 0, false);
                 }
-                else if (behaviorType==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1ec9c704c77676838fe0ec3a4be0d92cc566bfdaf()){
-                counter3=1;
-                // The frozen variant places no big rocks, so index is not used here.
-                for (;counter3<=invisIndex;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenHazardsBig )-1)], 0, false);
+                else if (woodlandVariant==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1ec9c704c77676838fe0ec3a4be0d92cc566bfdaf()){
+                i=1;
+                // The frozen variant places no big rocks, so bigRockCount is not used here.
+                for (;i<=bigHazardCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenHazardsBig )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=100;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenTrees )-1)], 0, false);
+                i=1;
+                for (;i<=100;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenTrees )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=25;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenDeadTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=7;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenFallenTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=40;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenDecals )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=220;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenVegetation )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=250;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=20;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenHazardsSmall )-1)], 0, false);
+                i=1;
+                for (;i<=25;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenDeadTrees )-1)], 0, false);
+                i=1;
+                for (;i<=7;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenFallenTrees )-1)], 0, false);
+                i=1;
+                for (;i<=40;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenDecals )-1)], 0, false);
+                i=1;
+                for (;i<=220;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenVegetation )-1)], 0, false);
+                i=1;
+                for (;i<=250;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=20;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsFrozenHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsFrozenHazardsSmall )-1)], 0, false);
                 }
-                else if (behaviorType==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4d83502a128dcf23bbeaf3b4c81309e88de9da8ff()){
-                counter3=1;
-                for (;counter3<=index;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningBigRocks )-1)], 0, false);
+                else if (woodlandVariant==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4d83502a128dcf23bbeaf3b4c81309e88de9da8ff()){
+                i=1;
+                for (;i<=bigRockCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningBigRocks )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=invisIndex;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningHazardsBig )-1)], 0, false);
+                i=1;
+                for (;i<=bigHazardCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningHazardsBig )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=200;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningTrees )-1)], 0, false);
+                i=1;
+                for (;i<=200;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningTrees )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=45;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningDeadTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=7;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningFallenTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=220;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningVegetation )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=250;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=50;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningSmallRocks )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=15;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningHazardsSmall )-1)], 0, false);
+                i=1;
+                for (;i<=45;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningDeadTrees )-1)], 0, false);
+                i=1;
+                for (;i<=7;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningFallenTrees )-1)], 0, false);
+                i=1;
+                for (;i<=220;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningVegetation )-1)], 0, false);
+                i=1;
+                for (;i<=250;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=50;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningSmallRocks )-1)], 0, false);
+                i=1;
+                for (;i<=15;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsBurningHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsBurningHazardsSmall )-1)], 0, false);
                 }
-                else if (behaviorType==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0e4e179bf4c6524b95d97291a1f06439bbb8bdb5f()){
-                counter3=1;
-                for (;counter3<=invisIndex;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicHazardsBig )-1)], 0, false);
+                else if (woodlandVariant==ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0e4e179bf4c6524b95d97291a1f06439bbb8bdb5f()){
+                i=1;
+                for (;i<=bigHazardCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicHazardsBig[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicHazardsBig )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=150;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicTrees )-1)], 0, false);
+                i=1;
+                for (;i<=150;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicTrees )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=45;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicDeadTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=20;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicDecals )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=250;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=15;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicHazardsSmall )-1)], 0, false);
+                i=1;
+                for (;i<=45;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicDeadTrees )-1)], 0, false);
+                i=1;
+                for (;i<=20;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicDecals[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicDecals )-1)], 0, false);
+                i=1;
+                for (;i<=250;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=15;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsToxicHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsToxicHazardsSmall )-1)], 0, false);
                 }
                 else{
-                counter3=1;
-                for (;counter3<=index;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestBigRocks )-1)], 0, false);
+                i=1;
+                for (;i<=bigRockCount;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestBigRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestBigRocks )-1)], 0, false);
                 yield return null;
                 yield return null;
-                counter3=1;
-                for (;counter3<=200;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestTrees )-1)], 0, false);
+                i=1;
+                for (;i<=200;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestTrees )-1)], 0, false);
                 yield return null;
-                counter3=1;
-                for (;counter3<=45;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDeadTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=7;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestFallenTrees )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=220;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=250;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=50;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestSmallRocks )-1)], 0, false);
-                counter3=1;
-                for (;counter3<=7;counter3=counter3+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsSmall )-1)], 0, false);
+                i=1;
+                for (;i<=45;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestDeadTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestDeadTrees )-1)], 0, false);
+                i=1;
+                for (;i<=7;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestFallenTrees[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestFallenTrees )-1)], 0, false);
+                i=1;
+                for (;i<=220;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestVegetation[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestVegetation )-1)], 0, false);
+                i=1;
+                for (;i<=250;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                i=1;
+                for (;i<=50;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestSmallRocks[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestSmallRocks )-1)], 0, false);
+                i=1;
+                for (;i<=7;i=i+1) ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.ashwoodsForestHazardsSmall[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.ashwoodsForestHazardsSmall )-1)], 0, false);
                 }
                 }
                 }
@@ -826,129 +826,129 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 // prop passes. It runs after the themes above and overrides what they set.
                 if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330||ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_cf0906a8ec43eee71bb6f8ad714b270feef7b313){
                 cars = false;
-                arg3 = false;
-                arg4 = true;
+                bodies = false;
+                miscInterior = true;
                 misc = true;
                 }
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(cars)){
-                jj=0;
-                // jj shrinks as the two distance percentages grow. The sum is truncated to an int
-                // before the float division. For example, rz = 52 and carAccel = 30 give 100 - 82 /
-                // 1.5 = 45.3, so jj = 45, or 67 when loopIndex is above 50. That makes 200 + 45 * 3 =
+                vehicleBonus=0;
+                // vehicleBonus shrinks as the two distance percentages grow. The sum is truncated to an int
+                // before the float division. For example, xDistancePercent = 52 and yDistancePercent = 30 give 100 - 82 /
+                // 1.5 = 45.3, so vehicleBonus = 45, or 67 when tileDistance is above 50. That makes 200 + 45 * 3 =
                 // 335 vehicles.
-                jj=(int)(100-UnityScript.Lang.UnityBuiltins.parseInt(rz+carAccel)/1.5f);
-                if (loopIndex>50){
-                jj=(int)(jj*1.5);
+                vehicleBonus=(int)(100-UnityScript.Lang.UnityBuiltins.parseInt(xDistancePercent+yDistancePercent)/1.5f);
+                if (tileDistance>50){
+                vehicleBonus=(int)(vehicleBonus*1.5);
                 }
-                // A negative jj is clamped to 0, so at least 200 vehicles are always placed in
+                // A negative vehicleBonus is clamped to 0, so at least 200 vehicles are always placed in
                 // this pass.
-                if (jj<0){
-                jj=0;
+                if (vehicleBonus<0){
+                vehicleBonus=0;
                 }
-                for (counter3=1; counter3<=200+jj*3; counter3=counter3+1){
+                for (i=1; i<=200+vehicleBonus*3; i=i+1){
                 // A random draw of 1 from 1..50 gives up the frame before this spawn. The long
                 // loops spread over frames this way without waiting at fixed steps.
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50)==1){
                 yield return null;
                 }
-                logArr=null;
-                kk=0;
-                // With numInvisBuildings == 1, draws above 5 out of 1..100 give suburban vehicles and the rest
+                vehiclePool=null;
+                vehicleRoll=0;
+                // With vehicleMix == 1, draws above 5 out of 1..100 give suburban vehicles and the rest
                 // give service vehicles. Otherwise, draws above 50 give suburban, 21 to 50 give
                 // urban, 4 to 20 give services, and 1 to 3 give military.
-                if (numInvisBuildings==1){
-                kk=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
-                if (kk>5){
-                logArr=gem.randomVehiclesSuburban;
+                if (vehicleMix==1){
+                vehicleRoll=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                if (vehicleRoll>5){
+                vehiclePool=gem.randomVehiclesSuburban;
                 // In every pool, a draw of 1 from 1..4 swaps in the crashed variant of the same
                 // category.
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesSuburbanCrashed;
+                vehiclePool=gem.randomVehiclesSuburbanCrashed;
                 }
                 }
                 else{
-                logArr=gem.randomVehiclesServices;
+                vehiclePool=gem.randomVehiclesServices;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesServicesCrashed;
+                vehiclePool=gem.randomVehiclesServicesCrashed;
                 }
                 }
                 }
                 else{
-                kk=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
-                if (kk>50){
-                logArr=gem.randomVehiclesSuburban;
+                vehicleRoll=ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 100);
+                if (vehicleRoll>50){
+                vehiclePool=gem.randomVehiclesSuburban;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesSuburbanCrashed;
+                vehiclePool=gem.randomVehiclesSuburbanCrashed;
                 }
                 }
-                else if (kk>20){
-                logArr=gem.randomVehiclesUrban;
+                else if (vehicleRoll>20){
+                vehiclePool=gem.randomVehiclesUrban;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesUrbanCrashed;
+                vehiclePool=gem.randomVehiclesUrbanCrashed;
                 }
                 }
-                else if (kk>3){
-                logArr=gem.randomVehiclesServices;
+                else if (vehicleRoll>3){
+                vehiclePool=gem.randomVehiclesServices;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesServicesCrashed;
+                vehiclePool=gem.randomVehiclesServicesCrashed;
                 }
                 }
                 else{
-                logArr=gem.randomVehiclesMilitary;
+                vehiclePool=gem.randomVehiclesMilitary;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesMilitaryCrashed;
+                vehiclePool=gem.randomVehiclesMilitaryCrashed;
                 }
                 }
                 }
-                // Once loopIndex is at least 37, a draw of 1 from 1..3 replaces any pick with military
+                // Once tileDistance is at least 37, a draw of 1 from 1..3 replaces any pick with military
                 // vehicles. It may then be replaced by crashed military on a further draw.
-                if (loopIndex>=37&&ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3)==1){
-                logArr=gem.randomVehiclesMilitary;
+                if (tileDistance>=37&&ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 3)==1){
+                vehiclePool=gem.randomVehiclesMilitary;
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 4)==1){
-                logArr=gem.randomVehiclesMilitaryCrashed;
+                vehiclePool=gem.randomVehiclesMilitaryCrashed;
                 }
                 }
-                        object vehiclePrefab = logArr[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, logArr.length-1)];
+                        object vehiclePrefab = vehiclePool[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, vehiclePool.length-1)];
                         if ( !(vehiclePrefab is GameObject)) vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(GameObject));
-                        carObject = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
+                        placedObject = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
                 (GameObject)vehiclePrefab, (object)1, (object)false);
                 }
                 }
-                counter7=0;
+                spawnCount=0;
                 if (Boo.Lang.Runtime.RuntimeServices.ToBool(misc)){
-                // With loopIndex clamped to 30..70, the base count is 400 to 600. It is passed through
+                // With tileDistance clamped to 30..70, the base count is 400 to 600. It is passed through
                 // self before use.
-                counter7=250+loopIndex*5;
-                counter7=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(counter7);
-                for (counter3=1; counter3<=counter7; counter3=counter3+1){
+                spawnCount=250+tileDistance*5;
+                spawnCount=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
+                for (i=1; i<=spawnCount; i=i+1){
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50)==1){
                 yield return null;
                 }
-                carObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomMisc )-1)], 0, false);
+                placedObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomMisc[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomMisc )-1)], 0, false);
                 }
                 }
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(arg4)){
-                // The interior prop count has the same base of 250 + loopIndex * 5, so 400 to 600, and
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(miscInterior)){
+                // The interior prop count has the same base of 250 + tileDistance * 5, so 400 to 600, and
                 // is also adjusted by self.
-                counter7=250+loopIndex*5;
-                counter7=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(counter7);
-                for (counter3=1; counter3<=counter7; counter3=counter3+1){
+                spawnCount=250+tileDistance*5;
+                spawnCount=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
+                for (i=1; i<=spawnCount; i=i+1){
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50)==1){
                 yield return null;
                 }
-                carObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomMiscInterior[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomMiscInterior )-1)], 0, false);
+                placedObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomMiscInterior[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomMiscInterior )-1)], 0, false);
                 }
                 }
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(arg3)){
-                // The body count starts lower, at 100 + loopIndex * 5, so 250 to 450 before self adjusts
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(bodies)){
+                // The body count starts lower, at 100 + tileDistance * 5, so 250 to 450 before self adjusts
                 // it.
-                counter7=100+loopIndex*5;
-                counter7=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(counter7);
-                for (counter3=1; counter3<=counter7; counter3=counter3+1){
+                spawnCount=100+tileDistance*5;
+                spawnCount=(int)self.ALRANOR_9b4791056e16e2a336bcc44755fe4b5552145a0b(spawnCount);
+                for (i=1; i<=spawnCount; i=i+1){
                 if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, 50)==1){
                 yield return null;
                 }
-                carObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
+                placedObject=ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(gem.randomBodies[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, UnityScript.Lang.Extensions.get_length( gem.randomBodies )-1)], 0, false);
                 }
                 }
                 yield return null;

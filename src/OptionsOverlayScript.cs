@@ -78,7 +78,8 @@ public static void DrawOptionsOverlay()
 		{
 			// The label compared here is the one chosen before the click, so the index passed to
 			// SetCurrentLanguage depends on the language currently shown. English maps to
-			// IndexEnglish, and the others map to 0 to 4 in order.
+			// IndexEnglish, and the others map to 0 to 3 in order; the Chinese label that
+			// languageChanged shows maps to 4.
 			if (buttonLabel == LocalizationManager.ReturnTranslatedText("English"))
 			{
 				LocalizationManager.languageChanged = true;
@@ -99,12 +100,12 @@ public static void DrawOptionsOverlay()
 				LocalizationManager.languageChanged = false;
 				LocalizationManager.SetCurrentLanguage(2, false);
 			}
-			if (buttonLabel == LocalizationManager.ReturnTranslatedText("中文"))
+			if (buttonLabel == LocalizationManager.ReturnTranslatedText("中文") && !LocalizationManager.languageChanged)
 			{
 				LocalizationManager.languageChanged = false;
 				LocalizationManager.SetCurrentLanguage(3, false);
 			}
-			if (buttonLabel == LocalizationManager.ReturnTranslatedText("中文"))
+			else if (buttonLabel == LocalizationManager.ReturnTranslatedText("中文"))
 			{
 				LocalizationManager.languageChanged = false;
 				LocalizationManager.SetCurrentLanguage(4, false);

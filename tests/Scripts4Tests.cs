@@ -408,6 +408,8 @@ namespace Tests
     //    ALRANOR_95e0ad9a….menuState=1 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@2 --draw ALRANOR_95e0ad9a….DrawOptionsOverlay@3
     //    --click "Back to main menu@3" --call ALRANOR_95e0ad9a….menuState@4 --call Bo3Crosshairs.crosshairMenuOpen@4 --frames 4
     //  (at --frames 2 the screen holds its rows: "Vsync", "Chapter Mode" five times…; the click: "menuState: 0", "crosshairMenuOpen: True")
+    //  The language button, with --draw …DrawOptionsOverlay@2 to @6: --click "English@3" --click "中文@4" --click "中文@5"
+    //    --call LocalizationManager.storeLanguageKey@4 (and @5, @6) --frames 6   ("0", "4", "3": Chinese, then Swedish; the screen "[Swedish]")
     public class Scripts4OverlayTests
     {
         public class OverlayDrawer : MonoBehaviour
@@ -454,6 +456,24 @@ namespace Tests
             Assert.Equal(0, ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.menuState);
             Assert.True(Bo3Crosshairs.instance.crosshairMenuOpen);
             Assert.DoesNotContain("Vsync", Driver.ScreenText);
+        }
+
+        [Fact]
+        public void TheLanguageButtonGoesFromEnglishToChineseAndFromChineseOnToSwedish()
+        {
+            Scene();
+            LocalizationManager.storeLanguageKey = LocalizationManager.IndexEnglish;
+            LocalizationManager.languageChanged = false;
+            Driver.Run(1);
+            Driver.ClickAt("English", Driver.Frame + 1);
+            Driver.ClickAt("中文", Driver.Frame + 2);
+            Driver.Run(2);
+            Assert.Equal(4, LocalizationManager.storeLanguageKey);
+            Driver.ClickAt("中文", Driver.Frame + 1);
+            Driver.Run(1);
+            Assert.Equal(3, LocalizationManager.storeLanguageKey);
+            LocalizationManager.storeLanguageKey = LocalizationManager.IndexEnglish;
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.menuState = 0;
         }
     
         [Fact]

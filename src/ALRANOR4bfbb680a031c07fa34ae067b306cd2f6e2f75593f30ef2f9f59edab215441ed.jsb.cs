@@ -55,7 +55,7 @@ return a;
 /// </summary>
 public static    int IndexOf(UnityScript.Lang.Array array,object value){
 int  a=0;
-for ( ;a < array.length;++a){if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value,(object)(array[a])))
+for ( ;a < array.length;++a){if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, array[a]))
 {
 return a;
 }
@@ -66,8 +66,8 @@ return (-1);
 public static    object Lookup(UnityScript.Lang.Array keys,UnityScript.Lang.Array values,object key){
 int  a=IndexOf(keys,key);
 // A missing key yields -1 instead of null.
-object c=a!=(-1)?((object)(values[a]))
-: ((object)((-1)));
+object c=a!=(-1)? values[a]
+: (-1);
 return c;
 }
 public static    bool IsNumeric(string @string){
@@ -88,7 +88,7 @@ double a;
 a=(default(double));
 object b;
 b=@string;
-if (!(@string is string))b=Boo.Lang.Runtime.RuntimeServices.Coerce((object)b, typeof(string));
+if (!(@string is string))b=Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(string));
 return double.TryParse((string)b, out a);
 }
 public virtual   void  Main(){

@@ -237,7 +237,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                             ALRANOR_23bba5b3cd3f6312c56a486feb6095dd151e3676 = 14 - ALRANOR_6c6c0c1044e76d232ca4cd4d71ae635406cf079c;
                             owner.ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097= owner.targetPlayer.transform;
                             ALRANOR_27c78d3ac165b0b5c7e0232c4aaeb298615b6299 = -63f;
-                            owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65( (object) 0 , (object) 0 );
+                            owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65(0, 0);
                             ALRANOR_cc03ef570c4920ca68ab7b1378cdd66f55387b93 = (int)(59f + ALRANOR_5d7b2b12d3f4c45c28bd0eefeb626f9095238e95);
                             // Stops at the first player heard. playerSpotted then suppresses the
                             // sight check below, so one pass never sets two targets.
@@ -318,7 +318,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                                     ALRANOR_b4b5c6a372fe174753240e8fc05bf1fb6f1a7774 = (int)(31f - ALRANOR_823c620d8a39be69348877f478f276fcd6bbb5a1);
                                     owner.ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097= owner.targetPlayer.transform;
                                     ALRANOR_d4197e8a6015e31ea13dfae6758897e544b7f30d = ALRANOR_6c6c0c1044e76d232ca4cd4d71ae635406cf079c + ALRANOR_e565b065078c59128f631bbd2f2bde16e6136fd4;
-                                    owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65( (object) 0 , (object) 0);
+                                    owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65(0, 0);
                                     ALRANOR_44795952961fa4336e249d9331440defc04c950b = (int)(6f + ALRANOR_40e077e1f60bd764146a9b84727ab8f34b17d6b9);
                                 }
                             }

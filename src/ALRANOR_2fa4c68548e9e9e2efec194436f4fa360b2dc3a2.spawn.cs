@@ -157,7 +157,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = playerNum;
             owner.target = owner.targetPlayer;
             owner.ALRANOR_b4d0b2efa1b4e5e23d065a8fc15019c367cc2097 = owner.targetPlayer.transform;
-            owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65((object)0, (object)0);
+            owner.ALRANOR_52d081dc126dd56f31f7015745e409bcec454e65(0, 0);
         }
     }
 

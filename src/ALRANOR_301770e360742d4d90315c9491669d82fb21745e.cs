@@ -75,7 +75,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
     public static object ALRANOR_a733c17192034ea5fd3c15dcdea628d18b89bea9(UnityScript.Lang.Array keys, UnityScript.Lang.Array values, object key) {
         int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
         // Returns -1 when the key is not found.
-        return index != -1 ? values[index] : (object)(-1);
+        return index != -1 ? values[index] : -1;
     }
     public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string text) {
         bool isNumber;

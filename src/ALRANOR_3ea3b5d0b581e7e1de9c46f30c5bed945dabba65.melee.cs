@@ -517,7 +517,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				// before the wind-up.
 				owner.ALRANOR_654849a1a415ad9e4d57cd1733277594d93bf51d = 0;
 				if (owner.movementComp != null)
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)false, (object)0);
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(false, 0);
 				// The movement state is saved here and written back in FinishAttack only when
 				// attackWhileMoving is set.
 				if (owner.movementComp != null)
@@ -526,7 +526,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 				// instead of staying stopped.
 				if (owner.attackWhileMoving && owner.movementComp != null)
 				{
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 					owner.movementComp.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();
 				}
 				if (owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1 != null && owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1.ALRANOR_5f9a76085f5bbe4ba719ec8194ebfc7b5be46b4d)
@@ -774,7 +774,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			private bool FinishAttack()
 			{
 				if (owner.movementComp != null)
-					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a((object)true, (object)0);
+					owner.movementComp.ALRANOR_4bea6c213f5eddb52667a9a64b24f880a7b0380a(true, 0);
 				if (owner.attackWhileMoving && owner.movementComp != null)
 					owner.movementComp.state = savedMovementState;
 				owner.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;

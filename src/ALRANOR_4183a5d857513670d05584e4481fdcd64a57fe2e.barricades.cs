@@ -205,7 +205,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
                 // The comparison runs through Boo's runtime operator because the stored values are
                 // untyped objects. Any value greater than zero counts as barricaded, and zero or a
                 // negative value counts as open.
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, (object)0)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
                 {
                     // The barricaded branch passes 1000 as the second value and the open branch
                     // passes 0, so the two branches set matching opposite states.
@@ -216,7 +216,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
                 }
                 else
                 {
-                    comp.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8((object)false, 0);
+                    comp.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(false, 0);
                     ALRANOR_c747bc88cd4e701eddd3374a750b3ad5f5e6fb1b = (int)79.75f;
                     comp.ALRANOR_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(0, 0);
                     ALRANOR_8bca3e523ccb13ec824d3ae75ccf678f5460528c = 133f;
@@ -300,7 +300,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             // logged are overwritten.
             if (val != null)
             {
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, (object)0)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
                 {
                     arr[i].isBarricaded = true;
                     ALRANOR_b44034e068ae59734b82898de2cdb994700958b5 = 31 + ALRANOR_ed47802802d760a3848df8c3deb9c127b0c51530;
@@ -422,7 +422,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         foreach (System.Collections.DictionaryEntry entry in barricadeLog)
         {
             var val = entry.Value;
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, (object)0)))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
             {
                 keys[idx] = entry.Key.ToString();
                 idx++;

@@ -513,9 +513,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                     if (ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker] > topDamage)
                     {
                         topAttacker = attacker;
-                        UnityRuntimeServices.Update(enumerator, (object)attacker);
+                        UnityRuntimeServices.Update(enumerator, attacker);
                         topDamage = ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker];
-                        UnityRuntimeServices.Update(enumerator, (object)attacker);
+                        UnityRuntimeServices.Update(enumerator, attacker);
                         ALRANOR_55f4d47d26cb4af6aa652568a1be8a013bc79379 = 125;
                     }
                     else if (
@@ -524,9 +524,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                     )
                     {
                         topAttacker = attacker;
-                        UnityRuntimeServices.Update(enumerator, (object)attacker);
+                        UnityRuntimeServices.Update(enumerator, attacker);
                         topDamage = ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker];
-                        UnityRuntimeServices.Update(enumerator, (object)attacker);
+                        UnityRuntimeServices.Update(enumerator, attacker);
                         ALRANOR_9dd28c5377d9dfef72ed5e7c07a50a94a70b2f54 = 97.25f;
                     }
                 }
@@ -612,7 +612,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 ALRANOR_dc99f1212ccfa9865b0bbf84a15170bd21267969 = 73.25f;
                 ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750.ALRANOR_4810693981e067765f669be4e5809e0d6315b727(
                     ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d750b4a4544bd4ae339b2d5ffe5d8313024048cf(),
-                    (object)0
+                    0
                 );
                 ALRANOR_a97500d28138fc66dbe4a922b735cf128b15881c = 65.25f;
                 ALRANOR_d20aae2aaa80a08f78b5df5be21877fd39c47da7++;

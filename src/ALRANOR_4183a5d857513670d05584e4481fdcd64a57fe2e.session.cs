@@ -12,7 +12,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         ALRANOR_d0795fb7f223a8f1b2107d8c05877ac99468dbaa = 9;
         ALRANOR_8e04ea7cec9f39d19b56af09ec49c5ae85754d46 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(true);
         ALRANOR_0cc02962d11cba45fab19d6e7643d483b21f265c = ALRANOR_569a7b756706ad6c2a5cf36032dc4a956996e3ad + ALRANOR_ddc7993100f74a345660df73e4fd61ca1fc4a4c0;
-        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30((object)true);
+        ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(true);
         ALRANOR_a33e0df1761edfc1a6dc291cb6ecb0d76a079f1e = 61 + ALRANOR_ed47802802d760a3848df8c3deb9c127b0c51530;
     }
 
@@ -37,7 +37,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         // Nothing is sent while the connection is down; the check runs again on the next call.
         if (SFSObject.isConnected == a)
         {
-            ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30((object)false, (object)0, (object)0, (object)true);
+            ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
             ALRANOR_e3802112704ad9f45f47972bde1ddee46d360fc6 = (int)(99 - ALRANOR_0cc02962d11cba45fab19d6e7643d483b21f265c);
         }
     }
@@ -53,9 +53,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         // A missing key and a stored zero both read as false and restart the tally at 1, so every
         // stored count is at least 1.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum]))
-            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum], (object)1);
+            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum], 1);
         else
-            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = (object)1;
+            ALRANOR_7f8b121e20cb41b0785f236187f82dedeb44ea79[playerNum] = 1;
     }
 
     public static void ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(object key)
@@ -69,9 +69,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         // Same rule as the player tally: an absent or falsy entry starts at 1, otherwise the
         // stored value gains 1.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key]))
-            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key], (object)1);
+            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key], 1);
         else
-            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = (object)1;
+            ALRANOR_a03b275a21aae45c1606d3901dd3e986a2d4ee78[key] = 1;
     }
 
     public static void ALRANOR_f4a22941c940ad0bb4652ef7ade64e3143ac3beb()

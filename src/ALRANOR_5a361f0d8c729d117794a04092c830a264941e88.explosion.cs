@@ -112,7 +112,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 								target.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (UnityScript.Lang.UnityBuiltins.parseFloat (this.ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * damageScale), ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, this.ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, memberID, this.playerNum, false);
 								ALRANOR_b8e0de5d701429f728b4983b9db320c4c290254f = (int)(ALRANOR_a7f76c5a8d29e5bee91c00ab4da8875480ad014b + ALRANOR_5053b1a665f37defc49d5c2203307bcc1075e314);
 								if (playerNum == 0)
-										ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef ((object)target.playerNum);
+										ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef (target.playerNum);
 								if ((bool)pWeapon)
 										pWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd (1, this.wSelected);
 						} else if (targetsInRange.Count > 0) {
@@ -166,7 +166,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 												((ALRANOR_70e7810173927cca4b28112355754a621d182903)(object)targetsInRange [targetIndex].GetComponent (typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e (ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 * falloff, ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc, this.willGrantExp, (object)ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53, (object)ALRANOR_173450901646f3b415a04da5abefa37679a65c3e, (object)1, (object)ALRANOR_67541015dcf8f671e8229041f43030a5ebea239f, (object)true, (object)true, (object)string.Empty, (object)(float)0, (object)(float)0, (object)wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint (targetsInRange [targetIndex].transform.position), ALRANOR_e7b0a7e4d5dfc772b61f123390739c05b29f0169);
 												ALRANOR_47545cbb5d48fa9df8cfd0287e1c0ba1d23c554d = (int)(70.0f - ALRANOR_d4c0368d81f4040fcf810d3cb4fa7ef2c0dc82ad);
 												if (playerNum == 0) {
-														ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72 ((object)targetsInRange [targetIndex].GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f > ().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+														ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72 (targetsInRange[targetIndex].GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>().ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 														ALRANOR_faf0fba7398e5014ab6049a929d26c92ea5b48d0 = (int)(83 - ALRANOR_e58d9e830b0be8a92b250ee941e3526031e61ddd);
 
 												}

@@ -73,7 +73,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         // The sentinel -1 means "no multiplier given" and falls back to 1.0; the comparison goes
         // through the runtime equality helper, so a boxed -1 of another numeric type may also
         // count as the sentinel.
-        if (!RuntimeServices.EqualityOperator(multiplier, ((object)(-1))))
+        if (!RuntimeServices.EqualityOperator(multiplier, -1))
         {
             ALRANOR_1c7536da9710d1be828e5fd9dbb709409ad9251d = RuntimeServices.UnboxSingle(multiplier);
         }

@@ -203,7 +203,7 @@ attackComponent.ALRANOR_ab82c7ec8ecf5dae1939b0102df52e73d86a3504(UnityScript.Lan
 }
 // The rate multiplier is applied only when the cell is neither -1 nor empty. Otherwise the
 // component keeps its current value.
-if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea37787cbd30e9abc7440e15beb0568afa523f0f()), (object)(-1)) && ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea37787cbd30e9abc7440e15beb0568afa523f0f()) != string.Empty) {
+if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea37787cbd30e9abc7440e15beb0568afa523f0f()), -1) && ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea37787cbd30e9abc7440e15beb0568afa523f0f()) != string.Empty) {
 attackComponent.attackRateMulti = UnityScript.Lang.UnityBuiltins.parseFloat(ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8ea37787cbd30e9abc7440e15beb0568afa523f0f()));
 }
 movementComponent.ALRANOR_66e6e519ec114cd6d59f6ed834e3e73aea3dd0be = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityScript.Lang.UnityBuiltins.parseFloat(ReadStat(word, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50b2ed402ce5609052b8730f4c6d8708ed16e619f())));

@@ -321,7 +321,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         scratchFloat7 = 72.5f - scratchInt9;
         Hashtable hashtable = new Hashtable();
         scratchInt8 = (int) num;
-        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator((object) ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Keys);
+        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Keys);
         while (enumerator.MoveNext())
         {
             object current = enumerator.Current;

@@ -140,10 +140,10 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 					facingDirection = (int)(18.75f + raiseTimer);
 				}
 				bolt.transform.position = UnityEngine.Vector3.zero;
-				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object)(bolt));
+				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
 				riseHeight = 93.5f + turnDamping;
 				bolt.transform.localScale = new UnityEngine.Vector3(1.5f, 1.5f, 1.6f);
-				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object)(bolt));
+				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
 				startSlowdown = 143.75f;
 			}
 		} catch (System.Exception ) {

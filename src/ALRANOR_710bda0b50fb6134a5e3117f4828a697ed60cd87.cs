@@ -155,7 +155,7 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
         // A static counter gives each spot a unique name suffix; the registry below is keyed on
         // that name.
         int index = ALRANOR_83f6bfc4a26cdee076a44da8dcff290cb9196ed6++;
-        go.name = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, (object)index);
+        go.name = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, index);
         myBoxCollider = GetComponent<BoxCollider>();
         BoxRegistry.AddPending(this);
     }

@@ -337,7 +337,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
         Vector3 aimDir = ((Vector3)aimDirection).normalized;
         // The default search radius is half the weapon range; a unique attribute can replace it
         // with an absolute value.
-        float searchRadius = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", range, (object)0.5f));
+        float searchRadius = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Multiply", range, 0.5f));
         if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_508be7164e6a93a6347bab29ec7d37236c7ea965f()))
         {
             searchRadius = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_508be7164e6a93a6347bab29ec7d37236c7ea965f()]);

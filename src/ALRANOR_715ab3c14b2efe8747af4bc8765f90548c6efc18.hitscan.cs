@@ -148,7 +148,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // single hit falls through to the per-hit multipliers or the full damage.
             if (splitDamage && confirmedHits.Count > 1)
             {
-                hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, (object)confirmedHits.Count));
+                hitDamage = RuntimeServices.UnboxSingle(RuntimeServices.InvokeBinaryOperator("op_Division", damage, confirmedHits.Count));
                 ALRANOR_713e1365dbcf708d52b816995c2346996c596caf = 27.75f;
             }
             else if (ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length > 0 && currentWeaponHitCount < ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length)

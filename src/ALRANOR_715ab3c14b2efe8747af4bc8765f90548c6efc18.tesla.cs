@@ -39,7 +39,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     // range is the range passed to the first raycast and used for the miss endpoint.
                     if (owner.wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f608528dc4ac75ca6060a3a24312a368d5a55035f()))
                     {
-                        range = (object)UnityScript.Lang.UnityBuiltins.parseFloat(owner.wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f608528dc4ac75ca6060a3a24312a368d5a55035f()]);
+                        range = UnityScript.Lang.UnityBuiltins.parseFloat(owner.wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f608528dc4ac75ca6060a3a24312a368d5a55035f()]);
                         ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80 = ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_a9e3047aebe2c5b39a0cfd6fccc0547914dfef7f + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_ec6a74b838ce64fe7b275916f5b3908cfc8c6379;
                     }
                     // The first shot is one ray from the muzzle along direction, up to range, on
@@ -78,7 +78,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed = (int)hitMarker;
                     // If the hit call returns false, the sequence ends without recording the
                     // target or starting a chain.
-                    if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(firstHit.hit, direction, (object)shotDamage, force, impact, crit, (object)baseRange, extra, layerMask, isExtraShot))
+                    if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(firstHit.hit, direction, shotDamage, force, impact, crit, baseRange, extra, layerMask, isExtraShot))
                     {
                         return false;
                     }
@@ -197,8 +197,8 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                                 // Jumps pass force scaled by chainForceMulti and use the chain range chainRange in
                                 // place of the first shot's range. If the call returns false, the
                                 // next candidate is tried.
-                                if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(lineHit, (object)jumpDirection, (object)shotDamage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
-                                "op_Multiply", force, (object)chainForceMulti), impact, crit, (object)chainRange, extra, layerMask, isExtraShot))
+                                if (!owner.ALRANOR_b73c479f6746eab8d776def86338b4feed2c819e(lineHit, jumpDirection, shotDamage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator(
+                                "op_Multiply", force, chainForceMulti), impact, crit, chainRange, extra, layerMask, isExtraShot))
                                 {
                                     continue;
                                 }

@@ -151,7 +151,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
                 // The whole list is handled within a single MoveNext call, so all hits land in the
                 // same frame.
                 for (; index < rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Count; index++)
-                    if (rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index] && rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].activeSelf && rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !rocket.ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560((object)rocket.explosionRange, rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform))
+                    if (rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index] && rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].activeSelf && rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !rocket.ALRANOR_b56c66db7a7abf2a5cb9fe756c7d24849972c560(rocket.explosionRange, rocket.ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[index].transform))
                     {
                         // The target is assumed to carry this component; a tagged object without
                         // it throws when playerNum is read.

@@ -73,7 +73,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750
     /// </summary>
     public static void ALRANOR_2511a669861fe99328d1b9b26f252377216475f1(string key, bool state)
     {
-        ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, state ? 1 : 0, (object)1);
+        ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(key, state ? 1 : 0, 1);
         ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_31c89216fe4557c54f276e7a5fd1a4d5cceb3c7a();
     }
 

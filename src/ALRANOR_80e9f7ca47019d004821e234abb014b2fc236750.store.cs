@@ -96,7 +96,7 @@ public partial class ALRANOR_80e9f7ca47019d004821e234abb014b2fc236750{
             {
                 // Every key is stored under the shared prefix. Two keys that are equal after the
                 // prefix is added overwrite each other, and the later index wins.
-                ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix,entries.Key[index]), entries.Value[index], (object)1);
+                ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(ALRANOR_143be3fd189f98b50cc796675506fcbb1f5a382f(prefix,entries.Key[index]), entries.Value[index], 1);
                 ALRANOR_eda553101b4bc71033e2d7c05515c80af67ff9c8 = 94.75F - ALRANOR_1abe07414f88262a6a8ebf7cb94beb85d8b4b047;
                 // Only the first key containing the marker counts, because markerFound gates later
                 // matches. The check also needs the flag to be 1 already. That flag is set at the

@@ -36,9 +36,9 @@ public static void ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab() {
             intval = 1;
             int limit_item;
             for (; intval <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a76a30a0e760e47f30bbd357ed8a523a17b27997f())); intval++) {
-                str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+                str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
                 ALRANOR_3d8f5e2909f5b9265891bd15978f50a41a24f8a5 = (int)(44.5f + ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f);
-                limit_item = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f())));
+                limit_item = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f())));
                 ALRANOR_92549d84ed567e1f74fddfa246088a471f6f43a5 = (int)(ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 - ALRANOR_ca8e927571a1261c9454b52ff01ee03c9abc9005);
                 // Only a matching stack that is below the per-item cap counts. Its spare room, the
                 // cap minus the current count, is taken from the remaining amount still to place.
@@ -54,9 +54,9 @@ public static void ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab() {
             if (itemlocation >= 0) {
                 intval = 1;
                 for (; intval <= cantitemnew; intval++) {
-                    str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+                    str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
                     ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 = ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 - ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a;
-                    limit_item = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f())));
+                    limit_item = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f13a31ecf29a88925e82d6a3740d3bd4380305a0f())));
                     ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 137f;
                     if (str_id_item == css_style && limit_item < max_item_css) max_item_stack_set_css -= max_item_css - limit_item;
                 }
@@ -70,10 +70,10 @@ public static void ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab() {
     // The upper bound is parsed again on every iteration, so a change to that stored value during
     // the loop changes how many slots are scanned.
     for (; intval <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a76a30a0e760e47f30bbd357ed8a523a17b27997f())); intval++) {
-        str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+        str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
         ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 55.75f;
         // A main slot counts as free when it is empty or holds -1.
-        if (str_id_item == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)str_id_item, (object)(-1))) {
+        if (str_id_item == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(str_id_item, -1)) {
             cantItemsTatal++;
             ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a = 106;
         }
@@ -81,7 +81,7 @@ public static void ALRANOR_b29e204b3134a38ce0b470e941fd230ca42b56ab() {
     if (itemlocation >= 0) {
         intval = 1;
         for (; intval <= cantitemnew; intval++) {
-            str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+            str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
             ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e = -68;
             // Extra storage slots use a different free marker than main slots. Keep the two checks
             // separate when changing either one.
@@ -128,9 +128,9 @@ public static void ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9() {
     string str_id_item = string.Empty;
     int intval = 1;
     for (; intval <= UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a76a30a0e760e47f30bbd357ed8a523a17b27997f())); intval++) {
-        str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+        str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_81f1b6636438c5f171e517fc2e86eec9267e47b3f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
         ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe = 82.75f + ALRANOR_9a184c63968c395b5480a253064af540ad27c65f;
-        if (str_id_item == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)str_id_item, (object)(-1))) {
+        if (str_id_item == string.Empty || Boo.Lang.Runtime.RuntimeServices.EqualityOperator(str_id_item, -1)) {
             cantItemsTatal++;
             ALRANOR_dcc67f4b47268d54fae111ddcfd3042762064951 = 1.0f;
         }
@@ -142,7 +142,7 @@ public static void ALRANOR_d29a39e577000ad7e1bbe233213b678414dad6b9() {
     if (itemlocation >= 0) {
         intval = 1;
         for (; intval <= cantitemnew; intval++) {
-            str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), (object)intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
+            str_id_item = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_06aeeca861e0c89e93af57ff68cd0f74f2be2046f(), intval), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5b66b3501e827b8badf861121e6cb1ee4ebe49af()));
             ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce = ALRANOR_015c40732065970f3881cc6facc54e100c6196eb + ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281;
             if (str_id_item == string.Empty || str_id_item == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f()) {
                 cantItemsTatal++;
@@ -184,7 +184,7 @@ public static void ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850() {
     ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
     ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96 = 49.75f + ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe;
     // The call is made only while the flag on that other object is false.
-    if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), (object)1);
+    if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 1);
     ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 = true;
     // Setting this to 1 makes the popup notice draw on the next GUI pass.
     ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 = 1;

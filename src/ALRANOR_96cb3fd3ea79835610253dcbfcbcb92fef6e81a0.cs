@@ -166,7 +166,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 		int index = ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(keys, key);
 		// Returns -1 boxed as an object when the key is absent, so a stored value of -1 cannot be
 		// told apart from a missing key.
-		return index != -1 ? (object)values[index] : (object)(-1);
+		return index != -1 ? values[index] : -1;
 	}
 
 	public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02 (  string @string)

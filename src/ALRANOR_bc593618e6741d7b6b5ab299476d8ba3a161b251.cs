@@ -117,13 +117,13 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			// is moved back onto this object's own position.
 			searchBox.transform.position = transform.position;
 			searchBoxScript.ALRANOR_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
-			searchBoxScript.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(((System.Object) (true)), gameObject, ALRANOR_e1474f9b35ad377c4f787314444e50025e2fe386);
+			searchBoxScript.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, ALRANOR_e1474f9b35ad377c4f787314444e50025e2fe386);
 			searchBoxScript.exemptFromChecks = true;
 			bodyMaterial.color = new Color((float) 1, (float) 0.84, 0, (float) 1);
 			if(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
 			{
 				enemyLootMarker = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_419a9df9d23c3991c10b34306e15349220eea05f();
-				UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[]{((System.Object) true)}, typeof(MonoBehaviour));
+				UnityRuntimeServices.Invoke(UnityRuntimeServices.GetProperty(enemyLootMarker, "gameObject"), "SetActive", new object[]{ true }, typeof(MonoBehaviour));
 				UnityRuntimeServices.Invoke(enemyLootMarker, "ALRANOR_8f690d8aac53cee7b28c3918e19d820bc1a8f4ab", new object[]{bones[2].transform, gameObject.GetComponent("ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251")}, typeof(MonoBehaviour));
 			}
 			// If a halt component already exists, it is given the bone list. One is added only
@@ -131,7 +131,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			// helper.
 			if(!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(haltComponent, null))
 			{
-				Boo.Lang.Runtime.RuntimeServices.SetProperty(haltComponent, "rigidbodiesToHalt", ((System.Object) (bones)));
+				Boo.Lang.Runtime.RuntimeServices.SetProperty(haltComponent, "rigidbodiesToHalt", bones);
 			}
 			else if(ALRANOR_e1474f9b35ad377c4f787314444e50025e2fe386 != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ee229d986f96c005435e1690aaa48c6764625f13f())
 			{

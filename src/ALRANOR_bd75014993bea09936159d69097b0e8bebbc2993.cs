@@ -108,7 +108,7 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
   /// </summary>
   public virtual void ALRANOR_c4a2c900faafcf5567644319f8d46f6b8d0adaa6()
   {
-    System.Collections.IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator((object) sentEnemyCounts.Keys);
+    System.Collections.IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator(sentEnemyCounts.Keys);
     while (enemyKeys.MoveNext())
     {
       int enemyKey = RuntimeServices.UnboxInt32(enemyKeys.Current);
@@ -117,27 +117,27 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
       if (enemyCounts.ContainsKey(enemyKey))
       {
         enemyCounts[enemyKey] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyCounts[enemyKey]) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sentEnemyCounts[enemyKey]));
-        UnityRuntimeServices.Update(enemyKeys, (object) enemyKey);
+        UnityRuntimeServices.Update(enemyKeys, enemyKey);
       }
     }
-    System.Collections.IEnumerator nameKeys = UnityRuntimeServices.GetEnumerator((object) sentNameCounts.Keys);
+    System.Collections.IEnumerator nameKeys = UnityRuntimeServices.GetEnumerator(sentNameCounts.Keys);
     while (nameKeys.MoveNext())
     {
       string nameKey = (string) RuntimeServices.Coerce(nameKeys.Current, typeof(string));
       if (nameCounts.ContainsKey(nameKey))
       {
         nameCounts[nameKey] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nameCounts[nameKey]) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sentNameCounts[nameKey]));
-        UnityRuntimeServices.Update(nameKeys, (object) nameKey);
+        UnityRuntimeServices.Update(nameKeys, nameKey);
       }
     }
-    System.Collections.IEnumerator tagKeys = UnityRuntimeServices.GetEnumerator((object) sentTagCounts.Keys);
+    System.Collections.IEnumerator tagKeys = UnityRuntimeServices.GetEnumerator(sentTagCounts.Keys);
     while (tagKeys.MoveNext())
     {
       string tagKey = (string) RuntimeServices.Coerce(tagKeys.Current, typeof(string));
       if (tagCounts.ContainsKey(tagKey))
       {
         tagCounts[tagKey] = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(tagCounts[tagKey]) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(sentTagCounts[tagKey]));
-        UnityRuntimeServices.Update(tagKeys, (object) tagKey);
+        UnityRuntimeServices.Update(tagKeys, tagKey);
       }
     }
     // Tag tallies are reduced like the others, so tags counted after the report survive a
@@ -162,14 +162,14 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
     sentEnemyCounts = new Dictionary<int, int>(enemyCounts);
     sentNameCounts = new Dictionary<string, int>(nameCounts);
     sentTagCounts = new Dictionary<string, int>(tagCounts);
-    System.Collections.IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator((object) enemyCounts.Keys);
+    System.Collections.IEnumerator enemyKeys = UnityRuntimeServices.GetEnumerator(enemyCounts.Keys);
     while (enemyKeys.MoveNext())
     {
       int enemyKey = RuntimeServices.UnboxInt32(enemyKeys.Current);
       int enemyId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyKey);
-      UnityRuntimeServices.Update(enemyKeys, (object) enemyKey);
+      UnityRuntimeServices.Update(enemyKeys, enemyKey);
       int enemyCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(enemyCounts[enemyKey]);
-      UnityRuntimeServices.Update(enemyKeys, (object) enemyKey);
+      UnityRuntimeServices.Update(enemyKeys, enemyKey);
       // Only positive counts are reported. Keys left at zero or below after a confirm stay in the
       // dictionary but are skipped here.
       if (enemyCount > 0)
@@ -189,30 +189,30 @@ public class ALRANOR_bd75014993bea09936159d69097b0e8bebbc2993 : MonoBehaviour
         result = RuntimeServices.op_Addition(result, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(label, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_globalEnemyManifest.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f[enemyId], ":", enemyCount.ToString(), "^"));
       }
     }
-    System.Collections.IEnumerator nameKeys = UnityRuntimeServices.GetEnumerator((object) nameCounts.Keys);
+    System.Collections.IEnumerator nameKeys = UnityRuntimeServices.GetEnumerator(nameCounts.Keys);
     while (nameKeys.MoveNext())
     {
       string nameKey = (string) RuntimeServices.Coerce(nameKeys.Current, typeof(string));
       int nameCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nameCounts[nameKey]);
-      UnityRuntimeServices.Update(nameKeys, (object) nameKey);
+      UnityRuntimeServices.Update(nameKeys, nameKey);
       if (nameCount > 0)
       {
         // The name key is unwrapped before output, so the report carries the plain name, not the
         // stored form.
         result = RuntimeServices.op_Addition(result, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_91946fed715a67807584b467f890c06344d76d16f(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(nameKey), ":", nameCount.ToString(), "^"));
-        UnityRuntimeServices.Update(nameKeys, (object) nameKey);
+        UnityRuntimeServices.Update(nameKeys, nameKey);
       }
     }
-    System.Collections.IEnumerator tagKeys = UnityRuntimeServices.GetEnumerator((object) tagCounts.Keys);
+    System.Collections.IEnumerator tagKeys = UnityRuntimeServices.GetEnumerator(tagCounts.Keys);
     while (tagKeys.MoveNext())
     {
       string tagKey = (string) RuntimeServices.Coerce(tagKeys.Current, typeof(string));
       int tagCount = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(tagCounts[tagKey]);
-      UnityRuntimeServices.Update(tagKeys, (object) tagKey);
+      UnityRuntimeServices.Update(tagKeys, tagKey);
       if (tagCount > 0)
       {
         result = RuntimeServices.op_Addition(result, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_71bcb2fee4c932eea6bb103ae5bb644765549362f(), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(tagKey), ":", tagCount.ToString(), "^"));
-        UnityRuntimeServices.Update(tagKeys, (object) tagKey);
+        UnityRuntimeServices.Update(tagKeys, tagKey);
       }
     }
     // Removes the separator left after the last entry. If nothing was positive, the result stays

@@ -37,7 +37,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
     {
         // The whole sequence runs only when pass equals the value the shared helper returns. Any
         // other value ends the coroutine before anything changes.
-        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pass, (object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f())) yield break;
+        if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(pass, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_5b996f3a02fe35824380bb06f69a1d569a90a712f())) yield break;
 
         // The body is made kinematic first so physics stops moving it while the live model is
         // swapped for the corpse.
@@ -131,7 +131,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
             // Every check must pass: a weapon with a nozzle, the global flag set, the matching gun
             // type, a shot time of at least 50, and a non-null array whose current slot is not the
             // excluded value.
-            if (killerWeapon != null && killerWeapon.gNozz != null && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wGunType) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9285cff5be26df6b06167e7abe030e6d98000142f() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object) killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, (object) null) && killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d389d16e5b33b4dd8c13b6d0e02f25031872600f()) {
+            if (killerWeapon != null && killerWeapon.gNozz != null && ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wGunType) == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9285cff5be26df6b06167e7abe030e6d98000142f() && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(killerWeapon.wShotTime) < 50f) && !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b, null) && killerWeapon.ALRANOR_5bdcaba8818111a6c006644b1851ed47e6dd784b[killerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9] != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d389d16e5b33b4dd8c13b6d0e02f25031872600f()) {
                
                 // The nozzle's local forward axis is turned into world space, so the push follows
                 // the way the barrel pointed.
@@ -155,7 +155,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         
         // This value is kept so the check method can later recompute it from the same source and
         // compare.
-        ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object) UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28d36c236c03cd6cc2c6576bab2e2aa24d3f897af()))));
+        ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33 = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28d36c236c03cd6cc2c6576bab2e2aa24d3f897af()))));
         ALRANOR_3e0f198a3a181702b3e6f3d1fba6127e9684975f = 6.25f;
         // The check method compares values only after this flag is set, so it does nothing before
         // the first death.
@@ -212,11 +212,11 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         int mismatch = 0;
         // No comparison happens until the death sequence has stored a value and set the flag.
         if (ALRANOR_32f8a4572b049c8f4da259cd5982f6802837373e &&
-            !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object) ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d((object) UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28d36c236c03cd6cc2c6576bab2e2aa24d3f897af())))))
+            !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(ALRANOR_349c790ec906a2329c7c56c01fd070f1534cea33, ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28d36c236c03cd6cc2c6576bab2e2aa24d3f897af())))))
             mismatch = 1;
 
         if (mismatch > 0) {
-            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", (object) mismatch), string.Empty);
+            ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Boo.Lang.Runtime.RuntimeServices.op_Addition("SF ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 ", mismatch), string.Empty);
             ALRANOR_c1ce4f7e578a2b908345bf7e479d203167fb3a5a = (int) (ALRANOR_beefa14b4283c3207a5e098119f5e85441184491 + ALRANOR_3e0f198a3a181702b3e6f3d1fba6127e9684975f);
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_aeb1adc27cce018ad3cbaa934dc54e91a0a1ef87f());
             ALRANOR_6a297d1db9ec727c15c0d45f22cc53e297e4fe35 = 39; }

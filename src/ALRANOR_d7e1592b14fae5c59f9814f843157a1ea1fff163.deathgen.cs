@@ -91,7 +91,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         // value, so a value of -1 stored in the second list looks the same as a missing key to the
         // caller.
         return index != -1
-            ? (object) ALRANOR_ac1b47696f86009f62786a7d47c8ac18984a1201[index]
+            ? ALRANOR_ac1b47696f86009f62786a7d47c8ac18984a1201[index]
             : -1;
     }
     

@@ -146,7 +146,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         {
                             carsList = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f9618f0441a3a3c311153cafd437a9a98300762();
                             carEnumerator = UnityRuntimeServices.GetEnumerator(
-                                (object)carsList);
+                                carsList);
                             while (carEnumerator.MoveNext())
                             {
                                 object current = carEnumerator.Current;
@@ -167,7 +167,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                                         ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(
                                         car, player, offsetRange);
                                     UnityRuntimeServices.Update(carEnumerator,
-                                        (object)car);
+                                        car);
                                     ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_350a0516037e42cc722d9e346ccd90ed9efafafb = (int)seedD;
                                     done = true;
                                     ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_1a0d6428d79bc5c663d57518d822534e073be223 = (int)(41 - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_a7d3a4af2fbd756871990837f3d8bea5e102c9cf);
@@ -596,12 +596,12 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 // The draw runs from 1 to the array length, and subtracting 1 turns it into an
                 // index starting at 0.
                 buildingName=extraBuildingNames[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, extraBuildingNames.Length)-1];
-                        object prefab = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[(object) buildingName];
+                        object prefab = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_7700dc89a9614443283016c809a4d664a822d4c7[buildingName];
                         // Pool entries are stored as object, so a value that is not already a GameObject
                         // is coerced before the cast.
                         if ( !(prefab is GameObject)) prefab = Boo.Lang.Runtime.RuntimeServices.Coerce(prefab, typeof(GameObject));
                         extraBuilding = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
-                (GameObject)prefab, (object) 0, (object) true, anchorX, anchorZ, anchorRadius );
+                (GameObject)prefab, 0, true, anchorX, anchorZ, anchorRadius );
                 // Only the first successful unanchored spawn while anchorExtraBuildings is set goes past this
                 // point. After that the anchor is nonzero and every later spawn continues straight
                 // away.
@@ -911,7 +911,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                         object vehiclePrefab = vehiclePool[ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(0, vehiclePool.length-1)];
                         if ( !(vehiclePrefab is GameObject)) vehiclePrefab = Boo.Lang.Runtime.RuntimeServices.Coerce(vehiclePrefab, typeof(GameObject));
                         placedObject = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_e3810f15d62c35cc37260051043bfe34fdbaebc9(
-                (GameObject)vehiclePrefab, (object)1, (object)false);
+                (GameObject)vehiclePrefab, 1, false);
                 }
                 }
                 spawnCount=0;

@@ -66,7 +66,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// <summary>Overload that shuffles freely, so each call builds a new map.</summary>
     public virtual void ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(object renderers, Material[] mats)
     {
-        ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, (object)false);
+        ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, mats, false);
     }
 
     /// <summary>
@@ -95,13 +95,13 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, sofaMaterials);
                     // Armchairs reuse the map made for the sofa set just above, so a sofa and an armchair that shared a
                     // material still match afterwards.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, armchairMaterials, (object)true);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, armchairMaterials, true);
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, doorMaterials);
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, kitchenMaterials);
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, shopMaterials);
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, largeWindowMaterials);
                     // Small windows reuse the map made for large windows on the line above.
-                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, smallWindowMaterials, (object)true);
+                    ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, smallWindowMaterials, true);
                 }
             }
         }
@@ -110,15 +110,15 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         if ((bool)(Object)fixtures)
         {
             Component[] fixtureRenderers = fixtures.GetComponentsInChildren(typeof(Renderer));
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bedMaterials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, sinkMaterials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bathMaterials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow1Materials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow1Materials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow2Materials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow2Materials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow3Materials, (object)2);
-            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow3Materials, (object)2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bedMaterials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, sinkMaterials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bathMaterials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow1Materials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow1Materials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow2Materials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow2Materials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, largeWindow3Materials, 2);
+            ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, smallWindow3Materials, 2);
         }
     }
 

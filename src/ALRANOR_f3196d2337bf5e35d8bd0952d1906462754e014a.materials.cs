@@ -48,7 +48,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
       }
     }
     i = 0;
-    for (; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", (object) i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (!done[i])
+    for (; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (!done[i])
     {
       // Finds where the renderer's current shared material sits in mats. The result is -1 when it
       // is not there.
@@ -75,7 +75,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
   {
     // A renderer is picked only when a draw from 1 to chance gives 1, so chance 4 picks about one
     // renderer in four. chance must unbox to an int.
-    for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", (object) i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
+    for (int i = 0; RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_LessThan", i, UnityRuntimeServices.GetProperty(renderers, "length"))); i++) if (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_e560e9013e738db931379919b54b955cbbc74243(1, RuntimeServices.UnboxInt32(chance)) == 1)
     {
       int index = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90((UnityScript.Lang.Array)(System.Array)mats, UnityRuntimeServices.GetProperty(RuntimeServices.GetSlice(renderers, string.Empty, new object[] { i }), "sharedMaterial"));
       // Picks any palette slot, so a renderer can end up on the material it already had.

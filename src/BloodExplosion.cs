@@ -53,7 +53,7 @@ public partial class BloodExplosion : MonoBehaviour
         this.explodeNum++;
         temp = this.explodeNum;
         yield return new WaitForSeconds(explosionDelayTime);
-        if (!object.Equals(temp, (object)explodeNum))
+        if (!object.Equals(temp, explodeNum))
         {
             yield break;
         }

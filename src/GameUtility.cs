@@ -69,7 +69,7 @@ public partial class GameUtility : UnityEngine.MonoBehaviour
         int index = IndexOf(keys, key);
         // A key that is not found yields -1 rather than null, so callers cannot tell it apart from
         // a stored -1.
-        return (index != -1) ? (object)values[index] : (object)-1;
+        return (index != -1) ? values[index] : -1;
     }
 
     public static bool IsNumeric(string @string)

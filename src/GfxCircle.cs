@@ -91,8 +91,8 @@ public class CircleLineRenderer : MonoBehaviour
             centerFillCapsuleMaterial.material = (Material) lineMaterial;
             centerFillCapsuleMaterial.material.SetColor(StringTable.ColorProperty(), new Color(lineStartColor.r, lineStartColor.g, lineStartColor.b, 0.05f));
             circleCenterFill.transform.position = transform.position;
-            circleCenterFillScaleX = ((object) (xRadius * 2));
-            circleCenterFillScaleZ = ((object) (zRadius * 2));
+            circleCenterFillScaleX = xRadius * 2;
+            circleCenterFillScaleZ = zRadius * 2;
             // A cylinder primitive is 1 unit across, so scaling by twice each radius matches the
             // ring; Y is kept flat at 0.1.
             circleCenterFill.transform.localScale = new Vector3(xRadius * 2, 0.1f, zRadius * 2);

@@ -21,7 +21,7 @@ public partial class HeroCombatStats : MonoBehaviour
         int strengthBonus = 0;
         string separatorText = ",";
         char[] separatorChars = separatorText.ToCharArray();
-        separator = (object) separatorChars[0];
+        separator = separatorChars[0];
         // In a set match the per-player seed is reused so both sides pick the same options. Each
         // slot that offers a choice then advances it by one, so the order of the slots fixes which
         // seed each slot gets.

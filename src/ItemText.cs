@@ -78,7 +78,7 @@ public partial class ItemText
 		string text = Localization.Get(ProtectedStrings.Concat(ProtectedStrings.KeyPrefix(), category, index.ToString(), ProtectedStrings.DetailsSuffix()));
 		// Compares the fetched text with the boxed integer -1 through Boo's runtime equality,
 		// giving an empty string on a match.
-		return !Boo.Lang.Runtime.RuntimeServices.EqualityOperator((object)text, (object)(-1)) ? text : string.Empty;
+		return !Boo.Lang.Runtime.RuntimeServices.EqualityOperator(text, -1) ? text : string.Empty;
 	}
 
 	public static string GetDisplayName(string itemId)

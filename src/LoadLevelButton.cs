@@ -110,11 +110,11 @@ public partial class LoadLevelButton : MonoBehaviour
         // these, and null becomes 0, so the first run always records any positive count.
         if (num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, maxCountKey))))
         {
-            SaveData.Set(SaveKeys.Combine(statsPrefix, maxCountKey), (object)num);
+            SaveData.Set(SaveKeys.Combine(statsPrefix, maxCountKey), num);
         }
         if (GameSettings.challengeMode && num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, challengeMaxCountKey))))
         {
-            SaveData.Set(SaveKeys.Combine(statsPrefix, challengeMaxCountKey), (object)num);
+            SaveData.Set(SaveKeys.Combine(statsPrefix, challengeMaxCountKey), num);
         }
     }
 }

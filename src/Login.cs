@@ -81,7 +81,7 @@ public partial class Login : MonoBehaviour
 	public static bool IsHashMismatch(object data, object hash)
 	{
 		var computedHash = ComputeHash(data);
-		return !RuntimeServices.EqualityOperator(hash, (object) computedHash);
+		return !RuntimeServices.EqualityOperator(hash, computedHash);
 	}
 
 	private static string ComputeHash(object data)

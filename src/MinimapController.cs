@@ -273,7 +273,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 if ((bool) (UnityEngine.Object) (player))
                     player.GetComponent<UnityEngine.Rigidbody>().mass = (float) 99999;
                 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
-                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), (object) 1);
+                ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 1);
             }
         }
         else if (!enlargedMinimap)
@@ -318,11 +318,11 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 afkCountdownCancelled = false;
                 yield break;
             }
-            string countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), (object) secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_31f09b6257037d30ae408d166299e8dbb20941e9f());
+            string countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_31f09b6257037d30ae408d166299e8dbb20941e9f());
             // The final second uses a different suffix from the other seconds.
             if (secondsLeft == 1)
             {
-                countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), (object) secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_059b8221be44cf9b645c8c5b1f174c695c9dcedcf());
+                countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_059b8221be44cf9b645c8c5b1f174c695c9dcedcf());
             }
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(countdownMessage, 3);
             yield return new UnityEngine.WaitForSeconds((float) 1);

@@ -35,7 +35,7 @@ public class MitsubachiDummy : MonoBehaviour
 	{
 		int index = IndexOf(keys, key);
 		// A missing key yields -1, which callers cannot tell apart from a stored value of -1.
-		return (index != -1) ? values[index] : (object)(-1);
+		return (index != -1) ? values[index] : -1;
 	}
 
 	public static bool IsNumeric(string @string)

@@ -115,7 +115,7 @@ public partial class MusicAI : MonoBehaviour
                     // so the crossfade stays in sync. The lines after this one then make this
                     // layer the active one.
                     lowFader.GetComponent<AudioSource>().time = ((float)(UnityScript.Lang.UnityRuntimeServices.GetProperty(activeSource, "time")));
-                    activeSource = (object)lowFader.GetComponent<AudioSource>();
+                    activeSource = lowFader.GetComponent<AudioSource>();
                 }
 
                 if (midFader && midFaderScript) StartCoroutine_Auto(midFaderScript.SetVolumeAfterDelay(0f, 2f));
@@ -143,7 +143,7 @@ public partial class MusicAI : MonoBehaviour
 					midFaderScript.targetVolume = 1.0f;
 					midFaderScript.volMulti = 0.85f;
 					midFader.GetComponent<AudioSource>().time = ((float)(UnityScript.Lang.UnityRuntimeServices.GetProperty(activeSource, "time")));
-					activeSource = (object)midFader.GetComponent<AudioSource>();
+					activeSource = midFader.GetComponent<AudioSource>();
 				}
 				if (highFader && highFaderScript) 
 				{ 
@@ -165,7 +165,7 @@ public partial class MusicAI : MonoBehaviour
 					highFaderScript.targetVolume = 1.0f;
 					highFaderScript.volMulti = 1.0f;
 					highFader.GetComponent<AudioSource>().time = ((float)(UnityScript.Lang.UnityRuntimeServices.GetProperty(activeSource, "time")));
-					activeSource = (object)highFader.GetComponent<AudioSource>();
+					activeSource = highFader.GetComponent<AudioSource>();
 				}
 			}
 		}
@@ -608,7 +608,7 @@ public partial class MusicAI : MonoBehaviour
         trackTimer = trackPlayTime;
         // ChangeMode reads "time" from activeSource to align the incoming layer. It must point at
         // a live AudioSource first, so this assignment has to stay before the ChangeMode call.
-        activeSource = (object)lowFader.GetComponent<AudioSource>();
+        activeSource = lowFader.GetComponent<AudioSource>();
         System.Int32 oldMode = currentMode;
         // Setting the mode to -1 makes ChangeMode see a change and reapply layer volumes to the
         // new faders. Without it, re-entering the same mode would leave all three new layers at

@@ -77,9 +77,9 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 				// component, the cast yields null and the next call throws.
 				RiotShieldObjectScript target = (RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript));
 				target.TakeArmourDamage(damage);
-				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)))), (UnityEngine.Vector3)direction, 2);
+				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f))), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc = 48;
-				target.ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a((object)playerNum, (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f)), crit, direction, layerMask, force, forceAmount, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), hitZone, (object)this, (object)hit.point, (object)wUniqueAttributes);
+				target.ALRANOR_2cde42e73d2c3e4535934cb82446b98dc120508a(playerNum, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f), crit, direction, layerMask, force, forceAmount, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), hitZone, this, hit.point, wUniqueAttributes);
 				ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da = ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2 + ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be;
 			}
 			else
@@ -138,7 +138,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		// Crits are tallied only for player 0, only when crit equals 1, and only when the caller
 		// has not asked to skip the tally. This keeps remote shots and repeated calls for one shot
 		// out of the count.
-		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, (object)1) && playerNum == 0 && !Boo.Lang.Runtime.RuntimeServices.ToBool(skipCritTally))
+		if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(crit, 1) && playerNum == 0 && !Boo.Lang.Runtime.RuntimeServices.ToBool(skipCritTally))
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 		// The parent and no-parent branches make the same calls. Any change to one branch must be
 		// copied to the other.
@@ -228,10 +228,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 						// number. The crit passed to the victim further down stays as it came in.
 						if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ac3d80d6abc4066950c11a6c7d660a1e6787b0f2f()))
 						{
-							critType = (object)1;
+							critType = 1;
 							ALRANOR_18f459c61ec07aa0472591f412249ef1437b2b5f = ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 - ALRANOR_a9e3047aebe2c5b39a0cfd6fccc0547914dfef7f;
 						}
-						ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, (object)damageScale)), (UnityEngine.Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critType));
+						ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, damageScale)), (UnityEngine.Vector3)direction, Boo.Lang.Runtime.RuntimeServices.UnboxInt32(critType));
 						ALRANOR_1478784aacadb6c1629097366eb62f7edc5b25ee = 68.75f;
 					}
 					if (ALRANOR_ceda09391fd172efe5a8e6c2dcda398f4b923664.isABandit || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(victim, pvpStatus, playerNum))
@@ -244,14 +244,14 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
 							// parseFloat is used so that boxed damage of any numeric or string
 							// form is added as a float.
-							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[]{Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), (object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{damage}, typeof(UnityEngine.MonoBehaviour)), (object)damageScale))}, typeof(UnityEngine.MonoBehaviour)));
+							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad), Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] { damage }, typeof(UnityEngine.MonoBehaviour)), damageScale)) }, typeof(UnityEngine.MonoBehaviour)));
 							ALRANOR_f86dfb960ce2243c7fdbf2cad974314096e21c96 = (int)(ALRANOR_86f749769388eaa5aef9703655d815c474cef12d + ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed);
 						}
 						// Only the local shooter records which player number was hit.
-						if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef((object)victim.playerNum);
+						if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(victim.playerNum);
 						// The victim receives the same halved damage that was added to the total
 						// above. If the halving changes in one place, it must change in the other.
-						victim.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle((object)Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", (object)UnityScript.Lang.UnityRuntimeServices.Invoke((object)typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[]{damage}, typeof(UnityEngine.MonoBehaviour)), (object)damageScale)), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
+						victim.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(UnityScript.Lang.UnityBuiltins), "parseFloat", new object[] { damage }, typeof(UnityEngine.MonoBehaviour)), damageScale)), Boo.Lang.Runtime.RuntimeServices.UnboxInt32(crit), true, memberID, playerNum, false);
 						ALRANOR_2707dbe520259ce45864a121ca284a22ef58bb96 = 18 - ALRANOR_ddf7206fca7a5d35163586d72fbe57bb826785fb;
 						ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 						ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e = 52;

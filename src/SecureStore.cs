@@ -40,7 +40,7 @@ public partial class SecureStore
         // Scaling is reversed in Get as (v - m) / m. With value 5 and multiplier 10 this stores
         // 60, which reads back as (60 - 10) / 10 = 5.
         long scaled = ((long)value+1)*multiplier;
-        Stage(key, ((object)(scaled)), extra);
+        Stage(key, scaled, extra);
     }
     
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, float value, object extra)
@@ -48,7 +48,7 @@ public partial class SecureStore
         if (multiplier == 1)
             multiplier = ((int)(Util.Rand(2, 999)));
         value = (value+1)*multiplier;
-        Stage(key, ((object)(value)), extra);
+        Stage(key, value, extra);
     }
     
     public static void ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a(string key, string value, object extra)
@@ -78,7 +78,7 @@ public partial class SecureStore
     {
         // A later call for the same key replaces the staged value. Nothing is readable through Get
         // until Commit copies it into savedValues.
-        pendingValues[key] = ((object)(value)).ToString();
+        pendingValues[key] = value.ToString();
     }
     
     public static string Get(string key)
@@ -153,7 +153,7 @@ public partial class SecureStore
         while (entries.MoveNext()) {
             entry = (((System.Collections.Generic.KeyValuePair<string,string>)(entries.Current)));
             savedValues[entry.Key] = pendingValues[entry.Key];
-            UnityScript.Lang.UnityRuntimeServices.Update(entries, ((object)(entry)));
+            UnityScript.Lang.UnityRuntimeServices.Update(entries, entry);
         }
         pendingValues.Clear();
         ResetPending();
@@ -222,7 +222,7 @@ public partial class SecureStore
         ClearPending();
         // The overload is chosen by the runtime type of value. Types other than int, float or
         // string match none of them.
-        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureStore), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] {((object)(key)), value, ((object)(0))}, typeof(UnityEngine.MonoBehaviour));
+        UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(SecureStore), "ALRANOR_10891f605ef2a92166199762f1c43a80a6fd3b7a", new object[] { key, value, 0 }, typeof(UnityEngine.MonoBehaviour));
         Save();
     }
     

@@ -26,7 +26,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // Zeroes the field before the split, so both groups leave this loop already
                     // reset.
                     ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_760ce3692373b21e6f581c7a63565e9f7f2a0506(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d1ee713e516cf62712b5680d1cd43eb80670dd97f(), 0);
-                    UnityRuntimeServices.Update(keyEnumerator, (object)key);
+                    UnityRuntimeServices.Update(keyEnumerator, key);
                     ALRANOR_2fb3cc4beb6d948db54aabd32dd22cefc23c4bc8 = 34.25f;
                     // An entry counts as active only if its object reference is a live Unity
                     // object and its count is above zero. A destroyed object makes the bool cast
@@ -34,13 +34,13 @@ public partial class SmartFoxHandler : MonoBehaviour
                     if ((bool)(UnityEngine.Object)ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff()) && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c73f631d433e41e57a2c6e759ed9e51f7b99e8fdf()) > 0)
                     {
                         activeKeys.Push(key);
-                        UnityRuntimeServices.Update(keyEnumerator, (object)key);
+                        UnityRuntimeServices.Update(keyEnumerator, key);
                         ALRANOR_82fe2dadab2423bc70726eb79adf9ee5deb9411a = 18 + ALRANOR_cbdf3759934a9f2067b83ca6567c492004aa6285;
                     }
                     else
                     {
                         idleKeys.Push(key);
-                        UnityRuntimeServices.Update(keyEnumerator, (object)key);
+                        UnityRuntimeServices.Update(keyEnumerator, key);
                         ALRANOR_475113db5389c82ef848c2a27119e9eee7219d17 = 38;
                     }
                 }

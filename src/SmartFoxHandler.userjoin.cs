@@ -30,7 +30,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             this.GetPlayerCount();
         // A user already on the block list is ignored, so nothing is stored or spawned for them
         // again.
-        if (Utils.IndexOf(this.blockedUsers, (object)userName) > -1)
+        if (Utils.IndexOf(this.blockedUsers, userName) > -1)
         {
             return;
         }
@@ -56,7 +56,7 @@ public partial class SmartFoxHandler : MonoBehaviour
             )
         )
         {
-            this.blockedUsers.Push((object)userName);
+            this.blockedUsers.Push(userName);
             int matchIndex = Utils.IndexOf(this.matchList, userName);
             // Any match index that was found, including 0, is cancelled here.
             if (matchIndex > -1)
@@ -92,7 +92,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             || this.playerKeys[column] == LanguageControl.GetText18()
                         )
                         {
-                            values[(object)this.playerKeys[column]] = (object)playerData[column];
+                            values[this.playerKeys[column]] = playerData[column];
                         }
                         else
                         {
@@ -115,30 +115,30 @@ public partial class SmartFoxHandler : MonoBehaviour
                                 }
                                 smartFoxHandlerInstance.CleanSFObj(userName);
                                 this.confAlive = 23;
-                                this.blockedUsers.Push((object)userName);
+                                this.blockedUsers.Push(userName);
                                 this.moveText = this.num4 - this.num4;
                                 return;
                             }
 
-                            values[(object)this.playerKeys[column]] = (object)parsedValue;
+                            values[this.playerKeys[column]] = parsedValue;
                             this.cutQuantity = 74.75f - this.label3;
                         }
                     }
                 }
                 // The user name is written after the loop, so it overwrites any value the array
                 // supplied for the same key.
-                values[(object)LanguageControl.GetText25()] = (object)userName;
+                values[LanguageControl.GetText25()] = userName;
                 this.array2 = (int)arrayValue;
-                values[(object)LanguageControl.GetText51()] =
-                    (object)UnityScript.Lang.UnityBuiltins.parseInt(holder.callbackMessageNum);
+                values[LanguageControl.GetText51()] =
+                    UnityScript.Lang.UnityBuiltins.parseInt(holder.callbackMessageNum);
                 this.val1 = 142f;
                 // This flag defaults to 0 and becomes 1 only when the join message contains the
                 // marker text.
-                values[(object)LanguageControl.GetText52()] = (object)0;
+                values[LanguageControl.GetText52()] = 0;
                 this.num3 = 83.5f + this.backpackName;
                 if (message.IndexOf(LanguageControl.TextStrong5()) > -1)
                 {
-                    values[(object)LanguageControl.GetText52()] = (object)1;
+                    values[LanguageControl.GetText52()] = 1;
                     this.arr1 = 17;
                 }
                 // Recet receives the finished table together with the user id, so every key must
@@ -309,7 +309,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             );
                             this.backpackName = -26.5f;
                         }
-                        this.smartfoxClass.RefreshUser((object)userId);
+                        this.smartfoxClass.RefreshUser(userId);
                         this.statusIndex = 98 - this.confAlive;
                         this.smartfoxClass.FunctionUpdateRemove();
                         this.tabIndex = (int)tabValue;
@@ -328,7 +328,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     {
                         this.smartfoxClass.SetUserVariable(userId, LanguageControl.GetText41(), 1);
                         this.dashVertical = this.num6 - this.specToggle;
-                        this.smartfoxClass.ActivateUser((object)userId);
+                        this.smartfoxClass.ActivateUser(userId);
                         this.cutQuantity = 116.5f;
                         this.smartfoxClass.FunctionUpdateRemove();
                         this.label3 = 86.5f + this.aliveSinceStartup;
@@ -378,7 +378,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                                 UnityScript.Lang.UnityBuiltins.parseFloat(
                                     this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText20())
                                 ) * 0.1f;
-                            this.smartfoxClass.RemovePending((object)userId);
+                            this.smartfoxClass.RemovePending(userId);
                             this.textIcon = 16.75f + this.num4;
                             if (this.mainPlayer)
                             {
@@ -407,14 +407,14 @@ public partial class SmartFoxHandler : MonoBehaviour
                                         this.cutQuantity = 120.5f;
                                         this.smartfoxClass.instantiateTeen(
                                             this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText46()),
-                                            (object)new Vector3(posX, 0f, posZ),
-                                            (object)rotation,
-                                            (object)this.smartfoxClass.GetUserVariableString(
+                                            new Vector3(posX, 0f, posZ),
+                                            rotation,
+                                            this.smartfoxClass.GetUserVariableString(
                                                 userId,
                                                 LanguageControl.GetText8()
                                             ),
-                                            (object)userId,
-                                            (object)true
+                                            userId,
+                                            true
                                         );
                                         this.moveText = (int)moveValue;
                                     }

@@ -30,7 +30,7 @@ public partial class Utils : MonoBehaviour
         int index = IndexOf(keys, key);
         // A missing key returns -1 boxed, so a stored value of -1 is indistinguishable from
         // absence.
-        return index != -1 ? values[index] : (object) -1;
+        return index != -1 ? values[index] : -1;
     }
 
     public static bool IsNumeric(string @string)

@@ -169,7 +169,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				hideBackpack = ToggleButton(rowSize, Strings.HideBackpackLabel(), hideBackpack);
 				if (oldHideBackpack != hideBackpack)
 				{
-					SaveHideBackpack((object)hideBackpack);
+					SaveHideBackpack(hideBackpack);
 					debugReloading = (int)single5;
 				}
 				bool flag = GameSettings.instance.filmGrainOn;
@@ -204,7 +204,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				vSyncOn = ToggleButton(rowSize, Strings.VSyncLabel(), vSyncOn);
 				if (oldVSync != vSyncOn)
 				{
-					SaveVSync((object)vSyncOn);
+					SaveVSync(vSyncOn);
 					endGameDelay = 24f;
 				}
 				// The frame rate slider is shown only while vsync is off, so a target rate can
@@ -217,7 +217,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					targetFrameRate = UnityBuiltins.parseInt(WriteSlider(rowSize, Strings.FrameRateLabel() + targetFrameRate + Strings.LabelSuffix(), targetFrameRate, 30f, 240f));
 					if (oldFrameRate != targetFrameRate)
 					{
-						SaveFrameRate((object)targetFrameRate);
+						SaveFrameRate(targetFrameRate);
 						debugOption = (int)single7;
 					}
 				}
@@ -302,7 +302,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				mpOptionOn = ToggleButton(rowSize, Strings.MpOptionLabel(), mpOptionOn);
 				if (oldMpOption != mpOptionOn)
 				{
-					SaveMpOption((object)mpOptionOn);
+					SaveMpOption(mpOptionOn);
 					world_detach_cooldown = (int)(90 + offsetMenu);
 				}
 				// Weapon scroll stays usable during a game even though the multiplayer controls
@@ -388,7 +388,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				// stored as 0.46.
 				if (masterVolume != AudioListener.volume)
 				{
-					SaveVolume((object)Math.Round((double)masterVolume, 2));
+					SaveVolume(Math.Round((double)masterVolume, 2));
 					quoteNo = (int)(offsetY + offsetViewWidth);
 				}
 				bool oldMute = muteWhenUnfocused;
@@ -412,7 +412,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				hideHud = ToggleButton(rowSize, Strings.HideHudLabel(), hideHud);
 				if (oldHideHud != hideHud)
 				{
-					SaveHideHud((object)hideHud);
+					SaveHideHud(hideHud);
 					saveKIOMX = (int)(savePosX - warpOrbRespawnTimer);
 				}
 				float single30 = MinimapController.instance.minimapTransparencyValue;

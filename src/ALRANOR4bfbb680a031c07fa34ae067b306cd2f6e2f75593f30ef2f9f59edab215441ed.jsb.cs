@@ -44,7 +44,7 @@ return b;
 }
 public static    float Rand(int min,int max){
 // Range with int arguments excludes the upper bound, so max+1 makes max reachable.
-float a=UnityEngine.Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1));
+float a=UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
 ALRANOR_cfacbc0286471611b1b28a4d049322ddcaf9a456=71F;
 
 if (a==max+1)a=max;

@@ -28,11 +28,11 @@ public class ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422 : MonoBehaviour
 	
 	public ALRANOR_036f197cb49fda77b57a07a705b6b5c739f8d422()
 	{
-		ep_damage = ((float)10);
-		ep_speed = ((float)15);
-		ep_lifetime = ((float)5);
+		ep_damage = 10;
+		ep_speed = 15;
+		ep_lifetime = 5;
 		ep_hitEffect = String.Empty;
-		ep_force = ((float)5);
+		ep_force = 5;
 		moveDirection = Vector3.zero;
 	}
 	

@@ -57,7 +57,7 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
     }
     public static string ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(string first, string second, string third, string fourth) {
         ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926[0] = first;
-        ALRANOR_875c84fc9e0edaed43e5ceda712f4868ce1464a7 = (int)(80 + ALRANOR_f0bba34fc7a279c75edc9509a31d5520ef1616bf);
+        ALRANOR_875c84fc9e0edaed43e5ceda712f4868ce1464a7 = 80 + ALRANOR_f0bba34fc7a279c75edc9509a31d5520ef1616bf;
         ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926[1] = second;
         ALRANOR_a647a6299960bb4c2c43cf1ca72f8ec58a63ee2e = -67.75f;
         ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926[2] = third;
@@ -101,7 +101,7 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965[3] = fourth;
         ALRANOR_85c14cb4716a03f35c60a4b1af9a6dad4ced74dc = 119.25f;
         ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965[4] = fifth;
-        ALRANOR_ce7af12f20aad1ccee1cfe8c0104140e34ab52f9 = (int)(ALRANOR_f0bba34fc7a279c75edc9509a31d5520ef1616bf - ALRANOR_ca7c8ff504a4762eb1f5eda3e058adfd64cf7fbe);
+        ALRANOR_ce7af12f20aad1ccee1cfe8c0104140e34ab52f9 = ALRANOR_f0bba34fc7a279c75edc9509a31d5520ef1616bf - ALRANOR_ca7c8ff504a4762eb1f5eda3e058adfd64cf7fbe;
         ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965[5] = sixth;
         // 101.75f truncates to 101.
         ALRANOR_3ce8197dc87e3c67cd83c1453d574c0a4e821a5e = (int)b;

@@ -122,7 +122,7 @@ public partial class ALRANOR_118f53c927d0e11e3b6922e71067fc6bcefc69d2 : MonoBeha
     {
         float seed = 42.75f;
         paddingFloat10 = 99 - paddingFloat15;
-        paddingInt12 = (int) ((34 - paddingInt25));
+        paddingInt12 = (34 - paddingInt25);
         if (paddingInt26 > paddingFloat20)
         {
             paddingInt11 = (int) (seed);

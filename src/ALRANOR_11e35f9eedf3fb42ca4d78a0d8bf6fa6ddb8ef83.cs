@@ -29,7 +29,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     public virtual void ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(object barricaded, object moo)
     {
       if (RuntimeServices.ToBool(barricaded))
-        isBarricaded = (int)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1));
+        isBarricaded = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(1);
       else
         isBarricaded = (int)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000)));
       ALRANOR_37f8707df800700294f71dd61bf6b8f318a51acc();
@@ -38,7 +38,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     {
       // The health value goes through a late-bound invoke and is unboxed as a float, so the
       // invoked method must return a float or the unbox fails.
-      barricadeHealth = (float)(RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[]{hp}, typeof(MonoBehaviour))));
+      barricadeHealth = RuntimeServices.UnboxSingle(UnityScript.Lang.UnityRuntimeServices.Invoke(typeof(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7), "ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d", new object[] { hp }, typeof(MonoBehaviour)));
       // Health that is zero or negative after decoding drops the barricade. This means a hit to
       // exactly 0 also removes it.
       if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(barricadeHealth) > 0))

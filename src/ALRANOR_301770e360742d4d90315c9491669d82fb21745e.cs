@@ -36,7 +36,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
     }
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed) {
         ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
-        ALRANOR_15c459e4538e118dfec2cbe121e56cfbc6d05234 = (int)(ALRANOR_bdc485599070fdf228820bcb97cb5f3494b40626 - ALRANOR_fa42b6e227042a70ecca08b33862ee882ab47336);
+        ALRANOR_15c459e4538e118dfec2cbe121e56cfbc6d05234 = ALRANOR_bdc485599070fdf228820bcb97cb5f3494b40626 - ALRANOR_fa42b6e227042a70ecca08b33862ee882ab47336;
         // Wraps the seed into the table by the remainder of its length. For example,
         // with a 100-entry table a seed of 250 becomes 50.
         for (int attempt = 1; attempt <= 1000; attempt++) if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length) ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length; else {

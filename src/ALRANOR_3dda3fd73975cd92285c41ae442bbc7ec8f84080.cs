@@ -106,8 +106,8 @@ public class ALRANOR_3dda3fd73975cd92285c41ae442bbc7ec8f84080 : MonoBehaviour
                 cell.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_90447951e8e16ad3775e831a009d910c3e8d02edf(), i), "_"), j);
                 cell.transform.parent = (Transform)RuntimeServices.Coerce(UnityRuntimeServices.GetProperty(
                         gridRoot, "transform"), typeof(Transform));
-                cell.transform.position = new Vector3((float)(checked(i * 20 + 8)), (float)0,
-                    (float)(checked(j * 20 + 8)));
+                cell.transform.position = new Vector3(checked(i * 20 + 8), 0,
+                    checked(j * 20 + 8));
                 ALRANOR_da9272a1058b33ae8bd054a0ea707b7a52ea94e4 cellInfo = (ALRANOR_da9272a1058b33ae8bd054a0ea707b7a52ea94e4)(object)
                     cell.AddComponent(typeof(ALRANOR_da9272a1058b33ae8bd054a0ea707b7a52ea94e4));
                 cellInfo.isBig = 1;

@@ -110,7 +110,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         self.ResetExtraState();
         noise11 = 12f + noise05;
         ResetStatus();
-        noise22 = (int)(noise22 + noise23);
+        noise22 = noise22 + noise23;
         resetStepCount++;
         noise07 = (int)(8.5f - noise09);
         stateFlag5 = false;
@@ -141,7 +141,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
         animationMesh[GameStrings.SecondAnimationName()].speed = animationSpeed;
         noise04 = 153f;
         animationMesh[GameStrings.ThirdAnimationName()].speed = animationSpeed;
-        noise06 = (int)(noise23 + noise20);
+        noise06 = noise23 + noise20;
         if (resetSubStepCount < 2)
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_42458440dbc319cb4063d48915157dfb20ffe8bc();
     }

@@ -98,7 +98,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 if (self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
                 {
                     self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
-                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d525bd9483d560cd8f68a12056e0a2d40af71358 = (int)(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_99124007e13247291eb55f4c8b916bd46383baff + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a121a589c451d5f4e9f43690c0e259186d13b100);
+                    ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d525bd9483d560cd8f68a12056e0a2d40af71358 = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_99124007e13247291eb55f4c8b916bd46383baff + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a121a589c451d5f4e9f43690c0e259186d13b100;
                     Finish();
                     return false;
                 }
@@ -119,7 +119,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 // Marks the attack as running. Both Begin methods refuse to start while this flag
                 // is true, and EndAttack clears it.
                 self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_155670084eac33526ca16fe99ae471bfaa23e669 = (int)(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d285116d78117053e06f76e7f9da0d8931c61d5a - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6c8f941cc3f00c1c8235bb28f48e311b3d11c614);
+                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_155670084eac33526ca16fe99ae471bfaa23e669 = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d285116d78117053e06f76e7f9da0d8931c61d5a - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_6c8f941cc3f00c1c8235bb28f48e311b3d11c614;
                 // The clip is only crossfaded if the mesh actually has it. AfterWindUp uses the
                 // same test to pick its wait time.
                 if ((bool)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_f550bcd0b2919466d8d31e029794e21efdaf9db3])
@@ -129,7 +129,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.gameObject.SetActive(true);
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fe3743cbe27c5865f20e9df5a23b55d5f67d3b37 = (int)(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fa6125bc5ba395156c045c4db088cd98d6ad44ac + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_169b87986412deeac4625a094734d52a5f0e5dd1);
                 self.ALRANOR_d376247830ec781d5fcc59fde63715118ec6704e.emit = true;
-                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_155670084eac33526ca16fe99ae471bfaa23e669 = (int)(ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_489fa966f5deb7d858c41f9a5982d27ef466d774 - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_ad2feca7272de0216c1462bc1db73d47565685f5);
+                ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_155670084eac33526ca16fe99ae471bfaa23e669 = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_489fa966f5deb7d858c41f9a5982d27ef466d774 - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_ad2feca7272de0216c1462bc1db73d47565685f5;
                 self.ALRANOR_2a7a8215297f8fceebc5beeed2481a4676e78607();
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_c5a95d0ca51d153abebc5604ac98414c9af9be18 = 104;
                 if (self.isHalloweenMother && self.ALRANOR_fe8a27c7185707436cb1c72a2729953d78df37ae != null)

@@ -386,7 +386,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                     {
                         damageTaken =
                             (int)(
-                                (float)damageTaken
+                                damageTaken
                                 * (
                                     1
                                     - UnityBuiltins.parseFloat(
@@ -468,7 +468,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
             // or less is never tallied or credited.
             if (attackerId > 0)
                 if (!ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.ContainsKey(attackerId))
-                    ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Add(attackerId, (long)(damageTaken + absorbed));
+                    ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Add(attackerId, damageTaken + absorbed);
                 else ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attackerId] = ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attackerId] + (damageTaken + absorbed);
             // Death path: health is written as 0, so it never goes negative, and the killer is
             // recorded. Then the top damage dealer is found and credited, and the state is reset.

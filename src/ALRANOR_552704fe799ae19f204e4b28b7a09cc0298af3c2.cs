@@ -13,7 +13,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4 = new UnityScript.Lang.Array();
         ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = (float)43.5;
         ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308 = new UnityScript.Lang.Array();
-        ALRANOR_dba8c21b8b9ee786e182bbb6505cf4839d66c3b0 = (int)((float)64 - (float)ALRANOR_2c7c6427f3a3841f62f779f8f5687c9245b747a1);
+        ALRANOR_dba8c21b8b9ee786e182bbb6505cf4839d66c3b0 = (int)(64 - (float)ALRANOR_2c7c6427f3a3841f62f779f8f5687c9245b747a1);
         ((UnityEngine.SphereCollider)GetComponent(typeof(UnityEngine.SphereCollider))).radius = explosionRange;
         ALRANOR_62fefae6d7c0f1c621a5997c56697d70819b55e1 = ALRANOR_e44d1ae1f749c8afa8f658d6eeab29458c120185 + ALRANOR_3aeb2bf4b374e60d46c983f71e00070f22a88a9a;
         explodeNum++;
@@ -21,7 +21,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         // Records this trigger's count; after the delay, a newer trigger will have raised
         // explodeNum and this older run stops.
         temp = explodeNum;
-        ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = (float)(ALRANOR_d7bd9669681c5f67983f29d5830bcd1fb3573eca + ALRANOR_0f696517ac84652e58c1de665ecffe9bfa126e4e);
+        ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = ALRANOR_d7bd9669681c5f67983f29d5830bcd1fb3573eca + ALRANOR_0f696517ac84652e58c1de665ecffe9bfa126e4e;
         yield return new UnityEngine.WaitForSeconds(explosionDelayTime);
         ALRANOR_e44d1ae1f749c8afa8f658d6eeab29458c120185 = (float)104.75;
         // Only the most recent trigger gets past here, so repeated triggers inside the delay give
@@ -35,7 +35,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
             ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).pitch = 0.8f + (float)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 4) * 0.1f;
             ALRANOR_2272c1d115ebfd35fd957eb644a389df5a7b3d9b = (int)marker;
             ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource))).Play();
-            ALRANOR_e9780f31872f18cb030c2d7a9edb923c92ba38ae = (int)(ALRANOR_0f696517ac84652e58c1de665ecffe9bfa126e4e - ALRANOR_097a4290d98f5d8990fa218799d0e210e537de7d);
+            ALRANOR_e9780f31872f18cb030c2d7a9edb923c92ba38ae = ALRANOR_0f696517ac84652e58c1de665ecffe9bfa126e4e - ALRANOR_097a4290d98f5d8990fa218799d0e210e537de7d;
         }
 
         // Opens a collection window of three physics steps; FixedUpdate counts it down and
@@ -51,14 +51,14 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
     public virtual void OnTriggerStay(UnityEngine.Collider other)
     {
         // Outside the hit window no targets are gathered.
-        if ((int)doHitTimes == 0)
+        if (doHitTimes == 0)
             return;
         // Needs the tag, a solid (non-trigger) collider, and an object not already listed, so an
         // object with several colliders is added once.
         if (((UnityEngine.Component)other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, ((UnityEngine.Component)other).gameObject) == -1) {
             ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(((UnityEngine.Component)other).gameObject);
             ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);
-            ALRANOR_3c86c21f1084205e2f76ac320c0aa99e4966dca8 = (float)(8 - ALRANOR_3459ae7ada9cab083af01798811fcc0337000a91);
+            ALRANOR_3c86c21f1084205e2f76ac320c0aa99e4966dca8 = 8 - ALRANOR_3459ae7ada9cab083af01798811fcc0337000a91;
         }
     }
 
@@ -69,9 +69,9 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
     public virtual void FixedUpdate()
     {
         ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 self = this;
-        if ((int)doHitTimes > 0) {
+        if (doHitTimes > 0) {
             doHitTimes--;
-            if ((int)doHitTimes <= 0) {
+            if (doHitTimes <= 0) {
                 doHitTimes = 0;
                 StartCoroutine_Auto(self.DealDamage());
             }
@@ -80,8 +80,8 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
 
     private System.Collections.IEnumerator DealDamage()
     {
-        float marker = (float)55;
-        float damageDivisor = (float)1;
+        float marker = 55;
+        float damageDivisor = 1;
         // Entries destroyed or deactivated since they were gathered are skipped.
         for (int i = 0; i < ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.length; i++)
             if ((bool)(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as UnityEngine.GameObject) && (ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4[i] as UnityEngine.GameObject).activeSelf) {
@@ -105,7 +105,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         // The bomb stays for 3 seconds after the hit; destroying the object sooner would cut off
         // its explosion sound.
         yield return new UnityEngine.WaitForSeconds(3f);
-        ALRANOR_6af77fa6ae9bb7ba4c843ab8ae13d40f2e49c235 = (float)-58;
+        ALRANOR_6af77fa6ae9bb7ba4c843ab8ae13d40f2e49c235 = -58;
         doHitTimes = 0;
         ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = (float)(98 + ALRANOR_91d98cbba57818289e18433f6bf4a2d3fc172779);
         UnityEngine.Object.Destroy(((UnityEngine.Component)this).gameObject);
@@ -127,7 +127,7 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
     public static void ALRANOR_95ab4250885e7692b667fbf22488597900f91aab(int seed)
     {
         ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 = seed;
-        ALRANOR_996d5050fc42756402c517dde5ec504a46d105a0 = (int)(97 + ALRANOR_8ac0b3911334163d967b36d2b13c4954a2fe4a91);
+        ALRANOR_996d5050fc42756402c517dde5ec504a46d105a0 = 97 + ALRANOR_8ac0b3911334163d967b36d2b13c4954a2fe4a91;
         for (int attempt = 1; attempt <= 1000; attempt++)
             if ((int)ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= (int)UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
                 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
@@ -145,8 +145,8 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         // Wraps the index back to the start once it runs past the end of the table.
         if ((int)ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= (int)UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
             ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
-        int range = (int)max - (int)min + 1;
-        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + (int)min;
+        int range = max - min + 1;
+        int result = ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % range + min;
         ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1++;
         return result;
     }

@@ -330,7 +330,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
 				// Random.Range with int arguments excludes the upper bound, so max + 1 makes max
 				// reachable: Rand(1, 6) yields 1 through 6. Floor of an int converted to float
 				// does not change the value.
-				float result = Mathf.Floor ((float)UnityEngine.Random.Range (min, max + 1));
+				float result = Mathf.Floor (UnityEngine.Random.Range(min, max + 1));
 				ALRANOR_e2b2b8d6a623bfdb33858c495e2243c9fa23af9e = 57 + ALRANOR_7bc8c1bf85b3ce8044aaf6ae3a36f236be4d9713;
 				// Random.Range(min, max + 1) never returns max + 1, so this check only keeps the
 				// result inside [min, max].

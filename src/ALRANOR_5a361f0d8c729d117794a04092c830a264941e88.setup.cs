@@ -41,7 +41,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         ALRANOR_173450901646f3b415a04da5abefa37679a65c3e = RuntimeServices.UnboxBoolean(flag);
         ALRANOR_e58d9e830b0be8a92b250ee941e3526031e61ddd = 18 + ALRANOR_c1e052ab156fd4b51c3a1ac924b072083f3a2cac;
         ALRANOR_59f3bca67973d06eba01a6cda894a9c0e0d45137 = RuntimeServices.UnboxSingle(rate);
-        ALRANOR_80e60820e55e7399804cd4fb8886e01570293cab = (int)(ALRANOR_47545cbb5d48fa9df8cfd0287e1c0ba1d23c554d - ALRANOR_d4c0368d81f4040fcf810d3cb4fa7ef2c0dc82ad);
+        ALRANOR_80e60820e55e7399804cd4fb8886e01570293cab = ALRANOR_47545cbb5d48fa9df8cfd0287e1c0ba1d23c554d - ALRANOR_d4c0368d81f4040fcf810d3cb4fa7ef2c0dc82ad;
         ALRANOR_7cbe1d1557ead1b23fa489de4e6521b91a2c76cc = ((Vector3)origin);
         ALRANOR_d01e93cf7dd04481149ce24b96fd37c51230eb17 = ((int)offsetValue);
         ALRANOR_8af196e9e5d53cc2998f440d13476095a4639d53 = RuntimeServices.UnboxInt32(amount);
@@ -91,7 +91,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
     {
         ALRANOR_e2b2b8d6a623bfdb33858c495e2243c9fa23af9e = 9.5f;
         ALRANOR_959c848c138aa78dbd56f4cd3f969d5d19876669 = 129.75f;
-        ALRANOR_fa80a823dbad237b04ec35a111b0edcec1fae632 = ((int)(ALRANOR_4ae2d1cda7c633de17b470d3fccf87e3ee15a2c3 + ALRANOR_cdd59f01c20b9425e51d948d5bf2e24cad3e3b14));
+        ALRANOR_fa80a823dbad237b04ec35a111b0edcec1fae632 = ALRANOR_4ae2d1cda7c633de17b470d3fccf87e3ee15a2c3 + ALRANOR_cdd59f01c20b9425e51d948d5bf2e24cad3e3b14;
         ALRANOR_4ae2d1cda7c633de17b470d3fccf87e3ee15a2c3 = ((int)(39.25f - ALRANOR_d4c0368d81f4040fcf810d3cb4fa7ef2c0dc82ad));
         if (ALRANOR_faf0fba7398e5014ab6049a929d26c92ea5b48d0 >= ALRANOR_cdd59f01c20b9425e51d948d5bf2e24cad3e3b14)
         {
@@ -120,7 +120,7 @@ public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBeha
         if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_67da84060e474629027c28e797f05aed82d4ea70f()))
         {
             width = UnityBuiltins.parseFloat(wUniqueAttributes[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_67da84060e474629027c28e797f05aed82d4ea70f()]);
-            ALRANOR_faf0fba7398e5014ab6049a929d26c92ea5b48d0 = ((int)(79 - ALRANOR_80e60820e55e7399804cd4fb8886e01570293cab));
+            ALRANOR_faf0fba7398e5014ab6049a929d26c92ea5b48d0 = 79 - ALRANOR_80e60820e55e7399804cd4fb8886e01570293cab;
         }
         if (wUniqueAttributes.ContainsKey(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_368b705eb1c2b007642da41bbc710df853046357f()))
         {

@@ -251,7 +251,7 @@ public class ALRANOR_62e4f7edc4c55120c813a5d604477a1460ac9c17 : MonoBehaviour
         int angle = 90;
         Quaternion rotation = cam.transform.rotation;
         Vector3 euler = rotation.eulerAngles;
-        euler.x=(float)angle;
+        euler.x= angle;
         rotation.eulerAngles=euler;
         cam.transform.rotation=rotation;
         ALRANOR_b80e7d2e58fab968670b9276d72d537a38ac9247.orthographic=true;

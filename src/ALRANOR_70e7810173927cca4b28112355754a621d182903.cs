@@ -33,7 +33,7 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 				this.rigidBody.mass = this.originalMass.Value;
 			}
 		}
-		this.explodeForce = new UnityEngine.Vector3((float)0, (float)0, (float)0);
+		this.explodeForce = new UnityEngine.Vector3(0, 0, 0);
 		charSpeed = 133;
 		leftLegDamage = 0;
 		turnDamping = -15;

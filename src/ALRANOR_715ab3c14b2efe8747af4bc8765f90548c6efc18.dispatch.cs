@@ -14,12 +14,12 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 			ALRANOR_2735453fc7765dbb74c9167d49b484967d180247 = (-46);
 			ALRANOR_6dfec03ef9ac5829b04c4862542c0c3f41072810 = (float)46.75;
 		}
-		ALRANOR_18f459c61ec07aa0472591f412249ef1437b2b5f = (float)49;
+		ALRANOR_18f459c61ec07aa0472591f412249ef1437b2b5f = 49;
 		ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = ALRANOR_be63f38fecd07e71be312921e4c8f962190ff761 + ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe;
 		ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e = 89 - ALRANOR_31e41537db1c8b43d282c00e389396898dc87d79;
 		ALRANOR_e56adbc365347b59ff1028efe11ac3d9603c0843 = 25 + ALRANOR_c9aec7dd29f6d15b032b19b6c660e8d49512e39d;
 		ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80 = (float)49.5;
-		if (!(ALRANOR_1478784aacadb6c1629097366eb62f7edc5b25ee <= (float)41.75)) ALRANOR_62efeedbd9d26fc5f37f562dc2b070741e469244 = (float)74;
+		if (!(ALRANOR_1478784aacadb6c1629097366eb62f7edc5b25ee <= (float)41.75)) ALRANOR_62efeedbd9d26fc5f37f562dc2b070741e469244 = 74;
 	}
 
 	/// <summary>
@@ -34,16 +34,16 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 	static void ALRANOR_558684a1dbc62fc0d9f1f7e20f7d15ef5811e10a (object arg1, object arg2, object arg3, object arg4, object arg5)
 	{
 		float valueA = (float)-20.25;
-		float valueB = (float)79;
+		float valueB = 79;
 		float valueC = (float)89.75;
 		float valueD = (float)155.75;
 		ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b = ((int)(valueA));
 		ALRANOR_1b72dd1102e56e530c8357dc30e4890c3e2660d9 = ((int)(valueB));
-		ALRANOR_61c2b2b0f961c1b3123a24f9253478df5db4525b = (float)-57;
+		ALRANOR_61c2b2b0f961c1b3123a24f9253478df5db4525b = -57;
 		ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed = ((int)(valueC));
 		if (!(ALRANOR_631e96ad09a47ce05cba9b00e35ffb500b8bcdaf > ALRANOR_ddf7206fca7a5d35163586d72fbe57bb826785fb)) {
 			ALRANOR_1b72dd1102e56e530c8357dc30e4890c3e2660d9 = ((int)(valueD));
-			ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7 = (float)59;
+			ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7 = 59;
 		}
 		if (ALRANOR_7e87847b86b2608b0cf63a94582d1437d93e94fc < 47) {
 			ALRANOR_c9aec7dd29f6d15b032b19b6c660e8d49512e39d = ALRANOR_ddf7206fca7a5d35163586d72fbe57bb826785fb - ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7;
@@ -99,7 +99,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		}
 		if (ALRANOR_31e41537db1c8b43d282c00e389396898dc87d79 != (float)59.25) ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc = ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e - ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819;
 		if (ALRANOR_be63f38fecd07e71be312921e4c8f962190ff761 == 3) ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = (-64);
-		ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80 = (float)62;
+		ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80 = 62;
 	}
 
 	/// <summary>
@@ -132,7 +132,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 				ALRANOR_7e87847b86b2608b0cf63a94582d1437d93e94fc = (int)(fallbackValue);
 			}
 			self.ALRANOR_51058d68409b7696e84105aa4a4fdb4f07814542(projectileMoveDirection, projectileDamage, projectileForce, projectileGiveXP, projectileCrit, projectileRange, tempSpecialMulti, projectileExtra, tempIsAdditionalProjectile, disableContinuousFire);
-			ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 = (float)144;
+			ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 = 144;
 		} else {
 			// The general routine takes its position from the other object's transform, not from
 			// projectilePosition. It receives projectileUniqueParams twice and the category again
@@ -156,7 +156,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		}
 		if (!(ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8 <= ALRANOR_4b969794883e1c1565eaecc563568e9f161f5f6e)) ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e = 95 - ALRANOR_abe00260a7ede1587146ac3498ec29ee50c27e58;
 		if (ALRANOR_ec6a74b838ce64fe7b275916f5b3908cfc8c6379 == ALRANOR_7e87847b86b2608b0cf63a94582d1437d93e94fc) ALRANOR_82dcb5b00e23267d9ab430a132a28947e32a3a6e = (float)29.25 + ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2;
-		ALRANOR_3a3c1fa462c17291ee2d50bc49e0f822a3a55953 = (float)130;
+		ALRANOR_3a3c1fa462c17291ee2d50bc49e0f822a3a55953 = 130;
 		if (ALRANOR_b83a1a4cb300f1348ccb057802108802b396d8f4 != ALRANOR_8937f64d4b38f16bc12e2a29b328ae9af5b464ed) ALRANOR_713e1365dbcf708d52b816995c2346996c596caf = (float)94.25;
 		ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819 + ALRANOR_f86dfb960ce2243c7fdbf2cad974314096e21c96;
 		ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = (float)-74.25;
@@ -267,10 +267,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b = ((int)(valueC));
 		if (ALRANOR_31e41537db1c8b43d282c00e389396898dc87d79 < ALRANOR_631e96ad09a47ce05cba9b00e35ffb500b8bcdaf) {
 			ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = (-11);
-			ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = (float)3;
+			ALRANOR_206604a6c1cfa5265558c16243eea15f689b43fe = 3;
 		}
 		ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b = ((int)(valueD));
-		ALRANOR_1478784aacadb6c1629097366eb62f7edc5b25ee = (float)63;
+		ALRANOR_1478784aacadb6c1629097366eb62f7edc5b25ee = 63;
 	}
 
 	/// <summary>
@@ -292,7 +292,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b = ((int)(valueA));
 		ALRANOR_8620eaf07e79a24673da2567b499b4273780b3be = ALRANOR_62efeedbd9d26fc5f37f562dc2b070741e469244 - ALRANOR_b7f97866c2bded92bf1ecf2878574476db3ae3c7;
 		if (ALRANOR_18f459c61ec07aa0472591f412249ef1437b2b5f == ALRANOR_82dcb5b00e23267d9ab430a132a28947e32a3a6e) ALRANOR_1b72dd1102e56e530c8357dc30e4890c3e2660d9 = ((int)((float)76.75 + ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da));
-		if (ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819 > ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2) ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 = (float)133;
+		if (ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819 > ALRANOR_a50e2ad83bb5357747e371a5ebd355d580302ac2) ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054 = 133;
 		ALRANOR_4b969794883e1c1565eaecc563568e9f161f5f6e = ((int)(valueB));
 		ALRANOR_abe00260a7ede1587146ac3498ec29ee50c27e58 = ((float)26) - ALRANOR_7e87847b86b2608b0cf63a94582d1437d93e94fc;
 		ALRANOR_7e87847b86b2608b0cf63a94582d1437d93e94fc = -61;

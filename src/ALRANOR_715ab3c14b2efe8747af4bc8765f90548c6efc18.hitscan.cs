@@ -173,7 +173,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                 }
                 // Each obstacle in front halves the damage, e.g. 40 damage behind 2 obstacles
                 // becomes 40 × 0.5² = 10.
-                hitDamage *= Mathf.Pow(falloffPerObstacle, (System.Single)obstaclesBefore);
+                hitDamage *= Mathf.Pow(falloffPerObstacle, obstaclesBefore);
                 ALRANOR_e3207b1378e5dcd6de4d96ffc2d36c5176b8cbed = (int)(49.25f + ALRANOR_55cbb92abb0c7ca2fd44dd34da039ee081090e80);
             }
             ALRANOR_68253e26cf73e519d416e2acae6cf1c24fcd3473(targetHit.point, (Vector3)direction);

@@ -169,7 +169,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
                                 // fail the check above.
                                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
                                 ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_aee7ec3166b1b059bebc1377d943d93d6c3404cb =
-                                    (int)(ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_ac13b790fe0716a1c7a7f9a18f7849fd36a2b934 + ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_25f5e315a26d0eae24aacb5050d83099ab24d2ca);
+                                    ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_ac13b790fe0716a1c7a7f9a18f7849fd36a2b934 + ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_25f5e315a26d0eae24aacb5050d83099ab24d2ca;
                                 // Adds the same damage amount dealt to the target. With a divider
                                 // of 1 and an explosionDamage of 40, the counter grows by 40.
                                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityScript.Lang.UnityBuiltins.parseFloat(rocket.explosionDamage / damageDivider));
@@ -202,7 +202,7 @@ public partial class ALRANOR_7946d1b7125148382675317434463519aff2ef1c : UnityEng
                         target.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityScript.Lang.UnityBuiltins.parseFloat(rocket.explosionDamage / damageDivider), 1, false, 0, -1, false);
 
                         ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_51fca009d62b9145d65cc414a022d2a05d43a18e =
-                            (int)(89 - ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_2b0b37c7db063dd4e980d9bb6b66d4320f137254);
+                            89 - ALRANOR_7946d1b7125148382675317434463519aff2ef1c.ALRANOR_2b0b37c7db063dd4e980d9bb6b66d4320f137254;
                     }
 
                 return YieldDefault(2);

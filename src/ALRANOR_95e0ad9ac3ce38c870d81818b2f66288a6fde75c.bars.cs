@@ -46,7 +46,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c
     /// </summary>
     public static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, int warnThreshold, float barLength, int level, float pulse)
     {
-        DrawStatusBar(position, icon, scale, colour, label, value, max, (float)level, barLength);
+        DrawStatusBar(position, icon, scale, colour, label, value, max, level, barLength);
     }
 
     public static void DrawStatusBar(Vector2 position, Texture2D icon, Vector2 scale, Color colour, string label, int value, int max, float level)

@@ -15,13 +15,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         {
             return;
         }
-        float minimapSize = (float)ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
+        float minimapSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.minimapSize;
         // While the map snippet is toggled but the map is not enlarged, the saved previous size is
         // used, so the icons stay where they were beside the normal minimap.
         if (ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.mapSnippetToggled && !ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap)
         {
             minimapSize = ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.previousMinimapSize;
-            ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 56.25f - (float)ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7;
+            ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 56.25f - ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7;
         }
         // If this first texture is missing, the method returns before the second icon is drawn, so
         // the second icon is never shown on its own.
@@ -132,7 +132,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_015c40732065970f3881cc6facc54e100c6196eb = 63.25f + ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7;
         ALRANOR_44f4e5b725e1c564004d4ecd2b80237c456bfc5a = ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce + ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1;
         ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = 86 - ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9;
-        ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = (int)((float)ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c + ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba);
+        ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = (int)(ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c + ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba);
     }
 
     /// <summary>
@@ -142,7 +142,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     public static void ALRANOR_d5b07618ac650022d5505b1ed0b2a0a97ba9fabc(object name, object message)
     {
         ALRANOR_d5b07618ac650022d5505b1ed0b2a0a97ba9fabc(name, message, Color.white);
-        ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = (int)((float)ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 - ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2);
+        ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = (int)(ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 - ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2);
     }
 
     private static void ALRANOR_0399a1a2442b10a9bd9135d54f84249b82de3717(object ALRANOR_301b89c2e7657240d867328c555262a39b495cdf, object ALRANOR_1d16775e3b0b856d6b82bbcf2c408e7beeff06ce, object ALRANOR_4c98d6ed99dfb2be9831efdde8a401b65ed7cdfa, object ALRANOR_c0f97d12eec7d460c79f6756db2ed4545dddb56c, object ALRANOR_ec618952785f633607f2d9ed3807ec0b32f67f59)
@@ -153,10 +153,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_91fba520dfd844e8a2ed188aec9d0c1305c26b6e = 122.25f;
         ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = -4;
         ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc = (int)valueB;
-        ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c = (int)((float)ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe + ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1);
+        ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c = (int)(ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe + ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1);
         ALRANOR_e5728ff1e47714a57bb34644bd6af1e15979f269 = ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce - ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844;
         ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e = 27.25f + ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1;
-        ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 5.5f + (float)ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c;
+        ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 5.5f + ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c;
     }
 
     /// <summary>
@@ -183,11 +183,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 35 + ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844;
         ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c - ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07;
         ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = -11.75f;
-        if (!((float)ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 <= ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba))
+        if (!(ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 <= ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba))
         {
             ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 = 95.25f + ALRANOR_e5728ff1e47714a57bb34644bd6af1e15979f269;
             ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = ALRANOR_e06516f82b8ee98f1f1b55c79eded28a22a09b5a + ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e;
-            ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a = (int)((float)ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a + ALRANOR_9a184c63968c395b5480a253064af540ad27c65f);
+            ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a = (int)(ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a + ALRANOR_9a184c63968c395b5480a253064af540ad27c65f);
         }
         ALRANOR_e94ddbb99196e2c0ae2c1a3dc5998e0565babf52 = (int)(28f + ALRANOR_e5728ff1e47714a57bb34644bd6af1e15979f269);
     }
@@ -205,7 +205,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     {
         ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e = (int)(ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc - ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96);
         ALRANOR_9a184c63968c395b5480a253064af540ad27c65f = -17.25f;
-        if (!((float)ALRANOR_9a184c63968c395b5480a253064af540ad27c65f > 99f))
+        if (!(ALRANOR_9a184c63968c395b5480a253064af540ad27c65f > 99f))
         {
             ALRANOR_9a184c63968c395b5480a253064af540ad27c65f = 86 + ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838;
         }
@@ -240,7 +240,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 // The badge value for the sender is read from the handler entry at the same index
                 // as the matching slot. Both arrays must therefore be indexed alike and hold at
                 // least 20 entries.
-                badgeFlag = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[i]);
+                badgeFlag = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_fbf1df7799c41f32d9591c810276d330667eddf3[i]);
                 ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = 53 + ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a;
                 int slotIndex = i;
                 // Message is untyped; it is coerced to string before being written to the slot.
@@ -251,7 +251,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 }
                 ALRANOR_344422a364ca2c286f270980d1f510b2c9f8fc2e(slotIndex, (string)messageText);
                 ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838 = 73 + ALRANOR_ca8e927571a1261c9454b52ff01ee03c9abc9005;
-                prefixFlag = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[i]);
+                prefixFlag = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[i]);
                 ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = -90f;
                 found = 1;
                 ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)(ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a - ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);
@@ -273,7 +273,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 if (ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98)
                 {
                     prefixFlag = 1;
-                    ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 = (int)((float)ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 + ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9);
+                    ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 = (int)(ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 + ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9);
                 }
                 // The local player's own message always goes to slot 0.
                 int ownSlotIndex = 0;
@@ -303,7 +303,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         if (ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf.Count > 15)
         {
             ALRANOR_c922bdd621fc97b374f89dec9d5c103c659813bf.RemoveAt(0);
-            ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f = (int)((float)ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe - ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281);
+            ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f = (int)(ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe - ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281);
             ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1.RemoveAt(0);
             ALRANOR_9a184c63968c395b5480a253064af540ad27c65f = 65f;
             ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.RemoveAt(0);
@@ -325,7 +325,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         messageLines.Add((string)lineText);
         ALRANOR_4812683107d6e2122c313fb3d325137c9d91795a = (int)thirdValue;
         ALRANOR_63a1c2e5541eb9fdad16adbafdfa6e0fb824ebfd.Add(color);
-        ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 = (int)((float)ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2 - ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);
+        ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 = (int)(ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2 - ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);
         List<string> senderNames = ALRANOR_051e0404faed098f8b142fa9af9a7c6af8aef8c1;
         object senderName = name;
         if (!(senderName is string))
@@ -333,11 +333,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             senderName = RuntimeServices.Coerce(senderName, typeof(string));
         }
         senderNames.Add((string)senderName);
-        ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 75f - (float)ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07;
+        ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 75f - ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07;
         // Unscaled real time is stored, so message ages keep counting while the game's time scale
         // is 0 or changed.
         ALRANOR_000fa81547bebafca18b31ea5bf9b9191fedc7eb.Add(Time.realtimeSinceStartup);
-        ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = (float)ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07 - ALRANOR_015c40732065970f3881cc6facc54e100c6196eb;
+        ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07 - ALRANOR_015c40732065970f3881cc6facc54e100c6196eb;
         ALRANOR_9e1cc62193b266647d4548d5c564f2c4418e232d.Add(ALRANOR_7c5b7445deddc8c43639737f581387863c692063);
         ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e = -16.5f;
         // If this value is used as a scroll position, positive infinity makes IMGUI clamp it to
@@ -370,7 +370,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         // This is integer division before rounding, so the round has no effect. For example, a
         // 25-character message gives 25/6 = 4, plus 4, which is 8. Any message shorter than 6
         // characters gives 4.
-        ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[ALRANOR_12beb7758563b0fc69defc1ef5b4dcdfd1c16ef4] = Mathf.Round((float)(message.Length / 6)) + 4f;
+        ALRANOR_48a5e47e3a96573e70b6a32e098e5d22ad511f76[ALRANOR_12beb7758563b0fc69defc1ef5b4dcdfd1c16ef4] = Mathf.Round(message.Length / 6) + 4f;
         ALRANOR_e94ddbb99196e2c0ae2c1a3dc5998e0565babf52 = (int)valueA;
     }
 }

@@ -220,8 +220,8 @@ public static void ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60() {
     if (ALRANOR_626bf32b726b3cdf5aa37117535f628b707e2ca2 == 1) {
         // The box is 300 by 200 and centred on the screen. The buttons are placed relative to its
         // top-left corner.
-        UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150), (float)(UnityEngine.Screen.height / 2 - 100), (float)300, (float)200), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f());
-        UnityEngine.GUI.Label(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 130), (float)(UnityEngine.Screen.height / 2 - 80), (float)260, (float)100), "In order to open your inventory you must first set your browser to allow popups from 'gameportal.example'. Once you have done this click the 'Retry' button below. \n\nIf you get still this message you may need to reload/refresh the page before the changes take effect.");
+        UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 150, UnityEngine.Screen.height / 2 - 100, 300, 200), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_534602bec6c9da5f602e6fb0d9b9d01946bcf898f());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 130, UnityEngine.Screen.height / 2 - 80, 260, 100), "In order to open your inventory you must first set your browser to allow popups from 'gameportal.example'. Once you have done this click the 'Retry' button below. \n\nIf you get still this message you may need to reload/refresh the page before the changes take effect.");
         ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = 35.5f;
         // Once cancel is pressed, both buttons are greyed out for the rest of this pass.
         // GUI.enabled is reset to true further down so later GUI drawing is unaffected.
@@ -229,14 +229,14 @@ public static void ALRANOR_a9d43849c155edc6f9cbdbc426eec0ce9976ea60() {
         // Retry runs from a click or from the bound input button, but only while the cancel flag
         // is still 0. The input check stays live even when the button is disabled, so it needs
         // this guard.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 35), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_106954ccae0835fd12b2a8c2dddd89fbdeff3d9ff())) if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 150 + 35, UnityEngine.Screen.height / 2 - 100 + 140, 100, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9b90a1194c5de0a781d93e8751a7f7437a96b6ff()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_106954ccae0835fd12b2a8c2dddd89fbdeff3d9ff())) if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
             ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_5bc2d7941c4e273d18668c6d8fd5eae768824e76();
             ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 = 39 - ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce;
         }
         // Cancel sits 135 pixels in from the right edge of the box. It runs once and then sets the
         // flag that blocks both actions.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width / 2 - 150 + 300 - 135), (float)(UnityEngine.Screen.height / 2 - 100 + 140), (float)100, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_aed15a67ff0c5b82c5107a72c38046a07f5a0ad6f()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_94e9eb1ce4bb00c8bcafd00ccc86d1a3b5070600f())) if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 150 + 300 - 135, UnityEngine.Screen.height / 2 - 100 + 140, 100, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_aed15a67ff0c5b82c5107a72c38046a07f5a0ad6f()) || UnityEngine.Input.GetButtonDown(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_94e9eb1ce4bb00c8bcafd00ccc86d1a3b5070600f())) if (ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
             ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_8b1e00d37b7e2375858bda42d79314fe274662df();
             ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a = 1;
             ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = (int)(ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe - ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);

@@ -14,15 +14,15 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             // Panel is 200 by 460, placed with its left edge 100 left of centre and its top 205
             // above centre, so it sits slightly below the vertical middle. Integer division means
             // odd screen sizes round the centre down.
-            UnityEngine.GUI.Box(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100), (float)(UnityEngine.Screen.height/2 - 205), (float)200, (float)460), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a5ad4afe2bf43c30f0de2df3f857938488fae07f());
+            UnityEngine.GUI.Box(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100, UnityEngine.Screen.height / 2 - 205, 200, 460), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1a5ad4afe2bf43c30f0de2df3f857938488fae07f());
             // The click result is combined with a lock field: a button only acts while that field
             // is 0, but GUI.Button still runs and draws first because it is evaluated on the left
             // of the &&.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_ab5d2d0a061fa5ffb5607d165e883649700ad637f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = -18;
             }
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 20), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 20, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d016677e779ed4477d2bcdfbe6a73876067a7b9cf()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_6d93fcd20d291115ac8865f18d0f51d93bcba609();
                 ALRANOR_e94ddbb99196e2c0ae2c1a3dc5998e0565babf52 = (int)(15.25f + ALRANOR_e5728ff1e47714a57bb34644bd6af1e15979f269);
@@ -37,7 +37,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             // Button tops are the panel top plus 20, then 50 per earlier button: 20, 70 (with an
             // extra 20 gap), 120 plus 20, and so on. Each button is 40 high, leaving 10 pixels
             // between rows.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 20), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e0bc47090bc631d3da0d74612002c74912a4627cf()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 20, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e0bc47090bc631d3da0d74612002c74912a4627cf()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)(ALRANOR_3d8f5e2909f5b9265891bd15978f50a41a24f8a5 - ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e);
                 ALRANOR_1c9276543474d77815d3ab4da2a9c00461bb472b();
@@ -45,7 +45,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             }
             UnityEngine.GUI.enabled = true;
             ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)resetValue;
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 50 + 20), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5074ad38c85c5c6c08b84b46732ccce9557ec62f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 20, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5074ad38c85c5c6c08b84b46732ccce9557ec62f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_f80a8f3930fbf479280b6ca13a07db84bc2a0bf8();
                 ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838 = ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 + ALRANOR_92549d84ed567e1f74fddfa246088a471f6f43a5;
@@ -58,7 +58,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             // From here the offset ends in +40 instead of +20, adding a 20-pixel gap before this
             // group of buttons. For example this top is 205 - 20 - 200 - 40 = 25 pixels above
             // centre minus the panel offset, i.e. centre - 205 + 260.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_86f5d23e52506a46754fb026806c35cf4710cb6df()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 40, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_86f5d23e52506a46754fb026806c35cf4710cb6df()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_e57784809103d987d2a431605bb2772526ca41bb();
                 ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 28;
@@ -66,7 +66,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             UnityEngine.GUI.enabled = true;
             ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = 18.25f;
             if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330) UnityEngine.GUI.enabled = false;
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 40, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6acdd184fb1a6b4afa0b12ce15e8dbcea900e644f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_ced31fbd702d0c8958c1e2e62fa317c47f765c9c = true;
                 ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d = (int)optionsValue;
@@ -75,7 +75,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             }
             UnityEngine.GUI.enabled = true;
             ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 33 - ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f;
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 40, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c07d3e63bc934a695bb8cc01a586d4cd7a76df7df()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 ALRANOR_fc39529de74dfcba0029ea8af3bf412c429a5fe5 = true;
                 ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = (int)(ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 - ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc);
@@ -86,7 +86,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
             ALRANOR_015c40732065970f3881cc6facc54e100c6196eb = 93 - ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc;
             // Last button top is panel top + 20 + 350 + 40 = 410, bottom at 450, leaving 10 pixels
             // inside the 460-high panel. Adding another row would overflow the box.
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width/2 - 100 + 10), (float)(UnityEngine.Screen.height/2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 50 + 40), (float)180, (float)40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_88b835bf0d410213181beff64b81aef0242c2eb8f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 100 + 10, UnityEngine.Screen.height / 2 - 205 + 20 + 50 + 50 + 50 + 50 + 50 + 50 + 50 + 40, 180, 40), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_88b835bf0d410213181beff64b81aef0242c2eb8f()) && ALRANOR_4bdd50f5a25da2773248f1cab721f317c0eb344a == 0) {
                 ALRANOR_276daf62cc171172a290c3ba6bb150acaafb1ee2();
                 // Each click path first calls the shared handler, then updates state; keep that
                 // call first so its effects precede the button-specific ones.

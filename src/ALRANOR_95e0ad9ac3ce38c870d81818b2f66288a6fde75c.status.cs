@@ -68,16 +68,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 					// Text and outline both take the same alpha as GUI.color, so the whole caption
 					// fades together.
 					UnityEngine.Color textColor = UnityEngine.Color.black;
-					ALRANOR_1ebc5c565aab941d7e4c14c9edfab6ea81cf1ff3 = (float)(42);
+					ALRANOR_1ebc5c565aab941d7e4c14c9edfab6ea81cf1ff3 = 42;
 					textColor.a = fade;
-					ALRANOR_9a184c63968c395b5480a253064af540ad27c65f = (float)(183.5F);
+					ALRANOR_9a184c63968c395b5480a253064af540ad27c65f = 183.5F;
 					UnityEngine.Color outlineColor = UnityEngine.Color.black;
 					ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = 24;
 					outlineColor.a = fade;
 					ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 = (int)(tempC);
 					// Flip y into GUI space (top-left origin) and place a 150x200 box centred
 					// horizontally on the anchor, 35 pixels below the projected point.
-					ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72 (new UnityEngine.Rect((screenPosition.x - 75), ((float)(UnityEngine.Screen.height) - screenPosition.y + 35), 150F, 200F), ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[index], textColor, outlineColor, 2F, style);
+					ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72 (new UnityEngine.Rect((screenPosition.x - 75), (UnityEngine.Screen.height - screenPosition.y + 35), 150F, 200F), ALRANOR_5840bfd4f5c071eb7a7b7bccbf06d24ed6b50b94[index], textColor, outlineColor, 2F, style);
 					ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)(ALRANOR_5fc4d7d31d4245e924812247798757738c0f5086 + ALRANOR_e5728ff1e47714a57bb34644bd6af1e15979f269);
 				}
 			}
@@ -86,7 +86,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 		// style comes from a shared source, and later GUI calls would otherwise inherit the
 		// caption settings.
 		UnityEngine.GUI.color = previousColor;
-		ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe = (float)(-11.5F);
+		ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe = -11.5F;
 		style.alignment = previousAlignment;
 		ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = (int)(tempD);
 		style.richText = previousRichText;
@@ -105,7 +105,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 		ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce = (28 - ALRANOR_2448d7a405abfeb49c1f700aed44fc4b69de403c);
 		ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc = 7;
 		ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e = 9;
-		ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe = (float)(59);
+		ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe = 59;
 		if ((ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e == 91)) {
 			ALRANOR_6e817b7451d9af1ad8a8cb5df80a40babff56844 = 9.25F;
 			ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07 = ((int)(tempB));
@@ -130,7 +130,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 		UnityEngine.Color previousColor = UnityEngine.GUI.color;
 		UnityEngine.GUI.color = Colour_white100;
 		ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72 (new UnityEngine.Rect(10, 110, 100, 50), ALRANOR_3dade9bcd76578878ac28607573948bc83943df7, UnityEngine.Color.black, UnityEngine.Color.white, 2F);
-		ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 = (float)(47 - ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838);
+		ALRANOR_827a4b8376eebabb3f75cfbe208c3849c8d3e4e2 = 47 - ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838;
 		// The second headline turns yellow only when the value equals exactly 100; otherwise it
 		// keeps the white set above.
 		if ((ALRANOR_9cd77dbba63bbb2912d9cfdfd181d47a597f89b1 == 100)) {
@@ -188,7 +188,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 		float tempA = -14.75F;
 		float tempB = 95.25F;
 		float tempC = 79F;
-		if ((float)(ALRANOR_015c40732065970f3881cc6facc54e100c6196eb) != (float)(67)) {
+		if (ALRANOR_015c40732065970f3881cc6facc54e100c6196eb != 67) {
 			ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2 = (55 - ALRANOR_1ebc5c565aab941d7e4c14c9edfab6ea81cf1ff3);
 			ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = (int)(tempA);
 			ALRANOR_20ccab8e5d8920f33b016900c9e5c44b03d7231e = (float)(25.5);
@@ -197,10 +197,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : UnityEng
 		ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce = 50F;
 		if ((ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe <= 41.25F)) {
 			ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7 = ((int)(tempC));
-			ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96 = (float)(21);
+			ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96 = 21;
 		}
-		ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = ((int)(155));
+		ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d = 155;
 		ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)(ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d - ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96);
-		ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = ((float)(169));
+		ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 169;
 	}
 }

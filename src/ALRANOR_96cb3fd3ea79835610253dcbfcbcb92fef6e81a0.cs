@@ -37,7 +37,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 					// Overwrites the oldest slot in round-robin order; the write index wraps from
 					// 4 back to 0 below, keeping it in 0 to 4.
 					ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea] = other.gameObject;
-					ALRANOR_5ba4632d2741f52bf8a1c69caa3e770ef4c94342 = (int)(ALRANOR_b8a7b4f24a6f135110b2f04c8d11abc94ce0f6fa - ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8);
+					ALRANOR_5ba4632d2741f52bf8a1c69caa3e770ef4c94342 = ALRANOR_b8a7b4f24a6f135110b2f04c8d11abc94ce0f6fa - ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8;
 					ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea++;
 					ALRANOR_66001402b0ae119c8baa5fd5161741b42e9a572f = ALRANOR_8ccf95962f6ea4679c830d34376503a3c5b52967 + ALRANOR_abf0b11b4596978bceb694769d7f8fa40aa899b9;
 					if (ALRANOR_0c06c0b6102a19207d71a849daafee514dba51ea > 4)
@@ -62,7 +62,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 								ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(UnityEngine.Time.realtimeSinceStartup);
 								ALRANOR_8f439846f5276a0aefd0245cf6955bc3308f0583 = (int)firstFactor;
 								ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + ALRANOR_0dc0eb2b57ce2c63974c65fc9f2aebc2d45aa3bd);
-								ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8 = (int)(17 + ALRANOR_b8da8d2219a789416375fed2eb52991d793a0512);
+								ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8 = 17 + ALRANOR_b8da8d2219a789416375fed2eb52991d793a0512;
 							}
 							// Skips the effect when the looked-up amount is zero or negative.
 							if (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_a6f011027053b6aa4bde4e6ed89ed3069018ac72.ALRANOR_520a6db67b711e4c83cddb79f84acb3f7af7433b()) <= 0))
@@ -137,7 +137,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 		// Random.Range with int arguments excludes the upper bound, so passing max + 1 makes max
 		// reachable.
 		float result = UnityEngine.Mathf.Floor((float)UnityEngine.Random.Range(@min, (int)((max + 1))));
-		ALRANOR_11bc04e2f29a63e836895eb12dd939d1d5243558 = (int)(ALRANOR_fedef3a8159890bffbc35c6fc209a5a54f9ff6fb - ALRANOR_a79440dcf74979675651d1b4014ff47a8edbda92);
+		ALRANOR_11bc04e2f29a63e836895eb12dd939d1d5243558 = ALRANOR_fedef3a8159890bffbc35c6fc209a5a54f9ff6fb - ALRANOR_a79440dcf74979675651d1b4014ff47a8edbda92;
 		// Clamps a result equal to max + 1 back to max.
 		if (result == max + 1)
 		{

@@ -11,7 +11,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
         float seed = 145.5F;
         int zero = 0;
         ALRANOR_4ffa2fad35db3808eee108ec04009eb05cff2277 = 49.75F + ALRANOR_5294de0f2ae35e84b94903738f7be9f42b375785;
-        ALRANOR_8357849ff5e3ebb8f48f0358a666e2135bbf8652 = (int)(ALRANOR_fedef3a8159890bffbc35c6fc209a5a54f9ff6fb - ALRANOR_83f0cd6f30a6fca86da9cd00f7ace54e2cf5c459);
+        ALRANOR_8357849ff5e3ebb8f48f0358a666e2135bbf8652 = ALRANOR_fedef3a8159890bffbc35c6fc209a5a54f9ff6fb - ALRANOR_83f0cd6f30a6fca86da9cd00f7ace54e2cf5c459;
         // The float seed 145.5 is truncated by the cast, storing 145.
         ALRANOR_4ee90a9ff326fb22e8524553865a84064a34ce28 = (int)(seed);
         if (!(ALRANOR_e804c3a202e22d1ab715ac12195f088c7c53a49e > 63.25f))
@@ -26,14 +26,14 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : MonoBeha
         if (ALRANOR_549a973ec714c7a3111c60caaadca6227b13bac2 < ALRANOR_15928e07f61b53aeca0a079b4aa93ba95beacc05)
         {
             ALRANOR_411511be2b858f1bf3ae8b042a2cd1f8958214e4 = 27 - ALRANOR_a6fdd6a12f3b6acbc5adaaa2da4a7443ab223d06;
-            ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8 = (int)(ALRANOR_66001402b0ae119c8baa5fd5161741b42e9a572f + ALRANOR_e3e6bda6145d0e36eed9e4dd1e48fa9e5e58aa39);
-            ALRANOR_67c72b935bff375c560cb437be4ba3e8943cd85f = (int)(ALRANOR_09f394226d60493ad7b49aa131288049d9850ba2 + ALRANOR_7d2d621d750b522db72a0ed492139ae4ae65653e);
+            ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8 = ALRANOR_66001402b0ae119c8baa5fd5161741b42e9a572f + ALRANOR_e3e6bda6145d0e36eed9e4dd1e48fa9e5e58aa39;
+            ALRANOR_67c72b935bff375c560cb437be4ba3e8943cd85f = ALRANOR_09f394226d60493ad7b49aa131288049d9850ba2 + ALRANOR_7d2d621d750b522db72a0ed492139ae4ae65653e;
         }
         ALRANOR_4ffa2fad35db3808eee108ec04009eb05cff2277 = 120.75F;
         if (ALRANOR_09f394226d60493ad7b49aa131288049d9850ba2 > 82)
         {
             ALRANOR_27f436dfe1610ed8ea2683f9e01344b0c11a99d8 = ALRANOR_4ee90a9ff326fb22e8524553865a84064a34ce28 - ALRANOR_a6fdd6a12f3b6acbc5adaaa2da4a7443ab223d06;
-            ALRANOR_6594f75ff00de2469e75d15d532379afc4fdc60b = (int)(zero);
+            ALRANOR_6594f75ff00de2469e75d15d532379afc4fdc60b = zero;
         }
         // This overwrites the value set from seed above, so that earlier assignment only matters
         // to the branch in between.

@@ -119,7 +119,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			searchBoxScript.ALRANOR_b9ca6474921518f6cd9fbd368cd9e6948ef31736 = bones[0].transform;
 			searchBoxScript.ALRANOR_1b13d04a2b80f56fb841f8c5f7ea5032095b279e(true, gameObject, ALRANOR_e1474f9b35ad377c4f787314444e50025e2fe386);
 			searchBoxScript.exemptFromChecks = true;
-			bodyMaterial.color = new Color((float) 1, (float) 0.84, 0, (float) 1);
+			bodyMaterial.color = new Color(1, (float) 0.84, 0, 1);
 			if(ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance != null)
 			{
 				enemyLootMarker = ALRANOR_69d902553e8e6fa4eebcb9a1dbf4595aa6af8e58.instance.ALRANOR_419a9df9d23c3991c10b34306e15349220eea05f();
@@ -146,7 +146,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 			// never faded or destroyed.
 			if(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || ALRANOR_8922b3935fb4ebca5e48cc29beb2d5b857010a74)
 			{
-				yield return new WaitForSeconds((float) 3);
+				yield return new WaitForSeconds(3);
 			}
 
 			if(!ragdollIsProp)
@@ -211,7 +211,7 @@ public class ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 : MonoBehaviour
 		 }
 
 		if(ALRANOR_fe7478ffd57126336001c9d15dd723afdfbdb0f4.ALRANOR_b7caf9d330a7f11a6d8792ee4f57ae17eb9b41fc || ALRANOR_8922b3935fb4ebca5e48cc29beb2d5b857010a74)
-			yield return new WaitForSeconds((float) 3);
+			yield return new WaitForSeconds(3);
 
 		StartCoroutine(ALRANOR_f2a6c6cfdc9e899dee47796af06863b6c0f3a00b());
 	}

@@ -28,7 +28,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         if (!(ALRANOR_1647a83d56f7290dcfccc2ca91aa67606e7990d2 <= 84))
         {
             ALRANOR_443a1990f246d7d520c91e4484ca65738bdcf85a =
-                (int)(54 - ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a);
+                54 - ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a;
             ALRANOR_79c8de0d0e7cc7710deef31b8593b6c0ae03ec33 = -24;
             ALRANOR_1647a83d56f7290dcfccc2ca91aa67606e7990d2 = 95.5f;
         }
@@ -42,8 +42,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
             ALRANOR_dfd35ad67f9b1fd619ccf6b76cc22801a1c9d0cc = 12 + ALRANOR_eca43230ff3e9f1119f0aacb1ccc8ef2f16a1849;
         }
 
-        ALRANOR_6a297d1db9ec727c15c0d45f22cc53e297e4fe35 = (int)(
-            ALRANOR_877709cf5362b98fdd579580efa3203d1adc8a6c + ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a);
+        ALRANOR_6a297d1db9ec727c15c0d45f22cc53e297e4fe35 =
+            ALRANOR_877709cf5362b98fdd579580efa3203d1adc8a6c + ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a;
         if (!(ALRANOR_e95c15417659a30ce7a34d3d10e5ff92cf89bf3d <= 34.75f))
         {
             ALRANOR_1647a83d56f7290dcfccc2ca91aa67606e7990d2 =
@@ -133,8 +133,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         }
 
         ALRANOR_2dc5ab8cb9379557a77354c15ddd8d767f66b9c4 =
-            (int)(ALRANOR_76565e841c07b8e1929c1a061f03c8e00efa81f4 -
-                  ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a);
+            ALRANOR_76565e841c07b8e1929c1a061f03c8e00efa81f4 -
+                  ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a;
         ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a =
             77 + ALRANOR_33e9479fcbc8c29d05a7387e631c20acb47bd546;
     }

@@ -111,7 +111,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     [Boo.Lang.DuckTypedAttribute]
     public virtual object ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(object value)
     {
-        return (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(value) - (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
+        return (Boo.Lang.Runtime.RuntimeServices.UnboxInt32(value) - ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_a35fef9cf491d4e5b7a48d8b3459c16f74bc1820 + 1) * 66;
     }
 
     /// <summary>A siren lets this player go: the grab on its status ends.</summary>

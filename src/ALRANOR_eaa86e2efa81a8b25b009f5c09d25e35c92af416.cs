@@ -8,7 +8,7 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         float upperValue = 144.75f;
         float middleValue = 87f;
         float smallValue = 19.5f;
-        ALRANOR_0563c3172857a9aa2c961cd85717acba2b95d3f7 = (int)(ALRANOR_45f79efcdfe5ffc401d0f4c9c352eb4f0252ec93 + ALRANOR_45f79efcdfe5ffc401d0f4c9c352eb4f0252ec93);
+        ALRANOR_0563c3172857a9aa2c961cd85717acba2b95d3f7 = ALRANOR_45f79efcdfe5ffc401d0f4c9c352eb4f0252ec93 + ALRANOR_45f79efcdfe5ffc401d0f4c9c352eb4f0252ec93;
         ALRANOR_a6581409c707ad52e608cf78b8cd42cf3b7cfad8 = (int)negativeOffset;
         // Overwrites the assignment above; line 16 overwrites it again, so only (int)87f, i.e. 87,
         // remains.
@@ -20,6 +20,6 @@ public partial class ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416 : UnityEng
         ALRANOR_7becaaec589d58c4fcb3c2b317b346c3a8acc106 = 12 - ALRANOR_66a550dbb20dcdc20825e1c03828cd4bf08a514e;
         ALRANOR_2857693f209981359d47120d304b36049b1f4c88 = -3.5f;
         ALRANOR_1647a4c4d384d7648c380ea030bf90a396ee6bc2 = (int)smallValue;
-        ALRANOR_6cbc13e8cffe596cd85ebe3cd6fa604e5d148589 = (int)(ALRANOR_61eb0b1aebda4c32233c0c7f9db90f71b880fbdc - ALRANOR_080d5225a2ce69270dffa3584097969eef52bce0);
+        ALRANOR_6cbc13e8cffe596cd85ebe3cd6fa604e5d148589 = ALRANOR_61eb0b1aebda4c32233c0c7f9db90f71b880fbdc - ALRANOR_080d5225a2ce69270dffa3584097969eef52bce0;
     }
 }

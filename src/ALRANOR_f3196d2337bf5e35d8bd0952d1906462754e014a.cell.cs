@@ -336,7 +336,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 		{
 			// The anchor is turned by the per-tile angle stored for [x, y]. This happens only
 			// after every block has been placed relative to its earlier position.
-			UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ).transform.RotateAround( new UnityEngine.Vector3( 100.6f , 0 , 100.1f ) , UnityEngine.Vector3.up , ( float )ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[ x , y ] );
+			UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ).transform.RotateAround( new UnityEngine.Vector3( 100.6f , 0 , 100.1f ) , UnityEngine.Vector3.up , ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_3e9133c200d1740a8b76f0a86ec8ee9718ee8106[x, y]);
 			ALRANOR_25b3532bb9eab1ffdfc3b8b3ef91676908d9f4e5 = ( int )( ALRANOR_b683395d54c8dd978ebea7bb7523000cd13fe741 - ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 );
 		}
 		// This new object is the parent that CombineChildren works under. The children are

@@ -46,7 +46,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             // the placed total is not updated.
             while (!instance || instance.activeSelf) {
                 ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.RemoveAt(random);
-                ALRANOR_d6f4f703f07c9ac0598096a103e5aa04275a885b = (float)(93 + ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911);
+                ALRANOR_d6f4f703f07c9ac0598096a103e5aa04275a885b = 93 + ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911;
                 if (ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) {
                     return c;
                 }
@@ -227,7 +227,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         }
         ALRANOR_dd6b5096a85e02ede7a9ee9c0a14c8e82289aa37 = 104;
         ALRANOR_c9f9ddf513a1ee0f24412881431c6fd00b9da633 = (int)c;
-        ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 = (float)(ALRANOR_4ed96e1cdaf74e742f1aa696068a90df1a07a77f - ALRANOR_09654cd51d363599a6da6854f2be4aa960ec9351);
+        ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 = ALRANOR_4ed96e1cdaf74e742f1aa696068a90df1a07a77f - ALRANOR_09654cd51d363599a6da6854f2be4aa960ec9351;
         if (ALRANOR_55b75466729a5f7cbe48a229488b252fab1518d2 >= ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911) ALRANOR_d6f4f703f07c9ac0598096a103e5aa04275a885b = 6.0f;
         ALRANOR_cc221ceb27cf8478568c7e3908402763fe4af830 = 38.5f;
     }

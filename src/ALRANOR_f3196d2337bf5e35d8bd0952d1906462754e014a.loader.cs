@@ -348,7 +348,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                             pick = (int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, candidates.Count - 1);
                             // Each activated box gets a random yaw, so the same prefab does not
                             // face the same way everywhere.
-                            candidates[pick].transform.Rotate((float) 0, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), (float) 0);
+                            candidates[pick].transform.Rotate(0, ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, 360), 0);
                             candidates[pick].SetActive(true);
                             ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_843cbaca68f39719cbe8c73e7d8b529ab19d7264 = (int) (2 - ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a.ALRANOR_f96089d3d4c6dcb0909c1234f3aa180aabc4b821);
                             box = candidates[pick].GetComponentInChildren<ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87>();

@@ -513,11 +513,11 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		}
 		Vector3 vector = GameManager.instance.cached_mainCamera.WorldToScreenPoint(base.transform.position + new Vector3(0f, 3f, 0f));
 		GUI.color = Color.black;
-		GUI.DrawTexture(new Rect(vector.x - 40f, (float)Screen.height - vector.y + 32f, 65f, 6f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(vector.x - 40f, Screen.height - vector.y + 32f, 65f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;
-		GUI.DrawTexture(new Rect(vector.x - 39f, (float)Screen.height - vector.y + 34f, SecureValue.Decode(currentHP) / SecureValue.Decode(banditStartingHP) * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(vector.x - 39f, Screen.height - vector.y + 34f, SecureValue.Decode(currentHP) / SecureValue.Decode(banditStartingHP) * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.black;
-		GUI.DrawTexture(new Rect(vector.x + 27f, (float)Screen.height - vector.y + 32f, 13f, 6f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(vector.x + 27f, Screen.height - vector.y + 32f, 13f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;
 		// The marker turns yellow when the individual or group share reaches the basic threshold.
 		if (SecureValue.Decode(killParticipationPercentage) >= individualLootEligibityThreshold || !(SecureValue.Decode(BanditEvent.participationPercentage) < BanditEvent.lootEligibilityThreshold))
@@ -530,15 +530,15 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		{
 			GUI.color = Color.green;
 		}
-		GUI.DrawTexture(new Rect(vector.x + 29f, (float)Screen.height - vector.y + 34f, 10f, 2f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(vector.x + 29f, Screen.height - vector.y + 34f, 10f, 2f), GameManager.instance.uiBarTexture);
 		if (lootEligibityAFKThresholdTimer > 0f)
 		{
 			GUI.color = Color.black;
-			GUI.DrawTexture(new Rect(vector.x - 40f, (float)Screen.height - vector.y + 39f, 80f, 5f), GameManager.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(vector.x - 40f, Screen.height - vector.y + 39f, 80f, 5f), GameManager.instance.uiBarTexture);
 			GUI.color = Color.white;
 			// The bar shrinks with the remaining timer. A full 20 s is 100 / 1.2821, about 78 px,
 			// inside the 80-px backdrop.
-			GUI.DrawTexture(new Rect(vector.x - 39f, (float)Screen.height - vector.y + 41f, lootEligibityAFKThresholdTimer / 20f * 100f / 1.2821f, 1f), GameManager.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(vector.x - 39f, Screen.height - vector.y + 41f, lootEligibityAFKThresholdTimer / 20f * 100f / 1.2821f, 1f), GameManager.instance.uiBarTexture);
 		}
 	}
 }

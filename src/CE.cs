@@ -53,11 +53,11 @@ public class CE : MonoBehaviour
 		// Both labels share one 500-wide box centred on the screen; the headline starts 100 above
 		// centre and the body 50 above, so they overlap by 50. Changing either offset can make the
 		// texts collide.
-		GUI.Label(new Rect((float)(Screen.width / 2 - 250), (float)(Screen.height / 2 - 100), (float)500, (float)300), ceSceneText);
+		GUI.Label(new Rect(Screen.width / 2 - 250, Screen.height / 2 - 100, 500, 300), ceSceneText);
 		GUI.color = Color.white;
 		GUI.skin.label.font = font;
 		GUI.skin.label.alignment = TextAnchor.UpperLeft;
-		GUI.Label(new Rect((float)(Screen.width / 2 - 250), (float)(Screen.height / 2 - 50), (float)500, (float)300), ceSceneAdditionalText);
+		GUI.Label(new Rect(Screen.width / 2 - 250, Screen.height / 2 - 50, 500, 300), ceSceneAdditionalText);
 	}
 
 	public virtual void Main()

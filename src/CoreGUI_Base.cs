@@ -111,7 +111,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 				armourStatusUIPrefab.gameObject.SetActive(true);
 			}
 
-			armourMaxValue = (float)armourCurrentValue;
+			armourMaxValue = armourCurrentValue;
 			// The maximum is set to the current value just above, so any positive armour value
 			// always yields 100 and the label is always "High".
 			armourPercentageValue = (int)(armourCurrentValue / armourMaxValue * 100);
@@ -219,7 +219,7 @@ public partial class CoreGUI_Base : MonoBehaviour {
 		backpackCurrentValue = coreGUI_EmptySlots;
 		backpackMaxValue = float.Parse(Core_InventoryLookup.GetText("Core_BackpackManager/Inventory"));
 		// If the inventory size parses as 0, the float division gives NaN rather than throwing.
-		backpackPercentageValue = (float)coreGUI_EmptySlots / backpackMaxValue * 100;
+		backpackPercentageValue = coreGUI_EmptySlots / backpackMaxValue * 100;
 		
 	}
 

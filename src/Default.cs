@@ -6,7 +6,7 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
 	public virtual System.Collections.IEnumerator CheckConnectionLoop(object temp, object extra) {
 		float a = -71.25f;
 		while (true) {
-			yield return new UnityEngine.WaitForSeconds((float)5);
+			yield return new UnityEngine.WaitForSeconds(5);
 			ALRANOR_590d28f9329091a96fc0c6927b781e5b643eed07 = (int)(ALRANOR_9b94a0d64504d3e3c4cf1582f3fef4b3c6763e28 + ALRANOR_ee77948b8e07d346c6033a61bd0f12ac95d3fc3d);
 			// Drops the session only when the stored account differs from the signed-in one, the
 			// session reports connected, MPScript exists and its smartFox is set. MPScript is

@@ -29,7 +29,7 @@ public class FullScreenKeeper : MonoBehaviour {
         // Short-circuit order matters: GUI.Button is only created while a full-screen start has
         // dropped to a window, so the invisible screen-sized button never swallows clicks
         // otherwise.
-        if(wasFullScreen && Screen.fullScreen==false && GUI.Button(new Rect(0,0,(float)Screen.width,(float)Screen.height),string.Empty)){
+        if(wasFullScreen && Screen.fullScreen==false && GUI.Button(new Rect(0,0, Screen.width, Screen.height),string.Empty)){
             Screen.SetResolution(width,height,wasFullScreen);
         }
     }

@@ -48,7 +48,7 @@ public partial class GameUtility : UnityEngine.MonoBehaviour
     {
         // Random.Range with integer bounds excludes the upper bound, so max + 1 makes max
         // reachable.
-        float result = Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1));
+        float result = Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
         if ((result == max + 1)) result = max;
         return result;
     }

@@ -49,8 +49,8 @@ public class Global {
         SFSMultiplayer s_multiplayer = GameManager.instance.cached_sfsMultiplayer;
         SmartFoxHandler s_sfsHandler = GameManager.instance.cached_sfsHandler;
         string s_ip = s_multiplayer.serverIPs[s_sfsHandler._current_server];
-        int serverPort = (int)UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.serverPorts[s_sfsHandler._current_server]);
-        int port = (int)UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.cdPorts[s_sfsHandler._current_server]);
+        int serverPort = UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.serverPorts[s_sfsHandler._current_server]);
+        int port = UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.cdPorts[s_sfsHandler._current_server]);
         if (Application.platform == RuntimePlatform.OSXWebPlayer || Application.platform == RuntimePlatform.WindowsWebPlayer) {
             // Web players must fetch the socket policy before opening a socket. It is read from
             // the cdPorts entry of the current server, and on failure the handler gets the error
@@ -75,7 +75,7 @@ public class Global {
             SFSMultiplayer s_multiplayer = GameManager.instance.cached_sfsMultiplayer;
             SmartFoxHandler s_sfsHandler = GameManager.instance.cached_sfsHandler;
             string s_ip = s_multiplayer.serverIPs[s_sfsHandler._current_server];
-            int port = (int)UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.cdPorts[s_sfsHandler._current_server]);
+            int port = UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.cdPorts[s_sfsHandler._current_server]);
             bool flag2 = Security.PrefetchSocketPolicy(s_ip, port);
             flag = flag2 ? 1 : 0;
         } else

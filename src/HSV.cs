@@ -58,7 +58,7 @@ public class HSV
 		v = c;
 		// A black input leaves hue at -1 and returns before the hue step, since saturation would
 		// divide by zero.
-		if (!UnityEngine.Mathf.Approximately(c, (float)0))
+		if (!UnityEngine.Mathf.Approximately(c, 0))
 		{
 			s = e / c;
 		}
@@ -123,7 +123,7 @@ public class HSV
 			float i = g * (1 - s);
 			float r = g * (1 - s * e);
 			float t = g * (1 - s * (1 - e));
-			UnityEngine.Color x = new UnityEngine.Color((float)0, (float)0, (float)0, a);
+			UnityEngine.Color x = new UnityEngine.Color(0, 0, 0, a);
 			int y = c;
 			if (y == 0)
 			{

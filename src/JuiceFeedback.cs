@@ -65,7 +65,7 @@ public partial class JuiceFeedback : MonoBehaviour
         comboLevel[slot] = -1;
         driftRho = 7.75f;
         powerupCombo3[slot] = SecureValue.Wrap(-1);
-        driftEta = (int)(driftSigma - driftTau);
+        driftEta = driftSigma - driftTau;
         powerupCombo[slot] = SecureValue.Wrap(-1);
         driftEpsilon = -65;
         powerupName[slot] = SecureValue.Wrap((string)null);
@@ -75,7 +75,7 @@ public partial class JuiceFeedback : MonoBehaviour
         powerupCombo4[slot] = SecureValue.Wrap(-1);
         driftBeta = (int)(90 + driftDelta);
         powerupColor[slot] = SecureValue.Wrap(-1);
-        driftNu = (int)(68 + driftSigma);
+        driftNu = 68 + driftSigma;
         powerupJuice[slot] = SecureValue.Wrap(-1);
         driftChi = 54.5f;
         powerupDamage[slot] = SecureValue.Wrap(-1);

@@ -197,11 +197,11 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 }
                 // Maps the player position into snippet space: 78 world units become 0.36 offset
                 // units, centred on (101, 100). For example, X = 179 adds +0.36 on X.
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((playerX - 101) / 78f * 0.36f, (float) 0, (playerZ - 100) / 78f * 0.36f);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((playerX - 101) / 78f * 0.36f, 0, (playerZ - 100) / 78f * 0.36f);
             }
             // Placed 15 above the snippet here but 10 above in ApplyMapSnippet; the 0.025 cancels
             // the -0.025 in the base position.
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3(0.025f, (float) 15, 0.025f);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3(0.025f, 15, 0.025f);
         }
         // Escape or the map button, with the first shared counter at zero, clears the idle view
         // and signals AfkCountdown to stop at its next check.
@@ -229,7 +229,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 UnityEngine.GUI.color = UnityEngine.Color.red;
                 UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.MiddleCenter;
                 // A full-width, 20-pixel strip along the bottom edge of the screen.
-                ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect((float) 0, (float) UnityEngine.Screen.height - 20, (float) UnityEngine.Screen.width, 20f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_df55ac76bb7b05af0c9402dfce4fae02a1f2feadf(), UnityEngine.Color.black, UnityEngine.Color.white, (float) 2);
+                ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(0, (float) UnityEngine.Screen.height - 20, UnityEngine.Screen.width, 20f), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_df55ac76bb7b05af0c9402dfce4fae02a1f2feadf(), UnityEngine.Color.black, UnityEngine.Color.white, 2);
                 UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.UpperLeft;
                 UnityEngine.GUI.color = UnityEngine.Color.white;
             }
@@ -325,7 +325,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 countdownMessage = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_690f524d989b89826da96e9c3d64bfe8ed59635af(), secondsLeft), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_059b8221be44cf9b645c8c5b1f174c695c9dcedcf());
             }
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(countdownMessage, 3);
-            yield return new UnityEngine.WaitForSeconds((float) 1);
+            yield return new UnityEngine.WaitForSeconds(1);
             secondsLeft--;
         }
         // An empty message clears the countdown text before the map opens.
@@ -371,10 +371,10 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                     playerX = UnityEngine.Mathf.Floor(UnityScript.Lang.UnityBuiltins.parseFloat(storedPosition) / 1000f);
                     playerZ = UnityScript.Lang.UnityBuiltins.parseFloat(storedPosition) % 1000f;
                 }
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((playerX - 101) / 78f * 0.36f, (float) 0, (playerZ - 100) / 78f * 0.36f);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3((playerX - 101) / 78f * 0.36f, 0, (playerZ - 100) / 78f * 0.36f);
             }
             // The object sits 10 above the snippet here; Update later holds it at 15.
-            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3(0.025f, (float) 10, 0.025f);
+            ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103.transform.position = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position + new UnityEngine.Vector3(0.025f, 10, 0.025f);
             // A small orthographic size gives a close-up view; turning the snippet off resets it
             // to 5.
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 2.5f;
@@ -390,8 +390,8 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             // just disabled.
             if ((bool) (UnityEngine.Object) ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_ac36ea8f19a3d588d4f23b9084fd4dcff620c103)
             {
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new UnityEngine.Rect((float) 0, (float) 0, (float) 0, (float) 0);
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = (float) 5;
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.pixelRect = new UnityEngine.Rect(0, 0, 0, 0);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8.orthographicSize = 5;
             }
         }
     }
@@ -476,11 +476,11 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                     UnityEngine.Vector2 nameSize = UnityEngine.GUI.skin.label.CalcSize(nameContent);
                     // Names start 0.56*minimapSize right of screen centre and are measured so the
                     // ping text can follow them.
-                    ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(UnityEngine.Screen.width / 2 + minimapSize * 0.56f, UnityEngine.Screen.height / 2 - minimapSize * 0.6f + rowOffset, nameSize.x, 40f), playerName, UnityEngine.Color.black, UnityEngine.Color.white, (float) 2);
+                    ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(UnityEngine.Screen.width / 2 + minimapSize * 0.56f, UnityEngine.Screen.height / 2 - minimapSize * 0.6f + rowOffset, nameSize.x, 40f), playerName, UnityEngine.Color.black, UnityEngine.Color.white, 2);
                     UnityEngine.GUI.color = GetPingColour(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[slot]));
                     // Ping is placed 5 pixels after the measured name width and coloured by
                     // GetPingColour.
-                    ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(UnityEngine.Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5, UnityEngine.Screen.height / 2 - minimapSize * 0.6f + rowOffset, 200f, 40f), Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[slot]).ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2702e2f1fcfb572802d2e6d9fd615859360f16ddf()), UnityEngine.Color.black, UnityEngine.Color.white, (float) 2);
+                    ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new UnityEngine.Rect(UnityEngine.Screen.width / 2 + minimapSize * 0.56f + nameSize.x + 5, UnityEngine.Screen.height / 2 - minimapSize * 0.6f + rowOffset, 200f, 40f), Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[slot]).ToString(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2702e2f1fcfb572802d2e6d9fd615859360f16ddf()), UnityEngine.Color.black, UnityEngine.Color.white, 2);
                     // The tag line is drawn only for a non-empty tag that differs from the
                     // excluded value.
                     if (!string.IsNullOrEmpty(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b) && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b.Length > 0 && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != string.Empty && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f())
@@ -535,11 +535,11 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
     public virtual UnityEngine.Color GetPingColour(object ping)
     {
         UnityEngine.Color pingColour = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_green;
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", ping, (System.Int32) 80)))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", ping, 80)))
         {
             pingColour = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_yellow;
         }
-        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", ping, (System.Int32) 150)))
+        if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", ping, 150)))
         {
             pingColour = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.Colour_status_red;
         }

@@ -101,7 +101,7 @@ public partial class MiscTools : MonoBehaviour
 		}
 		int num = max - min + 1;
 		// Inclusive range: min 2, max 5 gives 4 values, table entry 11 yields 11 % 4 + 2 = 5.
-		int result = (int)(globalRandoms[globalSeed] % (ulong)num + (long)min);
+		int result = (int)(globalRandoms[globalSeed] % (ulong)num + min);
 		globalSeed++;
 		return result;
 	}

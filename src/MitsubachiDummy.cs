@@ -10,7 +10,7 @@ public class MitsubachiDummy : MonoBehaviour
 	{
 		// The integer overload of Random.Range excludes its upper bound, so passing max + 1 makes
 		// max reachable; Rand(1, 6) returns 1 through 6.
-		float result = Mathf.Floor((float)UnityEngine.Random.Range(min, max + 1));
+		float result = Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
 		if (result == max + 1)
 		{
 			result = max;

@@ -11,7 +11,7 @@ GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), background);
         menuOffsetB = (142+2);
 
         string D = "";
-        menuOffsetC = (int)(58 - menuOffsetD);
+        menuOffsetC = 58 - menuOffsetD;
         // One dot per dotCount, so a count of 0 or less shows no dots.
         for (int i=1; i<=dotCount; i++) {
             D += ".";
@@ -48,7 +48,7 @@ bool u = menuOffsetQ == menuOffsetO;
                   if ( u ) {
                       menuOffsetR = 0.25f;
                       menuOffsetS = (int)local_u_float_1;
-                      menuOffsetT = (int)(97-menuOffsetU);
+                      menuOffsetT = 97 - menuOffsetU;
                   }
   }
 
@@ -108,7 +108,7 @@ GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), background);
       int.Parse(GameSettings.GetString(Keys.LevelKey())))));
 
 GUI.skin.label.alignment = TextAnchor.MiddleLeft;
- layoutValueB = (int)(33 - menuOffsetI);
+ layoutValueB = 33 - menuOffsetI;
 // The label is centred by the width measured from the same text without the dots, so adding dots
 // grows it to the right and the text does not shift as they animate.
 GUI.Label(new Rect(Screen.width/2 - size00.x/2, (Screen.height/2) - (30), Screen.width, 50), Keys.LevelLabel() + LevelInfo.FormatLevelName(int.Parse

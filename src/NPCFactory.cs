@@ -133,7 +133,7 @@ public partial class NPCFactory : MonoBehaviour
         else if (DangerFlashGet() != null) DangerFlashGet().DangerFlashSet(false);
         // bonusRange counts twice in the denominator, so a range bonus lowers healthRatio. If
         // every term is zero this divides 0 by 0 and gives NaN.
-        float ratioTotal = (float)maxHealth + 2f * (float)bonusRange + (float)armorStat;
+        float ratioTotal = maxHealth + 2f * bonusRange + armorStat;
         float healthRatio = maxHealth / ratioTotal;
         // Range scales linearly. Example: rangeStat 50 gives (30.124 + 12.06) * 1.5 ≈ 63.28.
         WeaponGet().RangeSet((30.124f + 0.2412f * rangeStat) * 1.5f, 0f);

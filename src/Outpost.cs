@@ -81,7 +81,7 @@ public class Outpost : MonoBehaviour {
 		antiTimer = 0;
 		antiLeave = 0;
 		// Disabling drops the cached challenge counts back to zone 0.
-		GameState.cachedCPChals = (int)GameState.GetCPChallenges(0);
+		GameState.cachedCPChals = GameState.GetCPChallenges(0);
 		GameState.cachedMaxCPChals = ChallengeManager.GetMaxChallenges(0);
 		if(GameMode.isMultiplayer){
 			RPGPlayerAI.instance.isLeaving = false;
@@ -91,7 +91,7 @@ public class Outpost : MonoBehaviour {
 	public virtual void OnTriggerEnter(Collider other){
 		// Counters are only taken while no challenges are active.
 		if(other.CompareTag(Strings.playerTag()) && ChallengeManager.GetActiveCount(GameState.cachedMaxCPChals) == 0 && other.gameObject.name == Strings.playerName()){
-			GameState.cachedCPChals = (int)GameState.GetCPChallenges(outpostNum);
+			GameState.cachedCPChals = GameState.GetCPChallenges(outpostNum);
 			GameState.cachedMaxCPChals = ChallengeManager.GetMaxChallenges(outpostNum);
 			antiLeave = 1;
 		}
@@ -99,7 +99,7 @@ public class Outpost : MonoBehaviour {
 
 	public virtual void OnTriggerStay(Collider other){
 		if(other.CompareTag(Strings.playerTag()) && ChallengeManager.GetActiveCount(GameState.cachedMaxCPChals) == 0 && other.gameObject.name == Strings.playerName()){
-			GameState.cachedCPChals = (int)GameState.GetCPChallenges(outpostNum);
+			GameState.cachedCPChals = GameState.GetCPChallenges(outpostNum);
 			GameState.cachedMaxCPChals = ChallengeManager.GetMaxChallenges(outpostNum);
 			antiLeave = 1;
 			if(GameMode.isMultiplayer){
@@ -111,7 +111,7 @@ public class Outpost : MonoBehaviour {
 	public virtual void OnTriggerExit(Collider other){
 		if(other.CompareTag(Strings.playerTag()) && antiLeave == 1 && other.gameObject.name == Strings.playerName()){
 			antiLeave = 0;
-			GameState.cachedCPChals = (int)GameState.GetCPChallenges(0);
+			GameState.cachedCPChals = GameState.GetCPChallenges(0);
 			GameState.cachedMaxCPChals = ChallengeManager.GetMaxChallenges(0);
 			antiTimer = 0;
 		}

@@ -41,7 +41,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 			break;
 		case "Weapon":
 			nameTag = SavedData.GetString (savePrefix + GameText.ArmourKey ());
-			faceIdOffsetIndex = (int)(backIdOffsetIndex - armourIndex);
+			faceIdOffsetIndex = backIdOffsetIndex - armourIndex;
 			break;
 		case "Back":
 			nameTag = SavedData.GetString (savePrefix + GameText.CoatKey ());
@@ -63,7 +63,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 		if (itemName == "_")
 			itemName = nameTag.Split (new char[]{ '_' }) [0];
 		itemName = Serialized.FixBodyTagName (itemName);
-		armourIndex = (int)(92 + weaponOffsetIndex);
+		armourIndex = 92 + weaponOffsetIndex;
 		itemName = itemName.ToLower ();
 		haloIdOffsetIndex = (int)(66.75f + haloShirtOffset);
 		string startsWith = Serialized.GetBeforeFirst (nameTag);
@@ -152,7 +152,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 				materialsToCombineShirts.Clear ();
 				shirtOffset = 75 + haloIdOffsetIndex;
 				_shirtsNick = nameTag;
-				armourIndex = (int)(backIdshirtIndex + shirtBackOffset);
+				armourIndex = backIdshirtIndex + shirtBackOffset;
 				_shirtsColor = startsWith;
 				haloShirtOffset = (int)(53.25f - shirtIndex);
 			}
@@ -171,7 +171,7 @@ public partial class PlayerAvatar : MonoBehaviour {
 				visibleRenderersPants.Clear ();
 				haloIdOffsetIndex = (int)weap;
 				materialsToCombinePants.Clear ();
-				weaponOversIndex = (int)(shirtOffset + bootsIndex);
+				weaponOversIndex = shirtOffset + bootsIndex;
 				_pantsNick = nameTag;
 				pantsIdOffsetIndex = (int)weaponff;
 				_pantsColor = startsWith;

@@ -123,7 +123,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 			{
 				label=HudLabels.GetPortraitFairLabel();
 
-				portraitOffset=(int)(66-labelOffsetX);
+				portraitOffset= 66 - labelOffsetX;
 				GUI.color=Colour_status_yellow;
 				labelOffsetX = (int)foodLowBarY;
 			}

@@ -114,7 +114,7 @@ public partial class PlayerScript : MonoBehaviour {
 			// The previous value is kept so the broadcast below fires only when the status
 			// actually changes, not on every applying tick.
 			int oldPvpStatus = pvpStatus;
-			pvpStatus = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[playerNum]);
+			pvpStatus = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_40f6c2d9dcd19bb57b7c1dfaeefc18c8ab0fdbd3[playerNum]);
 			if (oldPvpStatus != pvpStatus) BroadcastMessage("ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab", pvpStatus);
 
 			// A value of 1 here gives display state 4, but the mode check below overwrites it
@@ -154,7 +154,7 @@ public partial class PlayerScript : MonoBehaviour {
 				ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_24c2d2b738f17d3344eb0db5b5673ab9fe1f72cc[playerNum] = Convert.ToInt64(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_f0c0467f836c4374d55debc35ca23902501b001d(UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_28d36c236c03cd6cc2c6576bab2e2aa24d3f897af()))));
 				fadeComponent.ALRANOR_9ba381d67bd881268b8bbf1c174b6ed1682b897e(0, 0);
 			}
-			else if ((int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == true)
+			else if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b4d0e6c1c2f0a088f2f281fe20132d9523700005[playerNum]) == 0 && isDead == true)
 			{
 				isDead = false;
 				ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[playerNum] = false;
@@ -201,7 +201,7 @@ public partial class PlayerScript : MonoBehaviour {
 					}
 				}
 
-				movementComponent.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6((int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum]));
+				movementComponent.ALRANOR_dd9ed6bef554b48cc233ac845befe020dc6163a6(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b16a2bce11bb7c869a047c0dc15630bb0fbc08d5[playerNum]));
 
 				float deltaX = targetX - this.gameObject.transform.position.x;
 				float deltaZ = targetZ - this.gameObject.transform.position.z;
@@ -238,7 +238,7 @@ public partial class PlayerScript : MonoBehaviour {
 				if (deltaX < -0.25F) directionX = -1;
 				if (deltaZ > 0.25F) directionZ = 1;
 				if (deltaZ < -0.25F) directionZ = -1;
-				int speed = (int)UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[playerNum]));
+				int speed = UnityBuiltins.parseInt(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_b6f0cc3d23f6f0e89468a72505a253f3eeca4d4a[playerNum]));
 				// A negative reported speed is clamped to 0, so the avatar stands still rather
 				// than moving backwards.
 				if (speed < 0) speed = 0;
@@ -252,8 +252,8 @@ public partial class PlayerScript : MonoBehaviour {
 		//Reset weapon status
 		if (lastWeapon != ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]))
 		{
-			weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f((int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), 0);
-			lastWeapon = (int)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]);
+			weaponComponent.ALRANOR_e0e7dd903e2327fdd3a2b35ca4c3e97b8b063e4f(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]), 0);
+			lastWeapon = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(MPScript.ALRANOR_74f0f44c079d57ef1c0db9771c51b97e512239b6[playerNum]);
 		}
 
 		bool aimAtPosition = true;

@@ -168,7 +168,7 @@ public class Preloader : MonoBehaviour
 			{
 				status = "Loading Game Data\n" + Mathf.RoundToInt(num * 100).ToString() + "%";
 			}
-			GUI.Label(new Rect((float)(Screen.width / 2 - 300), (float)(Screen.height / 2 - 5), 600f, 200f), status);
+			GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600f, 200f), status);
 		}
 	}
 

@@ -16,7 +16,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605 = new Color[3];
             ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[0] = Colour_status_yellow;
             ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[1] = Colour_status_yellow;
-            ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9 = (int)(ALRANOR_e94ddbb99196e2c0ae2c1a3dc5998e0565babf52 - ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838);
+            ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9 = ALRANOR_e94ddbb99196e2c0ae2c1a3dc5998e0565babf52 - ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838;
             ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[2] = Colour_status_yellow;
             ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 71 - ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7;
         }

@@ -160,7 +160,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                 int userId = 0;
                 // The row count uses integer division, so a trailing partial row is dropped. For
                 // example, 23 values with 5 keys gives 4 rows. The result is capped at 35 rows.
-                int rowCount = Mathf.RoundToInt((float)(enemyData.Length / this.enemyKeys.Count));
+                int rowCount = Mathf.RoundToInt(enemyData.Length / this.enemyKeys.Count);
                 if (rowCount > 35)
                     rowCount = 35;
                 for (int row = 0; row < rowCount; row++)

@@ -192,13 +192,13 @@ public partial class SmartFoxHandler : MonoBehaviour
 			{
 				// A value passes when it lies within ±0.1 of its hidden copy. The negated >= test
 				// also flags NaN, because every comparison with NaN is false.
-				if (UnityBuiltins.parseFloat(readValue((float)CSharpEnums.decode(storedLongsA[i]))) > UnityBuiltins.parseFloat(storedFloatsA[i]) + 0.1f ||
-					!(UnityBuiltins.parseFloat(readValue((float)CSharpEnums.decode(storedLongsA[i]))) >= UnityBuiltins.parseFloat(storedFloatsA[i]) - 0.1f)) count = 1;
+				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsA[i]))) > UnityBuiltins.parseFloat(storedFloatsA[i]) + 0.1f ||
+					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsA[i]))) >= UnityBuiltins.parseFloat(storedFloatsA[i]) - 0.1f)) count = 1;
 
 				// count records the kind of the last mismatch found: 1 for storedLongsA, 2 for
 				// storedLongsB, 3 for storedStrings. A later slot can overwrite an earlier code.
-				if (UnityBuiltins.parseFloat(readValue((float)CSharpEnums.decode(storedLongsB[i]))) > UnityBuiltins.parseFloat(storedFloatsB[i]) + 0.1f ||
-					!(UnityBuiltins.parseFloat(readValue((float)CSharpEnums.decode(storedLongsB[i]))) >= UnityBuiltins.parseFloat(storedFloatsB[i]) - 0.1f)) count = 2;
+				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsB[i]))) > UnityBuiltins.parseFloat(storedFloatsB[i]) + 0.1f ||
+					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsB[i]))) >= UnityBuiltins.parseFloat(storedFloatsB[i]) - 0.1f)) count = 2;
 
 				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedStrings[i]))) > UnityBuiltins.parseFloat(storedFloatsC[i]) + 0.1f ||
 					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedStrings[i]))) >= UnityBuiltins.parseFloat(storedFloatsC[i]) - 0.1f)) count = 3;

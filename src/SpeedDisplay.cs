@@ -85,14 +85,14 @@ public class SpeedDisplay : UnityEngine.MonoBehaviour
     {
         if (showSpeeds)
         {
-            UnityEngine.GUI.Label(new UnityEngine.Rect((float)550, (float)10, (float)200, (float)400), this.speedText);
+            UnityEngine.GUI.Label(new UnityEngine.Rect(550, 10, 200, 400), this.speedText);
             for (int i = 1; i < trackedObjects.Length; i += 1)
             {
                 if (trackedObjects[i] != null)
                 {
-                    UnityEngine.Vector3 screenpos = UnityEngine.Camera.main.WorldToScreenPoint(trackedObjects[i].transform.position + new UnityEngine.Vector3((float)0, (float)3, (float)0));
+                    UnityEngine.Vector3 screenpos = UnityEngine.Camera.main.WorldToScreenPoint(trackedObjects[i].transform.position + new UnityEngine.Vector3(0, 3, 0));
                     // GUI y grows downward while screen y grows upward, hence the flip.
-                    UnityEngine.GUI.Label(new UnityEngine.Rect(screenpos.x - 25, UnityEngine.Screen.height - screenpos.y - 15, (float)500, (float)50), trackedObjects[i].gameObject.name + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a72921a20cc3a73f065592b7a7f54ca79a9c2644f() + (this.speeds[i] * this.speedScale).ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_db4c334e8d4fed4c24d3e376e59d80f533bf69a8f()));
+                    UnityEngine.GUI.Label(new UnityEngine.Rect(screenpos.x - 25, UnityEngine.Screen.height - screenpos.y - 15, 500, 50), trackedObjects[i].gameObject.name + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a72921a20cc3a73f065592b7a7f54ca79a9c2644f() + (this.speeds[i] * this.speedScale).ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_db4c334e8d4fed4c24d3e376e59d80f533bf69a8f()));
                 }
 
             }

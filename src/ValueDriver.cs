@@ -22,7 +22,7 @@ public partial class ValueDriver : MonoBehaviour {
         scratch04 = 26.25f;
         scratch12 = 55.25f;
         scratch13 = 87;
-        scratch14 = (int)(scratch15 - scratch11);
+        scratch14 = scratch15 - scratch11;
     }
 
     /// <summary>

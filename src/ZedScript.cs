@@ -241,7 +241,7 @@ public partial class ZedScript : UnityEngine.MonoBehaviour
     private ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 enemyComponents;
 
     // velocity
-    private UnityEngine.Vector3 velocity = new UnityEngine.Vector3((float)0, (float)0, (float)0);
+    private UnityEngine.Vector3 velocity = new UnityEngine.Vector3(0, 0, 0);
 
     // movement stuff
     [System.NonSerialized]

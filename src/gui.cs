@@ -45,7 +45,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				// Screen y is flipped because WorldToScreenPoint counts from the bottom and GUI
 				// rects from the top. The 500-wide rect starting 250 left centres the text on the
 				// point.
-				ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, (float)Screen.height - val.y, 500f, 50f), "?", Color.black, Color.white, 4f, gUIStyle);
+				ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, Screen.height - val.y, 500f, 50f), "?", Color.black, Color.white, 4f, gUIStyle);
 			}
 		}
 		// Restores the caller's GUI.color so the overlay's tints don't carry into later GUI
@@ -108,13 +108,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					{
 						GUI.color = Colour_status_gold;
 					}
-					ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, (float)Screen.height - val.y, 500f, 50f), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Color.black, Color.white, 2f, gUIStyle);
+					ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, Screen.height - val.y, 500f, 50f), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78, Color.black, Color.white, 2f, gUIStyle);
 					// The skull check reads that array only for slots below 20, so slots 20–29
 					// never get a skull.
 					if (i < 20 && ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.ALRANOR_2cdac72eb58f5256ff6b49ca49929be2171ab0f2[i]) == 1)
 					{
 						GUI.color = Colour_white100;
-						GUI.DrawTexture(new Rect(val.x - 12f, (float)Screen.height - val.y - 20f, 20f, 29f), hudSkull);
+						GUI.DrawTexture(new Rect(val.x - 12f, Screen.height - val.y - 20f, 20f, 29f), hudSkull);
 					}
 					// A tag is shown only when it is non-empty and differs from that returned
 					// value. It is drawn 15 pixels below the name.
@@ -131,7 +131,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 						{
 							GUI.color = Colour_status_gold;
 						}
-						ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, (float)Screen.height - val.y + 15f, 500f, 50f), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f, gUIStyle);
+						ALRANOR_9a840181c6ba3fdf5f8ae84a97df93545bcecc5e.ALRANOR_5e2bdf36aabbc8d017548b8e6b7b9504b32d9f72(new Rect(val.x - 250f, Screen.height - val.y + 15f, 500f, 50f), ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_d7279c65605874bed3bbaae39b9796be73edfb0b, Color.black, Color.white, 2.2f, gUIStyle);
 					}
 				}
 			}

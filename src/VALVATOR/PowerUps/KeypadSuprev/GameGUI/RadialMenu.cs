@@ -124,17 +124,17 @@ namespace VALVATOR.PowerUps.KeypadSuprev.GameGUI
 		{
 			// Horizontal margin is five times the padding, so type 0 keeps 35 px from each side
 			// and the other types keep 50 px. Vertical margin is padding alone.
-			if (!(screenPosition.x < (float)Screen.width - padding * 5f))
+			if (!(screenPosition.x < Screen.width - padding * 5f))
 			{
-				screenPosition.x = (float)Screen.width - padding * 5f;
+				screenPosition.x = Screen.width - padding * 5f;
 			}
 			if (!(screenPosition.x > padding * 5f))
 			{
 				screenPosition.x = padding * 5f;
 			}
-			if (!(screenPosition.y < (float)Screen.height - padding))
+			if (!(screenPosition.y < Screen.height - padding))
 			{
-				screenPosition.y = (float)Screen.height - padding;
+				screenPosition.y = Screen.height - padding;
 			}
 			if (!(screenPosition.y > padding))
 			{

@@ -166,7 +166,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                         {
                             continue;
                         }
-                        playerPosition = ( (Component) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[ playerIndex] ) .gameObject.transform.position;
+                        playerPosition = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerIndex].gameObject.transform.position;
                         // Hearing radius shrinks in proportion to a parsed factor. For example,
                         // with rangeBase 10 and a factor of 0.2 it starts at 10 - 2 = 8.
                         hearRadius = rangeBase - rangeBase* UnityScript.Lang.UnityBuiltins.parseFloat (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab (ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0 ( ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[ playerIndex] .ALRANOR_5745cdaa464a4e1f91ee50f034d3d1d73a8afbd8(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cb0199db877079ce2e9c0500b9537757718dce21f())));
@@ -210,7 +210,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                         // not a circle, and height is ignored. A player exactly on an edge does
                         // not count. The player's object must also be active, and the external
                         // value must equal 919.
-                        if (( (Component) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[ playerIndex] ) .gameObject.activeSelf
+                        if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerIndex].gameObject.activeSelf
                             && !(playerPosition.x<= ownPosition.x-hearRadius)
                             && !(playerPosition.x>= ownPosition.x+hearRadius)
                             && !(playerPosition.z<= ownPosition.z-hearRadius)
@@ -229,7 +229,7 @@ public partial class ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f : MonoBeha
                             // targetPlayer, target and the stored transform all point at the same
                             // player. The index recorded alongside them lets other code find the
                             // same slot in the per-player arrays.
-                            owner.targetPlayer = ( (Component) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[ playerIndex] ) .gameObject;
+                            owner.targetPlayer = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[playerIndex].gameObject;
                             ALRANOR_0d344cd40dc502a2be9d72478a79d9ddecd3d2e6 = (int)spottedValue;
                             owner.ALRANOR_9c6fad91543c43e20a2e129d3bf95535ef8556e7 = playerIndex;
                             ALRANOR_a72310bf58cf7ad25ad3802639d1f07e73461d0d = 35f;

@@ -50,11 +50,11 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     /// </summary>
     public virtual void ALRANOR_37f8707df800700294f71dd61bf6b8f318a51acc()
     {
-      if ((bool)((UnityEngine.Object)barricadeObject))
+      if ((bool)barricadeObject)
       {
         // The sound component is looked up lazily because it is not serialized and is null after
         // load.
-        if (!(bool)((UnityEngine.Object)barricadeSoundComp))
+        if (!(bool)barricadeSoundComp)
           barricadeSoundComp = barricadeObject.GetComponent<ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
         if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(isBarricaded) == 1)
         {
@@ -92,11 +92,11 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     {
       // The looping build sound is stopped while both shared counters are zero or below, and only
       // when a barricade object is set.
-      if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0) && !(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 > 0) && (bool)((UnityEngine.Object)barricadeObject))
+      if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df > 0) && !(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 > 0) && (bool)barricadeObject)
       {
-        if (!((bool)((UnityEngine.Object)barricadeSoundComp)))
+        if (!((bool)barricadeSoundComp))
           barricadeSoundComp = barricadeObject.GetComponent<ALRANOR_5923915b68d1eea828489cf8e5bd2421a4de5f0c>();
-        if ((bool)((UnityEngine.Object)barricadeSoundComp))
+        if ((bool)barricadeSoundComp)
           barricadeSoundComp.killSounds();
       }
     }

@@ -58,7 +58,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2
     /// <summary>A player of the rush: one whose roster slot holds a player while the rush is on.</summary>
     public static bool IsRushPlayer(int index)
     {
-        return rushThis && index >= 0 && index < ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length && (bool)(UnityEngine.Object)ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2[index];
+        return rushThis && index >= 0 && index < ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2.Length && (bool)ALRANOR_598e31973fbc712d6cfeeecc9cafcec2442c30d2[index];
     }
 
     // The enemy-type check that the kill tally (ALRANOR_bd750149) and the respawn of ALRANOR_010e1053 call on this hub.

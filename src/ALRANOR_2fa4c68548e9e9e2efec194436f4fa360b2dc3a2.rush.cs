@@ -24,7 +24,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         // Outside a pause and after turn zero, only an amount matching the scaled wave size gets through.
         if (LevelSettings.pause <= 0 && StatsManager.turnNumber > 0 && amount != Mathf.RoundToInt((difficulty + 10) * (StatsManager.turnNumber / 6f))) return;
         // The first call only finds the player; spawning starts on the next call.
-        if (!(bool)(UnityEngine.Object)mainPlayer)
+        if (!(bool)mainPlayer)
         {
             mainPlayer = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
             return;

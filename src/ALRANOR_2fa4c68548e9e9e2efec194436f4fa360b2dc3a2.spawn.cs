@@ -89,7 +89,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     {
         GameObject enemy = (GameObject)Instantiate(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.zombiePrefab[type], position, rotation);
         ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f ai = enemy.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-        if ((bool)(UnityEngine.Object)ai)
+        if ((bool)ai)
         {
             ai.ALRANOR_b751cec29ad3aef441552c26a2af645edd53596c = type;
             ai.state = state;
@@ -99,7 +99,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         // The type's stats row, by the manifest's name for it, then its attack part made ready as a reused enemy's is (the
         // stats give its strike, the reset lets it attack); a respawn's carried health comes after them.
         ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry = enemy.GetComponent<ALRANOR_691fae3234a772cc84addbce07dc33943c804958>();
-        if ((bool)(UnityEngine.Object)entry)
+        if ((bool)entry)
         {
             entry.ALRANOR_848781b7cd8af16bd24bb482ec4dc20a6e9b72b0(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.ALRANOR_9d9399d1c9717260730a13ed552dc378cb91267f[type], null);
             entry.attackComponent.ResetState();
@@ -143,11 +143,11 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     /// </summary>
     public static void ALRANOR_c3d6c1b1d436e0d41cbad7831dac4ddef48edd58(GameObject player, float radius, int playerNum)
     {
-        if (StatsManager.turnNumber > 0 || LevelSettings.bossLevel || !(bool)(UnityEngine.Object)player) return;
+        if (StatsManager.turnNumber > 0 || LevelSettings.bossLevel || !(bool)player) return;
         Vector3 centre = player.transform.position;
         foreach (ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry in ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values)
         {
-            if (!(bool)(UnityEngine.Object)entry) continue;
+            if (!(bool)entry) continue;
             ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner = entry.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
             if (!(bool)(UnityEngine.Object)owner || owner.state != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()) continue;
             Vector3 pos = entry.transform.position;
@@ -182,7 +182,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         foreach (Transform part in dead)
         {
             Transform source = live.Find(part.name);
-            if (!(bool)(UnityEngine.Object)source) continue;
+            if (!(bool)source) continue;
             part.localPosition = source.localPosition;
             part.localRotation = source.localRotation;
             ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(source, part);

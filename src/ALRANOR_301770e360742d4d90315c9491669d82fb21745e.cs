@@ -14,13 +14,13 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : UnityEng
         ALRANOR_90a03e6c3e64fdcf4296e3cd87a8130a66ffaa1a();
         ALRANOR_adcaf94ca14bf4c7caa00356f924aa9e35554c4d = 52.25f;
         // Without a target player there is nothing to match against, so the entry is ignored.
-        if (!(bool)(UnityEngine.Object)targetPlayer) return;
-        bool isTarget = other.gameObject.name == ((UnityEngine.Object)targetPlayer).name;
+        if (!(bool)targetPlayer) return;
+        bool isTarget = other.gameObject.name == targetPlayer.name;
         // Only solid colliders count here, so another trigger volume overlapping this one never
         // changes the target.
         if (!other.isTrigger) {
             if (isTarget && other.tag == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) {
-                ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(((UnityEngine.Object)targetPlayer).name);
+                ALRANOR_ce8037506b21f1bcfb50d199c4cf644f2ddc6a89 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(targetPlayer.name);
                 ALRANOR_db60e62956d8606d4ef8d64636f886f687865ae0 = (int)value;
                 ALRANOR_7275b0dcabac25082b50a4fb0fe2842cbff4fdc3 = false;
                 ALRANOR_e6add7695aae7197dc90ee05ff51bcd548db4a98 = (int)(5.5f + ALRANOR_bdc485599070fdf228820bcb97cb5f3494b40626);

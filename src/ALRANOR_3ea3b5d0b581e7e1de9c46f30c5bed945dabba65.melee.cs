@@ -67,7 +67,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					// Does nothing while another attack is in progress, when the flag differs from
 					// true, or when the object is inactive. No movement state has been saved at
 					// this point, so exiting here leaves the movement component untouched.
-					if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || !((Component)owner).gameObject.activeSelf)
+					if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || !owner.gameObject.activeSelf)
 					{
 						YieldDefault(1);
 						return false;
@@ -183,7 +183,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 							// is placed but never launched.
 							if ((UnityEngine.Object) this.projectileScript != (UnityEngine.Object) null)
 							{
-								this.projectileScript.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(this.direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, ((Component)owner).gameObject, owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
+								this.projectileScript.ALRANOR_41acd124b042fca4d6e56ad07a3d70134c554ea6(this.direction, owner.specialAttackDamage, owner.specialAttackSpeed, owner.specialAttackDuration, owner.specialAttackSize, owner.gameObject, owner.ALRANOR_abc5c52a2e87b17a45e2b6f9aaf109741eb1a4b1);
 								ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_25a76f650d02452143462a087222f6dd865db012 = 53;
 							}
 						}

@@ -25,7 +25,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
 
         // If the first entry is missing or destroyed, the method returns before the timestamp is
         // updated, so the search is retried on the next call instead of waiting three seconds.
-        if (!(UnityEngine.Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0])
+        if (!ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0])
             return;
 
         UnityEngine.Vector3 localPlayerPos = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[0].transform.position;
@@ -182,13 +182,13 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         {
             // Slots that are empty or hold destroyed objects are skipped. Unity's overloaded bool
             // cast catches destroyed objects, which a plain null check would miss.
-            if (!(UnityEngine.Object)arr[i])
+            if (!arr[i])
                 continue;
 
             var comp = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)arr[i].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
             // Objects without the exit component are skipped, so the array may safely hold
             // unrelated objects.
-            if (!(UnityEngine.Object)comp)
+            if (!comp)
                 continue;
 
             var key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(
@@ -288,7 +288,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         var arr = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
         for (int i = 0; i < arr.Length; i++)
         {
-            if (!(UnityEngine.Object)arr[i])
+            if (!arr[i])
                 continue;
 
             var key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(

@@ -9,7 +9,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static void RefreshSelection()
     {
         // The selection is cleared first, so an empty lookup leaves nothing selected.
-        if ((bool)(Object)ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b)
+        if ((bool)ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b)
             ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b = null;
         if (ALRANOR_c45a297a85968be16bab51c48fbdc02b64465aca.Count == 0)
         {

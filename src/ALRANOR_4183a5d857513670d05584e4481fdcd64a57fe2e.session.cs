@@ -27,9 +27,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         bool a = true;
         // A Unity object that has been destroyed compares as false here, so the field is refetched
         // from the shared instance both when it was never set and when its object was destroyed.
-        if (!(bool)(UnityEngine.Object)SFSObject)
+        if (!(bool)SFSObject)
             SFSObject = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsMultiplayer;
-        if (!(bool)(UnityEngine.Object)ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021)
+        if (!(bool)ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021)
             ALRANOR_a8dd0099bbece157cafda3ad69ba570e2c506021 = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
         // The cached objects are refreshed before this flag is checked, so they are updated even
         // on calls that send nothing.

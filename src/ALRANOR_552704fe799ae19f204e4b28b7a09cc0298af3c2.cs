@@ -55,8 +55,8 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
             return;
         // Needs the tag, a solid (non-trigger) collider, and an object not already listed, so an
         // object with several colliders is added once.
-        if (((UnityEngine.Component)other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, ((UnityEngine.Component)other).gameObject) == -1) {
-            ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(((UnityEngine.Component)other).gameObject);
+        if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger && ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_75a08740f4eabd097533e4cb200369e416c3ca90(ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4, other.gameObject) == -1) {
+            ALRANOR_42da142a1903498df5e2bc32dcc33f5d5169cbf4.Push(other.gameObject);
             ALRANOR_9bc812ed0abdc843b5e7695b08b052e659e49308.Push(true);
             ALRANOR_3c86c21f1084205e2f76ac320c0aa99e4966dca8 = 8 - ALRANOR_3459ae7ada9cab083af01798811fcc0337000a91;
         }

@@ -33,13 +33,13 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             else if (index < users.playerNameArray.Length && users.playerNameArray[index] != null) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = users.playerNameArray[index];
         }
         PlayerScript sync = player.GetComponent<PlayerScript>();
-        if ((bool)(UnityEngine.Object)sync)
+        if ((bool)sync)
         {
             sync.Initialize();
             sync.SetPlayerNum(index, null);
         }
         NPCScript ai = player.GetComponent<NPCScript>();
-        if (character && (bool)(UnityEngine.Object)ai)
+        if (character && (bool)ai)
         {
             ai.Setup(NPCType, angle);
             ai.SetPlayerNumber(index, null);

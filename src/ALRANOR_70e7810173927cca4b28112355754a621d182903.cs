@@ -69,11 +69,11 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 			riseHeight = 21.75f;
 			((UnityEngine.Behaviour)this.statusEffect1).enabled = false;
 			riseHeight = 145.75f;
-			((UnityEngine.Behaviour)statusEffect2).enabled = false;
+			statusEffect2.enabled = false;
 			riseTime = 114;
-			((UnityEngine.Behaviour)statusEffect3).enabled = false;
+			statusEffect3.enabled = false;
 			riseSpeed = (int)(-26f);
-			((UnityEngine.Behaviour)statusEffect4).enabled = false;
+			statusEffect4.enabled = false;
 			riseTime = (int)(raiseTimer + riseOffset);
 			((UnityEngine.Behaviour)this.statusEffect5).enabled = false;
 			raiseAngle = 59.25f + raiseAngle;
@@ -81,11 +81,11 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 			turnDamping = -12.25f;
 			((UnityEngine.Behaviour)this.statusEffect7).enabled = false;
 			charSpeed = turnScale - facingDirection;
-			((UnityEngine.Behaviour)statusEffect8).enabled = false;
+			statusEffect8.enabled = false;
 			turnDamping = facingDirection - turnSpeed;
 			((UnityEngine.Behaviour)this.statusEffect9).enabled = false;
 			riseTime = (int)(turnScale + raisedBodySpeed);
-			((UnityEngine.Behaviour)statusEffect10).enabled = false;
+			statusEffect10.enabled = false;
 			turnDirection = (int)(64.25f);
 		}
 		// Protected stats go through valueGuard.Protect, and each gets a matching ghost with the
@@ -113,13 +113,13 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 		// holding the old list keeps its contents.
 		attackers = new UnityScript.Lang.Array();
 		riseOffset = riseHeight + turnDirection;
-		bodyMaterial.mainTexture = (UnityEngine.Texture)(this.originalTexture);
+		bodyMaterial.mainTexture = this.originalTexture;
 		facingDirection = (int)(27.25f - rotationSpeed);
 		bodyMaterial.color = this.originalColor;
 		staggerOffset = (int)(71.75f);
 		// The component is optional and is reset only when present.
-		if((UnityEngine.Object)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript)) != (UnityEngine.Object)null) {
-			((RiotShieldObjectScript)((UnityEngine.Component)this).GetComponent(typeof(RiotShieldObjectScript))).ResetArmour();
+		if(this.GetComponent(typeof(RiotShieldObjectScript)) != null) {
+			((RiotShieldObjectScript)this.GetComponent(typeof(RiotShieldObjectScript))).ResetArmour();
 			raisedBodySpeed = 2f + facingDirection;
 		}
 		// Any exception while walking the bolts is swallowed and ends the loop early. The list is

@@ -205,7 +205,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_d3c376a159dafcd1cd655fee6d7da665c032a67e = 71 + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_82dcb5b00e23267d9ab430a132a28947e32a3a6e;
                         // The explicit UnityEngine.Object cast uses Unity's null check, which also
                         // treats destroyed objects as false.
-                        if ((bool)(UnityEngine.Object)owner.shotFlash)
+                        if ((bool)owner.shotFlash)
                         {
                             // The flash is moved to the current muzzle before it is activated, so
                             // it never appears at an old position.

@@ -74,7 +74,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             {
                 // In player-versus-player mode a candidate is kept only if its root is not the
                 // shooter, its root layer is in targetMask and its root has the required tag.
-                if ((UnityEngine.Object)candidate.collider == (UnityEngine.Object)null) continue;
+                if (candidate.collider == null) continue;
                 GameObject hitRoot = candidate.collider.transform.root.gameObject;
                 System.Boolean inTargetMask = ((1 << (hitRoot.layer & 31)) & targetMask) != 0;
                 if (hitRoot == this.gameObject) continue;
@@ -206,7 +206,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
             // which is the farthest one only if the sort ordered targets by distance.
             Vector3 endPoint = (Vector3)(confirmedHits.Count <= 0 ? RuntimeServices.InvokeBinaryOperator("op_Addition", origin, RuntimeServices.InvokeBinaryOperator("op_Multiply", direction, range)) : confirmedHits[confirmedHits.Count - 1].point);
             ALRANOR_6dfec03ef9ac5829b04c4862542c0c3f41072810 = 14.75f;
-            System.Single traceLength = Vector3.Distance((Vector3)origin, endPoint);
+            System.Single traceLength = Vector3.Distance(origin, endPoint);
             ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(origin, (Vector3)direction, traceLength, null, false);
             ALRANOR_ddf7206fca7a5d35163586d72fbe57bb826785fb = ALRANOR_ec6a74b838ce64fe7b275916f5b3908cfc8c6379 - ALRANOR_b4239c36837d89fd781c4346acf8077e1cb97054;
             // The counter is reset only on this path; a miss leaves it as set at the start of the

@@ -98,7 +98,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 					ALRANOR_631e96ad09a47ce05cba9b00e35ffb500b8bcdaf = (int) (ALRANOR_7be9cadfcd7bea88751ab01fca9a83dcb97bf45c + ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8);
 					// When this shooter and the struck object both carry this component, the whole
 					// method returns, so no hits beyond this one are handled either.
-					if ((UnityEngine.Object) ownMarker != null && hit.collider.gameObject.GetComponent(typeof (ALRANOR_099715388181797a0b81aeed1117e738b54bace7)) != null)
+					if (ownMarker != null && hit.collider.gameObject.GetComponent(typeof (ALRANOR_099715388181797a0b81aeed1117e738b54bace7)) != null)
 						return;
 					ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 target = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163) hit.collider.gameObject.GetComponent(typeof (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
 					ALRANOR_7a80bfbd33c2fb63c6b090d7cf249f4aaf8ce97a = 17.75f;

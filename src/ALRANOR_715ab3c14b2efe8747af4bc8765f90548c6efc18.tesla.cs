@@ -212,7 +212,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_851aa03e5a320417686ea4f0413638f5a44eb2ef = (int)(22.75f + ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_6dfec03ef9ac5829b04c4862542c0c3f41072810);
                                 // The arc is drawn from the old origin to this hit point before
                                 // chainOrigin moves forward.
-                                owner.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(chainOrigin, jumpDirection, Vector3.Distance(chainOrigin, lineHit.point), (Transform)null, true);
+                                owner.ALRANOR_131e916b58cda02dc5094fc7d15bc8e817a8eb04(chainOrigin, jumpDirection, Vector3.Distance(chainOrigin, lineHit.point), null, true);
                                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_a9e3047aebe2c5b39a0cfd6fccc0547914dfef7f = 86;
                                 chainOrigin = lineHit.point;
                                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819 = (int)(ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c9aec7dd29f6d15b032b19b6c660e8d49512e39d - ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc);

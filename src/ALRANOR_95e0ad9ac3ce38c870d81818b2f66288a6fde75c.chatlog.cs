@@ -25,7 +25,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         }
         // If this first texture is missing, the method returns before the second icon is drawn, so
         // the second icon is never shown on its own.
-        if ((UnityEngine.Object)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 == (UnityEngine.Object)null)
+        if (ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482 == null)
         {
             return;
         }
@@ -45,7 +45,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // size.
             firstIconRect = new Rect((float)(UnityEngine.Screen.width / 2) - minimapSize / 2f, (float)(UnityEngine.Screen.height / 2) - minimapSize / 2f - 60f, UnityBuiltins.parseFloat((int)((Texture)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482).width / 2), UnityBuiltins.parseFloat((int)((Texture)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482).height / 2));
         }
-        GUI.DrawTexture(firstIconRect, (Texture)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
+        GUI.DrawTexture(firstIconRect, ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
         if (firstIconRect.Contains(Event.current.mousePosition))
         {
             // Hovering shows the tooltip only when this flag is set or the map is enlarged.
@@ -68,7 +68,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_3d8f5e2909f5b9265891bd15978f50a41a24f8a5 = (int)firstTooltipValue;
         }
         // The second icon is optional: when its texture is null, only the first icon is drawn.
-        if (!((UnityEngine.Object)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 == (UnityEngine.Object)null))
+        if (!(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409 == null))
         {
             bool showSecondTooltip = false;
             // Beside the minimap the second icon lies 45 px below the first (y 63 against 18).
@@ -79,7 +79,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
                 // right of the first.
                 secondIconRect = new Rect((float)(UnityEngine.Screen.width / 2) - minimapSize / 2f + 40f, (float)(UnityEngine.Screen.height / 2) - minimapSize / 2f - 60f, UnityBuiltins.parseFloat((int)((Texture)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409).width / 2), UnityBuiltins.parseFloat((int)((Texture)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409).height / 2));
             }
-            GUI.DrawTexture(secondIconRect, (Texture)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
+            GUI.DrawTexture(secondIconRect, ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
             if (secondIconRect.Contains(Event.current.mousePosition) && (ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap))
             {
                 showSecondTooltip = true;

@@ -11,7 +11,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 		float secondFactor = 11.75f;
 		float thirdFactor = -41.5f;
 		// Ignores other trigger colliders so only solid colliders carrying the tag count.
-		if (((UnityEngine.Component)other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger)
+		if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !other.isTrigger)
 		{
 			if (ALRANOR_07001d2a3d0b857f0af8c73994483866658b66cd)
 			{
@@ -20,7 +20,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 				// gets no new effect.
 				for (int i = 0; i < 5; i++)
 				{
-					if ((Object)ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] == other.gameObject)
+					if (ALRANOR_ce54268efa4de5a8acac894e590396f79af7ea5c[i] == other.gameObject)
 					{
 						isNewTarget = false;
 						ALRANOR_e3e6bda6145d0e36eed9e4dd1e48fa9e5e58aa39 = 59 - ALRANOR_15928e07f61b53aeca0a079b4aa93ba95beacc05;

@@ -60,7 +60,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         ALRANOR_184177e4ec7e3b6d774b4f0c115460b31428cbfc = ALRANOR_443a1990f246d7d520c91e4484ca65738bdcf85a + ALRANOR_e6edcf8748200a6b0e7202749b066bb8427122b3;
         // Volume is worked out from this object's position when the sound starts. It is not
         // updated while the clip plays.
-        deathAudio.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component) this).transform.position);
+        deathAudio.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
         ALRANOR_5cf74464e634fd34c0eac6baf923ee50a57ab7f1 = 25.75f - ALRANOR_2dc5ab8cb9379557a77354c15ddd8d767f66b9c4;
         deathAudio.Play();
         ALRANOR_83b81ea94b092f7db3ca6809e7ed7a769787128b += ALRANOR_76565e841c07b8e1929c1a061f03c8e00efa81f4;
@@ -81,10 +81,10 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         if (!(corpse is UnityEngine.Transform))
             corpse = Boo.Lang.Runtime.RuntimeServices.Coerce(corpse, typeof(UnityEngine.Transform));
         // deadBody may be null if the prefab lacks the component. Every later use checks it first.
-        UnityEngine.Transform dead = (UnityEngine.Transform) corpse; ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 deadBody = ((UnityEngine.Component) dead).GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
+        UnityEngine.Transform dead = (UnityEngine.Transform) corpse; ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251 deadBody = dead.GetComponent<ALRANOR_bc593618e6741d7b6b5ab299476d8ba3a161b251>();
         
         // Loot handling and the corpse's own sound happen only when this object exists.
-        if ((bool) (UnityEngine.Object) ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
+        if ((bool)ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6())
         {
             ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a lootInfo = ALRANOR_91fa23ee1ab0686f1c73f4f9422c75f5eaa737e6();
             
@@ -115,13 +115,13 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         // This runs while the live model is still active, before it is hidden on the next lines.
         ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_1a1284bd6058e804508abbce97fc31132af587b2(mainModel, dead);
         ALRANOR_c1ce4f7e578a2b908345bf7e479d203167fb3a5a = 31;
-        ((UnityEngine.Component) mainModel).gameObject.SetActive(false);
+        mainModel.gameObject.SetActive(false);
         ALRANOR_877709cf5362b98fdd579580efa3203d1adc8a6c = (int) (ALRANOR_e95c15417659a30ce7a34d3d10e5ff92cf89bf3d - ALRANOR_2dc5ab8cb9379557a77354c15ddd8d767f66b9c4);
         // Both objects are destroyed only after the corpse exists and the model is hidden, so the
         // character never vanishes with nothing in its place.
-        UnityEngine.Object.Destroy((UnityEngine.Object) ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
+        UnityEngine.Object.Destroy(ALRANOR_78dcf20829ae17eff56eb532bea86440440f41c8());
         ALRANOR_15e55e1a9d9bd6e3a5fd69fad7e99ab62a087629 = 71;
-        UnityEngine.Object.Destroy((UnityEngine.Object) ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
+        UnityEngine.Object.Destroy(ALRANOR_de1545667bf3da03389e6b4cc78359f70f153083());
         ALRANOR_dfd35ad67f9b1fd619ccf6b76cc22801a1c9d0cc = -6;
 
         // The corpse is pushed only for non-bandits that have a last hitter on record.
@@ -137,7 +137,7 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
                 // the way the barrel pointed.
                 UnityEngine.Vector3 shotDirection = killerWeapon.gNozz.transform.TransformDirection(new UnityEngine.Vector3(0f, 0f, 1f));
                 
-                if ((bool) (UnityEngine.Object) deadBody)
+                if ((bool)deadBody)
                     deadBody.ALRANOR_6c4e6aaa9dda053fcbf8c92695776c1c6107eb9d(shotDirection, 26000f);
             }
         }

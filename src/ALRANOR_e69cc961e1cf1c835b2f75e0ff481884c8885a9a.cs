@@ -22,11 +22,11 @@ public class ALRANOR_e69cc961e1cf1c835b2f75e0ff481884c8885a9a : UnityEngine.Mono
     {
         // The first instance to wake keeps the static slot; any later one destroys its whole
         // GameObject.
-        if( ( ( UnityEngine.Object )instance ) == ( ( UnityEngine.Object )null ) )
+        if(instance == null)
         {
             instance = this;
         }
-        else if( ( ( UnityEngine.Object )instance ) != ( ( UnityEngine.Object )this ) )
+        else if(instance != this)
             UnityEngine.Object.Destroy( ( ( UnityEngine.Object )this.gameObject ) );
     }
     public virtual void Start()

@@ -605,7 +605,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 // Only the first successful unanchored spawn while anchorExtraBuildings is set goes past this
                 // point. After that the anchor is nonzero and every later spawn continues straight
                 // away.
-                if (!anchorExtraBuildings || !(bool)((UnityEngine.Object) extraBuilding ) || anchorX!=0 || anchorZ!=0 || anchorRadius != 0){
+                if (!anchorExtraBuildings || !(bool)extraBuilding || anchorX!=0 || anchorZ!=0 || anchorRadius != 0){
                 continue;
                 }
                 yield return new WaitForSeconds(Time.fixedDeltaTime * 3.5f );

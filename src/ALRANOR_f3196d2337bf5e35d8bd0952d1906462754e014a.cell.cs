@@ -310,7 +310,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 								// and retagged. This makes sure the next block's Find does not
 								// return this one again.
 								temp = UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bc4258d768905c94dad6f9c1fef5f755112f8b8f() );
-								if( ( ( bool )( ( UnityEngine.Object )temp ) ) )
+								if( ( ( bool )temp) )
 								{
 									// The position is set first, then the block is rotated about
 									// the pivot in world space. Swapping these two steps would
@@ -318,7 +318,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 									temp.transform.position = new UnityEngine.Vector3( position.x , position.y , position.z );
 									temp.transform.RotateAround( pivot , UnityEngine.Vector3.up , angle );
 									ALRANOR_843cbaca68f39719cbe8c73e7d8b529ab19d7264 = 23;
-									( ( UnityEngine.Object )temp ).name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2d8f864cc31e924c8d52fe31794f7829bec3db9f();
+									temp.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2d8f864cc31e924c8d52fe31794f7829bec3db9f();
 									ALRANOR_d6f4f703f07c9ac0598096a103e5aa04275a885b = 1.25f;
 									temp.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_af5ecc3b818a72a6dce7c43b90d4cea26fffe7bdf();
 									ALRANOR_dda7bb5a706fea7e6f4130c4bacff8d515ce33ce = ( int )h;
@@ -354,7 +354,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 		}
 		temp.AddComponent( typeof( CombineChildren ) );
 		ALRANOR_ec5e5a80ddf9291f4a8e560f425c3733b0910619 = ( int )i;
-		( ( UnityEngine.Object )temp ).name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_938015ee4862a5767e22311e11d2ca17b48d36aaf();
+		temp.name = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_938015ee4862a5767e22311e11d2ca17b48d36aaf();
 		ALRANOR_aa9f1a35e58d9ca81f76c517f6a00a1b1f94a478 = 64.25f + ALRANOR_164ffaee7259ebf7160f4ec85b1f97ee24c110f5;
 		ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_d844dd546942a2e7386d298fc8d7c2bf03ce23e2();
 		ALRANOR_09654cd51d363599a6da6854f2be4aa960ec9351 = -48.75f;

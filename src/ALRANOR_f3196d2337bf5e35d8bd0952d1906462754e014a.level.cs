@@ -107,7 +107,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         }
         // Fixtures live under one shared object found by name; if it is not present the fixture pass is skipped.
         GameObject fixtures = GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_de5f001ca58a473df96719c1be0d5e4277a5076df());
-        if ((bool)(Object)fixtures)
+        if ((bool)fixtures)
         {
             Component[] fixtureRenderers = fixtures.GetComponentsInChildren(typeof(Renderer));
             ALRANOR_1e6305c0406a6235158ba6e9fe27874a21151435(fixtureRenderers, bedMaterials, 2);

@@ -17,7 +17,7 @@ public class AngleMoverTrigger : MonoBehaviour
 	}
 	public virtual void OnTriggerEnter(Collider other)
 	{
-		if(((Component) other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
+		if(other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
 			Boo.Lang.Runtime.RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 1);
 	}
 	/// <summary>
@@ -26,12 +26,12 @@ public class AngleMoverTrigger : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerStay(Collider other)
 	{
-		if(((Component) other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
+		if(other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
 			Boo.Lang.Runtime.RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 1);
 	}
 	public virtual void OnTriggerExit(Collider other)
 	{
-		if(((Component) other).CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
+		if(other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_36848ec10cec7da10b8215f24e8bd21468e37acff()))
 			Boo.Lang.Runtime.RuntimeServices.SetProperty(mainCamera, "angleMoverIsColliding", 0);
 	}
 	public virtual void Main()

@@ -29,7 +29,7 @@ public partial class DFEnemyVoice : MonoBehaviour {
 			// is 0.8 + 0.2 = 1.0.
 			footstepSound.pitch		= footstepPitch*0.8f + DFRandom.Rand(1, 4)*(footstepPitch*0.1f);
 			
-			footstepSound.clip 		= (AudioClip)footstepSoundClip;
+			footstepSound.clip 		= footstepSoundClip;
 			footstepSound.Play();
 		}
 	}

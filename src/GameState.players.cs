@@ -281,7 +281,7 @@ UnityEngine.MonoBehaviour
 		float volume;
 		// With no main player in the scene there is no listener position, so a fixed 0.3 is
 		// returned. This can be slightly below the 0.35 reachable when a player exists.
-		if (!(bool)(UnityEngine.Object)mainPlayer)
+		if (!(bool)mainPlayer)
 		 volume = 0.3f;
 		else
 		{

@@ -72,7 +72,7 @@ public partial class ZedScript : MonoBehaviour
 	{
 	small = true;
 				
-	((Renderer)renderBody.GetComponent( typeof(Renderer) )).material.mainTexture = (Texture)alternateTexture;
+	((Renderer)renderBody.GetComponent( typeof(Renderer) )).material.mainTexture = alternateTexture;
 
 	downVelocity = 45.5f-currentYDegree;
 	// The blood texture is used only for enemy types 0 and 1.
@@ -107,7 +107,7 @@ public partial class ZedScript : MonoBehaviour
 
 	downRate = 25+timeToSpawnGhost;
 	
-	Transform guts = ((Component)animationMesh).gameObject.transform;
+	Transform guts = animationMesh.gameObject.transform;
 	
 	Transform gotBody = (Transform)Object.Instantiate( ragdollBody , guts.position , guts.rotation  );
 	gotBody.name = StringTable.GetRagdollName();
@@ -117,14 +117,14 @@ public partial class ZedScript : MonoBehaviour
 	mainPlayer.CopyAnimation( guts , ragdoll);
 	expToSpawn = upwardMotion+chaseWaitTime;
 	
-	ParamComponents ragdollForceScript = ((Component)ragdoll).gameObject.GetComponent<ParamComponents>();
+	ParamComponents ragdollForceScript = ragdoll.gameObject.GetComponent<ParamComponents>();
 	if( ragdollForceScript )
 		ragdollForceScript.SpawnedRagDollExplode( force );	
 		
-	AudioSource sound = (AudioSource)((Component)ragdoll).GetComponent(typeof(AudioSource));
+	AudioSource sound = (AudioSource)ragdoll.GetComponent(typeof(AudioSource));
 	// The ragdoll plays the same clip, volume and pitch as the animation mesh's own AudioSource.
 	// Both components must exist, or the lines that follow will throw.
-	AudioSource p4Sound = (AudioSource)(((Component)this.gameObject.transform.Find(StringTable.GetAnimationMeshName())).gameObject).GetComponent(typeof(AudioSource));
+	AudioSource p4Sound = (AudioSource)(this.gameObject.transform.Find(StringTable.GetAnimationMeshName()).gameObject).GetComponent(typeof(AudioSource));
 	
 	sound.clip = p4Sound.clip;
 	searchZ = (int)searchStep;

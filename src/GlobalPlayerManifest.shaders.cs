@@ -32,30 +32,30 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// by IsTransparentShader. A null shader skips the name checks and reaches the plain opaque
     /// replacement, unless a null field makes one of the Is checks match it.
     /// </summary>
-    public static UnityEngine.Shader GetReplacementShader(UnityEngine.Shader shader) => !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef())) ? !((UnityEngine.Object)shader != (UnityEngine.Object)null && ((UnityEngine.Object)shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f())) ? !ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(shader) ? !IsTransparentShader(shader) ? ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c : ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c : !IsTransparentShader(shader) ? ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e : ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314: shader: shader: shader;
+    public static UnityEngine.Shader GetReplacementShader(UnityEngine.Shader shader) => !(shader != null && shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df())) ? !(shader != null && shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef())) ? !(shader != null && shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f())) ? !ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(shader) ? !IsTransparentShader(shader) ? ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c : ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c : !IsTransparentShader(shader) ? ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e : ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314: shader: shader: shader;
     /// <summary>
     /// Each test compares by Unity object equality, so a destroyed shader equals null. If any
     /// listed field is unset, a null argument counts as a match.
     /// </summary>
     public static bool ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(UnityEngine.Shader shader) {
-        bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
+        bool result = shader == ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
+            result = shader == ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
+            result = shader == ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
+            result = shader == ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e;
+            result = shader == ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+            result = shader == ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)shader_unlitTransparentDye;
+            result = shader == shader_unlitTransparentDye;
         }
         return result;
     }
@@ -64,27 +64,27 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// being non-dye. Callers should test both where it matters.
     /// </summary>
     public static bool IsTransparentShader(UnityEngine.Shader shader) {
-        bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
+        bool result = shader == ALRANOR_cb2bfb26141778be01795afc017232509083a7b3;
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
+            result = shader == ALRANOR_c2fa1da68723a6e189ce1b4822aac554403e768c;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
+            result = shader == ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
+            result = shader == ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
+            result = shader == ALRANOR_6d01ef89fc8e4b07c7c2bfb15237366a7f714314;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
+            result = shader == ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)shader_unlitTransparent;
+            result = shader == shader_unlitTransparent;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)shader_unlitTransparentDye;
+            result = shader == shader_unlitTransparentDye;
         }
         return result;
     }
@@ -93,34 +93,34 @@ public partial class GlobalPlayerManifest : MonoBehaviour {
     /// sets.
     /// </summary>
     public static bool ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(UnityEngine.Shader shader) {
-        bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
+        bool result = shader == ALRANOR_b5261c9ef027d48d787d705511c384e93462e870;
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
+            result = shader == ALRANOR_1e6dba4475695201ba815d42d85313b7faad900a;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
+            result = shader == ALRANOR_61cdf5378873429fa20422e5f1a40d0b63248564;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
+            result = shader == ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+            result = shader == ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
         }
         return result;
     }
     public static bool IsOpaqueShader(UnityEngine.Shader shader) {
-        bool result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_12420c4babfabd591fe0077e5e9e20701c005580;
+        bool result = shader == ALRANOR_12420c4babfabd591fe0077e5e9e20701c005580;
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
+            result = shader == ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
+            result = shader == ALRANOR_46f53cc26c6098514a29239cf7c77cc51fbe8963;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e;
+            result = shader == ALRANOR_7fabcd9204126900037a2b8eaf290d1bb81b242e;
         }
         if (!result) {
-            result = (UnityEngine.Object)shader == (UnityEngine.Object)ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
+            result = shader == ALRANOR_5727f97df8a3d226d682cbd95d0ca34ef0aa9a64;
         }
         return result;
     }

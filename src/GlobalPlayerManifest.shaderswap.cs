@@ -12,23 +12,23 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         // The casts to Object make these null checks use Unity's equality, so destroyed materials
         // and shaders count as missing too. Name tests use string.Contains, which is a
         // case-sensitive substring match.
-        return (((Object)material != (Object)(null)
-                    && (Object)material.shader != (Object)(null)
-                    && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
+        return ((material != null
+                    && material.shader != null
+                    && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
                 ? material.shader
-                : (((Object)material != (Object)(null)
-                            && (Object)material.shader != (Object)(null)
-                            && ((Object)material.shader).name.Contains(
+                : ((material != null
+                            && material.shader != null
+                            && material.shader.name.Contains(
                                 ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef()
                             ))
                         ? material.shader
-                        : (((Object)material != (Object)(null)
-                                    && (Object)material.shader != (Object)(null)
-                                    && ((Object)material.shader).name.Contains(
+                        : ((material != null
+                                    && material.shader != null
+                                    && material.shader.name.Contains(
                                         ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f()
                                     ))
                                 ? material.shader
-                                : ((Object)material != (Object)(null)
+                                : (material != null
                                     ? (!ALRANOR_5992b68a517a5f7f9054b0816b50284340888339(material.shader)
                                             ? shader_unlitTransparent
                                             : shader_unlitTransparentDye)
@@ -47,17 +47,17 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         // fallback path as a null one.
         if (!((bool)material))
             shader = ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
             shader = material.shader;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef()))
             shader = material.shader;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f()))
             shader = material.shader;
         else
         {
@@ -92,17 +92,17 @@ public partial class GlobalPlayerManifest : MonoBehaviour
         Shader shader;
         if (!((bool)material))
             shader = ALRANOR_2d7d7ba539a7333ead9b0cd1467d8f3c440edc3c;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_61fd81dee712aca6dc5fe0c44d65021a2f70ef9df()))
             shader = material.shader;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b66bf51756b943d13cbf64552d4e3dff5501b94ef()))
             shader = material.shader;
-        else if ((Object)material != (Object)(null)
-            && (Object)material.shader != (Object)(null)
-            && ((Object)material.shader).name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f()))
+        else if (material != null
+            && material.shader != null
+            && material.shader.name.Contains(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_60577be34b4f3b9f873c61bd82beb511262334e2f()))
             shader = material.shader;
         else
         {

@@ -32,11 +32,11 @@ public class GoliathLeaperSacs : MonoBehaviour {
 		// transforms.
 		sac1FullScale = this.goliathLeaperSac1.localScale;
 		sac2FullScale = this.goliathLeaperSac2.localScale;
-		enemyUnit = ((Component)this).GetComponent<EnemyUnit>();
-		enemyStats = (EnemyStats)((Component)this).GetComponent(typeof(EnemyStats));
-		enemyBehaviour = (EnemyBehaviour)((Component)this).GetComponent(typeof(EnemyBehaviour));
-		enemyMovement = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)((Component)this).GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
-		Rigidbody body = (Rigidbody)((Component)this).GetComponent(typeof(Rigidbody));
+		enemyUnit = this.GetComponent<EnemyUnit>();
+		enemyStats = (EnemyStats)this.GetComponent(typeof(EnemyStats));
+		enemyBehaviour = (EnemyBehaviour)this.GetComponent(typeof(EnemyBehaviour));
+		enemyMovement = (ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)this.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f));
+		Rigidbody body = (Rigidbody)this.GetComponent(typeof(Rigidbody));
 		float mass = body.mass;
 		baseSlowWalkSpeed = enemyMovement.baseSlowWalkSpeed;
 	}

@@ -90,7 +90,7 @@ public partial class HeroCombatStats : MonoBehaviour
             }
         }
 
-        if (isABandit && (bool) (UnityEngine.Object) GetBanditPanel())
+        if (isABandit && (bool)GetBanditPanel())
         {
             gameObject.layer = UnityEngine.LayerMask.NameToLayer(GameStrings.BanditLayerName());
             GetBanditPanel().SetStats(HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.MaxHealthKey())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey1())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey2())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey3())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey4())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey5())), HeroSave.GetString(GameStrings.StatKey(heroId, GameStrings.BanditStatKey6())));
@@ -161,7 +161,7 @@ public partial class HeroCombatStats : MonoBehaviour
         float heavyDamage = 3.6f * (1.1f + 0.004f * strength) * 1.35f * StatsUI.LevelMultiplier(weaponLevel);
         GetController().SetLightDamage(lightDamage, 0);
         GetController().SetHeavyDamage(heavyDamage, 0);
-        if ((bool) (UnityEngine.Object) GetWeapon())
+        if ((bool)GetWeapon())
         {
             GetWeapon().SetLightDamage(lightDamage);
             GetWeapon().SetHeavyDamage(heavyDamage);
@@ -213,7 +213,7 @@ public partial class HeroCombatStats : MonoBehaviour
             HeroHud.RefreshLevel();
             HeroHud.RefreshSkills();
             HeroHud.RefreshTrinkets();
-            if (GameUI.instance != (UnityEngine.Object) null)
+            if (GameUI.instance != null)
             {
                 GameUI.instance.playerStatusBarsUI.RefreshHealth();
                 GameUI.instance.playerStatusBarsUI.RefreshStress();

@@ -15,7 +15,7 @@ public class KinematicTriggerRelease : UnityEngine.MonoBehaviour
     }
     private void OnTriggerEnter(UnityEngine.Collider other)
     {
-        if (((UnityEngine.Component)other).gameObject.CompareTag(TagNames.Primary()) || ((UnityEngine.Component)other).gameObject.CompareTag(TagNames.Secondary()))
+        if (other.gameObject.CompareTag(TagNames.Primary()) || other.gameObject.CompareTag(TagNames.Secondary()))
         {
             alteredRigidbody.isKinematic = false;
         }
@@ -26,7 +26,7 @@ public class KinematicTriggerRelease : UnityEngine.MonoBehaviour
     /// </summary>
     private void OnTriggerStay(UnityEngine.Collider other)
     {
-        if (((UnityEngine.Component)(UnityEngine.Component)other).gameObject.CompareTag(TagNames.Primary()) || ((UnityEngine.Component)other).gameObject.CompareTag(TagNames.Secondary()))
+        if (other.gameObject.CompareTag(TagNames.Primary()) || other.gameObject.CompareTag(TagNames.Secondary()))
         {
             alteredRigidbody.isKinematic = false;
         }
@@ -36,7 +36,7 @@ public class KinematicTriggerRelease : UnityEngine.MonoBehaviour
     /// </summary>
     private void OnTriggerExit(UnityEngine.Collider other)
     {
-        if (((UnityEngine.Component)other).gameObject.CompareTag(TagNames.Primary()) || ((UnityEngine.Component)other).gameObject.CompareTag(TagNames.Secondary()))
+        if (other.gameObject.CompareTag(TagNames.Primary()) || other.gameObject.CompareTag(TagNames.Secondary()))
         {
             alteredRigidbody.isKinematic = true;
         }

@@ -53,7 +53,7 @@ public partial class LoadLevelButton : MonoBehaviour
     private static void SelectDefault()
     {
         // The selection is cleared first, so an empty lookup leaves nothing selected.
-        if ((bool)(UnityEngine.Object)currentSelection)
+        if ((bool)currentSelection)
             currentSelection = null;
         if (selectionLookup.Count == 0)
         {
@@ -72,7 +72,7 @@ public partial class LoadLevelButton : MonoBehaviour
         {
             // Entries destroyed since they were queued compare equal to null through Unity's
             // overload and are skipped, so they write no line.
-            if ((bool)(UnityEngine.Object)gameObject)
+            if ((bool)gameObject)
             {
                 SaveableObject component = gameObject.GetComponent<SaveableObject>();
                 // Each line holds level, area and slot, then x y z, all separated by single

@@ -64,13 +64,13 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
         // Singleton rule: the first instance claims the slot and any other instance destroys its
         // own GameObject. Destroy is deferred to the end of the frame, so a duplicate still runs
         // the rest of this Awake.
-        if ((UnityEngine.Object) instance == (UnityEngine.Object) (null))
+        if (instance == null)
         {
             instance = this;
         }
-        else if ((UnityEngine.Object) instance != (UnityEngine.Object) this)
+        else if (instance != this)
         {
-            UnityEngine.Object.Destroy((UnityEngine.Object) (((UnityEngine.Component) this).gameObject));
+            UnityEngine.Object.Destroy(this.gameObject);
         }
         // Loads the saved transparency, or 0.7 when nothing has been saved. Start pushes this
         // value to the material, so it must be read here first.
@@ -181,7 +181,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             // on X and, negated, on Z; the -0.025 + 0.5 terms are fixed offsets.
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3(19980.5f + (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f);
             UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-            if ((bool) (UnityEngine.Object) (player))
+            if ((bool)player)
             {
                 float playerX = player.transform.position.x;
                 float playerZ = player.transform.position.z;
@@ -361,7 +361,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             ((UnityEngine.Behaviour) ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_1292e0ef27f6f2c9284cf363f89c8cc04645ffd8).enabled = true;
             ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_4bf2f7aebfc0122d438123dd3f2286c6f6b5873f.transform.position = new UnityEngine.Vector3(19980.5f + (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_93fbfd75e037c0dbe306e4e583490100c6a94521 - 1) - 0.025f + 0.5f, 20000.1f, 20019.5f + - ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5b378db54d8659491aef1534ca43d74a3e4cc50d - 0.025f + 0.5f);
             UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-            if ((bool) (UnityEngine.Object) (player))
+            if ((bool)player)
             {
                 float playerX = player.transform.position.x;
                 float playerZ = player.transform.position.z;
@@ -565,7 +565,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             // This first name is used only for the presence text on the next line; line 452
             // overwrites it.
             areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2c3aea2c8d2b875c4a2a20565b2eed085a178d77f();
-            if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+            if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                 ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(areaTypeText, " ", areaCoordinateText);
             // The general lookup result, which the specific coordinate checks below may replace.
             areaTypeText = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_478249f8291ea6cfb9661cbe8fd459c3ef6936c7(areaX, areaY);
@@ -574,74 +574,74 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             if (areaX == 1000 && areaY == 1000)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7463a3831264f0ff3a5a9c4b5a9f4628f4e4c47bf();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7463a3831264f0ff3a5a9c4b5a9f4628f4e4c47bf();
             }
             if (areaX == 1005 && areaY == 985)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0fce2307ef72c879f0239c3f14ebdcead1cde85ef();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0fce2307ef72c879f0239c3f14ebdcead1cde85ef();
             }
             if (areaX == 1012 && areaY == 1019)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d95decfe54afccc2277cb38ef2bf6dd9ac1d18bf();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1d95decfe54afccc2277cb38ef2bf6dd9ac1d18bf();
             }
             if (areaX == 1029 && areaY == 1003)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3b6a7477e3bbe65596364402d68f05df7e4c219bf();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_3b6a7477e3bbe65596364402d68f05df7e4c219bf();
             }
             if (areaX == 1054 && areaY == 987)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17bcc17fbd42106e898407fd2936766f8b5707e9f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_17bcc17fbd42106e898407fd2936766f8b5707e9f();
             }
             if (areaY == 2000)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_63e782d779d2e537a963034f532aacedcb46e3e0f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_63e782d779d2e537a963034f532aacedcb46e3e0f();
             }
             if (areaY == 2001)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c5aaad7311059d0b9cb4c124a37a0a0df459f8d5f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c5aaad7311059d0b9cb4c124a37a0a0df459f8d5f();
             }
             if (areaY == 2002)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2340af07d03879ba8332a5478c6c3af4a63096ef();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2340af07d03879ba8332a5478c6c3af4a63096ef();
             }
             if (areaY == 2003)
             {
                 // For Y 2003 and 2004, the presence text differs from the on-screen name.
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b81f40ff47c29535e4440be921a92342824e4a5f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b39510f0aa90ce5cf8b2c413cba75ff7f7fd3d82f();
             }
             if (areaY == 2004)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f63c200ebc7718ca2a014c4997bafa4b93e5a784f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b983678612535969079ad718bf46b303a434f6f3f();
             }
             if (areaY == 2005)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5c8c6cdac77317f4d8a1d22d7571eb4b2eae192f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f5c8c6cdac77317f4d8a1d22d7571eb4b2eae192f();
             }
             if (areaY == 2006)
             {
                 areaTypeText = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e71f9fc85a991038df3db72974ef4a83af792670f();
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e71f9fc85a991038df3db72974ef4a83af792670f();
             }
             // When this flag is set without the other, the name comes from the stored key lookup
@@ -649,7 +649,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_0be72a1de68eaa5f389811f5bf6efa4f51b46e47 && !ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_5a184b14bb632da732125dc43b67aedaf5906330)
             {
                 areaTypeText = self.GetAreaName(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f2b4d4ebd1cac83750aad8a92fe8faf0f5f205fff()));
-                if ((UnityEngine.Object) ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != (UnityEngine.Object) (null) && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
+                if (ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance != null && ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.richPresenceIsEnabled)
                     ALRANOR_226450ffbf613266f633bd77fb9d554a123d3d52.instance.activity.Details = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(areaTypeText, " ", areaCoordinateText);
             }
         }

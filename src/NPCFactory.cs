@@ -42,7 +42,7 @@ public partial class NPCFactory : MonoBehaviour
             string temp_Play_SpeechInt = SaveData.ValueGet(Strings.Concat4(statPrefix, Strings.Key_Speech(), speech_i.ToString(), Strings.Key_SpeechScript()));
             if (GameSetup.seedText[playerNum].Length > 0 && temp_Play_SpeechInt.IndexOf(",", 0) > -1)
             {
-                string[] split_tempString = temp_Play_SpeechInt.Split(new char[] { (char)splitCharacter });
+                string[] split_tempString = temp_Play_SpeechInt.Split(new char[] { splitCharacter });
                 // The generator is reseeded before every pick and randomSeed is then incremented,
                 // so the same seed always yields the same three choices in order.
                 seededRandom.SeedSet(randomSeed);

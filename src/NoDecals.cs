@@ -12,7 +12,7 @@ public class NoDecals : UnityEngine.MonoBehaviour
         {
             // The collider's parent is destroyed rather than the collider itself, which needs that
             // collider to have a parent.
-            UnityEngine.Object.Destroy((UnityEngine.Object)other.transform.parent.gameObject);
+            UnityEngine.Object.Destroy(other.transform.parent.gameObject);
         }
     }
 

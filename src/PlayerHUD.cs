@@ -148,7 +148,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 
 			// A texture wider than 1 pixel is drawn at 1.3 scale. Anything narrower is drawn at
 			// normal scale.
-			if(((Texture)tempCheckPortrait).width > 1){
+			if(tempCheckPortrait.width > 1){
 				DrawStatusBar(new Vector2(350, 10),tempCheckPortrait,new Vector2(1.3f,1.3f),GUI.color,label,(int)portraitValue,portraitMax,(int)portraitWarnThreshold,portraitBarLength,tempFoodAmount,portraitPulse);
 				portraitHeight = 1;
 			}

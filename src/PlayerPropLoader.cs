@@ -233,7 +233,7 @@ public partial class PlayerAvatar : MonoBehaviour
         // its renderer.
         if (globalManifest.doesResourcesExist(asset_bundle_to_load))
         {
-            if (mat == (Material)null)
+            if (mat == null)
             {
                 Debug.Log(RuntimeServices.op_Addition(asset_bundle_to_load, PlayerAppearanceManifest.MATERIAL_NULL_MESSAGE));
                 return false;

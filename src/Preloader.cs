@@ -109,7 +109,7 @@ public class Preloader : MonoBehaviour
 				load = false;
 				wwwFile.Dispose();
 			}
-			else if (!((bool)(UnityEngine.Object)wwwFile.assetBundle))
+			else if (!((bool)wwwFile.assetBundle))
 			{
 				status = "Data Error";
 				load = false;
@@ -117,7 +117,7 @@ public class Preloader : MonoBehaviour
 			else
 			{
 				AssetBundle bundle = wwwFile.assetBundle;
-				if ((bool)(UnityEngine.Object)bundle)
+				if ((bool)bundle)
 				{
 					bundle.LoadAll();
 				}

@@ -75,7 +75,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 				// The component is looked up on the root transform, not on the collider, so child
 				// colliders of the same target all resolve to one receiver. If the root lacks the
 				// component, the cast yields null and the next call throws.
-				RiotShieldObjectScript target = (RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript));
+				RiotShieldObjectScript target = (RiotShieldObjectScript)(object)hit.collider.transform.root.GetComponent(typeof(RiotShieldObjectScript));
 				target.TakeArmourDamage(damage);
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", damage, Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount) / 100f))), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_3862cf24a66d809d4b7afc11de721a2a1697f4cc = 48;
@@ -84,7 +84,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 			}
 			else
 			{
-				((RiotShieldObjectScript)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.root).GetComponent(typeof(RiotShieldObjectScript))).TakeArmourDamage(damage);
+				((RiotShieldObjectScript)(object)hit.collider.transform.root.GetComponent(typeof(RiotShieldObjectScript))).TakeArmourDamage(damage);
 				// With no elemental split, the full damage is both applied and shown.
 				ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(playerNum, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3)direction, 2);
 				ALRANOR_baef59b35f1bfdb9b37db26a98e77ec3ad0841da = 85.75f + ALRANOR_8937f64d4b38f16bc12e2a29b328ae9af5b464ed;
@@ -142,7 +142,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 			ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_681683c13714f7303d737f7d5704fb6d1dbcf413) + 1);
 		// The parent and no-parent branches make the same calls. Any change to one branch must be
 		// copied to the other.
-		if ((bool)(UnityEngine.Object)((UnityEngine.Component)hit.collider).transform.parent)
+		if ((bool)hit.collider.transform.parent)
 		{
 			((ALRANOR_70e7810173927cca4b28112355754a621d182903)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(forceAmount), crit, (object)true, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), hitZone, (object)true, (object)false, (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), (object)ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), (object)wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
 			ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8 = 68.75f;
@@ -191,7 +191,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 	bool ApplyPlayerHit(UnityEngine.RaycastHit hit, object direction, object damage, object force, object forceAmount, object crit, object hitZone)
 	{
 		float hitCountSeed = 91f;
-		ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ownMarker = ((UnityEngine.Component)this).gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
+		ALRANOR_099715388181797a0b81aeed1117e738b54bace7 ownMarker = this.gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
 		int result;
 		// The marker must be on both this object and the struck collider for the hit to be
 		// ignored. If only one side has it, the hit goes on to the player checks.
@@ -203,7 +203,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		{
 			// If the collider has no player component, victim is null and reading playerNum
 			// throws.
-			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = ((UnityEngine.Component)hit.collider).gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
+			ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 victim = hit.collider.gameObject.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
 			if (playerNum == 0 && victim.playerNum == 0)
 			{
 				result = 0;

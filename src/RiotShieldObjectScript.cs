@@ -43,7 +43,7 @@ public class RiotShieldObjectScript : UnityEngine.MonoBehaviour
 			// Rand(0, 4) picks a step of 0.025 above 0.95, so the pitch varies slightly from one
 			// hit to the next.
 			this.armourAudioSource.pitch = 0.9500000f + GameUtils.Rand(0, 4) * 0.025f;
-			this.armourAudioSource.volume = AudioVolumeManager.GetVolumeAtPosition(((UnityEngine.Component)this).transform.position) * this.armourSoundVolMulti;
+			this.armourAudioSource.volume = AudioVolumeManager.GetVolumeAtPosition(this.transform.position) * this.armourSoundVolMulti;
 			this.armourAudioSource.PlayOneShot(this.armourSoundClip);
 		}
 		// Strictly greater: a hit of exactly 150 with the defaults is subtracted instead of
@@ -103,7 +103,7 @@ public class RiotShieldObjectScript : UnityEngine.MonoBehaviour
 		if (((UnityEngine.Object)this.armourBreakSoundClip))
 		{
 			this.armourAudioSource.pitch = 0.9500000f + GameUtils.Rand(0, 4) * 0.025f;
-			this.armourAudioSource.volume = AudioVolumeManager.GetVolumeAtPosition(((UnityEngine.Component)this).transform.position) * this.armourSoundVolMulti;
+			this.armourAudioSource.volume = AudioVolumeManager.GetVolumeAtPosition(this.transform.position) * this.armourSoundVolMulti;
 			this.armourAudioSource.PlayOneShot(this.armourBreakSoundClip);
 		}
 		// Zeroed here too, so a break from one heavy hit leaves the same state as a worn-down

@@ -187,7 +187,7 @@ public partial class SecureStore
     {
         // The integrity key is read through Get, so it must already be committed and decode to 1.
         // Unity objects convert to false when missing or destroyed.
-        if (UnityScript.Lang.UnityBuiltins.parseInt(Get(Strings.IntegrityKey())) != 1 || !((bool)(((UnityEngine.Object)(GameManager.instance.cached_securityChecker)))) || !((bool)(((UnityEngine.Object)(UnityEngine.GameObject.Find(Strings.GuardObjectName()))))))
+        if (UnityScript.Lang.UnityBuiltins.parseInt(Get(Strings.IntegrityKey())) != 1 || !((bool)GameManager.instance.cached_securityChecker) || !((bool)UnityEngine.GameObject.Find(Strings.GuardObjectName())))
         {
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err(Strings.GuardMissing(), string.Empty);
             ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Strings.AbortReason());

@@ -260,7 +260,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                         // A unit is removed if it has no object, if its state is 0, or if its
                         // recorded owner id is above the local main user's id.
                         if (
-                            !(UnityEngine.Object)this.smartfoxClass.GetUserVariableObject(
+                            !this.smartfoxClass.GetUserVariableObject(
                                 userId,
                                 LanguageControl.GetText31()
                             )
@@ -340,14 +340,14 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // list.
                     if (
                         this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText42()) != 1
-                        && (UnityEngine.Object)this.smartfoxClass.GetUserVariableObject(
+                        && this.smartfoxClass.GetUserVariableObject(
                             userId,
                             LanguageControl.GetText31()
-                        ) == (UnityEngine.Object)null
-                        && (UnityEngine.Object)this.smartfoxClass.GetSpawnedObject(
+                        ) == null
+                        && this.smartfoxClass.GetSpawnedObject(
                             userId,
                             LanguageControl.GetText31()
-                        ) == (UnityEngine.Object)null
+                        ) == null
                         && this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText54()) == -1
                         && this.smartfoxClass.GetUserVariableParse(userId, LanguageControl.GetText54()) == -1
                         && this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText55()) > 0

@@ -13,7 +13,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         float v = 4.75f;
         // The cast to bool uses Unity's object truth test, so a destroyed object counts as absent
         // before its field is read.
-        if (((bool)ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b && !(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b.ALRANOR_902f50f1521ae590e8320bfcb9d8b1418246d1bd <= 0) && (UnityEngine.Object)ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object)null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn)) {
+        if (((bool)ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b && !(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_a1b802c4839b452c3a56f31ac47813c80934de7b.ALRANOR_902f50f1521ae590e8320bfcb9d8b1418246d1bd <= 0) && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn)) {
             ALRANOR_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)s;
             UnityEngine.GUI.color = Colour_white100;
@@ -55,7 +55,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// </summary>
     public static void DrawSecondProgressBar(Texture2D barTexture) {
         float s = -52.75f;
-        if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 <= 0) && (UnityEngine.Object)ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object)null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn) {
+        if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_4095150955649ec586f94405fd2a25d0d8724d26 <= 0) && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn) {
             ALRANOR_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             ALRANOR_e06516f82b8ee98f1f1b55c79eded28a22a09b5a = 80 + ALRANOR_97120fafbf7d404e08673a4102b061b03dca4d4d;
             UnityEngine.GUI.color = Colour_white100;
@@ -82,7 +82,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
     /// Third bar, same layout and guard as the others but keyed to its own value.
     /// </summary>
     public static void DrawThirdProgressBar(Texture2D barTexture) {
-        if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df <= 0) && (UnityEngine.Object)ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != (UnityEngine.Object)null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn) {
+        if (!(ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b6730e3daf0f1a7e5f6158b4f8f2ea02536e32df <= 0) && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance != null && ALRANOR_1af4944b6f82c764e85e080bcd3f3c93f390a9ca.instance.progressBarsOn) {
             ALRANOR_28799a15c04ab8137d5ecfb9884d8fae3493a526();
             ALRANOR_44f4e5b725e1c564004d4ecd2b80237c456bfc5a = -62;
             UnityEngine.GUI.color = Colour_white100;

@@ -20,7 +20,7 @@ public partial class ZombieOfficer : MonoBehaviour
 		actualWidth = rightBorder - leftBorder;
 		// Unity's bool conversion treats a destroyed object as false, so a destroyed player
 		// reference is replaced as well as a null one.
-		if (!(bool)(UnityEngine.Object)mainPlayer)
+		if (!(bool)mainPlayer)
 		{
 			mainPlayer = PlayerManager.instance.cached_player0;
 		}

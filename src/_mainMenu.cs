@@ -180,12 +180,12 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				{
 					if (GameSettings.instance.filmGrainOn)
 					{
-						((Behaviour)SceneCache.instance.cached_mainCameraNoiseEffect).enabled = true;
+						SceneCache.instance.cached_mainCameraNoiseEffect.enabled = true;
 						offsetReload = offsetX + secondEyeX;
 					}
 					else
 					{
-						((Behaviour)SceneCache.instance.cached_mainCameraNoiseEffect).enabled = false;
+						SceneCache.instance.cached_mainCameraNoiseEffect.enabled = false;
 						pos_24 = (int)single6;
 					}
 					GameSettings.instance.SavePref(Strings.FilmGrainKey(), (object)GameSettings.instance.filmGrainOn);

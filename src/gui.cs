@@ -13,7 +13,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 	{
 		// Drawing only during Repaint stops each label being drawn again for the layout and input
 		// events IMGUI also sends, and nothing is drawn while that instance exists.
-		if (ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 && Event.current.type == EventType.Repaint && (Object)ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance == null)
+		if (ALRANOR_82987a439d21942f905f8ee4bd1c3927182128a8 && Event.current.type == EventType.Repaint && ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance == null)
 		{
 			DrawMarkers();
 			DrawPlayerNames();
@@ -30,10 +30,10 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		{
 			// Range is a 12-unit square around the camera on x and z, not a circle, and height is
 			// ignored, so objects directly above or below still show.
-			if ((Object)item != null && item.activeSelf && Mathf.Abs(item.transform.position.x - ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) < 12f && Mathf.Abs(item.transform.position.z - ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) < 12f)
+			if (item != null && item.activeSelf && Mathf.Abs(item.transform.position.x - ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.x) < 12f && Mathf.Abs(item.transform.position.z - ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.transform.position.z) < 12f)
 			{
 				float num = 2.5f;
-				if ((Object)item.transform.parent != null && item.transform.parent.gameObject.name
+				if (item.transform.parent != null && item.transform.parent.gameObject.name
 					.IndexOf(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a213a92c3e03b51d09ec90853db160f6f252c6e4f()) > -1)
 				{
 					// Objects whose parent name contains that text get their marker 1 unit up
@@ -61,7 +61,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 		for (int i = 1; i <= 29; i++)
 		{
 			// Skips empty slots, players with a zero-length name and inactive objects.
-			if ((Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] == null || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length <= 0 || !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf)
+			if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] == null || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length <= 0 || !ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf)
 			{
 				continue;
 			}
@@ -74,7 +74,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				int num = 0;
 				bool flag = false;
 				// The first source wins when present; otherwise the status comes from the second.
-				if ((Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i] != null)
+				if (ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i] != null)
 				{
 					num = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
 					flag = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i].ALRANOR_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;

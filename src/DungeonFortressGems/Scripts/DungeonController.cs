@@ -183,7 +183,7 @@ namespace DungeonFortressGems.Scripts
             i = 0;
             // Walks a fixed 100 slots, so stackTracker and activeStackFound must hold at least 100
             // entries. A slot is removed only when its tracked object still exists.
-            for (; i < 100; i++) if ((bool)(UnityEngine.Object)stackTracker[i]) RemoveStackedBlip(activeStackFound[i]);
+            for (; i < 100; i++) if ((bool)stackTracker[i]) RemoveStackedBlip(activeStackFound[i]);
             // The count is zeroed after the removal loop, so RemoveStackedBlip runs while the old
             // count is still in place.
             activeStackCount = 0;
@@ -271,7 +271,7 @@ namespace DungeonFortressGems.Scripts
             i = 0;
             // The stack teardown matches ResetBlipState: it covers 100 slots, and the count is
             // zeroed only after the removals.
-            for (; i < 100; i++) if ((bool)(UnityEngine.Object)stackTracker[i]) RemoveStackedBlip(activeStackFound[i]);
+            for (; i < 100; i++) if ((bool)stackTracker[i]) RemoveStackedBlip(activeStackFound[i]);
             activeStackCount = 0;
             yBaseOffset = (int)(planStartTime - numBlipsInRandomRow);
             columnAdder = 0;

@@ -24,7 +24,7 @@ public static    void  Init(){
 public static    void  SetSeed(int seed){
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1=seed;
 ALRANOR_cfacbc0286471611b1b28a4d049322ddcaf9a456=62.75F;
-for (int a=1;a <= 1000;a++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1%=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+for (int a=1;a <= 1000;a++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1%=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 else{break;
 }
 
@@ -36,7 +36,7 @@ else{break;
 /// </summary>
 public static    int SeededRange(int min,int max){
 // Wraps the position back to the table start after the last entry has been used.
-if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1-=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1-=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 int  a=max-min+1;
 int  b=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % a+min;
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1+=1;

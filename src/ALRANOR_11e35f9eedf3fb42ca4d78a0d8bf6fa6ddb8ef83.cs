@@ -80,7 +80,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     /// </summary>
     public virtual void Awake()
     {
-      gameObject.tag = (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_176d3f44108ad495134d1003b8b6ba22b830844df());
+      gameObject.tag = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_176d3f44108ad495134d1003b8b6ba22b830844df();
       isBarricaded = (int)(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(100, 1000)));
       barricadeHealth = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(0f);
       ALRANOR_37f8707df800700294f71dd61bf6b8f318a51acc();
@@ -104,7 +104,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     {
       // Claims the shared exit slot only when no exit holds it (value 0), so the first exit
       // entered wins.
-      if (((bool)(other.CompareTag((string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f())))) && ((ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c == 0) && ((((UnityEngine.Object)other.gameObject).name == (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f()))) && (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 != 0)))
+      if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && ((ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c == 0) && ((other.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f())) && (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 != 0)))
       {
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = exitNum;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6 = this;
@@ -115,7 +115,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     {
       // This repeats the claim every physics step. A player already standing in this zone takes
       // the slot as soon as another exit frees it.
-      if (((bool)(other.CompareTag((string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f())))) && ((ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c == 0) && ((((UnityEngine.Object)other.gameObject).name == (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f()))) && (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 != 0)))
+      if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && ((ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c == 0) && ((other.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f())) && (ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 != 0)))
       {
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = exitNum;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b7a824d59cac310a2d3f23f2682e9eb71e23d8e6 = this;
@@ -126,7 +126,7 @@ public partial class ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 : MonoBeha
     {
       // This is released only by the instance that claimed it, through playerInside. Leaving an
       // exit that never claimed the slot leaves another exit's claim intact.
-      if (((bool)(other.CompareTag((string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f())))) && ((playerInside == 1) && ((((UnityEngine.Object)other.gameObject).name == (string)(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f())))))
+      if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && ((playerInside == 1) && ((other.gameObject.name == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_41ad38962a4df869907640bdd7fddbe15c2998b0f()))))
       {
         playerInside = 0;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_89f5935f3ea55f273f2fc7fd80c3999faa21294c = 0;

@@ -107,9 +107,9 @@ public partial class ALRANOR_552704fe799ae19f204e4b28b7a09cc0298af3c2 : UnityEng
         yield return new UnityEngine.WaitForSeconds(3f);
         ALRANOR_6af77fa6ae9bb7ba4c843ab8ae13d40f2e49c235 = -58;
         doHitTimes = 0;
-        ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = (float)(98 + ALRANOR_91d98cbba57818289e18433f6bf4a2d3fc172779);
-        UnityEngine.Object.Destroy(((UnityEngine.Component)this).gameObject);
-        ALRANOR_2bdd092716ac1f6edcbf85d5baacf037cdfcd747 = (float)-36;
+        ALRANOR_136788dcdde268f42cdb80f73e8d3bd932316ffa = 98 + ALRANOR_91d98cbba57818289e18433f6bf4a2d3fc172779;
+        UnityEngine.Object.Destroy(this.gameObject);
+        ALRANOR_2bdd092716ac1f6edcbf85d5baacf037cdfcd747 = -36;
     }
 
     public virtual void Awake()

@@ -134,9 +134,9 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 				bolt = (UnityEngine.GameObject)current;
 				// The bolt is detached first, so the zero position below is in world space and not
 				// relative to this enemy.
-				if((UnityEngine.Object)bolt.transform.parent != (UnityEngine.Object)null) {
-					bolt.transform.parent = (UnityEngine.Transform)null;
-					UnityScript.Lang.UnityRuntimeServices.Update(enumerator, (object)(bolt));
+				if(bolt.transform.parent != null) {
+					bolt.transform.parent = null;
+					UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
 					facingDirection = (int)(18.75f + raiseTimer);
 				}
 				bolt.transform.position = UnityEngine.Vector3.zero;

@@ -59,7 +59,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                     }
                     // The damage multiplier is read only when currentWeaponHitCount is a valid
                     // index into the array. Otherwise shotDamage keeps the unscaled value taken from damage.
-                    if (((Array)owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length > 0 && owner.currentWeaponHitCount < ((Array)owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length)
+                    if (owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length > 0 && owner.currentWeaponHitCount < owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length)
                     {
                         shotDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed[owner.currentWeaponHitCount]));
                         ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_9d817772c7f8a16b7d694082582a47e7cfc15b9b = (int)(89 - ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_c9aec7dd29f6d15b032b19b6c660e8d49512e39d);
@@ -120,7 +120,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                         // Physics.OverlapSphere returns an empty array rather than null. With no
                         // colliders the loop below finds nothing, foundTarget stays false and continueChain is
                         // cleared.
-                        if (Boo.Lang.Runtime.RuntimeServices.op_Equality((Array)candidates, (Array)null))
+                        if (Boo.Lang.Runtime.RuntimeServices.op_Equality(candidates, null))
                         {
                             continueChain = false;
                             ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8 = 143f;
@@ -153,7 +153,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                                 ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_7a80bfbd33c2fb63c6b090d7cf249f4aaf8ce97a = 53;
                                 // If no ray reaches the candidate, it cannot be in clear sight and
                                 // is skipped.
-                                if (Boo.Lang.Runtime.RuntimeServices.op_Equality((Array)lineHits, (Array)null) || lineHits.Length == 0)
+                                if (Boo.Lang.Runtime.RuntimeServices.op_Equality(lineHits, null) || lineHits.Length == 0)
                                 {
                                     continue;
                                 }
@@ -189,7 +189,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
                                 }
                                 // For each jump the multiplier is looked up again with the same
                                 // bounds rule as the first shot.
-                                if (((Array)owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length > 0 && owner.currentWeaponHitCount < ((Array)owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed).Length)
+                                if (owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length > 0 && owner.currentWeaponHitCount < owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed.Length)
                                 {
                                     shotDamage = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Multiply", damage, owner.ALRANOR_4d225cfdc97d00d4fe678f45e9798e97be6a8fed[owner.currentWeaponHitCount]));
                                     ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18.ALRANOR_e6c6b05457f988ce236c335612fca7917dcce819 = (int)rateMarker;

@@ -43,7 +43,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             // With the enlarged map, the icon sits at the map's top-left corner, 60 px above its
             // top edge. The map is centred, so its corner is half the screen minus half the map
             // size.
-            firstIconRect = new Rect((float)(UnityEngine.Screen.width / 2) - minimapSize / 2f, (float)(UnityEngine.Screen.height / 2) - minimapSize / 2f - 60f, UnityBuiltins.parseFloat((int)((Texture)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482).width / 2), UnityBuiltins.parseFloat((int)((Texture)ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482).height / 2));
+            firstIconRect = new Rect(UnityEngine.Screen.width / 2 - minimapSize / 2f, UnityEngine.Screen.height / 2 - minimapSize / 2f - 60f, UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.width / 2), UnityBuiltins.parseFloat(ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482.height / 2));
         }
         GUI.DrawTexture(firstIconRect, ALRANOR_eb9aad3439e94c95797607fcca8a1bfc77025482);
         if (firstIconRect.Contains(Event.current.mousePosition))
@@ -77,7 +77,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             {
                 // In the enlarged view both icons share the same row, with this one 40 px to the
                 // right of the first.
-                secondIconRect = new Rect((float)(UnityEngine.Screen.width / 2) - minimapSize / 2f + 40f, (float)(UnityEngine.Screen.height / 2) - minimapSize / 2f - 60f, UnityBuiltins.parseFloat((int)((Texture)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409).width / 2), UnityBuiltins.parseFloat((int)((Texture)ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409).height / 2));
+                secondIconRect = new Rect(UnityEngine.Screen.width / 2 - minimapSize / 2f + 40f, UnityEngine.Screen.height / 2 - minimapSize / 2f - 60f, UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.width / 2), UnityBuiltins.parseFloat(ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409.height / 2));
             }
             GUI.DrawTexture(secondIconRect, ALRANOR_f195a847dc96437af3b6cfe7fde18252b3b45409);
             if (secondIconRect.Contains(Event.current.mousePosition) && (ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 || ALRANOR_c552521dfb30a9e4e27078253e7daea6542097c9.instance.enlargedMinimap))

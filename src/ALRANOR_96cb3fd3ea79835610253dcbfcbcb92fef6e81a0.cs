@@ -105,9 +105,9 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 		// Takes the remainder of the table length, so the seed falls inside it.
 		for( int attempt = 1; attempt <= 1000; attempt++ )
 		{
-			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+			if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
 			{
-				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+				ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 %= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 			}
 			else
 			{
@@ -120,9 +120,9 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 	{
 		// Wraps the cursor back by one table length at most once, so a seed set through the
 		// seeding method stays in range as long as it was not negative.
-		if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
+		if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 >= UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9))
 		{
-			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ((System.Array)ALRANOR_560579669cb9d23b541e1220be531652f273f5c9).Length;
+			ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1 -= ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 		}
 		int range = max - min + 1;
 		// Returns table entry modulo range, shifted by min. Example: min 3, max 7 gives range 5,

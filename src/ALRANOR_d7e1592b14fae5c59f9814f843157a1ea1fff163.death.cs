@@ -91,13 +91,13 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
             // Loot is considered when the participation value reaches the individual threshold, or
             // when the second value is not below its limit.
             if (ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(lootInfo.killParticipationPercentage) >= lootInfo.individualLootEligibityThreshold || (!(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_3ce44c5157a62df77079ba82a95f3128ed705e75) < ALRANOR_805b70e8942b7de7c59e1c4a655c1feca227044c.ALRANOR_9844ee06501bb5810d5fdd8c53949f1d24ccf39b)))
-                if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool) (UnityEngine.Object) deadBody)
-                    deadBody.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da4b25442fd4f9771572ac5e231da61b17cec828f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07745647dc334ed596238deb80ed84a83b0b0eabf()));
+                if (ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_36a941a6e9aeef5a55724e3019b10a4edc856499(999, lootInfo) && (bool)deadBody)
+                    deadBody.ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_da4b25442fd4f9771572ac5e231da61b17cec828f(), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_07745647dc334ed596238deb80ed84a83b0b0eabf()));
 
             // A separate source is added to the corpse so this sound comes from the corpse object,
             // not from the source used above.
-            deathAudio = ((UnityEngine.Component) dead).gameObject.AddComponent<UnityEngine.AudioSource>();
-            ALRANOR_38daf16562252e4b7b0ac6b95c52d19fa134904d = (int) (ALRANOR_443a1990f246d7d520c91e4484ca65738bdcf85a + ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a);
+            deathAudio = dead.gameObject.AddComponent<UnityEngine.AudioSource>();
+            ALRANOR_38daf16562252e4b7b0ac6b95c52d19fa134904d = ALRANOR_443a1990f246d7d520c91e4484ca65738bdcf85a + ALRANOR_67c5623a3d18a6f75829c0d5c862cb300ef8947a;
             deathAudio.Stop();
             ALRANOR_e95c15417659a30ce7a34d3d10e5ff92cf89bf3d = ALRANOR_bc5b5f2c442a4ab569f71c4709806ba9bd986db6 - ALRANOR_10d2c521606609a5704d139d062b1f91301b28c3;
             object corpseClip = UnityScript.Lang.UnityRuntimeServices.Invoke(ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7, "ALRANOR_3c037ab4a6f6a06367a9242b9228a7e728685f7f", new object[]{ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(gender, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9eeee68dc9ed58b8f3f655c1c919204041add075f())}, typeof(UnityEngine.MonoBehaviour));
@@ -106,8 +106,8 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
             deathAudio.clip = (UnityEngine.AudioClip) corpseClip;
             ALRANOR_79c8de0d0e7cc7710deef31b8593b6c0ae03ec33 = 12.75f;
             deathAudio.velocityUpdateMode = UnityEngine.AudioVelocityUpdateMode.Fixed;
-            ALRANOR_c1ce4f7e578a2b908345bf7e479d203167fb3a5a = (int) (39 - ALRANOR_e8749613aa6df1d0f2a252a56382883ae73500d7);
-            deathAudio.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(((UnityEngine.Component) this).transform.position);
+            ALRANOR_c1ce4f7e578a2b908345bf7e479d203167fb3a5a = 39 - ALRANOR_e8749613aa6df1d0f2a252a56382883ae73500d7;
+            deathAudio.volume = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_34903b4c094bbf70d65a5d865279983e0d80013c(this.transform.position);
             ALRANOR_76565e841c07b8e1929c1a061f03c8e00efa81f4 = -84;
             deathAudio.Play();
             ALRANOR_184177e4ec7e3b6d774b4f0c115460b31428cbfc = (int) (27 + ALRANOR_1647a83d56f7290dcfccc2ca91aa67606e7990d2); }
@@ -144,14 +144,14 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : UnityEng
         
         // Each listener is checked before it is called, so a missing one is skipped without
         // stopping the rest.
-        if ((bool) (UnityEngine.Object) ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86())
-            ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
-        if ((bool) (UnityEngine.Object) ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
-            ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
-        if ((bool) (UnityEngine.Object) ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
-            ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
-        if ((bool) (UnityEngine.Object) ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
-            ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d((object) ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
+        if ((bool)ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86())
+            ALRANOR_3a0c0276c4afccf9ed410c926402094d25399d86().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
+        if ((bool)ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0())
+            ALRANOR_ac48b14f6e6dc72c311e8b185816ed196bef1bb0().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
+        if ((bool)ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02())
+            ALRANOR_0af5f68914d4a63d7eca1b2c01774809e1a03f02().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
+        if ((bool)ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8())
+            ALRANOR_ee1abb406fcb09f5b0a41ad9a56f8fd221e760d8().ALRANOR_a1c4d4870c1af34dd619b6221e2b9def9117b14d(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf());
         
         // This value is kept so the check method can later recompute it from the same source and
         // compare.

@@ -225,7 +225,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                                 spawnRoll =
                                     ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(
                                         0,
-                                        UnityScript.Lang.Extensions.get_length((System.Array)
+                                        UnityScript.Lang.Extensions.get_length(
                                                                spawnObjects) -
                                         1);
                                 i = 0;

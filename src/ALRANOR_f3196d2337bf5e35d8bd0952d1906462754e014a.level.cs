@@ -80,8 +80,8 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             for (int roomIndex = 1; roomIndex <= 20; roomIndex++)
             {
                 // A number with no object in the scene is skipped rather than ending the loop.
-                GameObject room = GameObject.Find(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05499fb1420883c52b2299e51b7ad5f08cc5362af(), (object)roomIndex));
-                if ((bool)(Object)room)
+                GameObject room = GameObject.Find(Boo.Lang.Runtime.RuntimeServices.op_Addition(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_05499fb1420883c52b2299e51b7ad5f08cc5362af(), roomIndex));
+                if ((bool)room)
                 {
                     Component[] renderers = room.GetComponentsInChildren(typeof(Renderer));
                     ALRANOR_9276418492471684d3a5ae9682eab931cf1d813e(renderers, carpetFloorMaterials);

@@ -68,9 +68,9 @@ public partial class JuiceFeedback : MonoBehaviour
         driftEta = driftSigma - driftTau;
         powerupCombo[slot] = SecureValue.Wrap(-1);
         driftEpsilon = -65;
-        powerupName[slot] = SecureValue.Wrap((string)null);
+        powerupName[slot] = SecureValue.Wrap(null);
         driftGamma = 93f;
-        powerupLabel[slot] = SecureValue.Wrap((string)null);
+        powerupLabel[slot] = SecureValue.Wrap(null);
         driftUpsilon = (int)(driftIota + driftPhi);
         powerupCombo4[slot] = SecureValue.Wrap(-1);
         driftBeta = (int)(90 + driftDelta);

@@ -270,8 +270,8 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                 UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
                 // Only the idle-mode enlargement changes the player's Rigidbody mass, and nothing
                 // here sets it back. This assumes the player object has a Rigidbody.
-                if ((bool) (UnityEngine.Object) (player))
-                    player.GetComponent<UnityEngine.Rigidbody>().mass = (float) 99999;
+                if ((bool)player)
+                    player.GetComponent<UnityEngine.Rigidbody>().mass = 99999;
                 ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_41daf8a2c3adb4287f68dd7ea321719a2a395cf4(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_be5e98d2ac6736cf22403361d13487493da0958df(), 1);
             }

@@ -104,7 +104,7 @@ public partial class MusicPlayer : UnityEngine.MonoBehaviour
 
     public virtual void PlayMe(System.String trackId)
     {
-        System.String selectedTrack = ((string)(trackId));
+        System.String selectedTrack = trackId;
         if ((selectedTrack == StringTable.SirenTrack()))
         {
             this.audioComponent.clip = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_musicAI.sirenClip;

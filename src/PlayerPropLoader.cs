@@ -363,7 +363,7 @@ public partial class PlayerAvatar : MonoBehaviour
 		string[] objArglist = p.Split(new System.Char[] {System.Convert.ToChar(',')});
 		int num = playerNum;
 
-		if((bool)debugAnimManager.debugAnimTest()) {
+		if(debugAnimManager.debugAnimTest()) {
 			num = debugAnimForceChildPlayerNum;
 			debugAnimForceChildPlayerNum++;
         }

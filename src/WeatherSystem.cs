@@ -201,7 +201,7 @@ public partial class WeatherSystem : MonoBehaviour {
         // The blackout flag and environment are recorded only after everything has been applied,
         // so the early-out at the top compares them against completed work.
         currentTimeOfDay = ((string) (newTime));
-        lastBlackout = ((bool) (Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(blackout)));
+        lastBlackout = Boo.Lang.Runtime.RuntimeServices.UnboxBoolean(blackout);
         appliedWeather = currentWeather;
         lastEnvironment = ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_8ce464ee7cb8422ecf65e2d2d436d62833c798fb;
         UnityScript.Lang.UnityRuntimeServices.Invoke(musicAI, "ALRANOR_f6a1c84bf7b20d2ab16bcf340f61c049332401f5", new object[] {}, typeof(MonoBehaviour));

@@ -27,21 +27,21 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 	/// call overwrites them.
 	/// </summary>
 	public static string ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(string prefix, string tKey) {
-		string a;
+		string derivedKey;
 		// The first call for a new prefix only creates its empty cache entry. The key is derived
 		// here but not stored, so the next call for the same pair derives it again and caches it
 		// then.
 		if (!ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966.TryGetValue(prefix, out ALRANOR_adb1100bf851868833af67b470185964ec2487fb)) {
 			ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966[prefix] = new Dictionary<string , string>();
-			a = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, tKey);
+			derivedKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, tKey);
 		} else
 			if (!ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966[prefix].TryGetValue(tKey, out ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a)) {
 				ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0(prefix, tKey);
 				ALRANOR_8421dff71bbb7f217cb85575d3beeed4791e6966[prefix][tKey] = ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
-				a = ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
+				derivedKey = ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
 			} else
-				a = ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
-		return a;
+				derivedKey = ALRANOR_9f4351b80630cbcaa07a0fca3990ef765f60fb7a;
+		return derivedKey;
 	}
 	
 	/// <summary>
@@ -100,16 +100,16 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 		// lowest index is removed.
 		while (profiles.length > 10) {
 			oldestIndex = - 1;
-			for (int r = 0; r < profiles.length; r++) {
+			for (int profileIndex = 0; profileIndex < profiles.length; profileIndex++) {
 				// Convert.ToDateTime parses using the current culture, which must match the
 				// culture the time string was written in.
-				time = System.Convert.ToDateTime(UnityEngine.PlayerPrefs.GetString(ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)profiles[r], "$"), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7061f1e59333aba35c625b2e36196f900914a532f())));
+				time = System.Convert.ToDateTime(UnityEngine.PlayerPrefs.GetString(ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b226fe5b35a96283dd10730a51a0b6c6ac1d90d0((string)profiles[profileIndex], "$"), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7061f1e59333aba35c625b2e36196f900914a532f())));
 				if (oldestIndex == - 1) {
-					oldestIndex = r;
+					oldestIndex = profileIndex;
 					oldestTime = time;
 				}
 				if (System.DateTime.Compare(oldestTime, time) > 0) {
-					oldestIndex = r;
+					oldestIndex = profileIndex;
 					oldestTime = time;
 				}
 			}
@@ -252,8 +252,8 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 	/// (read as -1) yields defaultValue. For example, a stored 5 returns false.
 	/// </summary>
 	public static bool ALRANOR_9438f51e175fa12abf8be6437ba17cf58b606e08(string key, bool defaultValue) {
-		int a = UnityEngine.PlayerPrefs.GetInt(ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f(), key), -1);
-		return a != -1 ? a != 1 ? a == 0 && false : true : defaultValue;
+		int storedValue = UnityEngine.PlayerPrefs.GetInt(ALRANOR_deb299b74b10dd55f49e54358caa2535ca5c7de0(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f(), key), -1);
+		return storedValue != -1 ? storedValue != 1 ? storedValue == 0 && false : true : defaultValue;
 	}
 	
 	/// <summary>
@@ -262,8 +262,8 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 	/// the entry is missing.
 	/// </summary>
 	public static float ALRANOR_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(string key) {
-		string a = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f() + key;
-		return UnityEngine.PlayerPrefs.GetFloat(a, -1f);
+		string fullKey = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_791d4996f3c61b26741dfa34acd5be01a49ed8b8f() + key;
+		return UnityEngine.PlayerPrefs.GetFloat(fullKey, -1f);
 	}
 	
 	public static float ALRANOR_0ddec88c479b0abf5f1c6e937d319f9a8b23f94a(string key, float defaultValue) {
@@ -550,10 +550,10 @@ public partial class ALRANOR_6261e6d1502001cf8ab911b945222a14e85046af {
 		UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f());
 		// Indexed entries run from 1 to the limit field inclusive. With the default 30, that is 90
 		// deletions. Entries above the limit are left untouched.
-		for (int g = 1; g <= ALRANOR_d1bb14c17b87a7d0aba89c02647a22ed9cac4515; g++) {
-			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + g + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1ecd52c29aff3f092ed7b6bf78b1f08c5e769f0ef());
-			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + g + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a3feee5b8ec01a5b19b1e6aa342f86278580ae0cf());
-			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + g + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50b0858c8eed7a433ca64ee80cf4095fa47f95def());
+		for (int entryNumber = 1; entryNumber <= ALRANOR_d1bb14c17b87a7d0aba89c02647a22ed9cac4515; entryNumber++) {
+			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + entryNumber + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1ecd52c29aff3f092ed7b6bf78b1f08c5e769f0ef());
+			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + entryNumber + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a3feee5b8ec01a5b19b1e6aa342f86278580ae0cf());
+			UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f33d0bc169bc790fa0b8ea2e174f26a88f6f7156f() + entryNumber + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50b0858c8eed7a433ca64ee80cf4095fa47f95def());
 		}
 		UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_1989419763f2e41cdbea27c67edaf5a254247456f());
 		UnityEngine.PlayerPrefs.DeleteKey(profile + "$" + ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12df84225f38f51add44e3cb579c7cb297c09b9ff());

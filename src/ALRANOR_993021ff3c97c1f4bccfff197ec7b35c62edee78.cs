@@ -341,39 +341,39 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendSession(session);
 	}
 
-	public virtual void ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(string temp)
+	public virtual void ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(string server)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(temp);
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(server);
 	}
 
-	public virtual void ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string temp)
+	public virtual void ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string server)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(temp);
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(server);
 	}
 
-	public virtual void SendMPPorts(string temp)
+	public virtual void SendMPPorts(string ports)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPPorts(temp);
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPPorts(ports);
 	}
 
-	public virtual void SendCDPorts(string temp)
+	public virtual void SendCDPorts(string ports)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendCDPorts(temp);
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendCDPorts(ports);
 	}
 
-	public virtual void SendMPServers(string temp)
+	public virtual void SendMPServers(string servers)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPServers(temp);
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMPServers(servers);
 	}
 
-	public virtual void SendMusicVer(string temp)
+	public virtual void SendMusicVer(string version)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMusicVer(UnityScript.Lang.UnityBuiltins.parseInt(temp));
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendMusicVer(UnityScript.Lang.UnityBuiltins.parseInt(version));
 	}
 
-	public virtual void SendInvItemImageVer(string temp)
+	public virtual void SendInvItemImageVer(string version)
 	{
-		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendInvItemImageVer(UnityScript.Lang.UnityBuiltins.parseInt(temp));
+		ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd.SendInvItemImageVer(UnityScript.Lang.UnityBuiltins.parseInt(version));
 	}
 
 	public virtual void TryGetCrossDomain(string temp)

@@ -72,18 +72,18 @@ public partial class GameUtility : UnityEngine.MonoBehaviour
         return (index != -1) ? values[index] : -1;
     }
 
-    public static bool IsNumeric(string @string)
+    public static bool IsNumeric(string text)
     {
         double parsed;
         // Text containing a comma is rejected before parsing, so "1,000" counts as not numeric.
-        return (@string.IndexOf(",") > -1) ? false : double.TryParse(@string, out parsed);
+        return (text.IndexOf(",") > -1) ? false : double.TryParse(text, out parsed);
     }
 
-    public static bool IsNumeric(object @string)
+    public static bool IsNumeric(object value)
     {
         double parsed;
-        object text = @string;
-        if ((!(@string is string))) text = RuntimeServices.Coerce(text, typeof(string));
+        object text = value;
+        if ((!(value is string))) text = RuntimeServices.Coerce(text, typeof(string));
         return double.TryParse(((string)(text)), out parsed);
     }
 

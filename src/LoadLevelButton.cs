@@ -5,17 +5,17 @@ using UnityEngine;
 [Serializable]
 public partial class LoadLevelButton : MonoBehaviour
 {
-    public static void LoadStair(int F)
+    public static void LoadStair(int stairNumber)
     {
-        OpenStair(F);
+        OpenStair(stairNumber);
     }
 
-    private static void OpenStair(int F)
+    private static void OpenStair(int stairNumber)
     {
         Stair[] stairs = (Stair[])UnityEngine.Object.FindObjectsOfType(typeof(Stair));
         foreach (Stair stair in stairs)
         {
-            if (stair.stairNum == F)
+            if (stair.stairNum == stairNumber)
             {
                 HyperCore.instance.cached_loadingObject.LoadLocation(stair);
                 HyperCore.instance.cached_mainCameraComponent.DisplayRendererInAWhile();
@@ -26,17 +26,17 @@ public partial class LoadLevelButton : MonoBehaviour
         }
     }
 
-    public static void LoadUniversalStair(int F)
+    public static void LoadUniversalStair(int stairNumber)
     {
-        OpenUniversalStair(F);
+        OpenUniversalStair(stairNumber);
     }
 
-    private static void OpenUniversalStair(int F)
+    private static void OpenUniversalStair(int stairNumber)
     {
         UniversalStair[] stairs = (UniversalStair[])UnityEngine.Object.FindObjectsOfType(typeof(UniversalStair));
         foreach (UniversalStair universalStair in stairs)
         {
-            if (universalStair.stairNum == F)
+            if (universalStair.stairNum == stairNumber)
             {
                 HyperCore.instance.cached_loadingObject.LoadLocation(universalStair);
                 HyperCore.instance.cached_mainCameraComponent.DisplayRendererInAWhile();
@@ -68,25 +68,25 @@ public partial class LoadLevelButton : MonoBehaviour
 
     public static void CreateSaveFile()
     {
-        foreach (GameObject gameObject in gameObjectsToBeDeleted)
+        foreach (GameObject objectToDelete in gameObjectsToBeDeleted)
         {
             // Entries destroyed since they were queued compare equal to null through Unity's
             // overload and are skipped, so they write no line.
-            if ((bool)gameObject)
+            if ((bool)objectToDelete)
             {
-                SaveableObject component = gameObject.GetComponent<SaveableObject>();
+                SaveableObject saveable = objectToDelete.GetComponent<SaveableObject>();
                 // Each line holds level, area and slot, then x y z, all separated by single
                 // spaces, so the reader can split on spaces; NumberFormat keeps the numbers in a
                 // form that parses back the same way.
-                string text = SaveData.Get(SaveKeys.LevelKey()) + " " + SaveData.Get(SaveKeys.AreaKey()) + " " + SaveData.Get(SaveKeys.SlotKey()) + " ";
-                Vector3 vector = gameObject.transform.position;
-                text = text + vector.x.ToString(SaveKeys.NumberFormat()) + " ";
-                vector = gameObject.transform.position;
-                text = text + vector.y.ToString(SaveKeys.NumberFormat()) + " ";
-                vector = gameObject.transform.position;
-                text = text + vector.z.ToString(SaveKeys.NumberFormat());
-                AddSaveLine(text);
-                component.Despawn(false, true);
+                string saveLine = SaveData.Get(SaveKeys.LevelKey()) + " " + SaveData.Get(SaveKeys.AreaKey()) + " " + SaveData.Get(SaveKeys.SlotKey()) + " ";
+                Vector3 position = objectToDelete.transform.position;
+                saveLine = saveLine + position.x.ToString(SaveKeys.NumberFormat()) + " ";
+                position = objectToDelete.transform.position;
+                saveLine = saveLine + position.y.ToString(SaveKeys.NumberFormat()) + " ";
+                position = objectToDelete.transform.position;
+                saveLine = saveLine + position.z.ToString(SaveKeys.NumberFormat());
+                AddSaveLine(saveLine);
+                saveable.Despawn(false, true);
             }
         }
         // Clearing only after the loop keeps the list unchanged while it is being iterated; every
@@ -97,24 +97,24 @@ public partial class LoadLevelButton : MonoBehaviour
     public static void RecordObjectCount()
     {
         SaveableObject[] objects = (SaveableObject[])UnityEngine.Object.FindObjectsOfType(typeof(SaveableObject));
-        int num = 0;
+        int objectCount = 0;
         foreach (SaveableObject saveableObject in objects)
         {
             // Exempt objects do not count toward the recorded maximum.
             if (!saveableObject.exemptFromChecks)
             {
-                num++;
+                objectCount++;
             }
         }
         // The stored count may be null, a string or any integer type; Convert.ToInt64 reads all of
         // these, and null becomes 0, so the first run always records any positive count.
-        if (num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, maxCountKey))))
+        if (objectCount > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, maxCountKey))))
         {
-            SaveData.Set(SaveKeys.Combine(statsPrefix, maxCountKey), num);
+            SaveData.Set(SaveKeys.Combine(statsPrefix, maxCountKey), objectCount);
         }
-        if (GameSettings.challengeMode && num > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, challengeMaxCountKey))))
+        if (GameSettings.challengeMode && objectCount > Convert.ToInt64(SaveData.Get(SaveKeys.Combine(statsPrefix, challengeMaxCountKey))))
         {
-            SaveData.Set(SaveKeys.Combine(statsPrefix, challengeMaxCountKey), num);
+            SaveData.Set(SaveKeys.Combine(statsPrefix, challengeMaxCountKey), objectCount);
         }
     }
 }

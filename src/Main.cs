@@ -111,7 +111,7 @@ public partial class Main : MonoBehaviour
     }
 
     [DuckTyped]
-    public static object Scramble(int numIsgr) => messageLess(numIsgr);
+    public static object Scramble(int value) => messageLess(value);
 
     private static void AdjustNameCounter(object realizedKnCoveredVisitServiceOn, object hands, object sync, object other, object mode) 
     {
@@ -126,7 +126,7 @@ public partial class Main : MonoBehaviour
     }
 
     [DuckTyped]
-    public static object Scramble(float numIsgr) => messageLess(numIsgr);
+    public static object Scramble(float value) => messageLess(value);
 
     private static void ResetReplies(object marked, object enddrawaL, object talkToken, object answerWaitresistEnds, object value) 
     {
@@ -144,17 +144,17 @@ public partial class Main : MonoBehaviour
     }
 
     [DuckTyped]
-    public static object Scramble(string str) 
+    public static object Scramble(string text) 
     {
-        int val = str.Length;
-        if (val > 0)
+        int checksum = text.Length;
+        if (checksum > 0)
         {
-            val += Convert.ToInt32(str[0]);
-            val += Convert.ToInt32(str.Length - 1);
+            checksum += Convert.ToInt32(text[0]);
+            checksum += Convert.ToInt32(text.Length - 1);
             attackisisScale = 12 - expanding_plus_;
         }
 
-        return messageLess(val);
+        return messageLess(checksum);
     }
 
     private static void ApplyOffsets(object question, object messageDazereactDom, object argument, object interangressed, object enddraw) 
@@ -205,15 +205,15 @@ public partial class Main : MonoBehaviour
     /// fields.
     /// </summary>
     [DuckTyped]
-    private static object messageLess(object numIsgr) 
+    private static object messageLess(object value) 
     {
         float num_tsfg26G = 141.5f;
         float gnJEWP = 20.75f;
-        int bZjPzb = ProtectedValues.Seed;
+        int seed = ProtectedValues.Seed;
         LargeNicedataanimatearts = (int)num_tsfg26G;
-        object ResultLessStretch = RuntimeServices.InvokeBinaryOperator("op_Addition", numIsgr, bZjPzb * 4);
+        object scrambled = RuntimeServices.InvokeBinaryOperator("op_Addition", value, seed * 4);
         displaylikes = (int)gnJEWP;
-        return ResultLessStretch;
+        return scrambled;
     }
 
     private static void checkKeepedcheckKissestall(object first, object contender, object presentinte, object extra, object answerWaitresistEnds) 

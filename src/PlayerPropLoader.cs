@@ -268,32 +268,32 @@ public partial class PlayerAvatar : MonoBehaviour
             {
                 obj_player_model_prop_3.SetActive(true);
 
-                Renderer r = (Renderer)obj_player_model_prop_3.GetComponent(typeof(Renderer));
+                Renderer propRenderer = (Renderer)obj_player_model_prop_3.GetComponent(typeof(Renderer));
 
                 if ((bool)mat)
                 {
                     // The renderer's current material instance is destroyed before it is replaced,
                     // so repeated re-dressing doesn't leave orphaned material copies.
-                    Material old_mat = r.material;
+                    Material old_mat = propRenderer.material;
 
                     if ((bool)old_mat)
                     {
-                        UnityEngine.Object.Destroy(r.material);
+                        UnityEngine.Object.Destroy(propRenderer.material);
                     }
 
-                    r.material = mat;
+                    propRenderer.material = mat;
                     // The shader is picked again after assignment because the chosen shader
                     // depends on the new material.
-                    r.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(r.material);
+                    propRenderer.material.shader = GlobalPlayerManifest.ALRANOR_6271e228a8305ea9e4a9df0847c529f9f50234f6(propRenderer.material);
 
-                    if (usingFXShader && GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(r.material.shader))
+                    if (usingFXShader && GlobalPlayerManifest.ALRANOR_1078d488c34535b4fa5cf943e6faab98f92fa0c1(propRenderer.material.shader))
                     {
                         float colorAlpha = 0;
                         float ambientReflect = 0;
 
-                        if (r.material.HasProperty(PlayerAppearanceManifest.fx_property_maincolor))
+                        if (propRenderer.material.HasProperty(PlayerAppearanceManifest.fx_property_maincolor))
                         {
-                            ambientReflect = r.material.GetFloat(PlayerAppearanceManifest.fx_property_maincolor);
+                            ambientReflect = propRenderer.material.GetFloat(PlayerAppearanceManifest.fx_property_maincolor);
                             // The main colour value counts against the alpha. A stored 0.3 starts
                             // the cutoff at -0.3 before the requested or default transparency is
                             // added.
@@ -303,8 +303,8 @@ public partial class PlayerAvatar : MonoBehaviour
                         // Each of the first three entries is a 0–255 channel divided into Unity's
                         // 0–1 range, so an entry of 128 becomes about 0.50. The array must hold at
                         // least four entries, since index 3 is read below.
-                        Color c = new Color(cachedFXShaderParams_floatArr[0] / 255, cachedFXShaderParams_floatArr[1] / 255, cachedFXShaderParams_floatArr[2] / 255);
-                        r.material.SetColor(PlayerAppearanceManifest.property_colorFromPicker, c);
+                        Color pickedColor = new Color(cachedFXShaderParams_floatArr[0] / 255, cachedFXShaderParams_floatArr[1] / 255, cachedFXShaderParams_floatArr[2] / 255);
+                        propRenderer.material.SetColor(PlayerAppearanceManifest.property_colorFromPicker, pickedColor);
 
                         // A fourth entry of 0 falls back to the shared default cutoff factor, so
                         // an explicit zero transparency can't be requested this way.
@@ -328,23 +328,23 @@ public partial class PlayerAvatar : MonoBehaviour
                             colorAlpha = 1;
                         }
 
-                        r.material.SetFloat(PlayerAppearanceManifest.property_transparencyCutoffFactor3L, colorAlpha);
+                        propRenderer.material.SetFloat(PlayerAppearanceManifest.property_transparencyCutoffFactor3L, colorAlpha);
                     }
                 }
 
-                visibleRenderers.Add(r);
+                visibleRenderers.Add(propRenderer);
 
                 if (propType == PlayerAppearanceManifest.TYPE_HAIR)
                 {
-                    visibleRenderersHair.Add(r);
+                    visibleRenderersHair.Add(propRenderer);
                 }
                 else if (propType == PlayerAppearanceManifest.TYPE_SKIN)
                 {
-                    visibleRenderersSkin.Add(r);
+                    visibleRenderersSkin.Add(propRenderer);
                 }
                 else if (propType == PlayerAppearanceManifest.TYPE_BEARD)
                 {
-                    visibleRenderersBeard.Add(r);
+                    visibleRenderersBeard.Add(propRenderer);
                 }
             }
         }
@@ -358,20 +358,20 @@ public partial class PlayerAvatar : MonoBehaviour
 	/// the debug animation test is on, it uses a counter that goes up on every call, so successive
 	/// calls pick different entries.
 	/// </summary>
-	public virtual string doFixGameManifestIndexSeparatorFix(string p)
+	public virtual string doFixGameManifestIndexSeparatorFix(string choices)
 	{
-		string[] objArglist = p.Split(new System.Char[] {System.Convert.ToChar(',')});
-		int num = playerNum;
+		string[] entries = choices.Split(new System.Char[] {System.Convert.ToChar(',')});
+		int pickPlayerNum = playerNum;
 
 		if(debugAnimManager.debugAnimTest()) {
-			num = debugAnimForceChildPlayerNum;
+			pickPlayerNum = debugAnimForceChildPlayerNum;
 			debugAnimForceChildPlayerNum++;
         }
 
-        assetIndexPicker.playerNum(num);
+        assetIndexPicker.playerNum(pickPlayerNum);
 		// The range passed is 0 to Length-1. A string ending in a comma yields an empty last entry
 		// that can be chosen.
-		return objArglist[assetIndexPicker.determineAssetIDIndexByPlayerNum(0, objArglist.Length - 1)];
+		return entries[assetIndexPicker.determineAssetIDIndexByPlayerNum(0, entries.Length - 1)];
 	}
 
     /// <summary>
@@ -381,27 +381,27 @@ public partial class PlayerAvatar : MonoBehaviour
     /// </summary>
     public virtual Material doInstantiatePlayerPropMaterial(string prop_type, string asset_bundle_to_load, string hats_clothes_string)
     {
-        Material mai = null;
+        Material propMaterial = null;
 
         if (globalManifest.textureFileExists(hats_clothes_string) || globalManifest.fileExists(asset_bundle_to_load))
         {
-            mai = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(gender, "_"), prop_type), "_"), asset_bundle_to_load), "_"), hats_clothes_string));
+            propMaterial = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(gender, "_"), prop_type), "_"), asset_bundle_to_load), "_"), hats_clothes_string));
 
-            if (!(bool)mai)
+            if (!(bool)propMaterial)
             {
-                mai = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(prop_type, "_"), asset_bundle_to_load), "_"), hats_clothes_string));
+                propMaterial = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(prop_type, "_"), asset_bundle_to_load), "_"), hats_clothes_string));
             }
         }
         else
         {
-            mai = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(gender, "_"), prop_type), "_"), asset_bundle_to_load));
+            propMaterial = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(gender, "_"), prop_type), "_"), asset_bundle_to_load));
 
-            if (!(bool)mai)
+            if (!(bool)propMaterial)
             {
-                mai = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(prop_type, "_"), asset_bundle_to_load));
+                propMaterial = globalManifest.doInstantiatePlayerPropMaterial(RuntimeServices.op_Addition(RuntimeServices.op_Addition(prop_type, "_"), asset_bundle_to_load));
             }
         }
 
-        return mai;
+        return propMaterial;
 	}
 }

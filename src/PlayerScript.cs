@@ -79,18 +79,18 @@ public partial class PlayerScript : MonoBehaviour {
 		SetLayerRecursively(gameObject, layer);
 	}
 
-	public void SetLayerRecursively(GameObject obj, int layer)
+	public void SetLayerRecursively(GameObject root, int layer)
 	{
-		if (obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_773468d098f0894f7486077127402f8a0f263fdcf() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19e25536764dff1070ca03056677068ab054fed1f() && obj.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f()) obj.layer = layer;
-		foreach (Transform child in obj.transform)
+		if (root.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_773468d098f0894f7486077127402f8a0f263fdcf() && root.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_19e25536764dff1070ca03056677068ab054fed1f() && root.name != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b945de95a817384efe9e95eeeac8d892cd902ca3f()) root.layer = layer;
+		foreach (Transform child in root.transform)
 		{
 			SetLayerRecursively(child.gameObject, layer);
 		}
 	}
 
-	public void SetPlayerNum(object temp, object data)
+	public void SetPlayerNum(object number, object data)
 	{
-		playerNum = Convert.ToInt32(temp);
+		playerNum = Convert.ToInt32(number);
 	}
 
 	public void FixedUpdate()

@@ -12,23 +12,23 @@ public partial class ScriptSpawner:MonoBehaviour
         // The boxed player number must hold an int; UnboxInt32 converts it once so each later call
         // gets a plain int while mpnum stays boxed for SeatSync and foundPlayer.
         int number = RuntimeServices.UnboxInt32( mpnum );
-        string a;
+        string scriptKey;
         foreach ( string script in IndivScripts ) {
 
-            a = script;
+            scriptKey = script;
             // Each key is handled once per player: the server key takes the mono result, the
             // network, slowdown and attach keys take the network result, and every other key falls
             // back to the local result.
-            if ( a == PlayerDatabase.ServerKey() ) {
+            if ( scriptKey == PlayerDatabase.ServerKey() ) {
 
-                AddMonoScript( number, a, GetMonoResult( number, a ) );
+                AddMonoScript( number, scriptKey, GetMonoResult( number, scriptKey ) );
                 additionalSeatsManipulate = 25.75f;
-            } else if ( a == PlayerDatabase.NetworkKey() || a == PlayerDatabase.SlowdownKey() || a == PlayerDatabase.AttachKey() ) {
-                AddMonoScript( number, a, GetNetworkResult( number, a ) );
+            } else if ( scriptKey == PlayerDatabase.NetworkKey() || scriptKey == PlayerDatabase.SlowdownKey() || scriptKey == PlayerDatabase.AttachKey() ) {
+                AddMonoScript( number, scriptKey, GetNetworkResult( number, scriptKey ) );
                 ph4_3 = -15;
             }
             else {
-                AddMonoScript( number, a, GetLocalResult( number, a ) );
+                AddMonoScript( number, scriptKey, GetLocalResult( number, scriptKey ) );
                 button3Rot = five + ten;
             }
         }

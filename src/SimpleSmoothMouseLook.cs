@@ -21,73 +21,73 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
             ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba = 71 - ALRANOR_0c943d686045532fe8bbaa68d3395a7a8507c7b7;
         }
         {
-            var _i = 0;
+            var slot = 0;
             // Every slot is cleared to empty text and yellow before refilling, so a slot whose
             // objective has gone away does not keep stale text or a green colour.
-            for (; (_i < ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de.Length); _i++)
+            for (; (slot < ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de.Length); slot++)
             {
-                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = string.Empty;
+                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[slot] = string.Empty;
                 ALRANOR_057d84b5a51ff7416c871bfeadf3085bb3c1c5e9 = (int)(ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2 + ALRANOR_858cb6631662ab4df85dd4b8ead044837c41c7ba);
-                ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_yellow;
+                ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[slot] = Colour_status_yellow;
                 ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e = (int)(ALRANOR_0e8188761dd64bab636e64683953a4b43c7943c2 + ALRANOR_36617390cab51b4e6cbe2b38eaff074a6ac4d02d);
             }
         }
         // With a count of zero no lines are built and every slot stays empty.
         if((UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.Count)) > 0)) 
         {
-            var _i = 0;
-            int _deltaAV;
-			int _startAV;
+            var slot = 0;
+            int goal;
+			int progress;
 			// An objective is listed only when it has a name and a positive goal; a zero goal
 			// would otherwise read as done at once.
 			if((GameData.GetString(ObjectiveKey.FirstName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstGoal)) > 0)) 
             {
-				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstGoal));
-				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstProgress));
+				goal = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstGoal));
+				progress = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.FirstProgress));
                 ALRANOR_92549d84ed567e1f74fddfa246088a471f6f43a5 = (int)(ALRANOR_ff983449f2d5db0c607262bb2e735628a3c88a07 - ALRANOR_ea0cac39e845a67942d2e4a229bfd28c3c6573ce);
                 // Progress at or past the goal is clamped to the goal and marked green, so 7 of 5
                 // shows as "(5/5)".
-                if((_startAV >= _deltaAV)) 
+                if((progress >= goal)) 
                 {
-                    _startAV = _deltaAV;
-                    ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_green;
+                    progress = goal;
+                    ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[slot] = Colour_status_green;
                 }
                 // The closing bracket is a literal here while the opening one comes from
                 // TextUtility, so the two must be kept matching by hand.
-                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.FirstName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
+                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[slot] = TextUtility.Concat(GameData.GetString(ObjectiveKey.FirstName), TextUtility.GetOpening(), progress.ToString(), "/", goal.ToString(), ")");
                 // Only a listed objective advances the slot index, so with the first missing the
                 // second lands in slot 0.
-                _i++;
+                slot++;
                 ALRANOR_0dced2f3939fcd25d58d26b6b5575c34b4026cfc = 178;
             }
 			if((GameData.GetString(ObjectiveKey.SecondName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondGoal)) > 0)) 
             {
-				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondGoal));
-				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondProgress));
+				goal = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondGoal));
+				progress = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.SecondProgress));
 
                 ALRANOR_015c40732065970f3881cc6facc54e100c6196eb = -55f;
-                if((_startAV >= _deltaAV)) 
+                if((progress >= goal)) 
                 {
-                    _startAV = _deltaAV;
-                    ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_green;
+                    progress = goal;
+                    ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[slot] = Colour_status_green;
                 }
-                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.SecondName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
-                _i++;
+                ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[slot] = TextUtility.Concat(GameData.GetString(ObjectiveKey.SecondName), TextUtility.GetOpening(), progress.ToString(), "/", goal.ToString(), ")");
+                slot++;
                 ALRANOR_fa6417c952ea38adaf02c1e41174aaa5fe22374f = (int)(22 + ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe);
             }
 			if((GameData.GetString(ObjectiveKey.ThirdName).Length > 0) && (UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdGoal)) > 0)) 
             {
-				_deltaAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdGoal));
-				_startAV = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdProgress));
+				goal = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdGoal));
+				progress = UnityScript.Lang.UnityBuiltins.parseInt(GameData.GetString(ObjectiveKey.ThirdProgress));
 
                 ALRANOR_f4b77694f5a8ebd9148cd5dfb6765ace81c326c1 = 124f;
-                if((_startAV >= _deltaAV)) 
+                if((progress >= goal)) 
                 {
-                    _startAV = _deltaAV;
-					ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[_i] = Colour_status_green;
+                    progress = goal;
+					ALRANOR_137ebcc5222ea7a412732d05e1c0cad326e9a605[slot] = Colour_status_green;
 				}
-				ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[_i] = TextUtility.Concat(GameData.GetString(ObjectiveKey.ThirdName), TextUtility.GetOpening(), _startAV.ToString(), "/", _deltaAV.ToString(), ")");
-                _i++;
+				ALRANOR_a014f289a51237345aecd94604e7b1e47346e4de[slot] = TextUtility.Concat(GameData.GetString(ObjectiveKey.ThirdName), TextUtility.GetOpening(), progress.ToString(), "/", goal.ToString(), ")");
+                slot++;
                 ALRANOR_91fba520dfd844e8a2ed188aec9d0c1305c26b6e = 56.5f;
             }
         }

@@ -113,16 +113,16 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
         float g = 32.5f;
         float h = 26f;
         // Integer division centres the box; on a 1920x1080 screen it sits at (810, 440).
-        float a = Screen.width / 2 - 150;
-        float b = Screen.height / 2 - 100;
-        float c = 300;
-        float e = 200;
+        float boxX = Screen.width / 2 - 150;
+        float boxY = Screen.height / 2 - 100;
+        float boxWidth = 300;
+        float boxHeight = 200;
         if (ALRANOR_70631446ef04b666d909e02cdcd4dbb67ec21c66 == 1) {
-            GUI.Box(new Rect(a, b, c, e), string.Empty);
+            GUI.Box(new Rect(boxX, boxY, boxWidth, boxHeight), string.Empty);
             ALRANOR_3d8f5e2909f5b9265891bd15978f50a41a24f8a5 = (int)g;
             // Label is inset 10 pixels left and 20 from the top, 280x150, so it stays inside the
             // box.
-            GUI.Label(new Rect(a + 10, b + 20, 280, 150), ALRANOR_377110890fa497f404add88389f72f9eee47ca11);
+            GUI.Label(new Rect(boxX + 10, boxY + 20, 280, 150), ALRANOR_377110890fa497f404add88389f72f9eee47ca11);
             ALRANOR_98996817cd0d5266e091afa34158b9db5c0c9281 = (int)h;
         }
     }

@@ -56,7 +56,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 			/// </summary>
 			public override bool MoveNext()
 			{
-				bool fn = true;
+				bool expectedFlag = true;
 				float go = -6.5f;
 				float hp = 111.75f;
 				float id = -15f;
@@ -67,7 +67,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
 					// Does nothing while another attack is in progress, when the flag differs from
 					// true, or when the object is inactive. No movement state has been saved at
 					// this point, so exiting here leaves the movement component untouched.
-					if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || !owner.gameObject.activeSelf)
+					if (owner.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || owner.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !owner.gameObject.activeSelf)
 					{
 						YieldDefault(1);
 						return false;

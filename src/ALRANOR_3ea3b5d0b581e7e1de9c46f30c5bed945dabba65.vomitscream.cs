@@ -57,7 +57,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             /// </summary>
             public override bool MoveNext()
             {
-                bool fn = true;
+                bool expectedFlag = true;
                 float go = 40.25f;
                 float hp = -39.25f;
                 switch (_state)
@@ -73,7 +73,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         EndAttack(hp);
                         return false;
                     default:
-                        return Begin(fn, go);
+                        return Begin(expectedFlag, go);
                 }
             }
 
@@ -81,7 +81,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             /// Checks whether the attack may start, then stops the enemy, turns on the spray
             /// emitter and waits 0.9 seconds before the damage check.
             /// </summary>
-            private bool Begin(bool fn, float go)
+            private bool Begin(bool expectedFlag, float go)
             {
                 self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_489fa966f5deb7d858c41f9a5982d27ef466d774 = (int)(96.25f - ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_2e91312230b7d5bce590495231d8cd4d7912380d);
@@ -92,10 +92,10 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fe3743cbe27c5865f20e9df5a23b55d5f67d3b37 = -25;
                 }
                 // Refuses to start when an attack is already flagged as running, either flag
-                // differs from fn, the object is inactive, or the enemy is partly faded (fadeAlpha
+                // differs from expectedFlag, the object is inactive, or the enemy is partly faded (fadeAlpha
                 // below 1). Nothing has been changed yet at this point, so Finish only needs to
                 // end the routine.
-                if (self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != fn || self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != fn || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                if (self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || self.ALRANOR_82f02d799ec8b8bdc53c111c469a1fb081acbc20 != expectedFlag || !self.gameObject.activeSelf || fadeAlpha < 1f)
                 {
                     self.ALRANOR_932e834b26abe6ce20d8876feb4cb81f71f2eebb++;
                     ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_d525bd9483d560cd8f68a12056e0a2d40af71358 = ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_99124007e13247291eb55f4c8b916bd46383baff + ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_a121a589c451d5f4e9f43690c0e259186d13b100;
@@ -268,7 +268,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
             public override bool MoveNext()
             {
                 float b = 45.75f;
-                bool c = true;
+                bool expectedFlag = true;
                 float e = 116.25f;
                 float g = -38.75f;
                 switch (_state)
@@ -304,16 +304,16 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                         EndScream();
                         return false;
                     default:
-                        return Begin(b, c);
+                        return Begin(b, expectedFlag);
                 }
             }
 
             /// <summary>
             /// Needs the scream clip and no attack already running. It also refuses when the first
-            /// flag differs from c, the object is inactive or the enemy is faded. The early exit
+            /// flag differs from expectedFlag, the object is inactive or the enemy is faded. The early exit
             /// happens before any flag is set, so EndScream has nothing to undo.
             /// </summary>
-            private bool Begin(float b, bool c)
+            private bool Begin(float b, bool expectedFlag)
             {
                 fadeAlpha = 1f;
                 if ((bool)self.ALRANOR_98d766d51dc1e340bad9f214028e13a22ea16377)
@@ -323,7 +323,7 @@ public partial class ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65 : MonoBeha
                 }
                 self.ALRANOR_85e55b04b919376923a77ac8a4a29f07a48071d8++;
                 ALRANOR_3ea3b5d0b581e7e1de9c46f30c5bed945dabba65.ALRANOR_fbc398460dd75e1324b8dc331017b9b8cba3b2cf = (int)b;
-                if (!(bool)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != c || !self.gameObject.activeSelf || fadeAlpha < 1f)
+                if (!(bool)self.animationMesh[ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_d16e62ba6f8aa37322bc02e7b5f60c440f944cae] || self.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 || self.ALRANOR_ff38de7e3cb970c5acf16af16d8e88accd21e93a != expectedFlag || !self.gameObject.activeSelf || fadeAlpha < 1f)
                 {
                     EndScream();
                     return false;

@@ -13,17 +13,17 @@ public class AttachToTargets : UnityEngine.MonoBehaviour {
         localPositions = new UnityEngine.Vector3[enableaftertime_objects.Length];
         localRotations = new UnityEngine.Quaternion[enableaftertime_objects.Length];
         for (int i = 0; i < enableaftertime_objects.Length; i++) {
-            UnityEngine.GameObject obj = enableaftertime_objects[i];
+            UnityEngine.GameObject attachedObject = enableaftertime_objects[i];
             UnityEngine.Transform target = enableaftertime_targets[i];
-            if (obj == null || target == null) { continue; }
+            if (attachedObject == null || target == null) { continue; }
 
             // Parenting to the target for a moment makes localPosition and localRotation read back
             // as this object's offset in the target's space. It is then parented under this
             // component's transform.
-            obj.transform.parent = target;
-            localPositions[i] = obj.transform.localPosition;
-            localRotations[i] = obj.transform.localRotation;
-            obj.transform.parent = transform;
+            attachedObject.transform.parent = target;
+            localPositions[i] = attachedObject.transform.localPosition;
+            localRotations[i] = attachedObject.transform.localRotation;
+            attachedObject.transform.parent = transform;
         }
     }
 
@@ -37,14 +37,14 @@ public class AttachToTargets : UnityEngine.MonoBehaviour {
             // Mismatched array lengths mean no offsets were captured, so nothing is moved.
             if (localPositions == null || enableaftertime_objects.Length != enableaftertime_targets.Length) return;
             for (int i = 0; i < enableaftertime_objects.Length; i++) {
-                UnityEngine.GameObject obj = enableaftertime_objects[i];
+                UnityEngine.GameObject attachedObject = enableaftertime_objects[i];
                 UnityEngine.Transform target = enableaftertime_targets[i];
-                if (obj == null || target == null) { continue; }
+                if (attachedObject == null || target == null) { continue; }
 
                 // Applies the stored offset in the target's current space. The object therefore
                 // follows the target's position, rotation and scale.
-                obj.transform.position = target.TransformPoint(localPositions[i]);
-                obj.transform.rotation = target.rotation * localRotations[i];
+                attachedObject.transform.position = target.TransformPoint(localPositions[i]);
+                attachedObject.transform.rotation = target.rotation * localRotations[i];
             }
         }
     }

@@ -78,66 +78,66 @@ public partial class ColorHelper
 	/// </summary>
 	public static Color RgbToColor(float tR, float tG, float tB)
 	{
-		float num = tR / 255f;
-		float num2 = tG / 255f;
-		float num3 = tB / 255f;
-		float num4 = 255f;
-		float num5 = 0f;
-		if (num4 > num)
+		float red = tR / 255f;
+		float green = tG / 255f;
+		float blue = tB / 255f;
+		float minChannel = 255f;
+		float maxChannel = 0f;
+		if (minChannel > red)
 		{
-			num4 = num;
+			minChannel = red;
 		}
-		if (num5 < num)
+		if (maxChannel < red)
 		{
-			num5 = num;
+			maxChannel = red;
 		}
-		if (num4 > num2)
+		if (minChannel > green)
 		{
-			num4 = num2;
+			minChannel = green;
 		}
-		if (num5 < num2)
+		if (maxChannel < green)
 		{
-			num5 = num2;
+			maxChannel = green;
 		}
-		if (num4 > num3)
+		if (minChannel > blue)
 		{
-			num4 = num3;
+			minChannel = blue;
 		}
-		if (num5 < num3)
+		if (maxChannel < blue)
 		{
-			num5 = num3;
+			maxChannel = blue;
 		}
-		float num6 = num5 - num4;
-		float result = 0f;
-		float result2 = 0f;
+		float chroma = maxChannel - minChannel;
+		float hue = 0f;
+		float saturation = 0f;
 		// Lightness is the midpoint of the largest and smallest channel.
-		float num7 = (num5 + num4) / 2f;
+		float lightness = (maxChannel + minChannel) / 2f;
 		// For grey input (all channels equal), hue and saturation stay 0. Returning here also
 		// avoids a zero divisor in the saturation formula.
-		if (num6 == 0f)
+		if (chroma == 0f)
 		{
-			return HslToColor(result, result2, num7);
+			return HslToColor(hue, saturation, lightness);
 		}
-		result2 = num6 / (1f - Mathf.Abs(2f * num7 - 1f));
-		if (num5 == num)
+		saturation = chroma / (1f - Mathf.Abs(2f * lightness - 1f));
+		if (maxChannel == red)
 		{
 			// C# % keeps the sign of the dividend, so G < B gives a negative hue, which the next
 			// step lifts into 0–360.
-			result = 60f * ((num2 - num3) / num6 % 6f);
-			if (num3 > num2)
+			hue = 60f * ((green - blue) / chroma % 6f);
+			if (blue > green)
 			{
-				result += 360f;
+				hue += 360f;
 			}
 		}
-		else if (num5 == num2)
+		else if (maxChannel == green)
 		{
-			result = 60f * ((num3 - num) / num6 + 2f);
+			hue = 60f * ((blue - red) / chroma + 2f);
 		}
-		else if (num5 == num3)
+		else if (maxChannel == blue)
 		{
-			result = 60f * ((num - num2) / num6 + 4f);
+			hue = 60f * ((red - green) / chroma + 4f);
 		}
-		return HslToColor(result, result2, num7);
+		return HslToColor(hue, saturation, lightness);
 	}
 
 	/// <summary>
@@ -152,54 +152,54 @@ public partial class ColorHelper
 			hVal += 360f;
 		}
 		lVal *= 0.9f;
-		float num = (1f - Mathf.Abs(2f * lVal - 1f)) * sVal;
-		float num2 = num * (1f - Mathf.Abs(hVal / 60f % 2f - 1f));
-		float num3 = lVal - num / 2f;
-		float num7;
-		float num8;
-		float num9;
+		float chroma = (1f - Mathf.Abs(2f * lVal - 1f)) * sVal;
+		float secondary = chroma * (1f - Mathf.Abs(hVal / 60f % 2f - 1f));
+		float lightnessOffset = lVal - chroma / 2f;
+		float red;
+		float green;
+		float blue;
 		// Each 60-degree sector picks which channel gets the chroma, the secondary value or zero.
 		// Any hue of 300 or more, including values past 360, falls to the last branch.
 		if (hVal < 60f)
 		{
-			num7 = num;
-			num8 = num2;
-			num9 = 0f;
+			red = chroma;
+			green = secondary;
+			blue = 0f;
 		}
 		else if (hVal < 120f)
 		{
-			num7 = num2;
-			num8 = num;
-			num9 = 0f;
+			red = secondary;
+			green = chroma;
+			blue = 0f;
 		}
 		else if (hVal < 180f)
 		{
-			num7 = 0f;
-			num8 = num;
-			num9 = num2;
+			red = 0f;
+			green = chroma;
+			blue = secondary;
 		}
 		else if (hVal < 240f)
 		{
-			num7 = 0f;
-			num8 = num2;
-			num9 = num;
+			red = 0f;
+			green = secondary;
+			blue = chroma;
 		}
 		else if (hVal < 300f)
 		{
-			num7 = num2;
-			num8 = 0f;
-			num9 = num;
+			red = secondary;
+			green = 0f;
+			blue = chroma;
 		}
 		else
 		{
-			num7 = num;
-			num8 = 0f;
-			num9 = num2;
+			red = chroma;
+			green = 0f;
+			blue = secondary;
 		}
-		num7 += num3;
-		num8 += num3;
-		num9 += num3;
-		return new Color(Clamp01(num7), Clamp01(num8), Clamp01(num9));
+		red += lightnessOffset;
+		green += lightnessOffset;
+		blue += lightnessOffset;
+		return new Color(Clamp01(red), Clamp01(green), Clamp01(blue));
 	}
 
 	public static float Clamp01(float tVal)
@@ -220,31 +220,31 @@ public partial class ColorHelper
 	/// </summary>
 	public static float[] ParseColorValues(string tStr)
 	{
-		float[] array = new float[4];
+		float[] values = new float[4];
         if (string.IsNullOrEmpty(tStr))
         {
             return null;
         }
-        string[] array2 = tStr.Split('^');
-        if (array2 == null || (array2.Length != 3 && array2.Length != 4))
+        string[] parts = tStr.Split('^');
+        if (parts == null || (parts.Length != 3 && parts.Length != 4))
         {
             Debug.Log(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8932d21f8de2b42f82c48f3d69c068efae4d868bf());
             return null;
         }
         try
         {
-            array[0] = UnityScript.Lang.UnityBuiltins.parseFloat(array2[0]);
-            array[1] = UnityScript.Lang.UnityBuiltins.parseFloat(array2[1]);
-            array[2] = UnityScript.Lang.UnityBuiltins.parseFloat(array2[2]);
-            if (array2.Length == 4)
+            values[0] = UnityScript.Lang.UnityBuiltins.parseFloat(parts[0]);
+            values[1] = UnityScript.Lang.UnityBuiltins.parseFloat(parts[1]);
+            values[2] = UnityScript.Lang.UnityBuiltins.parseFloat(parts[2]);
+            if (parts.Length == 4)
             {
-                array[3] = UnityScript.Lang.UnityBuiltins.parseFloat(array2[3]);
+                values[3] = UnityScript.Lang.UnityBuiltins.parseFloat(parts[3]);
             }
         }
         catch (Exception)
         {
             return null;
         }
-        return array;
+        return values;
 	}
 }

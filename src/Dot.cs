@@ -56,9 +56,9 @@ public class Dot : MonoBehaviour
 			// player, so x = 50 maps to 9949 and z = 50 to 9950.
 			position.x = mainPlayer.transform.position.x - 101 + 10000;
 			transform.position = position;
-			Vector3 vector3 = transform.position;
-			vector3.z = mainPlayer.transform.position.z - 100 + 10000;
-			transform.position = vector3;
+			Vector3 updatedPosition = transform.position;
+			updatedPosition.z = mainPlayer.transform.position.z - 100 + 10000;
+			transform.position = updatedPosition;
 			UpdateFogOfWar();
 		}
 		else if (playerNum > 0)
@@ -155,8 +155,8 @@ public class Dot : MonoBehaviour
 			{
 				// PingPong moves between 0 and 1, so the overlay rises from 0.1 below the dot to
 				// 1.9 above it and back again.
-				float num3 = Mathf.PingPong(Time.time * bobSpeed, 1f) * bobHeight;
-				fogOfWarObject.transform.position = new Vector3(fogOfWarObject.transform.position.x, transform.position.y - 0.1f + num3, fogOfWarObject.transform.position.z);
+				float bobOffset = Mathf.PingPong(Time.time * bobSpeed, 1f) * bobHeight;
+				fogOfWarObject.transform.position = new Vector3(fogOfWarObject.transform.position.x, transform.position.y - 0.1f + bobOffset, fogOfWarObject.transform.position.z);
 			}
 		}
 		// Scale is set on every frame so the overlay follows the minimap as it switches between
@@ -200,9 +200,9 @@ public class Dot : MonoBehaviour
 
 	private Color ColourForIndex(object colourIndex)
 	{
-		object lhs = colourIndex;
+		object index = colourIndex;
 		// Indices 0 and 4 and any value outside 0 to 4 all map to green; 1 maps to bright orange,
 		// 2 to orange and 3 to red.
-		return (!RuntimeServices.EqualityOperator(lhs, 0)) ? ((!RuntimeServices.EqualityOperator(lhs, 1)) ? ((!RuntimeServices.EqualityOperator(lhs, 2)) ? ((!RuntimeServices.EqualityOperator(lhs, 3)) ? ((!RuntimeServices.EqualityOperator(lhs, 4)) ? LocalPlayerInfo.Colour_status_green : LocalPlayerInfo.Colour_status_green) : LocalPlayerInfo.Colour_status_red) : LocalPlayerInfo.Colour_status_orange) : LocalPlayerInfo.Colour_status_brightorange) : LocalPlayerInfo.Colour_status_green;
+		return (!RuntimeServices.EqualityOperator(index, 0)) ? ((!RuntimeServices.EqualityOperator(index, 1)) ? ((!RuntimeServices.EqualityOperator(index, 2)) ? ((!RuntimeServices.EqualityOperator(index, 3)) ? ((!RuntimeServices.EqualityOperator(index, 4)) ? LocalPlayerInfo.Colour_status_green : LocalPlayerInfo.Colour_status_green) : LocalPlayerInfo.Colour_status_red) : LocalPlayerInfo.Colour_status_orange) : LocalPlayerInfo.Colour_status_brightorange) : LocalPlayerInfo.Colour_status_green;
 	}
 }

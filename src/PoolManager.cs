@@ -73,8 +73,8 @@ public class PoolManager : MonoBehaviour {
 		return rootGameObject;
 	}
 	
-	public virtual GameObject instantiateObjectInPool(GameObject go, GameObject parentGameobject){
-		GameObject tempEffect = (GameObject) Instantiate (go, parentGameobject.transform.position , Quaternion.identity);
+	public virtual GameObject instantiateObjectInPool(GameObject prefab, GameObject parentGameobject){
+		GameObject tempEffect = (GameObject) Instantiate (prefab, parentGameobject.transform.position , Quaternion.identity);
 		tempEffect.transform.parent = parentGameobject.transform;
 		tempEffect.gameObject.SetActive(false);
 		return tempEffect;
@@ -91,41 +91,41 @@ public class PoolManager : MonoBehaviour {
 			}
 		}
 		//Create a new instance and put it into the pool
-		GameObject go = null;
+		GameObject prefab = null;
 		switch(tag){
 		case "crossbowBolt":
-			go = crossbowBoltPrefab;
+			prefab = crossbowBoltPrefab;
 			break;
 		case "crossbowBoltFlaming":
-			go = crossbowBoltFlamingPrefab;
+			prefab = crossbowBoltFlamingPrefab;
 			break;
 		case "WeaponSmokeParticle":
-			go = WeaponSmokeParticlePrefab;
+			prefab = WeaponSmokeParticlePrefab;
 			break;
         case "flameProjectileNew":
-            go = flameProjectileNewPrefab;
+            prefab = flameProjectileNewPrefab;
             break;
         case "pierceProjectile":
-            go = pierceProjectilePrefab;
+            prefab = pierceProjectilePrefab;
             break;
 		default:
 			break;
 		}
-		GameObject newGo = instantiateObjectInPool(go,emptyObjectDictionary[tag]);
-		pool.Add(newGo);
-		newGo.SetActive(true);
-		return newGo;
+		GameObject pooledObject = instantiateObjectInPool(prefab,emptyObjectDictionary[tag]);
+		pool.Add(pooledObject);
+		pooledObject.SetActive(true);
+		return pooledObject;
 	}
 	
 	public VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu instantiateDamageNumber() {
-		VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu go = new GameObject("Damage_Number").AddComponent<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
-		go.transform.parent = root.transform;
-		go.screenPosition = new Vector3(0,0,0);
-		go.damageValue = 0;
-		go.damageDirection = new Vector3(0,0,0);
-		go.CreateText(0);
-		go.gameObject.SetActive(false);
-		return go;
+		VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu damageNumber = new GameObject("Damage_Number").AddComponent<VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu>();
+		damageNumber.transform.parent = root.transform;
+		damageNumber.screenPosition = new Vector3(0,0,0);
+		damageNumber.damageValue = 0;
+		damageNumber.damageDirection = new Vector3(0,0,0);
+		damageNumber.CreateText(0);
+		damageNumber.gameObject.SetActive(false);
+		return damageNumber;
 	}
 	
 	public VALVATOR.PowerUps.KeypadSuprev.GameGUI.RadialMenu getDamageNumber() {
@@ -139,11 +139,11 @@ public class PoolManager : MonoBehaviour {
 	}
 	
 	public BulletTracer instantiateBulletTracer() {
-		BulletTracer go = new GameObject("Bullet_Tracer").AddComponent<BulletTracer>();
-		go.Emit(new Vector3(0,0,0),new Vector3(0,0,0),0);
-		go.transform.parent = tracerRoot.transform;
-		go.gameObject.SetActive(false);
-		return go;
+		BulletTracer tracer = new GameObject("Bullet_Tracer").AddComponent<BulletTracer>();
+		tracer.Emit(new Vector3(0,0,0),new Vector3(0,0,0),0);
+		tracer.transform.parent = tracerRoot.transform;
+		tracer.gameObject.SetActive(false);
+		return tracer;
 	}
 	
 	public BulletTracer getBulletTracer() {

@@ -89,20 +89,20 @@ public class ALRANOR_47cedf5c086501edfec90a38616ff350cd27f71e : MonoBehaviour
 																											DistrictManager.biomeByDistrict.TryGetValue(DistrictManager.curDistrict, out currentBiome);
 																											for (int i = 0; i < biomeMaterials.Length; i++)
 																											{
-																											int flag = currentBiome;
-																											if (flag == 2)//Toxic Biome
+																											int biome = currentBiome;
+																											if (biome == 2)//Toxic Biome
 																											{
 																											biomeMaterials[i].SetTexture(StringResources.MainTextureProperty(), toxicBiomeTextures[i]);
 																											}
-																											else if (flag == 3)//Burning Biome
+																											else if (biome == 3)//Burning Biome
 																											{
 																											biomeMaterials[i].SetTexture(StringResources.MainTextureProperty(), burningBiomeTextures[i]);
 																											}
-																											else if (flag == 4)//Snow Biome
+																											else if (biome == 4)//Snow Biome
 																											{
 																											biomeMaterials[i].SetTexture(StringResources.MainTextureProperty(), snowBiomeTextures[i]);
 																											}
-																											else if (flag == 5)//Forest Biome
+																											else if (biome == 5)//Forest Biome
 																											{
 																											biomeMaterials[i].SetTexture(StringResources.MainTextureProperty(), forestBiomeTextures[i]);
 																											}

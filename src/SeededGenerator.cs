@@ -19,9 +19,9 @@ public partial class SeededGenerator
 
     // The per-player asset pick of the prop dressing (PlayerAvatar.assetIndexPicker): the seeded draw, seeded with the
     // player's number, so one player always gets the same choice from a list (as the hero routine picks its slot choices).
-    public virtual void playerNum(int num)
+    public virtual void playerNum(int playerNumber)
     {
-        SeedSet(num);
+        SeedSet(playerNumber);
     }
 
     public virtual int determineAssetIDIndexByPlayerNum(int min, int max)

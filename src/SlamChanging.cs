@@ -26,32 +26,32 @@ public partial class SlamChanging : BaseEffects
 		if (effectType == Effects.electricEffect() || effectType == Effects.fireEffect()) {
 			impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.lightningHitPool, MasterAudio.instance.lightningHitPrefab, MasterAudio.instance.lightningHitPoolHolder);
 		} else if (effectType == Effects.iceEffect()) {
-			MasterAudio by = MasterAudio.instance;
+			MasterAudio masterAudio = MasterAudio.instance;
 			// Ice and default pools are read by property name at run time and coerced to
 			// List<GameObject> and GameObject. A renamed field on MasterAudio surfaces only as a
 			// run-time failure here, never at compile time.
-			object gm = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPool");
-			if (!(gm is System.Collections.Generic.List<GameObject>)) gm = Boo.Lang.Runtime.RuntimeServices.Coerce(gm, typeof(System.Collections.Generic.List<GameObject>));
-			System.Collections.Generic.List<GameObject> nu = (System.Collections.Generic.List<GameObject>)gm;
-			object nv = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPrefab");
-			if (!(nv is GameObject)) nv = Boo.Lang.Runtime.RuntimeServices.Coerce(nv, typeof(GameObject));
-			GameObject iv = (GameObject)nv;
-			object nw = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPoolHolder");
-			if (!(nw is GameObject)) nw = Boo.Lang.Runtime.RuntimeServices.Coerce(nw, typeof(GameObject));
-			impactGO = by.GetGameObjectFromPool(nu, iv, (GameObject)nw);
+			object poolValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPool");
+			if (!(poolValue is System.Collections.Generic.List<GameObject>)) poolValue = Boo.Lang.Runtime.RuntimeServices.Coerce(poolValue, typeof(System.Collections.Generic.List<GameObject>));
+			System.Collections.Generic.List<GameObject> hitPool = (System.Collections.Generic.List<GameObject>)poolValue;
+			object prefabValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPrefab");
+			if (!(prefabValue is GameObject)) prefabValue = Boo.Lang.Runtime.RuntimeServices.Coerce(prefabValue, typeof(GameObject));
+			GameObject hitPrefab = (GameObject)prefabValue;
+			object holderValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "cryostormHitPoolHolder");
+			if (!(holderValue is GameObject)) holderValue = Boo.Lang.Runtime.RuntimeServices.Coerce(holderValue, typeof(GameObject));
+			impactGO = masterAudio.GetGameObjectFromPool(hitPool, hitPrefab, (GameObject)holderValue);
 		} else if (effectType == Effects.arcaneEffect()) {
 			impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.laserHitPool, MasterAudio.instance.laserHitPrefab, MasterAudio.instance.laserHitPoolHolder);
 		} else {
-			MasterAudio gm = MasterAudio.instance;
-			object gn = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPool");
-			if (!(gn is System.Collections.Generic.List<GameObject>)) gn = Boo.Lang.Runtime.RuntimeServices.Coerce(gn, typeof(System.Collections.Generic.List<GameObject>));
-			System.Collections.Generic.List<GameObject> nx = (System.Collections.Generic.List<GameObject>)gn;
-			object ny = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPrefab");
-			if (!(ny is GameObject)) ny = Boo.Lang.Runtime.RuntimeServices.Coerce(ny, typeof(GameObject));
-			GameObject iw = (GameObject)ny;
-			object nz = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPoolHolder");
-			if (!(nz is GameObject)) nz = Boo.Lang.Runtime.RuntimeServices.Coerce(nz, typeof(GameObject));
-			impactGO = gm.GetGameObjectFromPool(nx, iw, (GameObject)nz);
+			MasterAudio masterAudio = MasterAudio.instance;
+			object poolValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPool");
+			if (!(poolValue is System.Collections.Generic.List<GameObject>)) poolValue = Boo.Lang.Runtime.RuntimeServices.Coerce(poolValue, typeof(System.Collections.Generic.List<GameObject>));
+			System.Collections.Generic.List<GameObject> hitPool = (System.Collections.Generic.List<GameObject>)poolValue;
+			object prefabValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPrefab");
+			if (!(prefabValue is GameObject)) prefabValue = Boo.Lang.Runtime.RuntimeServices.Coerce(prefabValue, typeof(GameObject));
+			GameObject hitPrefab = (GameObject)prefabValue;
+			object holderValue = UnityScript.Lang.UnityRuntimeServices.GetProperty(MasterAudio.instance, "defaultHitPoolHolder");
+			if (!(holderValue is GameObject)) holderValue = Boo.Lang.Runtime.RuntimeServices.Coerce(holderValue, typeof(GameObject));
+			impactGO = masterAudio.GetGameObjectFromPool(hitPool, hitPrefab, (GameObject)holderValue);
 		}
 		// The transform comes back as an untyped object. The propagate call after the set writes
 		// the changed value back through impactGO.transform, so keep each set paired with its
@@ -62,10 +62,10 @@ public partial class SlamChanging : BaseEffects
 		
 		// The effect's forward axis is turned to face along the surface normal. A zero normal
 		// gives LookRotation nothing to aim along.
-		Quaternion rot = Quaternion.LookRotation(impactNormal);
-		object go = UnityScript.Lang.UnityRuntimeServices.GetProperty(impactGO, "transform");
-		Boo.Lang.Runtime.RuntimeServices.SetProperty(go, "rotation", rot);
-		UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[]{new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(impactGO, "transform", go)});
+		Quaternion impactRotation = Quaternion.LookRotation(impactNormal);
+		object impactTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(impactGO, "transform");
+		Boo.Lang.Runtime.RuntimeServices.SetProperty(impactTransform, "rotation", impactRotation);
+		UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[]{new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(impactGO, "transform", impactTransform)});
 		object particles = UnityScript.Lang.UnityRuntimeServices.Invoke(impactGO, "GetComponentsInChildren", new object[]{typeof(ParticleSystem)}, typeof(MonoBehaviour));
 		// The count check is re-evaluated dynamically on each pass. Entries that are not
 		// ParticleSystem are skipped rather than stopping the loop.
@@ -83,9 +83,9 @@ public partial class SlamChanging : BaseEffects
 				}
 			}
 		}
-		object sem = UnityScript.Lang.UnityRuntimeServices.Invoke(impactGO, "GetComponentInChildren", new object[]{typeof(Light)}, typeof(MonoBehaviour));
-		if (!(sem is Light)) sem = Boo.Lang.Runtime.RuntimeServices.Coerce(sem, typeof(Light));
-		Light hitLight = (Light)sem;
+		object foundLight = UnityScript.Lang.UnityRuntimeServices.Invoke(impactGO, "GetComponentInChildren", new object[]{typeof(Light)}, typeof(MonoBehaviour));
+		if (!(foundLight is Light)) foundLight = Boo.Lang.Runtime.RuntimeServices.Coerce(foundLight, typeof(Light));
+		Light hitLight = (Light)foundLight;
 		if (hitLight != null) {
 			hitLight.color = startCol;
 			// Each call scales the light's current intensity on the pooled object. Because pooled
@@ -93,18 +93,18 @@ public partial class SlamChanging : BaseEffects
 			// example, 5 becomes 6, then 7.2, then 8. The floor is 0.5.
 			hitLight.intensity = Mathf.Clamp(hitLight.intensity * 1.2f, 0.5f, 8f);
 		}
-		object carCol = UnityScript.Lang.UnityRuntimeServices.Invoke(impactGO, "GetComponentInChildren", new object[]{typeof(Renderer)}, typeof(MonoBehaviour));
+		object hitRenderer = UnityScript.Lang.UnityRuntimeServices.Invoke(impactGO, "GetComponentInChildren", new object[]{typeof(Renderer)}, typeof(MonoBehaviour));
 		// Only the first Renderer found is tinted. The main colour property is tried first, and
 		// the tint property only when the main one is absent. When neither exists the material is
 		// left unchanged.
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(carCol, null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(carCol, "material"), "HasProperty", new object[]{Effects.mainColor()}, typeof(UnityEngine.MonoBehaviour)))) {
-				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(carCol, "material"), "SetColor", new object[]{Effects.mainColor(), startCol}, typeof(UnityEngine.MonoBehaviour));
-			} else if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(carCol, "material"), "HasProperty", new object[]{Effects.mainTintColor()}, typeof(UnityEngine.MonoBehaviour)))) {
+		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(hitRenderer, null)) if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitRenderer, "material"), "HasProperty", new object[]{Effects.mainColor()}, typeof(UnityEngine.MonoBehaviour)))) {
+				UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitRenderer, "material"), "SetColor", new object[]{Effects.mainColor(), startCol}, typeof(UnityEngine.MonoBehaviour));
+			} else if (Boo.Lang.Runtime.RuntimeServices.ToBool(UnityScript.Lang.UnityRuntimeServices.Invoke(UnityScript.Lang.UnityRuntimeServices.GetProperty(hitRenderer, "material"), "HasProperty", new object[]{Effects.mainTintColor()}, typeof(UnityEngine.MonoBehaviour)))) {
 			Color tintColor;
-			object material = UnityScript.Lang.UnityRuntimeServices.GetProperty(carCol, "material");
+			object material = UnityScript.Lang.UnityRuntimeServices.GetProperty(hitRenderer, "material");
 			tintColor = startCol;
 			Boo.Lang.Runtime.RuntimeServices.SetProperty(material, "color", tintColor);
-			UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[]{new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(carCol, "material", material)});
+			UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[]{new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(hitRenderer, "material", material)});
 		}
 	}
     public override void TracerEffects(Vector3 startPosTracer, Vector3 actualHitPos, float distanceTracer, Transform lockTransform, bool forceElectric) 
@@ -137,25 +137,25 @@ public partial class SlamChanging : BaseEffects
 			GameObject impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.lightningTracerPool, MasterAudio.instance.lightningTracerPrefab, MasterAudio.instance.lightningTracerPoolHolder);
 			// The pooled prefab must carry a LineController, or the lineRenderer calls below will
 			// throw.
-			LineController hpLL = (LineController)impactGO.GetComponent(typeof(LineController));
+			LineController lineController = (LineController)impactGO.GetComponent(typeof(LineController));
 			impactGO.transform.position = startPosTracer;
-			hpLL.lineRenderer.SetWidth(width, width);
-			hpLL.lineRenderer.SetColors(startCol, endCol);
-			hpLL.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
+			lineController.lineRenderer.SetWidth(width, width);
+			lineController.lineRenderer.SetColors(startCol, endCol);
+			lineController.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
 			} else if (effectType == Effects.iceEffect()) {
 			GameObject impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.cryostormTracerPool, MasterAudio.instance.cryostormTracerPrefab, MasterAudio.instance.cryostormTracerPoolHolder);
-			LineController hpLL = (LineController)impactGO.GetComponent(typeof(LineController));
+			LineController lineController = (LineController)impactGO.GetComponent(typeof(LineController));
 			impactGO.transform.position = startPosTracer;
-			hpLL.lineRenderer.SetWidth(width, width);
-			hpLL.lineRenderer.SetColors(startCol, endCol);
-			hpLL.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
+			lineController.lineRenderer.SetWidth(width, width);
+			lineController.lineRenderer.SetColors(startCol, endCol);
+			lineController.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
 			} else if (effectType == Effects.arcaneEffect()) {
 			GameObject impactGO = MasterAudio.instance.GetGameObjectFromPool(MasterAudio.instance.laserTracerPool, MasterAudio.instance.laserTracerPrefab, MasterAudio.instance.laserTracerPoolHolder);
-			LineController hpLL = (LineController)impactGO.GetComponent(typeof(LineController));
+			LineController lineController = (LineController)impactGO.GetComponent(typeof(LineController));
 			impactGO.transform.position = startPosTracer;
-			hpLL.lineRenderer.SetWidth(width, width);
-			hpLL.lineRenderer.SetColors(startCol, endCol);
-			hpLL.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
+			lineController.lineRenderer.SetWidth(width, width);
+			lineController.lineRenderer.SetColors(startCol, endCol);
+			lineController.HomingTracerEffects(startPosTracer, actualHitPos, distanceTracer, lockTransform);		
 			} else {
 			// The no-tracer type shows nothing. Every other unmatched type falls back to the
 			// projectile light between the two points, using the same colours.

@@ -19,9 +19,9 @@ public class SnowFallPlane : MonoBehaviour
         // The object and each direct child are switched together, so hiding also hides the child
         // planes.
         gameObject.SetActive( RuntimeServices.UnboxBoolean( isActive ) );
-        foreach ( Transform item in gameObject.transform )
+        foreach ( Transform child in gameObject.transform )
         {
-            item.gameObject.SetActive( RuntimeServices.UnboxBoolean( isActive ) );
+            child.gameObject.SetActive( RuntimeServices.UnboxBoolean( isActive ) );
         }
         // Random.Range with floats includes both ends; with the zero default every plane gets
         // scale zero.
@@ -47,9 +47,9 @@ public class SnowFallPlane : MonoBehaviour
         if ( !( transform.position.y >= snowDespawnYValue ) )
         {
             gameObject.SetActive( false );
-            foreach ( Transform item in gameObject.transform )
+            foreach ( Transform child in gameObject.transform )
             {
-                item.gameObject.SetActive( false );
+                child.gameObject.SetActive( false );
             }
         }
     }
@@ -57,11 +57,11 @@ public class SnowFallPlane : MonoBehaviour
     {
         // Dividing by snowColorChangeSpeed means zero gives infinity; at 60 fps with the defaults
         // the alpha is about 0.133.
-        float num = snowColorStartAlpha - Time.deltaTime / snowColorChangeSpeed;
-        Color value = new Color( num, num, num, num );
+        float alpha = snowColorStartAlpha - Time.deltaTime / snowColorChangeSpeed;
+        Color fadedColor = new Color( alpha, alpha, alpha, alpha );
         for ( int i = 0; i < snowParticlePlanes.Length; i++ )
         {
-            snowParticlePlanes[ i ].material.SetColor( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_415facef53eca3db3fd8b9082f8d97a693a1dacdf(), value );
+            snowParticlePlanes[ i ].material.SetColor( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_415facef53eca3db3fd8b9082f8d97a693a1dacdf(), fadedColor );
         }
     }
 }

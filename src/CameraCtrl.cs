@@ -306,14 +306,14 @@ public class CameraCtrl : MonoBehaviour
         // fresh press flips it.
         if (hudKeysEnabled && ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_41a367917da50eedfe46a0c92cc6749087f820a0 == 0)
         {
-            bool flag = true;
+            bool toggledValue = true;
             if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.hideHud)
             {
-                flag = false;
+                toggledValue = false;
             }
             if (Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6ee6edda783ae778b4a31a215dfcec489bc13535f()) && !hudToggleHeld)
             {
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(flag);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_fd2251090fdcc2d5b6ba76d9ce28cec044af1d97(toggledValue);
             }
             if (Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6ee6edda783ae778b4a31a215dfcec489bc13535f()))
             {
@@ -323,17 +323,17 @@ public class CameraCtrl : MonoBehaviour
             {
                 hudToggleHeld = false;
             }
-            flag = true;
+            toggledValue = true;
             if (ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_15c0e1e6865580a8b06d057fcba1f311d69f0ed9)
             {
-                flag = false;
+                toggledValue = false;
             }
             if (Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e430cdd62a66e3060f15a15e8214ec9158f8c07cf()) && !infoToggleHeld)
             {
-                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(flag);
+                ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_3971c308e4c606836ebf284b04b4dfbd43147381(toggledValue);
                 // The second panel is updated only if its singleton instance exists.
                 if (ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance)
-                    ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerCharacterInfoUI.ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(flag);
+                    ALRANOR_dd2c8ffcfe969b7c4dca3569e8ee631801de432c.instance.playerCharacterInfoUI.ALRANOR_cc7c328ff865042865e508a37fddf5052f97baeb(toggledValue);
             }
             if (Input.GetButton(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e430cdd62a66e3060f15a15e8214ec9158f8c07cf()))
             {
@@ -414,9 +414,9 @@ public class CameraCtrl : MonoBehaviour
     /// </summary>
     public virtual void HandleSecondaryFire()
     {
-        bool flag = true;
+        bool trueValue = true;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_be530585d61ba63a67020e8bbeee5bbdcf0e04be = secondaryFireHeld;
-        if (secondaryFireHeld == flag && secondaryFireHeld != secondaryFireWasHeld)
+        if (secondaryFireHeld == trueValue && secondaryFireHeld != secondaryFireWasHeld)
         {
             weaponComponent.ALRANOR_635553f5aa3930bd1f081730363b059b5b8884c6(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_bbfb3ce249c9f314041a5eb91021d9c9de6fc5ddf(), 0);
         }
@@ -507,7 +507,7 @@ public class CameraCtrl : MonoBehaviour
     /// </summary>
     public virtual bool IsInputBlocked()
     {
-        bool flag = true;
+        bool trueValue = true;
         bool blocked = ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_22b3bbc77d93e439e7d60e3c0d499281333db348 == 1;
         if (!(blocked))
         {
@@ -515,7 +515,7 @@ public class CameraCtrl : MonoBehaviour
         }
         if (!(blocked))
         {
-            blocked = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == flag;
+            blocked = ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_469ac1119d18b0f04add46da7613162ad34acc98 == trueValue;
         }
         if (!(blocked))
         {
@@ -536,7 +536,7 @@ public class CameraCtrl : MonoBehaviour
         }
         if (!(blocked))
         {
-            blocked = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] == flag;
+            blocked = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_0b0b06e0afd420c56834071b626b52b53362947b[0] == trueValue;
         }
         return blocked;
     }
@@ -704,12 +704,12 @@ public class CameraCtrl : MonoBehaviour
     /// </summary>
     public virtual void SetStatsKeyPrefix(object value)
     {
-        object obj = value;
+        object prefix = value;
         if (!(value is string))
         {
-            obj = RuntimeServices.Coerce(obj, typeof (string));
+            prefix = RuntimeServices.Coerce(prefix, typeof (string));
         }
-        statsKeyPrefix = (string) obj;
+        statsKeyPrefix = (string) prefix;
     }
 
     public virtual void StartCountdownOne()

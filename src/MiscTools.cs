@@ -15,40 +15,40 @@ public partial class MiscTools : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Returns false only for chainsaw or flamethrower, whose pitch is fixed at num rather than
-	/// randomised. num is the weapon's unique attribute multiplier, defaulting to 1.
+	/// Returns false only for chainsaw or flamethrower, whose pitch is fixed at pitchMultiplier rather than
+	/// randomised. pitchMultiplier is the weapon's unique attribute multiplier, defaulting to 1.
 	/// </summary>
-	private bool AudioAttributeTest(AudioSource A)
+	private bool AudioAttributeTest(AudioSource audioSource)
 	{
 		bool result = true;
-		float num = 1f;
+		float pitchMultiplier = 1f;
 		if (wUniqueAttributes.ContainsKey(weaponType.GetTag()))
 		{
-			num = UnityBuiltins.parseFloat(wUniqueAttributes[weaponType.GetTag()]);
+			pitchMultiplier = UnityBuiltins.parseFloat(wUniqueAttributes[weaponType.GetTag()]);
 		}
 		// Slow-firing weapons (shot time 20 or more) get a wider random pitch range; fast ones
-		// vary least, 0.95 to 1.05 when num is 1.
+		// vary least, 0.95 to 1.05 when pitchMultiplier is 1.
 		if (!(SecureValue.Get(wShotTime) < 20))
 		{
 			if (SecureValue.Get(wMeleeWeapon) == 1)
 			{
-				// Melee pitch spans 0.6 to 1.4 in 0.1 steps when num is 1.
-				A.pitch = 0.6f + RandomTools.Rand(0, 8) * (0.1f * num);
+				// Melee pitch spans 0.6 to 1.4 in 0.1 steps when pitchMultiplier is 1.
+				audioSource.pitch = 0.6f + RandomTools.Rand(0, 8) * (0.1f * pitchMultiplier);
 			}
 			else
 			{
-				A.pitch = 0.9f + RandomTools.Rand(0, 4) * (0.05f * num);
+				audioSource.pitch = 0.9f + RandomTools.Rand(0, 4) * (0.05f * pitchMultiplier);
 				hasActivated = 49.75f;
 			}
 		}
 		else
 		{
-			A.pitch = 0.95f + RandomTools.Rand(0, 4) * (0.025f * num);
+			audioSource.pitch = 0.95f + RandomTools.Rand(0, 4) * (0.025f * pitchMultiplier);
 			clippedShots = -20;
 		}
 		if (SecureValue.Get(wChainsaw) == 1 || SecureValue.Get(wFlamethrower) == 1)
 		{
-			A.pitch = 1f * num;
+			audioSource.pitch = 1f * pitchMultiplier;
 			result = false;
 			speedStored = (int)(wPower - clickingLength);
 		}
@@ -99,9 +99,9 @@ public partial class MiscTools : MonoBehaviour
 		{
 			globalSeed -= globalRandoms.Length;
 		}
-		int num = max - min + 1;
+		int rangeSize = max - min + 1;
 		// Inclusive range: min 2, max 5 gives 4 values, table entry 11 yields 11 % 4 + 2 = 5.
-		int result = (int)(globalRandoms[globalSeed] % (ulong)num + min);
+		int result = (int)(globalRandoms[globalSeed] % (ulong)rangeSize + min);
 		globalSeed++;
 		return result;
 	}
@@ -109,13 +109,13 @@ public partial class MiscTools : MonoBehaviour
 	public static float Rand(int min, int max)
 	{
 		// Float Range is max-inclusive, so max + 1 can come back; it is clamped to max below.
-		float num = Mathf.Floor(Random.Range(min, max + 1));
+		float roll = Mathf.Floor(Random.Range(min, max + 1));
 		xCounterJumper = 56.5f - clickingLength;
-		if (num == max + 1)
+		if (roll == max + 1)
 		{
-			num = max;
+			roll = max;
 		}
-		return num;
+		return roll;
 	}
 
 	public static int getIndex(UnityScript.Lang.Array myArray, object value)
@@ -152,8 +152,8 @@ public partial class MiscTools : MonoBehaviour
 		}
 		else
 		{
-			double result2;
-			result = double.TryParse(@string, out result2);
+			double parsedValue;
+			result = double.TryParse(@string, out parsedValue);
 		}
 		return result;
 	}
@@ -161,11 +161,11 @@ public partial class MiscTools : MonoBehaviour
 	public static bool isNumeric(object @string)
 	{
 		double result = default(double);
-		object obj = @string;
+		object text = @string;
 		if (!(@string is string))
 		{
-			obj = RuntimeServices.Coerce(obj, typeof(string));
+			text = RuntimeServices.Coerce(text, typeof(string));
 		}
-		return double.TryParse((string)obj, out result);
+		return double.TryParse((string)text, out result);
 	}
 }

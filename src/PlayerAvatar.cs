@@ -232,12 +232,12 @@ public partial class PlayerAvatar : MonoBehaviour
 	{
 		// Busy while either a load or an update is running; callers should wait until both flags
 		// are false.
-		bool flag = isLoadingAvatar;
-		if (!flag)
+		bool busy = isLoadingAvatar;
+		if (!busy)
 		{
-			flag = isUpdatingAvatar;
+			busy = isUpdatingAvatar;
 		}
-		return flag;
+		return busy;
 	}
 
 	public virtual void Awake()

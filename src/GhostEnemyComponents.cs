@@ -144,10 +144,10 @@ public partial class ZedScript : MonoBehaviour
 	// does not parse to 1. When Rand returns 1, the second pattern flag is turned on.
 	if( gamePrefs.IndexOf( vibration , 0 ) > -1 && UnityBuiltins.parseInt( SecurePrefs.GetString( StringTable.GetMultiPlayerKey() ) ) != 1 )
 	{
-		bool v2 = false;
+		bool useSecondPattern = false;
 		if( gamePrefs.Rand(1,vibration.length) == 1 )
-			v2 = true;
-		audioEffect.PlayVibrationPattern( movementComp.killerIndex , v2 );
+			useSecondPattern = true;
+		audioEffect.PlayVibrationPattern( movementComp.killerIndex , useSecondPattern );
 		searchRange = (int)rangeStep;
 		GameRecorder.instance.GetTransformCountPacket( PlayerInputManager.instance.cached_player0Handler.GetPacketInfo().GetForceString() );
 		runSpeed = (int)speedStep;

@@ -120,20 +120,20 @@ public partial class SFSMultiplayer : MonoBehaviour
 	/// sender's stat columns and the blob rows, each split at '$', the update counter, and, for a signed update, the
 	/// text the signature covers and the signature.
 	/// </summary>
-	static void ReadUpdate(CallbackDataHolder h)
+	static void ReadUpdate(CallbackDataHolder holder)
 	{
-		string update = h.callbackMessage;
+		string update = holder.callbackMessage;
 		foreach (string entry in update.Split('#'))
 		{
 			int eq = entry.IndexOf('=');
 			string key = eq < 0 ? entry : entry.Substring(0, eq), value = entry.Substring(eq + 1);
-			if (key == Util.getUfromID()) h.callbackPlayerArray = value.Split('$');
-			else if (key == Util.getBlobFromID()) h.callbackEnemyArray = value.Split('$');
-			else if (key == Util.getTFromID()) h.callbackMessageNum = value;
+			if (key == Util.getUfromID()) holder.callbackPlayerArray = value.Split('$');
+			else if (key == Util.getBlobFromID()) holder.callbackEnemyArray = value.Split('$');
+			else if (key == Util.getTFromID()) holder.callbackMessageNum = value;
 			else if (key == "$")
 			{
-				h.callbackCheckString = update.Substring(0, Math.Max(0, update.Length - entry.Length - 1));
-				h.callbackHash = value;
+				holder.callbackCheckString = update.Substring(0, Math.Max(0, update.Length - entry.Length - 1));
+				holder.callbackHash = value;
 			}
 		}
 	}
@@ -229,9 +229,9 @@ public partial class SFSMultiplayer : MonoBehaviour
 	/// <summary>Sends the packed user update to the others in the room.</summary>
 	public virtual void SendUserUpdate(string update)
 	{
-		Hashtable obj = new Hashtable();
-		obj[UpdateKey] = update;
-		smartFox.SendObject(obj);
+		Hashtable payload = new Hashtable();
+		payload[UpdateKey] = update;
+		smartFox.SendObject(payload);
 	}
 
 	public virtual void ChatMessage(string message)

@@ -60,17 +60,17 @@ public class MineScript : UnityEngine.MonoBehaviour {
 	public virtual void BuildGrid() {
 		gridRoot = new UnityEngine.GameObject();
 		gridRoot.name = StringTable.GridRootName();
-		for (int a = 0; (a < 21); a++) {
-			for (int b = 0; (b < 21); b++) {
-				UnityEngine.GameObject c = new UnityEngine.GameObject();
-				c.name = StringTable.GridRootName() + a + "_" + b;
-				c.transform.parent = gridRoot.transform;
+		for (int column = 0; (column < 21); column++) {
+			for (int row = 0; (row < 21); row++) {
+				UnityEngine.GameObject chunk = new UnityEngine.GameObject();
+				chunk.name = StringTable.GridRootName() + column + "_" + row;
+				chunk.transform.parent = gridRoot.transform;
 				// Chunk 0_0 sits at (8,0,8) and chunk 20_20 at (408,0,408), 20 units apart.
-				c.transform.position = new UnityEngine.Vector3((a * 20 + 8), 0, (b * 20 + 8));
-				TileChunk e = c.AddComponent<TileChunk>();
-				e.isBig = 1;
-				c.AddComponent<CombineChildrenDelay>();
-				chunkGrid[a, b] = c;
+				chunk.transform.position = new UnityEngine.Vector3((column * 20 + 8), 0, (row * 20 + 8));
+				TileChunk tileChunk = chunk.AddComponent<TileChunk>();
+				tileChunk.isBig = 1;
+				chunk.AddComponent<CombineChildrenDelay>();
+				chunkGrid[column, row] = chunk;
 			}
 		}
 	}

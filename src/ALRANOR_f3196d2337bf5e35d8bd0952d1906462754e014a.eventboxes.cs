@@ -30,15 +30,15 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         float e = 126.75f;
         if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_2aeebe2e3b2aded9ead9e2dcc652798f53da957e) return 0;
         if (!ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_402ac5918fd56a167b9a448f72771b972b877777) return 0;
-        string a = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f());
-        int b = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f()));
-        int c = 0;
-        if (string.IsNullOrEmpty(a) || a == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f()) return 0;
+        string setting = ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_12c9d58e3bbf6e3ab72caca1de06f4213dd2d480f());
+        int targetCount = UnityScript.Lang.UnityBuiltins.parseInt(ALRANOR_ba639b0807de097a4568dce655e7909740a74084.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e66b215759827a2161af4fdd78783c5e294dd885f()));
+        int addedCount = 0;
+        if (string.IsNullOrEmpty(setting) || setting == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_913a14aa00549c1409929b76ee37569f913f3901f()) return 0;
         // If the target is at or below the number already placed, nothing is added. For example, a
         // target of 10 with 7 placed tries to add 3.
-        if (b <= ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0) return 0;
+        if (targetCount <= ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0) return 0;
         if (ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) return 0;
-        for (int n = 0; n < b - ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; n++) {
+        for (int n = 0; n < targetCount - ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0; n++) {
             int random = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
             GameObject instance = ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e[random];
             // Null or already active entries cannot be reused. They are removed from the pool and
@@ -48,7 +48,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.RemoveAt(random);
                 ALRANOR_d6f4f703f07c9ac0598096a103e5aa04275a885b = 93 + ALRANOR_fee2f216e1e3031e7f6b81a903a8bc911babc911;
                 if (ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count <= 0) {
-                    return c;
+                    return addedCount;
                 }
                 random = ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.ALRANOR_02ed064849749a994024ccc458232c0a7a68319b(0, ALRANOR_8a6b37d79e0b28d4c4efd3e35d6372fbce39912e.Count - 1);
                 ALRANOR_164ffaee7259ebf7160f4ec85b1f97ee24c110f5 = 72.0f;
@@ -67,14 +67,14 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_c9f9ddf513a1ee0f24412881431c6fd00b9da633 = 30;
             ALRANOR_0ef9ec0823941e9569e02f3115b8983766b84467.Add(instance);
             ALRANOR_55b75466729a5f7cbe48a229488b252fab1518d2 = (int)e;
-            c += 1;
+            addedCount += 1;
             ALRANOR_5e0b16adfd389b731dd513494917276de30809a7 = (int)(91 + ALRANOR_aa9f1a35e58d9ca81f76c517f6a00a1b1f94a478);
         }
         // The total moves up only by the number actually activated, which can be less than the
         // shortfall.
-        ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 += c;
+        ALRANOR_f21a5fac69f9b0b545959b9c65118d67a3ffe1b0 += addedCount;
         ALRANOR_1a0d6428d79bc5c663d57518d822534e073be223 = (int)(ALRANOR_dda7bb5a706fea7e6f4130c4bacff8d515ce33ce + ALRANOR_7ff77866d4b1245d6fc66518595bf5ed21c08554);
-        return c;
+        return addedCount;
     }
     private static void ALRANOR_658e24c8a483c38ea11fcb6677bac853b90236e7(object arg0, object arg1, object arg2, object arg3, object arg4) {
         ALRANOR_cc221ceb27cf8478568c7e3908402763fe4af830 = ALRANOR_ec5e5a80ddf9291f4a8e560f425c3733b0910619 + ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e;
@@ -236,11 +236,11 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
     /// tested, and a position exactly on a bound counts as inside.
     /// </summary>
     public virtual bool ALRANOR_36d16181dbfc617772eb788d2888752ff443beba(ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 box) {
-        var x = box.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
-        if (!x) x = box.transform.position.x > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
-        if (!x) x = box.transform.position.z < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
-        if (!x) x = box.transform.position.z > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
-        return x;
+        var outside = box.transform.position.x < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_b3d30f9db7271b986a250eee62fb6f760bece3f0;
+        if (!outside) outside = box.transform.position.x > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_55b9297a763b64e9470d495aab1e97ef44752941;
+        if (!outside) outside = box.transform.position.z < ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_f6898f2b21dde53c43c61b6182c18d15b245e919;
+        if (!outside) outside = box.transform.position.z > ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_d9baa84367bafe9180f2a7aaa54d50e60a57a488;
+        return outside;
     }
     private static void ALRANOR_03ef65599e80277779bbeb80ac8dafac226ba516(object arg0, object arg1, object arg2, object arg3, object arg4) {
         ALRANOR_4ab7d14617166cc586377ee62298eeb80feb7814 = (int)(99 - ALRANOR_93a98fd8b719e803301ee3892c95d9ab476875c9);

@@ -206,7 +206,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f - ALRANOR_843cbaca68f39719cbe8c73e7d8b529ab19d7264;
     }
 
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 target, GameObject player, float range)
     {
         // Rand(1, 1000) - 500 gives a value from -499 to 499 (or up to 500 if the upper bound is
         // inclusive), and multiplying by range/1000 scales it to about half of range on either
@@ -217,10 +217,10 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         // the spawn point lies to one side of the object, wherever the object is turned. Height is
         // taken from yHeightBonus plus 0.1 rather than the object's y, which puts the player just
         // above that height.
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
+        Vector3 spawnPosition = new Vector3(target.transform.position.x, 0.1f + target.yHeightBonus, target.transform.position.z) + target.transform.TransformDirection(new Vector3(offset, 0, 0));
         // The object's yaw (eulerAngles.y) is passed as the angle, so the player is turned to
         // match the object's heading.
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, target.transform.eulerAngles.y);
     }
 
     private static void SeedCounters(
@@ -250,15 +250,15 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
         ALRANOR_5cce02f4369ca74de4ab46bd718d1c2c307a971e = 79 + ALRANOR_4ed96e1cdaf74e742f1aa696068a90df1a07a77f;
     }
 
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_a1b13fbd7a3112d40f328590165666f270f3f92e target, GameObject player, float range)
     {
         // Same spread as the other overloads: a random offset of up to about half of range on
         // either side of the object.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         // The spawn point sits on the object's local sideways axis, at yHeightBonus plus 0.1 in
         // height.
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        Vector3 spawnPosition = new Vector3(target.transform.position.x, 0.1f + target.yHeightBonus, target.transform.position.z) + target.transform.TransformDirection(new Vector3(offset, 0, 0));
+        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, target.transform.eulerAngles.y);
     }
 
     private static void StoreDefaults(
@@ -279,14 +279,14 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             (int)seedC;
     }
 
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad target, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         // The spawn point is at the object's x and z, raised to yHeightBonus plus 0.1, then
         // shifted sideways in the object's local frame.
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        Vector3 spawnPosition = new Vector3(target.transform.position.x, 0.1f + target.yHeightBonus, target.transform.position.z) + target.transform.TransformDirection(new Vector3(offset, 0, 0));
+        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, target.transform.eulerAngles.y);
     }
 
     private static void MixCounters(
@@ -330,14 +330,14 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
             ALRANOR_319a166db44c8357196a3493107ddc9d18888e47 = 33f + ALRANOR_4ab7d14617166cc586377ee62298eeb80feb7814;
     }
 
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384 target, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
         // The spawn point is at the object's x and z, raised to yHeightBonus plus 0.1, then
         // shifted sideways in the object's local frame.
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        Vector3 spawnPosition = new Vector3(target.transform.position.x, 0.1f + target.yHeightBonus, target.transform.position.z) + target.transform.TransformDirection(new Vector3(offset, 0, 0));
+        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, target.transform.eulerAngles.y);
     }
 
     private static void ShiftCounters(
@@ -362,12 +362,12 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 62.5f - ALRANOR_f01047b320d35d35bda95daeb3e8bd2caa686653;
     }
 
-    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 obj, GameObject player, float range)
+    public virtual void ALRANOR_d4a1e10fa3c9d12de84a2be7e26c36c2413db136(ALRANOR_13d7ea5df322666d2f4056a0b64a3a177bb9b863 target, GameObject player, float range)
     {
         // Same random sideways offset as the other overloads, scaled by range / 1000.
         float offset = UnityBuiltins.parseFloat((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * (UnityBuiltins.parseFloat(range) / 1000));
-        Vector3 spawnPosition = new Vector3(obj.transform.position.x, 0.1f + obj.yHeightBonus, obj.transform.position.z) + obj.transform.TransformDirection(new Vector3(offset, 0, 0));
-        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, obj.transform.eulerAngles.y);
+        Vector3 spawnPosition = new Vector3(target.transform.position.x, 0.1f + target.yHeightBonus, target.transform.position.z) + target.transform.TransformDirection(new Vector3(offset, 0, 0));
+        ALRANOR_e4e89bbe26a276071c3f77ebd6f7c72e11821e37(spawnPosition, player, range, target.transform.eulerAngles.y);
         // This overload alone also updates this counter after placing the player.
         ALRANOR_164ffaee7259ebf7160f4ec85b1f97ee24c110f5 += ALRANOR_aa9f1a35e58d9ca81f76c517f6a00a1b1f94a478;
     }

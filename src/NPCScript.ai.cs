@@ -218,10 +218,10 @@ public partial class NPCScript : MonoBehaviour
         sightProbe = new GameObject();
     }
 
-    public virtual void SetLayerRecursively(GameObject obj, int layer)
+    public virtual void SetLayerRecursively(GameObject root, int layer)
     {
-        if (obj.name != StringPool.IgnoredLayerName1() && obj.name != StringPool.IgnoredLayerName2() && obj.name != StringPool.IgnoredLayerName3()) obj.layer = layer;
-        IEnumerator children = UnityRuntimeServices.GetEnumerator(obj.transform);
+        if (root.name != StringPool.IgnoredLayerName1() && root.name != StringPool.IgnoredLayerName2() && root.name != StringPool.IgnoredLayerName3()) root.layer = layer;
+        IEnumerator children = UnityRuntimeServices.GetEnumerator(root.transform);
         while (children.MoveNext())
         {
             object current = children.Current;
@@ -232,9 +232,9 @@ public partial class NPCScript : MonoBehaviour
         }
     }
 
-    public virtual void SetPlayerNumber(object temp, object unused)
+    public virtual void SetPlayerNumber(object number, object unused)
     {
-        playerNum = RuntimeServices.UnboxInt32(temp);
+        playerNum = RuntimeServices.UnboxInt32(number);
     }
 
     public virtual void FixedUpdate()

@@ -53,9 +53,9 @@ public class PowerupDescriptionHandlerScript : MonoBehaviour
         {
             // Converts the multiplier to a percentage change before rounding, e.g. 1.15 gives 15
             // and 0.9 gives -10.
-            float num = NumberUtils.RoundToStep((multiplier - 1f) * 100f, 0.25f, 0.5f);
-            label.color = GetBoostColour(num);
-            label.text = TextStrings.FormatBoostText(GetBoostPrefix(num), num.ToString(), description);
+            float percentChange = NumberUtils.RoundToStep((multiplier - 1f) * 100f, 0.25f, 0.5f);
+            label.color = GetBoostColour(percentChange);
+            label.text = TextStrings.FormatBoostText(GetBoostPrefix(percentChange), percentChange.ToString(), description);
             label.gameObject.SetActive(true);
         }
         else

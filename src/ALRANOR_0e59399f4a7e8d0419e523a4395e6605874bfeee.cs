@@ -10,14 +10,14 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
     /// </summary>
     public static string ALRANOR_79705455fb1ea1a6f45eee0d12101284d03e8a19(string word) {
         float b = 16f;
-        string a = word.Substring(0, 1);
+        string firstLetter = word.Substring(0, 1);
         // Casting a float to int truncates toward zero, so 16f becomes 16.
         ALRANOR_05eaae75086a4cd1f2cd34e6ae6aaf95cb53d24c = (int)b;
         // ToUpper uses the current culture, so the result can differ between locales, for example
         // for 'i'.
-        a = a.ToUpper();
+        firstLetter = firstLetter.ToUpper();
         ALRANOR_7a88a9231cd21c35b752f75c971c1aa40adb8775 = (int)(ALRANOR_ca7c8ff504a4762eb1f5eda3e058adfd64cf7fbe - ALRANOR_85c14cb4716a03f35c60a4b1af9a6dad4ced74dc);
-        return Boo.Lang.Runtime.RuntimeServices.op_Addition(a, word.Substring(1, word.Length - 1));
+        return Boo.Lang.Runtime.RuntimeServices.op_Addition(firstLetter, word.Substring(1, word.Length - 1));
     }
     /// <summary>
     /// An empty array gives an empty string. Null elements are joined as empty text, but a null
@@ -35,9 +35,9 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         ALRANOR_0f45ee0ef16cf5380eb20fdfcc79d82b93d89c5b = (int)b;
         ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4[1] = second;
         ALRANOR_6f4ae66db840677d9c400c69df083a96f91de57f = (int)(42.5f + ALRANOR_f0bba34fc7a279c75edc9509a31d5520ef1616bf);
-        string a = string.Join(string.Empty, ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4, 0, 2);
+        string joined = string.Join(string.Empty, ALRANOR_c160400a30e7161654943dcd94d2dde658fe85e4, 0, 2);
         ALRANOR_3bf95cad4c4c4ab6b3f2af9d905a2ab91b6e34f2 = ALRANOR_b96ae93319e671f934015911fb713cc817cd3c35 + ALRANOR_1680f5d30d6b6b3a7e29bf64b9a88f9a668e2513;
-        return a;
+        return joined;
     }
     public static string ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(string first, string second, string third) {
         float b = -39.25f;
@@ -51,9 +51,9 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         // -81.25f truncates to -81.
         ALRANOR_ca7c8ff504a4762eb1f5eda3e058adfd64cf7fbe = (int)c;
         // Only the first three slots are read, so the buffer needs at least three elements.
-        string a = string.Join(string.Empty, ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c, 0, 3);
+        string joined = string.Join(string.Empty, ALRANOR_c56f1bb5aa6d8e5021fffb94feea0f9629e5be9c, 0, 3);
         ALRANOR_9572eb8886ffbc77e0d0d413c9f7ab9e63f1438e = (int)(22.75f + ALRANOR_7a88a9231cd21c35b752f75c971c1aa40adb8775);
-        return a;
+        return joined;
     }
     public static string ALRANOR_5d444e3d79504e576b4643821c8993a4bd141565(string first, string second, string third, string fourth) {
         ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926[0] = first;
@@ -65,9 +65,9 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926[3] = fourth;
         ALRANOR_6101720e6ae950b1d6ef73dca0add62e067f0cb3 = (int)(59f - ALRANOR_d5ea9861a438242904a0bc467b51b29b4e92cc58);
         // The buffer needs at least four elements.
-        string a = string.Join(string.Empty, ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926, 0, 4);
+        string joined = string.Join(string.Empty, ALRANOR_9aa7b1f5e59272d1410a892d5495099125927926, 0, 4);
         ALRANOR_a394e244bad778f8c6247b7a3c18a7223e2505c6 = ALRANOR_e39e46d4a419697647ca1349ddd654238e70e94b - ALRANOR_875c84fc9e0edaed43e5ceda712f4868ce1464a7;
-        return a;
+        return joined;
     }
     public static string ALRANOR_f8cf24342f15dbbbadfd251bcf5478eefaf567c0(string first, string second, string third, string fourth, string fifth) {
         float b = 119.75f;
@@ -84,9 +84,9 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c[4] = fifth;
         ALRANOR_8d55ce15375efdcb4c39751ace17e55cd82f3458 = -40f;
         // The buffer needs at least five elements.
-        string a = string.Join(string.Empty, ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c, 0, 5);
+        string joined = string.Join(string.Empty, ALRANOR_7b5d2ed325b7022f6d6cb595c7c335dd4d00872c, 0, 5);
         ALRANOR_75573fa58b56da539c7ae05c6385dea7c1b8611b = (int)(82.75f + ALRANOR_ce7af12f20aad1ccee1cfe8c0104140e34ab52f9);
-        return a;
+        return joined;
     }
     public static string ALRANOR_01d24f0260981d4ab3585bfe45886242be427b19(string first, string second, string third, string fourth, string fifth, string sixth) {
         float b = 101.75f;
@@ -106,8 +106,8 @@ public partial class ALRANOR_0e59399f4a7e8d0419e523a4395e6605874bfeee : UnityEng
         // 101.75f truncates to 101.
         ALRANOR_3ce8197dc87e3c67cd83c1453d574c0a4e821a5e = (int)b;
         // The buffer needs at least six elements, and slots 0 to 5 are joined in argument order.
-        string a = string.Join(string.Empty, ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965, 0, 6);
+        string joined = string.Join(string.Empty, ALRANOR_9ec94f7407e8b7b1c9c30bb7d0330acf89616965, 0, 6);
         ALRANOR_c8f6752456ec594ad6f4ec32c5be5413faf363a5 = -61;
-        return a;
+        return joined;
     }
 }

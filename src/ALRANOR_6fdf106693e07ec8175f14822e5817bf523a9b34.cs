@@ -317,48 +317,48 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         // Expired keys and new values are gathered here and applied only after the key enumeration
         // ends, because changing a Hashtable while enumerating its Keys makes the enumerator
         // throw.
-        UnityScript.Lang.Array array = new UnityScript.Lang.Array();
+        UnityScript.Lang.Array expiredKeys = new UnityScript.Lang.Array();
         scratchFloat7 = 72.5f - scratchInt9;
-        Hashtable hashtable = new Hashtable();
+        Hashtable keptTimers = new Hashtable();
         scratchInt8 = (int) num;
-        System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Keys);
-        while (enumerator.MoveNext())
+        System.Collections.IEnumerator keyEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Keys);
+        while (keyEnumerator.MoveNext())
         {
-            object current = enumerator.Current;
+            object key = keyEnumerator.Current;
             // The subtraction is resolved at run time because the table stores untyped values, so
             // any value type with a subtraction operator works here.
-            object obj3 = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[current], 1);
-            UnityScript.Lang.UnityRuntimeServices.Update(enumerator, current);
+            object newValue = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Subtraction", ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[key], 1);
+            UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, key);
             // The test uses less-or-equal rather than equality, so an entry that was already zero
             // or negative is removed on the next pass and never stays in the table.
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", obj3, 0)))
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThanOrEqual", newValue, 0)))
             {
-                array.Push(current);
-                UnityScript.Lang.UnityRuntimeServices.Update(enumerator, current);
+                expiredKeys.Push(key);
+                UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, key);
             }
             else
             {
-                hashtable[current] = obj3;
-                UnityScript.Lang.UnityRuntimeServices.Update(enumerator, current);
+                keptTimers[key] = newValue;
+                UnityScript.Lang.UnityRuntimeServices.Update(keyEnumerator, key);
             }
         }
         // Removals run before the write-back loop. A key is only in one of the two lists, so this
         // order does not bring any removed key back.
-        System.Collections.IEnumerator enumerator2 = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(array);
-        while (enumerator2.MoveNext())
+        System.Collections.IEnumerator expiredEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(expiredKeys);
+        while (expiredEnumerator.MoveNext())
         {
-            object obj4 = enumerator2.Current;
-            ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Remove(obj4);
-            UnityScript.Lang.UnityRuntimeServices.Update(enumerator2, obj4);
+            object expiredKey = expiredEnumerator.Current;
+            ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad.Remove(expiredKey);
+            UnityScript.Lang.UnityRuntimeServices.Update(expiredEnumerator, expiredKey);
         }
         // Surviving keys get their decremented value back here. Until this loop finishes, the
         // shared table still holds the old values.
-        System.Collections.IEnumerator enumerator3 = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(hashtable.Keys);
-        while (enumerator3.MoveNext())
+        System.Collections.IEnumerator keptEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(keptTimers.Keys);
+        while (keptEnumerator.MoveNext())
         {
-            object obj5 = enumerator3.Current;
-            ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[obj5] = hashtable[obj5];
-            UnityScript.Lang.UnityRuntimeServices.Update(enumerator3, obj5);
+            object keptKey = keptEnumerator.Current;
+            ALRANOR_03cf0a87bafe5c8eb5bb7ac22592c846ad6c07ad[keptKey] = keptTimers[keptKey];
+            UnityScript.Lang.UnityRuntimeServices.Update(keptEnumerator, keptKey);
         }
     }
 

@@ -126,9 +126,9 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 		// still cleared below, so bolts not yet reached keep their parent and position.
 		try {
 			UnityEngine.GameObject bolt;
-			System.Collections.IEnumerator enumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(this.boltsInsideOfMe);
-			while (enumerator.MoveNext()) {
-				object current = enumerator.Current;
+			System.Collections.IEnumerator boltEnumerator = UnityScript.Lang.UnityRuntimeServices.GetEnumerator(this.boltsInsideOfMe);
+			while (boltEnumerator.MoveNext()) {
+				object current = boltEnumerator.Current;
 				// Entries that are not GameObjects are coerced before use.
 				if(!(current is UnityEngine.GameObject)) current = Boo.Lang.Runtime.RuntimeServices.Coerce(current, typeof(UnityEngine.GameObject));
 				bolt = (UnityEngine.GameObject)current;
@@ -136,14 +136,14 @@ public partial class ZedScript : UnityEngine.MonoBehaviour {
 				// relative to this enemy.
 				if(bolt.transform.parent != null) {
 					bolt.transform.parent = null;
-					UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
+					UnityScript.Lang.UnityRuntimeServices.Update(boltEnumerator, bolt);
 					facingDirection = (int)(18.75f + raiseTimer);
 				}
 				bolt.transform.position = UnityEngine.Vector3.zero;
-				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
+				UnityScript.Lang.UnityRuntimeServices.Update(boltEnumerator, bolt);
 				riseHeight = 93.5f + turnDamping;
 				bolt.transform.localScale = new UnityEngine.Vector3(1.5f, 1.5f, 1.6f);
-				UnityScript.Lang.UnityRuntimeServices.Update(enumerator, bolt);
+				UnityScript.Lang.UnityRuntimeServices.Update(boltEnumerator, bolt);
 				startSlowdown = 143.75f;
 			}
 		} catch (System.Exception ) {

@@ -150,12 +150,12 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
         // from the first physics step.
         gameObject.layer = 16;
         gameObject.GetComponent<Rigidbody>().collisionDetectionMode = CollisionDetectionMode.Continuous;
-        GameObject go = gameObject;
+        GameObject spotObject = gameObject;
         string prefix = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_f9cb769f798e93cb389c0ad4953c90fbb3e35a63f();
         // A static counter gives each spot a unique name suffix; the registry below is keyed on
         // that name.
         int index = ALRANOR_83f6bfc4a26cdee076a44da8dcff290cb9196ed6++;
-        go.name = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, index);
+        spotObject.name = Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, index);
         myBoxCollider = GetComponent<BoxCollider>();
         BoxRegistry.AddPending(this);
     }
@@ -195,13 +195,13 @@ public class ALRANOR_710bda0b50fb6134a5e3117f4828a697ed60cd87 : TileBox
     public virtual void ALRANOR_e80b947f12d5cfd4c4db2b9265d8a6f4edf0e2c8()
     {
         if (!ALRANOR_c136f9b9930dc7da2b8c64de1660349d8e26d369()) return;
-        string text = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_790fa8147ad71e50664a0342752f06fe0eab2727f();
+        string prompt = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_790fa8147ad71e50664a0342752f06fe0eab2727f();
         // Percent is progress over duration times 100; for example 1.2 of 3.0 gives 40, and Ceil
         // turns 39.1 into 40 so a barely started bar shows at least 1%.
         float percent = ALRANOR_902f50f1521ae590e8320bfcb9d8b1418246d1bd / ALRANOR_41a10117acc2aa3786ec63a14a33dcc1ec6f861b * 100;
         // At zero progress the plain prompt text is kept instead of a "0%" reading.
-        if (!(percent <= 0)) text = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9881dbaaf3ff8c27578b01471927b92fd932757cf(), Mathf.Ceil(percent).ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c81db514b99147fb8b371e88ccea9f4fc20b08c7f()), "%");
-        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(text, 1.35f);
+        if (!(percent <= 0)) prompt = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_20f31c45db218862a6e2f57b5fdf7daaad114245(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9881dbaaf3ff8c27578b01471927b92fd932757cf(), Mathf.Ceil(percent).ToString(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c81db514b99147fb8b371e88ccea9f4fc20b08c7f()), "%");
+        ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_612f73b4931622655dc8c1912024b0bc3dd83875(prompt, 1.35f);
     }
     public virtual void ALRANOR_4dc4c6ec79fa140589f0e7dd153cafd38b656bfb()
     {

@@ -113,22 +113,22 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
     private void FixedUpdate()
     {
         RaycastHit hit;
-        float num2;
+        float lookAhead;
         int layerMask;
         hit = default(RaycastHit);
         // Look-ahead beyond the base ray length scales with speed but never drops below 0.1. At
         // speed 5 it is 5/40 = 0.125; at speed 2 it would be 0.05, so it is raised to 0.1.
-        num2 = projectileMoveSpeed / 40;
-        if (!(num2 > 0.1f))
+        lookAhead = projectileMoveSpeed / 40;
+        if (!(lookAhead > 0.1f))
         {
-            num2 = 0.1f;
+            lookAhead = 0.1f;
         }
         layerMask = 1825792;
         layerMask = ~layerMask;
         // With projectileExtents still zero, the ray reaches 1 + 0 + 0.125 = 1.125 units at speed
         // 5. Any hit on a collider that has neither of the two tags ends the projectile before it
         // moves this step.
-        if (Physics.Raycast(base.transform.position, projectileMoveDirection, out hit, 1 + projectileExtents.x/2 + num2, layerMask) && !hit.collider.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !hit.collider.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_931d6de60608ea2368a15181552de92a2dbd45e7f()))
+        if (Physics.Raycast(base.transform.position, projectileMoveDirection, out hit, 1 + projectileExtents.x/2 + lookAhead, layerMask) && !hit.collider.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_68c3817d20a61c298ab43d9832327f6f0e16b015f()) && !hit.collider.gameObject.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_931d6de60608ea2368a15181552de92a2dbd45e7f()))
         {
             if ((bool) projectileRendererComponent)
             {
@@ -204,10 +204,10 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
                     {
                         if (!(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] == null) && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf && !(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x > base.transform.position.x + 1f) && !(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.x < base.transform.position.x - 1f) && !(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z > base.transform.position.z + 1f) && !(ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].transform.position.z < base.transform.position.z - 1f))
                         {
-                            Collider component = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Collider>();
-                            if ((bool) component)
+                            Collider playerCollider = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Collider>();
+                            if ((bool) playerCollider)
                             {
-                                OnTriggerStay(component);
+                                OnTriggerStay(playerCollider);
                             }
                         }
                     }
@@ -243,14 +243,14 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
         base.transform.rotation = Quaternion.LookRotation(newProjectileDirection);
         projectileCrit = newProjectileCrit;
         ownerPlayerNum = newProjectileOwnerNum;
-        object obj = newtUniqueAttributes;
+        object newAttributes = newtUniqueAttributes;
         // Values that are not already a Dictionary<string, string> are coerced to one. A value
         // that cannot be coerced throws.
         if (!(newtUniqueAttributes is Dictionary<string, string>))
         {
-            obj = RuntimeServices.Coerce(obj, typeof(Dictionary<string, string>));
+            newAttributes = RuntimeServices.Coerce(newAttributes, typeof(Dictionary<string, string>));
         }
-        uniqueAttributes = (Dictionary<string, string>)obj;
+        uniqueAttributes = (Dictionary<string, string>)newAttributes;
         if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(newProjectileAttributes, "ContainsKey", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_9034785617ee77b87eda9d5994d29abd39f7bd30f() }, typeof(MonoBehaviour))))
         {
             // The damage split text is colon-separated. Each entry is one hit's damage factor,
@@ -264,16 +264,16 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
         }
         if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(newProjectileAttributes, "ContainsKey", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_883aae7806f801e207514681578d4f0458e7c674f() }, typeof(MonoBehaviour))))
         {
-            float num8 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[1] { RuntimeServices.GetSlice(newProjectileAttributes, string.Empty, new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_883aae7806f801e207514681578d4f0458e7c674f() }) }, typeof(MonoBehaviour)));
-            projectileMinScale = new Vector3(num8, num8, num8);
+            float minScale = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[1] { RuntimeServices.GetSlice(newProjectileAttributes, string.Empty, new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_883aae7806f801e207514681578d4f0458e7c674f() }) }, typeof(MonoBehaviour)));
+            projectileMinScale = new Vector3(minScale, minScale, minScale);
             // A start scale from the attributes replaces the default and is applied at once, so
             // growth starts from it.
             base.transform.localScale = projectileMinScale;
         }
         if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(newProjectileAttributes, "ContainsKey", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d47599f0dfc48ca48088e4b489ec73e716a3e680f() }, typeof(MonoBehaviour))))
         {
-            float num9 = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[1] { RuntimeServices.GetSlice(newProjectileAttributes, string.Empty, new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d47599f0dfc48ca48088e4b489ec73e716a3e680f() }) }, typeof(MonoBehaviour)));
-            projectileMaxScale = new Vector3(num9, num9, num9);
+            float maxScale = RuntimeServices.UnboxSingle(UnityRuntimeServices.Invoke(typeof(UnityBuiltins), "parseFloat", new object[1] { RuntimeServices.GetSlice(newProjectileAttributes, string.Empty, new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d47599f0dfc48ca48088e4b489ec73e716a3e680f() }) }, typeof(MonoBehaviour)));
+            projectileMaxScale = new Vector3(maxScale, maxScale, maxScale);
         }
         if (RuntimeServices.ToBool(UnityRuntimeServices.Invoke(newProjectileAttributes, "ContainsKey", new object[1] { ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_04f4fc9f2cf4fa528f7d32b2f189a442fb098f0cf() }, typeof(MonoBehaviour))))
         {
@@ -348,15 +348,15 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
     /// </summary>
     private bool HasAlreadyHit(object name)
     {
-        int num;
-        num = 0;
-        while (num < hitNames.Length)
+        int index;
+        index = 0;
+        while (index < hitNames.Length)
         {
-            if (RuntimeServices.EqualityOperator(hitNames[num], name))
+            if (RuntimeServices.EqualityOperator(hitNames[index], name))
             {
                 return true;
             }
-            num++;
+            index++;
         }
         return false;
     }
@@ -391,7 +391,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
         }
         if (other.CompareTag(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c17a6006b3ef86596d707c846199254b1a75923bf()))
         {
-            float num = 0;
+            float hitDamage = 0;
             ALRANOR_691fae3234a772cc84addbce07dc33943c804958 enemyReference = null;
             enemyHealth = null;
             enemyStats = null;
@@ -415,14 +415,14 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
             }
             // This uses up a hit slot before damage is applied, so the hit counts even if later
             // calls fail.
-            num = GetHitDamage(other.gameObject.name, other.transform.position);
+            hitDamage = GetHitDamage(other.gameObject.name, other.transform.position);
             if (ownerPlayerNum == 0)
             {
                 // This call and the one after it only run when the owner is player 0.
                 ownerWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, ownerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
                 ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(enemyStats.ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
             }
-            enemyHealth.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(num, projectileKnockback * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalAmount), uniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
+            enemyHealth.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(hitDamage, projectileKnockback * knockbackMultiplier, ownerPlayerNum, projectileCrit, true, 0, 0f, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalAmount), uniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), staggerPower);
             ApplyElementalEffect(enemyHealth);
             // Only enemy hits switch the projectile off when the cap is reached. A player hit that
             // fills the cap leaves it flying, but it can hit nothing more.
@@ -453,26 +453,26 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
             // to pass.
             if (ownerPlayer.isABandit || ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_189903f0d84ee30d4215563d2e2e1550169375c5(hitPlayer, ownerPlayer.pvpStatus, ownerPlayer.playerNum))
             {
-                float num2 = GetHitDamage(other.gameObject.name, other.transform.position);
-                float num3 = pvpDamageMultiplier;
-                float num4 = 0;
-                num4 = num2;
+                float rawDamage = GetHitDamage(other.gameObject.name, other.transform.position);
+                float pvpMultiplier = pvpDamageMultiplier;
+                float pvpDamage = 0;
+                pvpDamage = rawDamage;
                 if (ownerPlayer.isABandit)
                 {
                     // The PvP multiplier is 0.5 by default, or 0.05 for a bandit owner. A
                     // 20-damage hit therefore deals 10 from a normal player and 1 from a bandit.
-                    num3 *= 0.1f;
+                    pvpMultiplier *= 0.1f;
                 }
-                num4 *= num3;
+                pvpDamage *= pvpMultiplier;
                 // When another player hits player 0, the static value is only stamped and added to
                 // once its stored time is no longer ahead of the current time.
                 if (hitPlayer.playerNum == 0 && ownerPlayerNum != 0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
                 {
                     ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);
-                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(num4));
+                    ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_1f6bd542f382bf12095b6e4f0b2c21766b327aad) + UnityBuiltins.parseFloat(pvpDamage));
                 }
                 // The damage is passed through parseFloat to give the float the call expects.
-                hitPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityBuiltins.parseFloat(num4), 0, true, projectileMemberId, ownerPlayerNum, false);
+                hitPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(UnityBuiltins.parseFloat(pvpDamage), 0, true, projectileMemberId, ownerPlayerNum, false);
                 if (ownerPlayerNum == 0)
                 {
                     if (hitPlayer.isABandit)
@@ -484,7 +484,7 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
                             // hit of this projectile.
                             projectileCrit = 1;
                         }
-                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), num4, projectileMoveDirection, projectileCrit);
+                        ALRANOR_fe5e867af6ad14baa125f549286b61f83e952131.ALRANOR_6346574b69294eb3a017e1f4e6392ffde899347c(0, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(other.transform.position), pvpDamage, projectileMoveDirection, projectileCrit);
                     }
                     ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_92bd2e7eeda65287b6392761232351987c6447ef(hitPlayer.playerNum);
                     ownerWeapon.ALRANOR_13af10eb1fe7dceba09d5db1b73f7a267f3f7fcd(1, ownerWeapon.ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
@@ -500,25 +500,25 @@ public class ALRANOR_8469f8320e1d89ae499027b322b3bb530fb2ad21 : MonoBehaviour
     /// </summary>
     private void ApplyElementalEffect(ALRANOR_70e7810173927cca4b28112355754a621d182903 enemyHealth)
     {
-        string text;
-        text = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalType);
-        if (text == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_78ccd3ec0283d80e57e9e6f663ddf52afe6adaa0f())
+        string elementalType;
+        elementalType = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalType);
+        if (elementalType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_78ccd3ec0283d80e57e9e6f663ddf52afe6adaa0f())
         {
             enemyHealth.elementalEffectActive = true;
             enemyHealth.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration);
             enemyHealth.movementComp.cryoSpeedMulti = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalAmount);
         }
-        else if (text == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2dbb54cf414f7ebe460629553bb7908a9f1799fcf())
+        else if (elementalType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_2dbb54cf414f7ebe460629553bb7908a9f1799fcf())
         {
             enemyHealth.elementalEffectActive = true;
             enemyHealth.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration);
         }
-        else if (text == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_066eff07b4bb96dfa3a455675e49ec2d5b084c96f())
+        else if (elementalType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_066eff07b4bb96dfa3a455675e49ec2d5b084c96f())
         {
             enemyHealth.elementalEffectActive = true;
             enemyHealth.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration);
         }
-        else if (text == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc27387d4318af1195229bd4076c81278d1527a4f())
+        else if (elementalType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_cc27387d4318af1195229bd4076c81278d1527a4f())
         {
             enemyHealth.elementalEffectActive = true;
             enemyHealth.elementalDurationTimer = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ownerWeapon.wElementalDuration);

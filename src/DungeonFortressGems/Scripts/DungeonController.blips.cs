@@ -108,18 +108,18 @@ namespace DungeonFortressGems.Scripts
         }
 
         /// <summary>
-        /// Tidies blip num (its place in the groups): moves it onto positions[positionIndex], or the nearest of the
+        /// Tidies blip blipIndex (its place in the groups): moves it onto positions[positionIndex], or the nearest of the
         /// positions when the index is -1, raised by heightOffset; squares its rotation unless keepRotation; shows it if show.
         /// </summary>
-        public static void BeautifyBlip(int num, Vector3[] positions, int positionIndex, float heightOffset, bool keepRotation, bool show)
+        public static void BeautifyBlip(int blipIndex, Vector3[] positions, int positionIndex, float heightOffset, bool keepRotation, bool show)
         {
-            Transform blip = blips[num].transform;
+            Transform blip = blips[blipIndex].transform;
             if (positionIndex < 0)
                 for (int i = 0; i < positions.Length; i++)
                     if (positionIndex < 0 || Vector3.Distance(positions[i], blip.position) < Vector3.Distance(positions[positionIndex], blip.position)) positionIndex = i;
             if (positionIndex >= 0 && positionIndex < positions.Length) blip.position = positions[positionIndex] + new Vector3(0, heightOffset, 0);
             if (!keepRotation) blip.rotation = Quaternion.identity;
-            if (show) blips[num].SetActive(true);
+            if (show) blips[blipIndex].SetActive(true);
         }
     }
 }

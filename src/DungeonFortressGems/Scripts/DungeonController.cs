@@ -28,11 +28,11 @@ namespace DungeonFortressGems.Scripts
                     // at angle 275 degrees with radius 2.
                     var angle = i * 137.5f * Mathf.Deg2Rad;
                     var radius = 1f + (i * 0.5f);
-                    var radRadius = Mathf.Cos(angle) * radius * blipGroupSpacing;
-                    var varRadius = Mathf.Sin(angle) * radius * blipGroupSpacing;
+                    var offsetX = Mathf.Cos(angle) * radius * blipGroupSpacing;
+                    var offsetZ = Mathf.Sin(angle) * radius * blipGroupSpacing;
 
                     // The spiral is laid out only in x and z. Every blip keeps the centre's y.
-                    Vector3 blipPosition = new Vector3(blipGroupCenterPos.x + radRadius, blipGroupCenterPos.y, blipGroupCenterPos.z + varRadius);
+                    Vector3 blipPosition = new Vector3(blipGroupCenterPos.x + offsetX, blipGroupCenterPos.y, blipGroupCenterPos.z + offsetZ);
                     prefabHalfHeight = -7f;
                     var blipMPNum = 0;
                     // The group keeps type 164 only for its first blip. From the second blip on,
@@ -332,11 +332,11 @@ namespace DungeonFortressGems.Scripts
             centerColliderSpawn = (int)(88 - stackStartIndex);
         }
 
-        public static void BeautifyBlip(int num)
+        public static void BeautifyBlip(int blipIndex)
         {
             // Forwards to the full overload with the default positions from BlipSettings and fixed
             // values for the other arguments.
-            BeautifyBlip(num, BlipSettings.GetDefaultPositions(), -1, 0, false, true);
+            BeautifyBlip(blipIndex, BlipSettings.GetDefaultPositions(), -1, 0, false, true);
             yPosBaseLine = currentLineInsert - yBaseOffset;
         }
 

@@ -23,14 +23,14 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 	{
 		if (objectVars.ContainsKey(key))
 		{
-			object obj = objectVars[key];
-			if (!(obj is Material))
+			object stored = objectVars[key];
+			if (!(stored is Material))
 			{
 				// Values of another type are converted through the Boo runtime rather than cast
 				// directly, so a mismatched entry fails here instead of returning null.
-				obj = RuntimeServices.Coerce(obj, typeof(Material));
+				stored = RuntimeServices.Coerce(stored, typeof(Material));
 			}
-			return (Material)obj;
+			return (Material)stored;
 		}
 		return null;
 	}
@@ -39,12 +39,12 @@ public partial class GlobalPlayerManifest : UnityEngine.MonoBehaviour
 	{
 		if (objectVars.ContainsKey(key))
 		{
-			object obj = objectVars[key];
-			if (!(obj is Texture2D))
+			object stored = objectVars[key];
+			if (!(stored is Texture2D))
 			{
-				obj = RuntimeServices.Coerce(obj, typeof(Texture2D));
+				stored = RuntimeServices.Coerce(stored, typeof(Texture2D));
 			}
-			return (Texture2D)obj;
+			return (Texture2D)stored;
 		}
 		return null;
 	}

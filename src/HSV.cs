@@ -52,15 +52,15 @@ public class HSV
 
 	public virtual void Set(UnityEngine.Color color)
 	{
-		float b = UnityEngine.Mathf.Min(UnityEngine.Mathf.Min(color.r, color.g), color.b);
-		float c = UnityEngine.Mathf.Max(UnityEngine.Mathf.Max(color.r, color.g), color.b);
-		float e = c - b;
-		v = c;
+		float min = UnityEngine.Mathf.Min(UnityEngine.Mathf.Min(color.r, color.g), color.b);
+		float max = UnityEngine.Mathf.Max(UnityEngine.Mathf.Max(color.r, color.g), color.b);
+		float delta = max - min;
+		v = max;
 		// A black input leaves hue at -1 and returns before the hue step, since saturation would
 		// divide by zero.
-		if (!UnityEngine.Mathf.Approximately(c, 0))
+		if (!UnityEngine.Mathf.Approximately(max, 0))
 		{
-			s = e / c;
+			s = delta / max;
 		}
 		else
 		{
@@ -70,27 +70,27 @@ public class HSV
 		}
 		// Equal min and max means a grey, so hue is undefined and stored as -1 with zero
 		// saturation.
-		if (UnityEngine.Mathf.Approximately(b, c))
+		if (UnityEngine.Mathf.Approximately(min, max))
 		{
-			v = c;
+			v = max;
 			s = 0;
 			h = -1;
 		}
 		else
 		{
-			if (color.r == c)
+			if (color.r == max)
 			{
-				h = (color.g - color.b) / e;
+				h = (color.g - color.b) / delta;
 			}
 			else
 			{
-				if (color.g == c)
+				if (color.g == max)
 				{
-					h = 2 + (color.b - color.r) / e;
+					h = 2 + (color.b - color.r) / delta;
 				}
 				else
 				{
-					h = 4 + (color.r - color.g) / e;
+					h = 4 + (color.r - color.g) / delta;
 				}
 			}
 			// Hue comes out in sextants from -1 to 5, scaled to degrees; for example pure blue
@@ -105,77 +105,77 @@ public class HSV
 
 	public virtual UnityEngine.Color ToColor()
 	{
-		UnityEngine.Color z;
+		UnityEngine.Color result;
 		// Zero saturation ignores hue, so the -1 grey marker still gives a grey.
 		if (s == 0)
 		{
-			z = new UnityEngine.Color(v, v, v, a);
+			result = new UnityEngine.Color(v, v, v, a);
 		}
 		else
 		{
 			// Hue 300 or more gives sector 5 and reaches the final branch.
-			float b = h / 60;
-			int c;
-			c = default(int);
-			c = (int)UnityEngine.Mathf.Floor(b);
-			float e = b - c;
-			float g = v;
-			float i = g * (1 - s);
-			float r = g * (1 - s * e);
-			float t = g * (1 - s * (1 - e));
-			UnityEngine.Color x = new UnityEngine.Color(0, 0, 0, a);
-			int y = c;
-			if (y == 0)
+			float scaledHue = h / 60;
+			int sextant;
+			sextant = default(int);
+			sextant = (int)UnityEngine.Mathf.Floor(scaledHue);
+			float fraction = scaledHue - sextant;
+			float brightness = v;
+			float low = brightness * (1 - s);
+			float falling = brightness * (1 - s * fraction);
+			float rising = brightness * (1 - s * (1 - fraction));
+			UnityEngine.Color rgb = new UnityEngine.Color(0, 0, 0, a);
+			int sector = sextant;
+			if (sector == 0)
 			{
-				x.r = g;
-				x.g = t;
-				x.b = i;
+				rgb.r = brightness;
+				rgb.g = rising;
+				rgb.b = low;
 			}
 			else
 			{
-				if (y == 1)
+				if (sector == 1)
 				{
-					x.r = r;
-					x.g = g;
-					x.b = i;
+					rgb.r = falling;
+					rgb.g = brightness;
+					rgb.b = low;
 				}
 				else
 				{
-					if (y == 2)
+					if (sector == 2)
 					{
-						x.r = i;
-						x.g = g;
-						x.b = t;
+						rgb.r = low;
+						rgb.g = brightness;
+						rgb.b = rising;
 					}
 					else
 					{
-						if (y == 3)
+						if (sector == 3)
 						{
-							x.r = i;
-							x.g = r;
-							x.b = g;
+							rgb.r = low;
+							rgb.g = falling;
+							rgb.b = brightness;
 						}
 						else
 						{
-							if (y == 4)
+							if (sector == 4)
 							{
-								x.r = t;
-								x.g = i;
-								x.b = g;
+								rgb.r = rising;
+								rgb.g = low;
+								rgb.b = brightness;
 							}
 							else
 							{
-								x.r = g;
-								x.g = i;
-								x.b = r;
+								rgb.r = brightness;
+								rgb.g = low;
+								rgb.b = falling;
 							}
 						}
 					}
 				}
 			}
-			z = x;
+			result = rgb;
 		}
-		return z;
+		return result;
 	}
 
 	public override string ToString()

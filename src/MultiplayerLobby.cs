@@ -10,18 +10,18 @@ GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), background);
     SetLabelStyle();
         menuOffsetB = (142+2);
 
-        string D = "";
+        string dots = "";
         menuOffsetC = 58 - menuOffsetD;
         // One dot per dotCount, so a count of 0 or less shows no dots.
         for (int i=1; i<=dotCount; i++) {
-            D += ".";
+            dots += ".";
             menuOffsetE = -29.5f;
         }
         GUI.skin.label.alignment = TextAnchor.MiddleLeft;
         menuOffsetF = 97.25f;
 
 // The label starts at a fixed 102 pixels left of centre, so it is not centred on its own width.
-GUI.Label( new Rect( ( UnityEngine.Screen.width / (2) ) - (100+10) + 8,( UnityEngine.Screen.height / (2) ) - (30),UnityEngine.Screen.width,50 ), Keys.WaitingText() + D );
+GUI.Label( new Rect( ( UnityEngine.Screen.width / (2) ) - (100+10) + 8,( UnityEngine.Screen.height / (2) ) - (30),UnityEngine.Screen.width,50 ), Keys.WaitingText() + dots );
         menuOffsetA = -40.25f;
 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
         menuOffsetC = (int)(menuOffsetG + menuOffsetH);
@@ -92,10 +92,10 @@ public static void DrawReadyScreen(UnityEngine.Texture background) {
         if ( readyState == 1 ) {
  SetLabelStyle();
  menuOffsetC = 89 + menuOffsetW;
- string D = "";
+ string dots = "";
  menuOffsetO = (int)(menuOffsetJ + menuOffsetR);
  for (int i=1; i<=dotCount; i++) {
-  D += ".";
+  dots += ".";
   menuOffsetF = menuOffsetG - menuOffsetI;
  }
 GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), background);
@@ -103,7 +103,7 @@ GUI.DrawTexture (new Rect (0, 0, Screen.width, Screen.height), background);
 
  // Measuring and drawing both call int.Parse on the stored world and level, so a missing or
  // non-numeric value throws here and the rest of the ready screen is skipped for that frame.
- Vector2 size00 = GUI.skin.label.CalcSize(new GUIContent(Keys.LevelLabel() + LevelInfo.FormatLevelName(
+ Vector2 labelSize = GUI.skin.label.CalcSize(new GUIContent(Keys.LevelLabel() + LevelInfo.FormatLevelName(
       int.Parse(GameSettings.GetString(Keys.WorldKey())),
       int.Parse(GameSettings.GetString(Keys.LevelKey())))));
 
@@ -111,9 +111,9 @@ GUI.skin.label.alignment = TextAnchor.MiddleLeft;
  layoutValueB = 33 - menuOffsetI;
 // The label is centred by the width measured from the same text without the dots, so adding dots
 // grows it to the right and the text does not shift as they animate.
-GUI.Label(new Rect(Screen.width/2 - size00.x/2, (Screen.height/2) - (30), Screen.width, 50), Keys.LevelLabel() + LevelInfo.FormatLevelName(int.Parse
+GUI.Label(new Rect(Screen.width/2 - labelSize.x/2, (Screen.height/2) - (30), Screen.width, 50), Keys.LevelLabel() + LevelInfo.FormatLevelName(int.Parse
       (GameSettings.GetString(Keys.WorldKey())),
-      int.Parse(GameSettings.GetString(Keys.LevelKey()))) + D);
+      int.Parse(GameSettings.GetString(Keys.LevelKey()))) + dots);
  layoutValueC = menuOffsetR + menuOffsetS;
 GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 
@@ -121,7 +121,7 @@ menuOffsetZ = (int)(menuOffsetK - menuOffsetG);
    if (MultiplayerConfig.multiplayerOn == 1 ) {
 // The mode is lowercased before comparison, so the single-player and solo keys must match in
 // lowercase.
-string strThis = UserSettings.GetString(Keys.GameModeKey()).ToLower();
+string gameMode = UserSettings.GetString(Keys.GameModeKey()).ToLower();
             
 MPScript.MPGameName = Subsystems.instance.cached_sfsMultiplayer.privateInstanceName + GameSettings.GetString( Keys.WorldKey() ) + "_"+ GameSettings.GetString( Keys.LevelKey() );
 // The instance number is appended only when it is above zero and this is not a menu level, so
@@ -131,7 +131,7 @@ MPScript.MPGameName = Subsystems.instance.cached_sfsMultiplayer.privateInstanceN
 // The nested ifs carry no braces, so the keyword prefix applies only outside menu levels, in a
 // mode other than single-player or solo, with a non-empty keyword.
 if ( !LevelInfo.isMenuLevel )
-if ( (strThis != Keys.SinglePlayerMode() && strThis != Keys.SoloMode()) )
+if ( (gameMode != Keys.SinglePlayerMode() && gameMode != Keys.SoloMode()) )
 if (!string.IsNullOrEmpty(Subsystems.instance.cached_sfsMultiplayer.privateInstanceKeyword)) Subsystems.instance.cached_sfsMultiplayer.MPGameName = Keys.Join(Subsystems.instance.cached_sfsMultiplayer.privateInstanceKeyword, Subsystems.instance.cached_sfsMultiplayer.MPGameName);
 // The timed suffix is added regardless of level or mode, always after any keyword prefix.
 if ( MatchTimer.IsTimed() )
@@ -140,7 +140,7 @@ Subsystems.instance.cached_sfsMultiplayer.MPGameName = Keys.Join(Subsystems.inst
 // Single-player is switched on here but never switched off in this method, so it stays on for
 // later calls.
 if (!LevelInfo.isMenuLevel)
-if ( strThis == Keys.SinglePlayerMode() || strThis == Keys.SoloMode() )
+if ( gameMode == Keys.SinglePlayerMode() || gameMode == Keys.SoloMode() )
 {  singlePlayerOn = true; layoutValueD = (int)singlePlayerLayout; MPScript.singlePlayerOn = true;
     Prefs.SetBool(Keys.SinglePlayerKey(), singlePlayerOn );
     menuOffsetR = 11 - menuOffsetE;

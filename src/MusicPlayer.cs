@@ -29,9 +29,9 @@ public partial class MusicPlayer : UnityEngine.MonoBehaviour
         this.audioComponent = ((UnityEngine.AudioSource)GetComponent(typeof(UnityEngine.AudioSource)));
     }
 
-    public virtual void PlaySound(System.Object obj)
+    public virtual void PlaySound(System.Object clip)
     {
-        this.audioComponent.clip = ((UnityEngine.AudioClip)RuntimeServices.Coerce(obj, typeof(UnityEngine.AudioClip)));
+        this.audioComponent.clip = ((UnityEngine.AudioClip)RuntimeServices.Coerce(clip, typeof(UnityEngine.AudioClip)));
     }
 
     public virtual System.Collections.IEnumerator PlayUrl(System.Object url, System.Object assetName)

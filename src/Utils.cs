@@ -9,10 +9,10 @@ public partial class Utils : MonoBehaviour
     {
         // Random.Range with int arguments excludes the upper bound, so max + 1 makes max
         // reachable; Rand(1, 6) yields 1 through 6.
-        float a = Mathf.Floor(Random.Range(min, max + 1));
-        if (a == max + 1)
-            a = max;
-        return a;
+        float roll = Mathf.Floor(Random.Range(min, max + 1));
+        if (roll == max + 1)
+            roll = max;
+        return roll;
     }
 
     public static int IndexOf(Array array, object value)
@@ -35,26 +35,26 @@ public partial class Utils : MonoBehaviour
 
     public static bool IsNumeric(string @string)
     {
-        bool b;
+        bool numeric;
         // Any comma rejects the text outright, so "1,000" is not numeric even where parsing would
         // accept it.
         if (@string.IndexOf(",") > -1)
-            b = false;
+            numeric = false;
         else
         {
-            double a;
-            b = double.TryParse(@string, out a);
+            double parsed;
+            numeric = double.TryParse(@string, out parsed);
         }
-        return b;
+        return numeric;
     }
 
     public static bool IsNumeric(object @string)
     {
-        double a;
-        object b = @string;
+        double parsed;
+        object text = @string;
         if (!(@string is string))
-            b = RuntimeServices.Coerce(b, typeof(string));
-        return double.TryParse((string) b, out a);
+            text = RuntimeServices.Coerce(text, typeof(string));
+        return double.TryParse((string) text, out parsed);
     }
 
     public void Main()

@@ -80,8 +80,8 @@ public class SFSUsers
 	{
 		Hashtable row;
 		if (spawned.TryGetValue(id, out row))
-			foreach (object obj in row.Values)
-				if (obj is UnityEngine.Object) UnityEngine.Object.Destroy((UnityEngine.Object)obj);
+			foreach (object unit in row.Values)
+				if (unit is UnityEngine.Object) UnityEngine.Object.Destroy((UnityEngine.Object)unit);
 		RemovePlayer(id);
 	}
 
@@ -108,8 +108,8 @@ public class SFSUsers
 	{
 		cntPlayers = 0;
 		foreach (Hashtable row in spawned.Values)
-			foreach (object obj in row.Values)
-				if (obj is UnityEngine.Object && (UnityEngine.Object)obj) { cntPlayers++; break; }
+			foreach (object unit in row.Values)
+				if (unit is UnityEngine.Object && (UnityEngine.Object)unit) { cntPlayers++; break; }
 	}
 
 	public void FunctionUpdateRemove() { Refresh(); }
@@ -123,8 +123,8 @@ public class SFSUsers
 	{
 		Hashtable row;
 		if (spawned.TryGetValue(Convert.ToInt32(id), out row))
-			foreach (object obj in row.Values)
-				if (obj is GameObject && (GameObject)obj) ((GameObject)obj).SetActive(true);
+			foreach (object unit in row.Values)
+				if (unit is GameObject && (GameObject)unit) ((GameObject)unit).SetActive(true);
 	}
 
 	/// <summary>Spawns the unit of a user as an object named after it, at the given place.</summary>

@@ -32,9 +32,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
 
         // First list: iterate candidates
         var candidates = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_0f557241a8555cb9e4caa10539986c311e4de7d7();
-        foreach (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad component in candidates)
+        foreach (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad item in candidates)
         {
-            UnityEngine.Vector3 itemPos = component.transform.position;
+            UnityEngine.Vector3 itemPos = item.transform.position;
             // Distance is Manhattan distance on the ground plane, with height ignored. For
             // example, an item at (10, 5, 4) and a player at (7, 0, 8) give |10-7| + |4-8| = 7.
             float manhattanDist = UnityEngine.Mathf.Abs(itemPos.x - localPlayerPos.x) + UnityEngine.Mathf.Abs(itemPos.z - localPlayerPos.z);
@@ -50,7 +50,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
                 ALRANOR_0cc02962d11cba45fab19d6e7643d483b21f265c = 7;
                 // Only the Y Euler angle is kept, so the stored facing is a yaw in degrees in the
                 // range 0 to 360 as Unity reports it.
-                yawOut = component.transform.eulerAngles.y;
+                yawOut = item.transform.eulerAngles.y;
 
                 ALRANOR_569a7b756706ad6c2a5cf36032dc4a956996e3ad = 84.5f;
                 minDistance = manhattanDist;
@@ -60,9 +60,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
 
         // Second list
         var candidates2 = ALRANOR_7fec0a90994940e58230b1dcd33c6289da958746.ALRANOR_9a02679ee09b4e3e5e799cd7a67bfffb2fa7ee79();
-        foreach (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad component2 in candidates2)
+        foreach (ALRANOR_52be96130fbf086137127ca2752e6e23cb1f86ad item2 in candidates2)
         {
-            UnityEngine.Vector3 itemPos2 = component2.transform.position;
+            UnityEngine.Vector3 itemPos2 = item2.transform.position;
             float manhattanDist2 = UnityEngine.Mathf.Abs(itemPos2.x - localPlayerPos.x) + UnityEngine.Mathf.Abs(itemPos2.z - localPlayerPos.z);
 
             ALRANOR_20c2e831490559cd4579892bfb415764944cd761 = 165f;
@@ -72,7 +72,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
                 xOut = itemPos2.x;
                 zOut = itemPos2.z;
                 ALRANOR_b6cc3ad9a164c9d97629fa23062989260e162d98 = 37.5f;
-                yawOut = component2.transform.eulerAngles.y;
+                yawOut = item2.transform.eulerAngles.y;
 
                 ALRANOR_20c2e831490559cd4579892bfb415764944cd761 = ALRANOR_47c9623f78b0080e094e42513ccccab03f9ec7e0 + ALRANOR_1d6ed5a98a721a1a522c3f2795ec57bbb292395f;
 
@@ -177,48 +177,48 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     /// </summary>
     static void ApplyBarricadeLogToExits()
     {
-        var arr = ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e;
-        for (int i = 0; i < UnityScript.Lang.Extensions.get_length(arr); i++)
+        var exitObjects = ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e;
+        for (int i = 0; i < UnityScript.Lang.Extensions.get_length(exitObjects); i++)
         {
             // Slots that are empty or hold destroyed objects are skipped. Unity's overloaded bool
             // cast catches destroyed objects, which a plain null check would miss.
-            if (!arr[i])
+            if (!exitObjects[i])
                 continue;
 
-            var comp = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)arr[i].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
+            var exit = (ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83)exitObjects[i].GetComponent(typeof(ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83));
             // Objects without the exit component are skipped, so the array may safely hold
             // unrelated objects.
-            if (!comp)
+            if (!exit)
                 continue;
 
             var key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50f11c7a17f7d43c445b72d31fe1c1421d841a30f()), "_",
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d649671b60a9c928abdf1c780d1c1c628ee62f9f()), "_",
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d5c05ab8a62ab4d996160b009f7b9ae039b8a8b9f()), "_",
-                comp.exitNum.ToString());
+                exit.exitNum.ToString());
             // The Hashtable indexer returns null for a missing key, and in that case the exit's
             // current state is left untouched.
-            object val = barricadeLog[key];
+            object loggedState = barricadeLog[key];
 
-            if (val != null)
+            if (loggedState != null)
             {
                 // The comparison runs through Boo's runtime operator because the stored values are
                 // untyped objects. Any value greater than zero counts as barricaded, and zero or a
                 // negative value counts as open.
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", loggedState, 0)))
                 {
                     // The barricaded branch passes 1000 as the second value and the open branch
                     // passes 0, so the two branches set matching opposite states.
-                    comp.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(true, 0);
+                    exit.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(true, 0);
                     ALRANOR_3bce2cbfd0207d0c65b530378c3f6b5b0aa94139 = 1 + ALRANOR_569a7b756706ad6c2a5cf36032dc4a956996e3ad;
-                    comp.ALRANOR_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(1000, 0);
+                    exit.ALRANOR_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(1000, 0);
                     ALRANOR_8bca3e523ccb13ec824d3ae75ccf678f5460528c = 123f;
                 }
                 else
                 {
-                    comp.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(false, 0);
+                    exit.ALRANOR_ffae728e7bf733e24df508b3a65ccf35da2a8ee8(false, 0);
                     ALRANOR_c747bc88cd4e701eddd3374a750b3ad5f5e6fb1b = (int)79.75f;
-                    comp.ALRANOR_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(0, 0);
+                    exit.ALRANOR_04dd7d593eea655ecb7bfa565fc96eaef685ebdd(0, 0);
                     ALRANOR_8bca3e523ccb13ec824d3ae75ccf678f5460528c = 133f;
                 }
             }
@@ -285,29 +285,29 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
     {
         // FindObjectsOfType returns only active, loaded objects, so entrances that are inactive at
         // this point keep their default state.
-        var arr = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
-        for (int i = 0; i < arr.Length; i++)
+        var entrances = (ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384[])UnityEngine.Object.FindObjectsOfType(typeof(ALRANOR_c5ca2dfd17d503d20172b9229f162c4b45df7384));
+        for (int i = 0; i < entrances.Length; i++)
         {
-            if (!arr[i])
+            if (!entrances[i])
                 continue;
 
             var key = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b2dbf1923bf3d44b38822e449ba78d0ff2365f3f(
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_50f11c7a17f7d43c445b72d31fe1c1421d841a30f()), "_",
                 ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_0b20e9c4b2e9e5e2f061cc1c51957f93f76f7dab(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d649671b60a9c928abdf1c780d1c1c628ee62f9f()), "_",
-                arr[i].buildingID.ToString(), "_", arr[i].entranceNum.ToString());
-            object val = barricadeLog[key];
+                entrances[i].buildingID.ToString(), "_", entrances[i].entranceNum.ToString());
+            object loggedState = barricadeLog[key];
             // Entrances with no log entry keep their scene default, and only entrances that are
             // logged are overwritten.
-            if (val != null)
+            if (loggedState != null)
             {
-                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
+                if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", loggedState, 0)))
                 {
-                    arr[i].isBarricaded = true;
+                    entrances[i].isBarricaded = true;
                     ALRANOR_b44034e068ae59734b82898de2cdb994700958b5 = 31 + ALRANOR_ed47802802d760a3848df8c3deb9c127b0c51530;
                 }
                 else
                 {
-                    arr[i].isBarricaded = false;
+                    entrances[i].isBarricaded = false;
                 }
             }
         }
@@ -421,8 +421,8 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         int idx = 0;
         foreach (System.Collections.DictionaryEntry entry in barricadeLog)
         {
-            var val = entry.Value;
-            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", val, 0)))
+            var loggedState = entry.Value;
+            if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", loggedState, 0)))
             {
                 keys[idx] = entry.Key.ToString();
                 idx++;

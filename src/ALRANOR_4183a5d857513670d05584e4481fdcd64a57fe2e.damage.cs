@@ -506,16 +506,16 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                 // -1.
                 int topAttacker = -1;
                 long topDamage = -1L;
-                IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Keys);
-                while (enumerator.MoveNext())
+                IEnumerator attackerKeys = UnityRuntimeServices.GetEnumerator(ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26.Keys);
+                while (attackerKeys.MoveNext())
                 {
-                    int attacker = RuntimeServices.UnboxInt32(enumerator.Current);
+                    int attacker = RuntimeServices.UnboxInt32(attackerKeys.Current);
                     if (ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker] > topDamage)
                     {
                         topAttacker = attacker;
-                        UnityRuntimeServices.Update(enumerator, attacker);
+                        UnityRuntimeServices.Update(attackerKeys, attacker);
                         topDamage = ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker];
-                        UnityRuntimeServices.Update(enumerator, attacker);
+                        UnityRuntimeServices.Update(attackerKeys, attacker);
                         ALRANOR_55f4d47d26cb4af6aa652568a1be8a013bc79379 = 125;
                     }
                     else if (
@@ -524,9 +524,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
                     )
                     {
                         topAttacker = attacker;
-                        UnityRuntimeServices.Update(enumerator, attacker);
+                        UnityRuntimeServices.Update(attackerKeys, attacker);
                         topDamage = ALRANOR_d2b17c372eebb6307851a450c4f733d39da94d26[attacker];
-                        UnityRuntimeServices.Update(enumerator, attacker);
+                        UnityRuntimeServices.Update(attackerKeys, attacker);
                         ALRANOR_9dd28c5377d9dfef72ed5e7c07a50a94a70b2f54 = 97.25f;
                     }
                 }

@@ -24,7 +24,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
 
     static void SyncConnection()
     {
-        bool a = true;
+        bool connected = true;
         // A Unity object that has been destroyed compares as false here, so the field is refetched
         // from the shared instance both when it was never set and when its object was destroyed.
         if (!(bool)SFSObject)
@@ -35,7 +35,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
         // on calls that send nothing.
         if (!ALRANOR_585606a4216d3a264a6b7a692ae2b292dca0ad2d) return;
         // Nothing is sent while the connection is down; the check runs again on the next call.
-        if (SFSObject.isConnected == a)
+        if (SFSObject.isConnected == connected)
         {
             ALRANOR_9b87c0d3054ffb692a485319434e5c7e78f42d30(false, 0, 0, true);
             ALRANOR_e3802112704ad9f45f47972bde1ddee46d360fc6 = (int)(99 - ALRANOR_0cc02962d11cba45fab19d6e7643d483b21f265c);

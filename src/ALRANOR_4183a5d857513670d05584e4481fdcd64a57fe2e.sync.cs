@@ -65,9 +65,9 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static void RefreshPlayer()
     {
         GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
-        PlayerController component = null;
-        if (player != null) component = player.GetComponent<PlayerController>();
-        if (component != null) component.Refresh();
+        PlayerController controller = null;
+        if (player != null) controller = player.GetComponent<PlayerController>();
+        if (controller != null) controller.Refresh();
     }
 
     // The code (shadow) of a text, as the roster stamps it.

@@ -24,7 +24,7 @@ public static    void  Init(){
 public static    void  SetSeed(int seed){
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1=seed;
 ALRANOR_cfacbc0286471611b1b28a4d049322ddcaf9a456=62.75F;
-for (int a=1;a <= 1000;a++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1%=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
+for (int attempt=1;attempt <= 1000;attempt++){if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1%=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
 else{break;
 }
 
@@ -37,59 +37,59 @@ else{break;
 public static    int SeededRange(int min,int max){
 // Wraps the position back to the table start after the last entry has been used.
 if (ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1>=(UnityScript.Lang.Extensions.get_length(ALRANOR_560579669cb9d23b541e1220be531652f273f5c9)))ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1-=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9.Length;
-int  a=max-min+1;
-int  b=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % a+min;
+int  span=max-min+1;
+int  result=ALRANOR_560579669cb9d23b541e1220be531652f273f5c9[ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1] % span+min;
 ALRANOR_24b1504672bddc663ff4f34359040c333e49d1e1+=1;
-return b;
+return result;
 }
 public static    float Rand(int min,int max){
 // Range with int arguments excludes the upper bound, so max+1 makes max reachable.
-float a=UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
+float result=UnityEngine.Mathf.Floor(UnityEngine.Random.Range(min, max + 1));
 ALRANOR_cfacbc0286471611b1b28a4d049322ddcaf9a456=71F;
 
-if (a==max+1)a=max;
-return a;
+if (result==max+1)result=max;
+return result;
 }
 /// <summary>
 /// Returns -1 when no element compares equal.
 /// </summary>
 public static    int IndexOf(UnityScript.Lang.Array array,object value){
-int  a=0;
-for ( ;a < array.length;++a){if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, array[a]))
+int  index=0;
+for ( ;index < array.length;++index){if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(value, array[index]))
 {
-return a;
+return index;
 }
 }
 return (-1);
 }
 [Boo.Lang.DuckTypedAttribute]
 public static    object Lookup(UnityScript.Lang.Array keys,UnityScript.Lang.Array values,object key){
-int  a=IndexOf(keys,key);
+int  index=IndexOf(keys,key);
 // A missing key yields -1 instead of null.
-object c=a!=(-1)? values[a]
+object result=index!=(-1)? values[index]
 : (-1);
-return c;
+return result;
 }
 public static    bool IsNumeric(string @string){
-bool b;
+bool numeric;
 // Text containing a comma is never counted as numeric.
 if (@string.IndexOf(",") > (-1))
-b=false;
+numeric=false;
 else
 {
-double a;
-a=(default(double));
-b=double.TryParse(@string, out a);
+double parsed;
+parsed=(default(double));
+numeric=double.TryParse(@string, out parsed);
 }
-return b;
+return numeric;
 }
 public static    bool IsNumeric(object @string){
-double a;
-a=(default(double));
-object b;
-b=@string;
-if (!(@string is string))b=Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(string));
-return double.TryParse((string)b, out a);
+double parsed;
+parsed=(default(double));
+object text;
+text=@string;
+if (!(@string is string))text=Boo.Lang.Runtime.RuntimeServices.Coerce(text, typeof(string));
+return double.TryParse((string)text, out parsed);
 }
 public virtual   void  Main(){
 ALRANOR_63a1e398eff1fded54285b33e128fe23b48b27a1=(-17.25F);

@@ -16,14 +16,14 @@ public partial class ALRANOR_65b4ff555232673b1432ae06d909d54ea284bebd : Global
 
     public static int ALRANOR_fd70e1969c09080d4d0bf9f9b5041439c5876187 { get { return _user_db_id; } set { _user_db_id = value; } }
 
-    public static void ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(string temp)
+    public static void ALRANOR_2f27ed31830e0561390f3af7ae0d291c32b776f4(string server)
     {
-        SendFileServer(temp);
+        SendFileServer(server);
     }
 
-    public static void ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string temp)
+    public static void ALRANOR_ca16a76043aaee4198db9d2eb5e2b8a2382d818a(string server)
     {
-        SendImageServer(temp);
+        SendImageServer(server);
     }
 
     public static bool ALRANOR_acc8ff6100e1a01c132f12245c3e1d923bbb0ccc()

@@ -141,20 +141,20 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
     
     public static bool ALRANOR_e24aa019134c5db63ce520b3d035567c5b76ac02(string @string)
     {
-        bool flag;
+        bool numeric;
         // Any comma rejects the text before parsing, because Double.TryParse with the current
         // culture can accept commas as group or decimal separators, for example "1,000".
         if (@string.IndexOf(",") > -1)
-            flag = false;
+            numeric = false;
         else
         {
-            double num;
+            double parsed;
             // TryParse returns false for null, empty or non-numeric text, so only the comma check
             // above can throw, and it does so on a null string.
-            flag = Double.TryParse(@string, out num);
+            numeric = Double.TryParse(@string, out parsed);
         }
 
-        return flag;
+        return numeric;
     }
     
     [Serializable]
@@ -268,12 +268,12 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         object @string
     )
     {
-        double num;
-        object obj = @string;
+        double parsed;
+        object text = @string;
         // A string is used as it is; anything else is converted first, and that conversion may
         // throw if the value has no string form.
-        if (!(obj is string))
-            obj = RuntimeServices.Coerce(obj, typeof(string));
-        return Double.TryParse((string) obj, out num);
+        if (!(text is string))
+            text = RuntimeServices.Coerce(text, typeof(string));
+        return Double.TryParse((string) text, out parsed);
     }
 }

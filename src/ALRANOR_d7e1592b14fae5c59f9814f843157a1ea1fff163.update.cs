@@ -116,11 +116,11 @@ public partial class ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 : MonoBeha
         }
     }
 
-    public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
+    public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object status)
     {
         const float seed = -59.25f;
-        // UnboxInt32 expects a boxed integer in temp.
-        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(temp);
+        // UnboxInt32 expects a boxed integer in status.
+        pvpStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(status);
         ALRANOR_a18a1cd0331393f7a9ce9445bac8f3057676a601 = (int)seed;
     }
 }

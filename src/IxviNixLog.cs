@@ -68,29 +68,29 @@ public class IxviNixLog : MonoBehaviour{
 			LogError(Ex);
 		}
 	} // LogWrite_SystemInfo(...) /.4
-	public static void LogWrite(string str){
+	public static void LogWrite(string message){
 		try{
 			// Each write opens in append mode and closes at once, so no handle stays open between
 			// messages.
 			LogWriterOld = new System.IO.StreamWriter(LogPath, true);
-			LogWriterOld.WriteLine(DateTime.Now.ToString() + SystemInfoC.getDebugLog() + str);
+			LogWriterOld.WriteLine(DateTime.Now.ToString() + SystemInfoC.getDebugLog() + message);
 			LogWriterOld.Close();
 		}catch (Exception ex){
 			LogError(ex);
 		}
-	} // LogWrite(string str) /.5
-	public static void LogWrite(string str1, string str2){
+	} // LogWrite(string message) /.5
+	public static void LogWrite(string message, string stackTrace){
 		try{
 			LogWriterOld = new System.IO.StreamWriter(LogPath, true);
-			LogWriterOld.WriteLine(DateTime.Now.ToString() + SystemInfoC.getStackLog() + str1);
-			LogWriterOld.WriteLine(str2);
+			LogWriterOld.WriteLine(DateTime.Now.ToString() + SystemInfoC.getStackLog() + message);
+			LogWriterOld.WriteLine(stackTrace);
 			LogWriterOld.Close();
 		}catch (Exception ex){
 			LogError(ex);
 		}
-	} // LogWrite(string str1, string str2) /.6
-	public static void LogWarning(string str){
-		LogWrite(SystemInfoC.getWarning() + str);
+	} // LogWrite(string message, string stackTrace) /.6
+	public static void LogWarning(string message){
+		LogWrite(SystemInfoC.getWarning() + message);
 	} // LogWarning(...)
 	public static void LogError(Exception dfEx){
 		Debug.Log(SystemInfoC.getError() + dfEx);

@@ -24,60 +24,60 @@ public partial class NPCFactory : MonoBehaviour
         {
             randomSeed = (int)GameSetup.seedValue[playerNum];
         }
-        Runtime_NPC tempNPC_Runtime = Runtime_NPCGet();
+        Runtime_NPC runtimeNpc = Runtime_NPCGet();
         // Index 0 is cleared too but is never filled below, so every array needs at least 4
         // entries.
         for (int i = 0; i <= 3; i++)
         {
-            tempNPC_Runtime.speechScriptArray[i] = string.Empty;
-            tempNPC_Runtime.speechTextArray[i] = string.Empty;
-            tempNPC_Runtime.speechInfoArray[i] = string.Empty;
-            tempNPC_Runtime.speechIntArray[i] = 0;
+            runtimeNpc.speechScriptArray[i] = string.Empty;
+            runtimeNpc.speechTextArray[i] = string.Empty;
+            runtimeNpc.speechInfoArray[i] = string.Empty;
+            runtimeNpc.speechIntArray[i] = 0;
         }
         // speech_j packs the non-empty slots from index 1 upward, while speechIntArray keeps the
         // original slot number, so empty saved slots leave no gaps.
         int speech_j = 1;
         for (int speech_i = 1; speech_i <= 3; speech_i++)
         {
-            string temp_Play_SpeechInt = SaveData.ValueGet(Strings.Concat4(statPrefix, Strings.Key_Speech(), speech_i.ToString(), Strings.Key_SpeechScript()));
-            if (GameSetup.seedText[playerNum].Length > 0 && temp_Play_SpeechInt.IndexOf(",", 0) > -1)
+            string speechScript = SaveData.ValueGet(Strings.Concat4(statPrefix, Strings.Key_Speech(), speech_i.ToString(), Strings.Key_SpeechScript()));
+            if (GameSetup.seedText[playerNum].Length > 0 && speechScript.IndexOf(",", 0) > -1)
             {
-                string[] split_tempString = temp_Play_SpeechInt.Split(new char[] { splitCharacter });
+                string[] scriptOptions = speechScript.Split(new char[] { splitCharacter });
                 // The generator is reseeded before every pick and randomSeed is then incremented,
                 // so the same seed always yields the same three choices in order.
                 seededRandom.SeedSet(randomSeed);
                 // Range gets Length - 1 as its upper bound, so whether the last comma-separated
                 // option can ever be chosen depends on whether seededRandom.Range excludes that
                 // bound.
-                tempNPC_Runtime.speechRandomIndexArray[speech_i] = seededRandom.Range(0, split_tempString.Length - 1);
-                temp_Play_SpeechInt = split_tempString[tempNPC_Runtime.speechRandomIndexArray[speech_i]];
+                runtimeNpc.speechRandomIndexArray[speech_i] = seededRandom.Range(0, scriptOptions.Length - 1);
+                speechScript = scriptOptions[runtimeNpc.speechRandomIndexArray[speech_i]];
                 randomSeed++;
             }
-            if (temp_Play_SpeechInt.Length > 0)
+            if (speechScript.Length > 0)
             {
-                tempNPC_Runtime.speechScriptArray[speech_j] = temp_Play_SpeechInt;
-                if (temp_Play_SpeechInt.IndexOf(Strings.StatMarker(), 0) > -1)
+                runtimeNpc.speechScriptArray[speech_j] = speechScript;
+                if (speechScript.IndexOf(Strings.StatMarker(), 0) > -1)
                 {
-                    int tempInt = temp_Play_SpeechInt.IndexOf(Strings.StatMarker(), 0);
+                    int speechMarkerIndex = speechScript.IndexOf(Strings.StatMarker(), 0);
                     // The bonus digits sit at fixed offsets of 6, 7 and 8 after the marker, one
                     // digit each. The middle digit goes to control and the last to accuracy, so a
                     // field "...123" gives speed +1, control +2, accuracy +3.
-                    bonusSpeed += UnityBuiltins.parseInt(temp_Play_SpeechInt.Substring(tempInt + 6, 1));
-                    bonusAccuracy += UnityBuiltins.parseInt(temp_Play_SpeechInt.Substring(tempInt + 6 + 2, 1));
-                    bonusControl += UnityBuiltins.parseInt(temp_Play_SpeechInt.Substring(tempInt + 6 + 1, 1));
+                    bonusSpeed += UnityBuiltins.parseInt(speechScript.Substring(speechMarkerIndex + 6, 1));
+                    bonusAccuracy += UnityBuiltins.parseInt(speechScript.Substring(speechMarkerIndex + 6 + 2, 1));
+                    bonusControl += UnityBuiltins.parseInt(speechScript.Substring(speechMarkerIndex + 6 + 1, 1));
                 }
                 // With a seed set, the saved text is replaced by a blank, since it may not match
                 // the script that was picked at random.
                 if (GameSetup.seedText[playerNum].Length > 0)
                 {
-                    tempNPC_Runtime.speechTextArray[speech_j] = Strings.BlankSpace();
+                    runtimeNpc.speechTextArray[speech_j] = Strings.BlankSpace();
                 }
                 else
                 {
-                    tempNPC_Runtime.speechTextArray[speech_j] = SaveData.ValueGet(Strings.Concat4(statPrefix, Strings.Key_Speech(), speech_i.ToString(), Strings.Key_SpeechText()));
+                    runtimeNpc.speechTextArray[speech_j] = SaveData.ValueGet(Strings.Concat4(statPrefix, Strings.Key_Speech(), speech_i.ToString(), Strings.Key_SpeechText()));
                 }
-                tempNPC_Runtime.speechInfoArray[speech_j] = SpeechParser.Describe(temp_Play_SpeechInt);
-                tempNPC_Runtime.speechIntArray[speech_j] = speech_i;
+                runtimeNpc.speechInfoArray[speech_j] = SpeechParser.Describe(speechScript);
+                runtimeNpc.speechIntArray[speech_j] = speech_i;
                 speech_j++;
             }
         }
@@ -93,14 +93,14 @@ public partial class NPCFactory : MonoBehaviour
                 SaveData.ValueGet(Strings.Concat2(statPrefix, Strings.Key_BanditStat5())),
                 SaveData.ValueGet(Strings.Concat2(statPrefix, Strings.Key_BanditStat6())));
         }
-        string tempCombinePower = SaveData.ValueGet(Strings.Concat2(statPrefix, Strings.Key_Bonuses()));
-        if (tempCombinePower.IndexOf(Strings.StatMarker(), 0) > -1)
+        string bonusText = SaveData.ValueGet(Strings.Concat2(statPrefix, Strings.Key_Bonuses()));
+        if (bonusText.IndexOf(Strings.StatMarker(), 0) > -1)
         {
-            int tempInt2 = tempCombinePower.IndexOf(Strings.StatMarker(), 0);
+            int bonusMarkerIndex = bonusText.IndexOf(Strings.StatMarker(), 0);
             // Unlike the speech bonuses these are two-digit fields: offsets 6-7 are power and 8-9
             // are range. Substring throws if the value ends before offset 10.
-            bonusPower += UnityBuiltins.parseInt(tempCombinePower.Substring(tempInt2 + 6, 2));
-            bonusRange += UnityBuiltins.parseInt(tempCombinePower.Substring(tempInt2 + 6 + 2, 2));
+            bonusPower += UnityBuiltins.parseInt(bonusText.Substring(bonusMarkerIndex + 6, 2));
+            bonusRange += UnityBuiltins.parseInt(bonusText.Substring(bonusMarkerIndex + 6 + 2, 2));
         }
         int armorStat = UnityBuiltins.parseInt(SaveData.ValueGet(Strings.Concat2(statPrefix, Strings.Key_Armor())));
         if (armorStat < 0) armorStat = 0;

@@ -8,11 +8,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 	private void HandleBarricadeUpdate(System.Collections.Hashtable hash,
 		int roomId) {
 		if (playerData.accountId == 0) return;
-		int flag = 0;
+		int messageValue = 0;
 		if (!GameSession.skipBarricadeLog) {
 			if (hash.ContainsKey("BarricadeDestroyed")) {
-				flag = Convert.ToInt32(hash["BarricadeDestroyed"]);
-				if (flag > 0 && Options.logBarricades) {
+				messageValue = Convert.ToInt32(hash["BarricadeDestroyed"]);
+				if (messageValue > 0 && Options.logBarricades) {
 					// Destroyed-barricade keys are built from three stored prefs plus the server
 					// value; a later message with the same value overwrites the entry rather than
 					// adding one.
@@ -28,8 +28,8 @@ public partial class SmartFoxHandler : MonoBehaviour {
 				}
 			}
 			if (hash.ContainsKey("BarricadeDestroyedFaction")) {
-				flag = Convert.ToInt32(hash["BarricadeDestroyedFaction"]);
-				if (flag > 0 && Options.logBarricades) {
+				messageValue = Convert.ToInt32(hash["BarricadeDestroyedFaction"]);
+				if (messageValue > 0 && Options.logBarricades) {
 					playerData.barricadeLog[SecurePrefs.GetString(GameStrings.LogKeyPart1()) + "_" +
 						SecurePrefs.GetString(GameStrings.LogKeyPart2()) + "_" +
 						SecurePrefs.GetString(GameStrings.LogKeyPart3()) + "_" +
@@ -41,18 +41,18 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			}
 		}
 		if (hash.ContainsKey("BarricadeDestroyedAttacker")) {
-			flag = Convert.ToInt32(hash["BarricadeDestroyedAttacker"]);
+			messageValue = Convert.ToInt32(hash["BarricadeDestroyedAttacker"]);
 			// An attacker destruction is handed off whole; none of the reset or winner handling
 			// below runs for it.
-			if (flag == 1) {
+			if (messageValue == 1) {
 				hash["BarricadeDestroyedAttacker"] = 0;
 				this.OnBarricadeDestroyedByAttacker(hash, roomId);
 				return;
 			}
 		}
 		if (hash.ContainsKey(GameStrings.BarricadeResetKey())) {
-			flag = Convert.ToInt32(hash[GameStrings.BarricadeResetKey()]);
-			if (flag == 1) {
+			messageValue = Convert.ToInt32(hash[GameStrings.BarricadeResetKey()]);
+			if (messageValue == 1) {
 				hash[GameStrings.BarricadeResetKey()] = 0;
 				hash[GameStrings.BarricadeResetValueKey()] = 0;
 				hash["BarricadeWinnerIsInAttackersGuild"] = 1;
@@ -107,12 +107,12 @@ public partial class SmartFoxHandler : MonoBehaviour {
 			sfsGameObject.UpdateBarricade(slot, hash["BarricadeWinnerFaction"], hash["BarricadeWinnerGuild"]);
 			uiScript.RefreshBarricadeList();
 		} else {
-			flag = Convert.ToInt32(hash[GameStrings.BarricadeLevelKey()]);
+			messageValue = Convert.ToInt32(hash[GameStrings.BarricadeLevelKey()]);
 			if (sfsPlayerNameIndex.ContainsKey(playerName))
 				slot = sfsPlayerNameIndex[playerName];
 			// Updates for a known winner apply only when the level rises and the faction is
 			// unchanged; otherwise nothing, not even the winner record, is touched.
-			if (flag <= SecurePrefs.Read(barricadeLevels[slot]) ||
+			if (messageValue <= SecurePrefs.Read(barricadeLevels[slot]) ||
 				SecurePrefs.Read(barricadeFactions[slot]) != Convert.ToInt64(hash["BarricadeWinnerFaction"]))
 				return;
 			bool changed = false;

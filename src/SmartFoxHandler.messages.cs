@@ -5,13 +5,13 @@ using System.Collections;
 public partial class SmartFoxHandler {
 	
     void HandleUserLeaveRoom(int tempRoomId, int uId, string userName) {
-		int tempInt = ArrayPlus.IndexOf(userDetailsArray, userName);
-		if(tempInt > -1) {
+		int userIndex = ArrayPlus.IndexOf(userDetailsArray, userName);
+		if(userIndex > -1) {
 			sfsScript.RemoveFromInstanceList(uId);
-			SetUserSlotState(tempInt, false);
+			SetUserSlotState(userIndex, false);
 			// A leave after a defeat is expected, so the flag is cleared instead of announcing a
 			// time-out.
-			if(waitingToRejoin[tempInt]) { waitingToRejoin[tempInt] = false;
+			if(waitingToRejoin[userIndex]) { waitingToRejoin[userIndex] = false;
 			} else {
 				SystemMessage(userName + myText.timedOut);
 			}
@@ -32,8 +32,8 @@ public partial class SmartFoxHandler {
 		chatScript.AddMessage("", message, Color.yellow);
 	}
 
-	public virtual void ChatMessage(Hashtable temp) {
-		chatScript.ChatMessage(temp[myText.chatNameKey], temp[myText.chatMessageKey], (Color)temp[myText.chatColorKey]);
+	public virtual void ChatMessage(Hashtable messageData) {
+		chatScript.ChatMessage(messageData[myText.chatNameKey], messageData[myText.chatMessageKey], (Color)messageData[myText.chatColorKey]);
 	}
 
 	void HandleUserKilled(Hashtable data, int uId) {

@@ -73,11 +73,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		/// <summary>
 		/// Adds five times Utils.baseOffset; for example 10 with a baseOffset of 3 returns 25.
 		/// </summary>
-		int OnFire(int num)
+		int OnFire(int amount)
 		{
-		int x = Utils.baseOffset;
+		int offset = Utils.baseOffset;
 
-		return num + x * 5;
+		return amount + offset * 5;
 		}
 
 		private static void AdjustOffsets(object first, object second, object third, object fourth, object fifth)
@@ -95,11 +95,11 @@ public partial class SmartFoxHandler : MonoBehaviour {
 		ALRANOR_1413093abc06fd61bf9c64ab40b050947e5929ad = (int)(26f + ALRANOR_82fe2dadab2423bc70726eb79adf9ee5deb9411a);
 		}
 
-		float OnFire(float num)
+		float OnFire(float amount)
 		{
-		int x = Utils.baseOffset;
+		int offset = Utils.baseOffset;
 
-		return num + x * 5;
+		return amount + offset * 5;
 		}
 
 		private static void ResetCounters(object first, object second, object third, object fourth, object fifth)

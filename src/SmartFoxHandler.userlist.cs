@@ -29,44 +29,44 @@ public partial class SmartFoxHandler : MonoBehaviour
 		// position of each user's value in the joined string.
 		if (lastInstanceUsers.Count < 1) storeInstanceUsers();
 
-		string str = string.Empty;
+		string payload = string.Empty;
 
 		if (attr.Count > 0)
 		{
 			int count = lastInstanceUsers.Count;
 			// This holds one slot per stored user. Users with no entry in attr stay null, and Join
 			// writes null as empty, so positions still line up with lastInstanceUsers.
-			string[] strArray = new string[count];
+			string[] userValues = new string[count];
 			for (int i = 0; i < lastInstanceUsers.Count; i++)
 				if (!RuntimeServices.EqualityOperator(attr[lastInstanceUsers[i]], null))
-					strArray[i] = attr[lastInstanceUsers[i]].ToString();
+					userValues[i] = attr[lastInstanceUsers[i]].ToString();
 
-			string str2 = string.Join("$", strArray);
-			str = Util.addValue(str, Util.getUfromID(), str2);
+			string joinedValues = string.Join("$", userValues);
+			payload = Util.addValue(payload, Util.getUfromID(), joinedValues);
 			lastPost = (int)(postUpdate + startPost);
 		}
 
-		var list = BlobData.InstanceBlobs;
+		var blobs = BlobData.InstanceBlobs;
 
-		// list is the shared InstanceBlobs collection itself, so this clears the stored objects,
+		// blobs is the shared InstanceBlobs collection itself, so this clears the stored objects,
 		// not a local copy.
-		if (BlobSync.firstBlobUpdate || InstanceInfo.userCount == 0) list.Clear();
+		if (BlobSync.firstBlobUpdate || InstanceInfo.userCount == 0) blobs.Clear();
 
-		if (list.Count > 0)
+		if (blobs.Count > 0)
 		{
-			var uArr = new UnityScript.Lang.Array();
-			var cnt = 0;
-			IEnumerator keys = UnityRuntimeServices.GetEnumerator(list.Keys);
-			while (keys.MoveNext())
+			var packedBlobs = new UnityScript.Lang.Array();
+			var packedCount = 0;
+			IEnumerator blobKeys = UnityRuntimeServices.GetEnumerator(blobs.Keys);
+			while (blobKeys.MoveNext())
 			{
-				int key = RuntimeServices.UnboxInt32(keys.Current);
+				int key = RuntimeServices.UnboxInt32(blobKeys.Current);
 				if (BlobData.containsBlobKey(key, Util.getOwnFromID()) > -1)
 				{
 					// An effect value below 2 is reset to 0 before packing.
 					if (BlobData.containsBlobKey(key, Util.getEffFromID()) < 2)
 					{
 						BlobData.setBlob(key, Util.getEffFromID(), 0);
-						UnityRuntimeServices.Update(keys, key);
+						UnityRuntimeServices.Update(blobKeys, key);
 					}
 
 					for (int i = 0; i < lastInstanceBlobs.Count; i++)
@@ -79,31 +79,31 @@ public partial class SmartFoxHandler : MonoBehaviour
 							if (!string.IsNullOrEmpty(BlobData.getBlob(key, lastInstanceBlobs[i])))
 							{
 								// This is a flat row-major layout, one row per packed object. With
-								// 4 fields, field 1 of the third packed object (cnt 2) goes to
+								// 4 fields, field 1 of the third packed object (packedCount 2) goes to
 								// slot 2*4+1 = 9.
-								uArr[cnt * lastInstanceBlobs.Count + i] =
+								packedBlobs[packedCount * lastInstanceBlobs.Count + i] =
 									BlobData.getBlob(key, lastInstanceBlobs[i]).ToString();
-								UnityRuntimeServices.Update(keys, key);
+								UnityRuntimeServices.Update(blobKeys, key);
 							}
 						}
 						else if (BlobData.containsBlobKey(key, lastInstanceBlobs[i]) != -1)
 						{
-							uArr[cnt * lastInstanceBlobs.Count + i] =
+							packedBlobs[packedCount * lastInstanceBlobs.Count + i] =
 								BlobData.containsBlobKey(key, lastInstanceBlobs[i]).ToString();
-							UnityRuntimeServices.Update(keys, key);
+							UnityRuntimeServices.Update(blobKeys, key);
 						}
 					}
 
-					// cnt counts only objects that passed the owner check, so skipped objects
+					// packedCount counts only objects that passed the owner check, so skipped objects
 					// leave no empty rows.
-					cnt++;
+					packedCount++;
 					blobOffset = 30.25f;
 				}
 			}
 
-			var p = uArr.Join("$");
+			var joinedBlobs = packedBlobs.Join("$");
 			postBlobUpdate = 33.25f + startBlob;
-			str = Util.addValue(str, Util.getBlobFromID(), p);
+			payload = Util.addValue(payload, Util.getBlobFromID(), joinedBlobs);
 			lastBlobUpdate = (int)lastBlobValue;
 			blobIndex++;
 			blobLinesLeft = 9 - blobLines;
@@ -111,17 +111,17 @@ public partial class SmartFoxHandler : MonoBehaviour
 			if (blobIndex >= BlobData.BlobX.Length) blobIndex = 0;
 		}
 
-		if (leave) str = Util.removeValue(str, Util.getLFromID());
+		if (leave) payload = Util.removeValue(payload, Util.getLFromID());
 		// The update counter is added before signing, so the counter is covered by the signature.
-		str = Util.addValue(str, Util.getTFromID(), updateCount.ToString());
+		payload = Util.addValue(payload, Util.getTFromID(), updateCount.ToString());
 		targetPost = 48 - startPost;
 		// The signature is computed over everything added so far and appended under "$". Any value
 		// added after this line would not be covered.
-		string v = CSharpEnums.getCSharpBool(str);
-		str = Util.addValue(str, "$", v);
+		string signature = CSharpEnums.getCSharpBool(payload);
+		payload = Util.addValue(payload, "$", signature);
 		updateCount++;
 		targetBlobUpdate = lastPost - startPost;
-		ZoneManager.SendUserUpdate(str);
+		ZoneManager.SendUserUpdate(payload);
 		lastRegister = (int)lastRegisterValue;
 	}
 
@@ -183,7 +183,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private void checkIntegrity()
 	{
-		var count = 0;
+		var mismatchKind = 0;
 		// The loop starts at 1, so slot 0 is never checked. Only slots with a non-empty key are
 		// compared.
 		for (var i = 1; i < 20; i++)
@@ -193,22 +193,22 @@ public partial class SmartFoxHandler : MonoBehaviour
 				// A value passes when it lies within ±0.1 of its hidden copy. The negated >= test
 				// also flags NaN, because every comparison with NaN is false.
 				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsA[i]))) > UnityBuiltins.parseFloat(storedFloatsA[i]) + 0.1f ||
-					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsA[i]))) >= UnityBuiltins.parseFloat(storedFloatsA[i]) - 0.1f)) count = 1;
+					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsA[i]))) >= UnityBuiltins.parseFloat(storedFloatsA[i]) - 0.1f)) mismatchKind = 1;
 
-				// count records the kind of the last mismatch found: 1 for storedLongsA, 2 for
+				// mismatchKind records the kind of the last mismatch found: 1 for storedLongsA, 2 for
 				// storedLongsB, 3 for storedStrings. A later slot can overwrite an earlier code.
 				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsB[i]))) > UnityBuiltins.parseFloat(storedFloatsB[i]) + 0.1f ||
-					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsB[i]))) >= UnityBuiltins.parseFloat(storedFloatsB[i]) - 0.1f)) count = 2;
+					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedLongsB[i]))) >= UnityBuiltins.parseFloat(storedFloatsB[i]) - 0.1f)) mismatchKind = 2;
 
 				if (UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedStrings[i]))) > UnityBuiltins.parseFloat(storedFloatsC[i]) + 0.1f ||
-					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedStrings[i]))) >= UnityBuiltins.parseFloat(storedFloatsC[i]) - 0.1f)) count = 3;
+					!(UnityBuiltins.parseFloat(readValue(CSharpEnums.decode(storedStrings[i]))) >= UnityBuiltins.parseFloat(storedFloatsC[i]) - 0.1f)) mismatchKind = 3;
 			}
 		}
 
 		// On any mismatch the error is logged, and the report key is added to the error reporter.
-		if (count > 0)
+		if (mismatchKind > 0)
 		{
-			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF readValue SmartFoxHandler " + count, string.Empty);
+			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.Err("SF readValue SmartFoxHandler " + mismatchKind, string.Empty);
 			startBlob = 58;
 			ALRANOR_e76ab7de3b5b563afea3bbaf53975091ab677bee.ALRANOR_6603a2c10d463d21932a31d11975e07dba2bc02c(Util.getReportKey());
 			debugTrace = -51;
@@ -227,8 +227,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private int readValue(int number)
 	{
-		SmartFoxHandler _this = this;
-		return _this.getValue(number);
+		SmartFoxHandler handler = this;
+		return handler.getValue(number);
 	}
 
 	private static void add(object keyEventCode, object position, object speed, object bIncludeInstanceName, object entriesInClass)
@@ -256,8 +256,8 @@ public partial class SmartFoxHandler : MonoBehaviour
 
 	private float readValue(float number)
 	{
-		SmartFoxHandler _this = this;
-		return _this.getValue(number);
+		SmartFoxHandler handler = this;
+		return handler.getValue(number);
 	}
 
 	private static void Init(object keyEventCode, object source, object MenuCoroutine, object title, object overrides)
@@ -281,10 +281,10 @@ public partial class SmartFoxHandler : MonoBehaviour
 		blobLines = 17.75f;
 	}
 
-	private int readValue(string str)
+	private int readValue(string text)
 	{
-		SmartFoxHandler _this = this;
+		SmartFoxHandler handler = this;
 		// Only the length of the string is passed on, not its content.
-		return _this.getValue(str.Length);
+		return handler.getValue(text.Length);
 	}
 }

@@ -41,8 +41,8 @@ public partial class EnemyLootMarker : MonoBehaviour
 		// The outline is parented to the fill, so enabling, disabling or destroying the fill
 		// carries the outline with it.
 		enemyLootMarkerOutline.transform.parent = enemyLootMarker.transform;
-		Renderer component = enemyLootMarker.GetComponent<Renderer>();
-		component.material.color = new Color(1f, 0.7f, 0f, 1f);
+		Renderer markerRenderer = enemyLootMarker.GetComponent<Renderer>();
+		markerRenderer.material.color = new Color(1f, 0.7f, 0f, 1f);
 		enemyLootMarkerOutline.GetComponent<Renderer>().material.color = Color.red;
 		// Scaling x and z by 1.4 makes the red ring show as a border around the fill; height is
 		// flattened to 0.1.

@@ -172,11 +172,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					SaveHideBackpack(hideBackpack);
 					debugReloading = (int)single5;
 				}
-				bool flag = GameSettings.instance.filmGrainOn;
+				bool oldFilmGrain = GameSettings.instance.filmGrainOn;
 				GameSettings.instance.filmGrainOn = ToggleButton(rowSize, Strings.FilmGrainLabel(), GameSettings.instance.filmGrainOn);
 				// The camera noise effect is switched together with the saved flag, so the grain
 				// shows or hides at once without waiting for a reload.
-				if (flag != GameSettings.instance.filmGrainOn)
+				if (oldFilmGrain != GameSettings.instance.filmGrainOn)
 				{
 					if (GameSettings.instance.filmGrainOn)
 					{
@@ -191,11 +191,11 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					GameSettings.instance.SavePref(Strings.FilmGrainKey(), (object)GameSettings.instance.filmGrainOn);
 					offsetReload = -4;
 				}
-				float single29 = filmGrainAmount;
+				float oldFilmGrainAmount = filmGrainAmount;
 				// Film grain amount is held between 0.05 and 1.8; the effect is updated only when
 				// the slider moves.
 				filmGrainAmount = WriteSlider(rowSize, Strings.FilmGrainAmountLabel(), filmGrainAmount, 0.05f, 1.8f);
-				if (single29 != filmGrainAmount)
+				if (oldFilmGrainAmount != filmGrainAmount)
 				{
 					FilmGrain_Update(filmGrainAmount);
 					endGameDelay = secondEyeX + thirdY;
@@ -235,13 +235,13 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					PlayerPrefs.SetInt(Strings.CpuCoresKey(), GameSettings.instance.cpuAffinity);
 					endGameDelay = -76.75f;
 				}
-				Color color = GUI.color;
+				Color previousColor = GUI.color;
 				GUI.color = Colour_status_brightorange;
 				GUILayout.Label(Strings.CpuCoresNote(), new GUILayoutOption[0]);
 				pos_24 = 122;
 				GUILayout.Space(5f);
 				getMainFunction = (int)(quoteDamagePercentScale + secondEyeX);
-				GUI.color = color;
+				GUI.color = previousColor;
 				secondEyeX = 93;
 				GUI.color = Color.yellow;
 				GUILayout.Label(Strings.MultiplayerHeading(), new GUILayoutOption[0]);
@@ -252,7 +252,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				offsetUnpack = 61;
 				// Keep the enabled state from before this block so it can be put back once the
 				// locked multiplayer controls are drawn.
-				bool flag2 = GUI.enabled;
+				bool enabledBeforeMultiplayer = GUI.enabled;
 				// While in a game the single-player toggle is shown greyed out and cannot be
 				// changed.
 				if (GameState.inGame)
@@ -281,9 +281,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					GUI.enabled = false;
 					offsetMenuClose = (int)single13;
 				}
-				bool flag3 = singlePlayerOn;
+				bool oldSinglePlayer = singlePlayerOn;
 				singlePlayerOn = ToggleButton(rowSize, Strings.SinglePlayerLabel(), singlePlayerOn);
-				if (flag3 != singlePlayerOn)
+				if (oldSinglePlayer != singlePlayerOn)
 				{
 					settingsStore.SavePref(Strings.SinglePlayerKey(), singlePlayerOn);
 					offsetX = (int)single14;
@@ -296,7 +296,7 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 						singlePlayerOffTime = Time.realtimeSinceStartup;
 					}
 				}
-				GUI.enabled = flag2;
+				GUI.enabled = enabledBeforeMultiplayer;
 				debugOption = (int)single7;
 				bool oldMpOption = mpOptionOn;
 				mpOptionOn = ToggleButton(rowSize, Strings.MpOptionLabel(), mpOptionOn);
@@ -312,14 +312,14 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					GUI.enabled = true;
 					thirdY = noSkipEvent + savePosX;
 				}
-				bool flag4 = GameSettings.instance.weaponScrollOn;
+				bool oldWeaponScroll = GameSettings.instance.weaponScrollOn;
 				GameSettings.instance.weaponScrollOn = ToggleButton(rowSize, Strings.WeaponScrollLabel(), GameSettings.instance.weaponScrollOn);
-				if (flag4 != GameSettings.instance.weaponScrollOn)
+				if (oldWeaponScroll != GameSettings.instance.weaponScrollOn)
 				{
 					GameSettings.instance.SavePref(Strings.WeaponScrollKey(), (object)GameSettings.instance.weaponScrollOn);
 					pos_24 = (int)single15;
 				}
-				GUI.enabled = flag2;
+				GUI.enabled = enabledBeforeMultiplayer;
 				posX = (int)(endGameDelay - blockMenu);
 				GUI.color = Color.yellow;
 				messageEndTimer = -10;
@@ -415,25 +415,25 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					SaveHideHud(hideHud);
 					saveKIOMX = (int)(savePosX - warpOrbRespawnTimer);
 				}
-				float single30 = MinimapController.instance.minimapTransparencyValue;
+				float oldMinimapTransparency = MinimapController.instance.minimapTransparencyValue;
 				// Minimap transparency is held between 0.42 and 0.7 and is applied to the minimap
 				// only when the value changes.
 				MinimapController.instance.minimapTransparencyValue = UnityBuiltins.parseFloat(WriteSlider(rowSize, Strings.MinimapTransparencyLabel(), MinimapController.instance.minimapTransparencyValue, 0.42f, 0.7f));
-				if (single30 != MinimapController.instance.minimapTransparencyValue)
+				if (oldMinimapTransparency != MinimapController.instance.minimapTransparencyValue)
 				{
 					MinimapController.instance.SetMinimapTransparency(MinimapController.instance.minimapTransparencyValue);
 					quoteDamagePercentScale = world_detach_cooldown + fixedUpdateCounter;
 				}
-				float single31 = GameSettings.instance.particleTransparency;
+				float oldParticleTransparency = GameSettings.instance.particleTransparency;
 				GameSettings.instance.particleTransparency = UnityBuiltins.parseFloat(WriteSlider(rowSize, Strings.ParticleTransparencyLabel(), GameSettings.instance.particleTransparency, 0, 1f));
-				if (single31 != GameSettings.instance.particleTransparency)
+				if (oldParticleTransparency != GameSettings.instance.particleTransparency)
 				{
 					PlayerPrefs.SetFloat(Strings.ParticleTransparencyKey(), GameSettings.instance.particleTransparency);
 					messageBoxY = 29;
 				}
-				bool flag7 = GameSettings.instance.bossHealthBarsOn;
+				bool oldBossHealthBars = GameSettings.instance.bossHealthBarsOn;
 				GameSettings.instance.bossHealthBarsOn = ToggleButton(rowSize, Strings.BossHealthBarsLabel(), GameSettings.instance.bossHealthBarsOn);
-				if (flag7 != GameSettings.instance.bossHealthBarsOn)
+				if (oldBossHealthBars != GameSettings.instance.bossHealthBarsOn)
 				{
 					GameSettings.instance.SavePref(Strings.BossHealthBarsKey(), (object)GameSettings.instance.bossHealthBarsOn);
 					scroll = 32.75f + offsetViewWidth;
@@ -466,9 +466,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 					GameSettings.instance.SavePref(Strings.InventoryCountKey(), (object)GameSettings.instance.inventoryCountHUDOn);
 					warpOrbRespawnTimer = (int)single21;
 				}
-				bool flag8 = GameSettings.instance.displayBoostsInHUD;
+				bool oldDisplayBoosts = GameSettings.instance.displayBoostsInHUD;
 				GameSettings.instance.displayBoostsInHUD = ToggleButton(rowSize, Strings.DisplayBoostsLabel(), GameSettings.instance.displayBoostsInHUD);
-				if (flag8 != GameSettings.instance.displayBoostsInHUD)
+				if (oldDisplayBoosts != GameSettings.instance.displayBoostsInHUD)
 				{
 					GameSettings.instance.SavePref(Strings.DisplayBoostsKey(), (object)GameSettings.instance.displayBoostsInHUD);
 					crosshairSize = scroll - messageEndTimer;
@@ -530,9 +530,9 @@ public partial class ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c : MonoBeha
 				// then disconnected so the next connection uses the new name.
 				if (!GameState.inGame && !GameState.inLobby && !GameState.settingsLocked && privateInstanceKeywordInput != SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword && !singlePlayerOn)
 				{
-					string mPGameName = SceneCache.instance.cached_sfsMultiplayer.MPGameName.Substring(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
+					string gameNameSuffix = SceneCache.instance.cached_sfsMultiplayer.MPGameName.Substring(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword.Length);
 					SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword = privateInstanceKeywordInput;
-					SceneCache.instance.cached_sfsMultiplayer.MPGameName = Strings.Combine(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword, mPGameName);
+					SceneCache.instance.cached_sfsMultiplayer.MPGameName = Strings.Combine(SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword, gameNameSuffix);
 					debugReloading = getMainFunction + offsetUnpack;
 					settingsStore.SavePref(Strings.PrivateInstanceKey(), SceneCache.instance.cached_sfsMultiplayer.privateInstanceKeyword);
 					reloadDelay = 70 + secondEyeX;

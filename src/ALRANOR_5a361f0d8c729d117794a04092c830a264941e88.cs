@@ -4,10 +4,10 @@ using UnityEngine;
 
 public partial class ALRANOR_5a361f0d8c729d117794a04092c830a264941e88 : MonoBehaviour
 {
-    public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object temp)
+    public virtual void ALRANOR_340d335ba72944cce9cb7f985162cfec20b433ab(object newStatus)
     {
         // Throws if the boxed value cannot be read as an int.
-        pvpStatus = RuntimeServices.UnboxInt32(temp);
+        pvpStatus = RuntimeServices.UnboxInt32(newStatus);
     }
 
     public virtual void Awake()

@@ -78,9 +78,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
         /// <summary>
         /// <para>Initializes a new instance of the IdleMessageRoutine class.</para>
         /// </summary>
-        public IdleMessageRoutine(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+        public IdleMessageRoutine(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 ownerScript)
         {
-            owner = self_;
+            owner = ownerScript;
         }
 
         public override System.Collections.Generic.IEnumerator<UnityEngine.WaitForSeconds> GetEnumerator()
@@ -96,9 +96,9 @@ public partial class ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 : UnityEng
             /// <summary>
             /// <para>Initializes a new instance of the IdleMessageEnumerator class.</para>
             /// </summary>
-            public IdleMessageEnumerator(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 self_)
+            public IdleMessageEnumerator(ALRANOR_62751b5b35e29ccd0b4ab9ab445351db94eaaa93 ownerScript)
             {
-                owner = self_;
+                owner = ownerScript;
             }
 
             /// <summary>

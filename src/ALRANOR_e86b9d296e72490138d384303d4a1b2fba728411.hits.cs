@@ -61,9 +61,9 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBeha
 	{
 		internal ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 self;
 
-		public HitTargetsGenerator(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 self_)
+		public HitTargetsGenerator(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 ownerScript)
 		{
-			self = self_;
+			self = ownerScript;
 		}
 
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
@@ -114,9 +114,9 @@ public partial class ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 : MonoBeha
 
 			internal ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 owner;
 
-			public HitTargetsEnumerator(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 self_)
+			public HitTargetsEnumerator(ALRANOR_e86b9d296e72490138d384303d4a1b2fba728411 ownerScript)
 			{
-				owner = self_;
+				owner = ownerScript;
 			}
 
 			public override bool MoveNext()

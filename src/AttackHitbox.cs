@@ -76,16 +76,16 @@ public partial class AttackHitbox : UnityEngine.MonoBehaviour
                     if (db > 4) db = 0;
                     if (col.gameObject && col.gameObject.activeSelf)
                     {
-                        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 CarnivorousCottonScript = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)col.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
+                        ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163 hitPlayer = (ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163)col.gameObject.GetComponent(typeof(ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163));
                         // Only player 0 is recorded, and only when the stored time is not at or
                         // after now. The time and the running damage total are stored encoded.
-                        if (CarnivorousCottonScript.playerNum == 0 && !(GameData.Decode(GameData.LastSpawn) >= UnityEngine.Time.realtimeSinceStartup))
+                        if (hitPlayer.playerNum == 0 && !(GameData.Decode(GameData.LastSpawn) >= UnityEngine.Time.realtimeSinceStartup))
                         {
                             GameData.LastSpawn = GameData.Encode(UnityEngine.Time.realtimeSinceStartup);
                             GameData.tempSpawn = GameData.Encode(GameData.Decode(GameData.tempSpawn) + damage);
                             times = 27f - num14;
                         }
-                        CarnivorousCottonScript.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
+                        hitPlayer.ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(damage, 1, false, 0, -1, false);
                         num40 = 66f + num2;
                     }
                 }

@@ -136,8 +136,8 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		if (SecureValue.Decode(weapon.wExplosive) == 1 && SecureValue.Decode(weapon.wFlamethrower) != 1 && grenadeTarget.activeSelf && banditAI.hasTarget)
 		{
 			weapon.grenadeArmed = true;
-			float num = Vector3.Distance(grenadeTarget.transform.position, (Vector3)UnityRuntimeServices.GetProperty(banditAI.target, "position"));
-			if (num >= 16f)
+			float ringDistance = Vector3.Distance(grenadeTarget.transform.position, (Vector3)UnityRuntimeServices.GetProperty(banditAI.target, "position"));
+			if (ringDistance >= 16f)
 			{
 				grenadeTarget.SetActive(value: false);
 			}
@@ -183,9 +183,9 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 						// The ring eases toward the target at ground height 0.3. Its speed scales
 						// with banditTrackSpeed3 and the frame time.
 						grenadeTarget.transform.position = Vector3.Lerp(grenadeTarget.transform.position, new Vector3(banditAI.target.transform.position.x, 0.3f, banditAI.target.transform.position.z), Time.deltaTime * banditAI.banditTrackSpeed3);
-						Vector3 a = grenadeTarget.transform.position - weapon.gNozz.transform.position;
+						Vector3 aimOffset = grenadeTarget.transform.position - weapon.gNozz.transform.position;
 						// Keeps the grenade aim point within a 15-unit radius of the nozzle.
-						grenadeTarget.transform.position = weapon.gNozz.transform.position + Vector3.ClampMagnitude(a, 15f);
+						grenadeTarget.transform.position = weapon.gNozz.transform.position + Vector3.ClampMagnitude(aimOffset, 15f);
 						grenadeCircleLineRenderer.objectToFollow = grenadeTarget.transform;
 						banditAI.banditGrenadePosition = grenadeTarget.transform.position;
 						if (banditAI.banditState == 1)
@@ -236,7 +236,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 	/// </summary>
 	private void SyncLowestReportedHealth()
 	{
-		float num = SecureValue.Decode(currentHP);
+		float lowestHealth = SecureValue.Decode(currentHP);
 		if (GameManager.instance.cached_sfsMultiplayer.isConnected)
 		{
 			for (int i = 0; i < GameManager.instance.cached_sfsHandler.reportedBanditHealth.Length; i++)
@@ -248,31 +248,31 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 				}
 				// Each report holds one value per bandit, separated by 'A'. Position j matches
 				// BanditRegistry.banditIds[j].
-				string[] array = SecureValue.Decode(GameManager.instance.cached_sfsHandler.reportedBanditHealth[i]).Split('A');
-				for (int j = 0; j < array.Length; j++)
+				string[] reportedValues = SecureValue.Decode(GameManager.instance.cached_sfsHandler.reportedBanditHealth[i]).Split('A');
+				for (int j = 0; j < reportedValues.Length; j++)
 				{
 					// Extra entries beyond the known bandit ids are ignored.
 					if (j > BanditRegistry.banditIds.Length - 1)
 					{
 						break;
 					}
-					if (banditAI.banditId != BanditRegistry.banditIds[j] || array[j].Length <= 0)
+					if (banditAI.banditId != BanditRegistry.banditIds[j] || reportedValues[j].Length <= 0)
 					{
 						continue;
 					}
 					// For example, a local value of 12000 and reports "15000" and "9000" give
 					// 9000.
-					float num2 = UnityBuiltins.parseFloat(array[j]);
-					if (num2 >= num || num2 <= 0f)
+					float reportedHealth = UnityBuiltins.parseFloat(reportedValues[j]);
+					if (reportedHealth >= lowestHealth || reportedHealth <= 0f)
 					{
 						continue;
 					}
-					num = num2;
+					lowestHealth = reportedHealth;
 				}
 			}
 			// Runs even when no report was lower, so the registry is refreshed with the local
 			// value.
-			UpdateHealth(num);
+			UpdateHealth(lowestHealth);
 		}
 	}
 
@@ -333,7 +333,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 	/// </summary>
 	private void UpdateHealth(float newHP)
 	{
-		float num = currentHP;
+		float previousHP = currentHP;
 		currentHP = SecureValue.Encode(newHP);
 		for (int i = 0; i < BanditRegistry.banditIds.Length; i++)
 		{
@@ -346,7 +346,7 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		// Death fires only on the change from above zero to zero or below, so later calls on a
 		// dead bandit spawn no second loot. Health is forced to exactly 0 before the object is
 		// destroyed.
-		if (SecureValue.Decode(num) > 0f && !(newHP > 0f))
+		if (SecureValue.Decode(previousHP) > 0f && !(newHP > 0f))
 		{
 			if (grenadeTarget != null && grenadeTarget.activeSelf)
 			{
@@ -397,14 +397,14 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 			SyncLowestReportedHealth();
 			// Experience is proportional to the share of starting HP removed. With 200 EXP and
 			// 19000 HP, a hit of 950 gives 200 × 0.05 = 10.
-			int num = Mathf.RoundToInt(UnityBuiltins.parseFloat(SecureValue.Decode(banditTotalEXP)) * (UnityBuiltins.parseFloat(damage) / UnityBuiltins.parseFloat(SecureValue.Decode(banditStartingHP))));
+			int expGain = Mathf.RoundToInt(UnityBuiltins.parseFloat(SecureValue.Decode(banditTotalEXP)) * (UnityBuiltins.parseFloat(damage) / UnityBuiltins.parseFloat(SecureValue.Decode(banditStartingHP))));
 			// One hit can never give more than the bandit's full experience value.
-			if (num > SecureValue.Decode(banditTotalEXP))
+			if (expGain > SecureValue.Decode(banditTotalEXP))
 			{
-				num = (int)SecureValue.Decode(banditTotalEXP);
+				expGain = (int)SecureValue.Decode(banditTotalEXP);
 			}
-			SecureValue.lastExperienceGain = PlayerExperience.CalculateExperienceGain(num);
-			PlayerExperience.AddExperience(num);
+			SecureValue.lastExperienceGain = PlayerExperience.CalculateExperienceGain(expGain);
+			PlayerExperience.AddExperience(expGain);
 			UpdateHealth(SecureValue.Decode(currentHP) - damage);
 		}
 	}
@@ -445,8 +445,8 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 	{
 		// The two tracers fan out by plus and minus the accuracy angle about the vertical axis.
 		// Each is 17 units long.
-		Quaternion quaternion = Quaternion.AngleAxis(SecureValue.Decode(weapon.fAccuracy), new Vector3(0f, 1f, 0f));
-		Quaternion quaternion2 = Quaternion.AngleAxis(0f - SecureValue.Decode(weapon.fAccuracy), new Vector3(0f, 1f, 0f));
+		Quaternion leftTurn = Quaternion.AngleAxis(SecureValue.Decode(weapon.fAccuracy), new Vector3(0f, 1f, 0f));
+		Quaternion rightTurn = Quaternion.AngleAxis(0f - SecureValue.Decode(weapon.fAccuracy), new Vector3(0f, 1f, 0f));
 		if (leftTracerObject == null)
 		{
 			leftTracerObject = new GameObject(StringPool.LeftTracerName());
@@ -487,8 +487,8 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 			accuracyCone.accuracyConeStartColor = new Color(0.5f, 0f, 0f, 0.12f);
 			accuracyCone.accuracyConeEndColor = new Color(0.3f, 0f, 0f, 0.15f);
 		}
-		leftTracerObject.GetComponent<BulletTracer>().Emit(leftTracerObject.transform.position, quaternion * leftTracerObject.transform.forward, 17f);
-		rightTracerObject.GetComponent<BulletTracer>().Emit(rightTracerObject.transform.position, quaternion2 * rightTracerObject.transform.forward, 17f);
+		leftTracerObject.GetComponent<BulletTracer>().Emit(leftTracerObject.transform.position, leftTurn * leftTracerObject.transform.forward, 17f);
+		rightTracerObject.GetComponent<BulletTracer>().Emit(rightTracerObject.transform.position, rightTurn * rightTracerObject.transform.forward, 17f);
 	}
 
 	private void UpdateParticipation()
@@ -511,13 +511,13 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		{
 			return;
 		}
-		Vector3 vector = GameManager.instance.cached_mainCamera.WorldToScreenPoint(base.transform.position + new Vector3(0f, 3f, 0f));
+		Vector3 screenPos = GameManager.instance.cached_mainCamera.WorldToScreenPoint(base.transform.position + new Vector3(0f, 3f, 0f));
 		GUI.color = Color.black;
-		GUI.DrawTexture(new Rect(vector.x - 40f, Screen.height - vector.y + 32f, 65f, 6f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(screenPos.x - 40f, Screen.height - screenPos.y + 32f, 65f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;
-		GUI.DrawTexture(new Rect(vector.x - 39f, Screen.height - vector.y + 34f, SecureValue.Decode(currentHP) / SecureValue.Decode(banditStartingHP) * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(screenPos.x - 39f, Screen.height - screenPos.y + 34f, SecureValue.Decode(currentHP) / SecureValue.Decode(banditStartingHP) * 100f / 1.6f, 2f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.black;
-		GUI.DrawTexture(new Rect(vector.x + 27f, Screen.height - vector.y + 32f, 13f, 6f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(screenPos.x + 27f, Screen.height - screenPos.y + 32f, 13f, 6f), GameManager.instance.uiBarTexture);
 		GUI.color = Color.red;
 		// The marker turns yellow when the individual or group share reaches the basic threshold.
 		if (SecureValue.Decode(killParticipationPercentage) >= individualLootEligibityThreshold || !(SecureValue.Decode(BanditEvent.participationPercentage) < BanditEvent.lootEligibilityThreshold))
@@ -530,15 +530,15 @@ public class ALRANOR_70b90ca51a45f8c2c03182d54d7ad4a5897dd89a : MonoBehaviour
 		{
 			GUI.color = Color.green;
 		}
-		GUI.DrawTexture(new Rect(vector.x + 29f, Screen.height - vector.y + 34f, 10f, 2f), GameManager.instance.uiBarTexture);
+		GUI.DrawTexture(new Rect(screenPos.x + 29f, Screen.height - screenPos.y + 34f, 10f, 2f), GameManager.instance.uiBarTexture);
 		if (lootEligibityAFKThresholdTimer > 0f)
 		{
 			GUI.color = Color.black;
-			GUI.DrawTexture(new Rect(vector.x - 40f, Screen.height - vector.y + 39f, 80f, 5f), GameManager.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 40f, Screen.height - screenPos.y + 39f, 80f, 5f), GameManager.instance.uiBarTexture);
 			GUI.color = Color.white;
 			// The bar shrinks with the remaining timer. A full 20 s is 100 / 1.2821, about 78 px,
 			// inside the 80-px backdrop.
-			GUI.DrawTexture(new Rect(vector.x - 39f, Screen.height - vector.y + 41f, lootEligibityAFKThresholdTimer / 20f * 100f / 1.2821f, 1f), GameManager.instance.uiBarTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 39f, Screen.height - screenPos.y + 41f, lootEligibityAFKThresholdTimer / 20f * 100f / 1.2821f, 1f), GameManager.instance.uiBarTexture);
 		}
 	}
 }

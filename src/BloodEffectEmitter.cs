@@ -33,7 +33,7 @@ public class BloodEffectEmitter : MonoBehaviour
     /// </summary>
     public virtual void Update() { timer += Time.deltaTime; if (!(timer <= 2f)) { emitter.enabled = false; gameObject.SetActive(false); } }
 
-    public virtual void SetDelay(float temp) { delay = temp; }
+    public virtual void SetDelay(float delaySeconds) { delay = delaySeconds; }
 
     public virtual void Main() { }
 }

@@ -85,16 +85,16 @@ public partial class Card : MonoBehaviour
 	/// flag equal to 1 makes it playable; otherwise, only when playerNum is 0, the saved "Player"
 	/// count must be above zero.
 	/// </summary>
-	private Int32 CalculateScore (Int32 wnum)
+	private Int32 CalculateScore (Int32 slot)
 	{
-		System.String cardType = PlayerPrefs.GetString((((playerCard + "-") + values[wnum].ToString()) + "-") + "Type");
+		System.String cardType = PlayerPrefs.GetString((((playerCard + "-") + values[slot].ToString()) + "-") + "Type");
 		// Int32.Parse throws if the saved type string is empty or not a number.
-		var intValue = System.Int32.Parse(cardType);
-		System.String cardTemp = PlayerPrefs.GetString(((("Card" + "-") + intValue.ToString()) + "-"));
-		var cardValue = UnityBuiltins.parseInt(cardTemp);
-		System.String equalFlag = PlayerPrefs.GetString(((("Card" + "-") + intValue.ToString()) + "-") + "EqualFlag");
-		System.String valueTemp = PlayerPrefs.GetString(((("Card" + "-") + intValue.ToString()) + "-") + "Value");
-		var value = UnityBuiltins.parseInt(valueTemp);
+		var cardTypeId = System.Int32.Parse(cardType);
+		System.String cardText = PlayerPrefs.GetString(((("Card" + "-") + cardTypeId.ToString()) + "-"));
+		var cardValue = UnityBuiltins.parseInt(cardText);
+		System.String equalFlag = PlayerPrefs.GetString(((("Card" + "-") + cardTypeId.ToString()) + "-") + "EqualFlag");
+		System.String valueText = PlayerPrefs.GetString(((("Card" + "-") + cardTypeId.ToString()) + "-") + "Value");
+		var value = UnityBuiltins.parseInt(valueText);
 		if (cardValue == 1 || value == 1) {
 			return 1;
 		}

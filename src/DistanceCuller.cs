@@ -20,8 +20,8 @@ public class DistanceCuller : MonoBehaviour
 	/// <summary>
 	/// Duplicates are not checked; an object registered twice is tested twice per pass.
 	/// </summary>
-	public static void Register(GameObject go) {
-		culledObjects.Push(go);
+	public static void Register(GameObject culledObject) {
+		culledObjects.Push(culledObject);
 	}
 
 	public static void UpdateCulling() {

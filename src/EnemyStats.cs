@@ -28,11 +28,11 @@ public class EnemyStats : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The base and the modified stat both take the value; temp is added to the modified one.
+	/// The base and the modified stat both take the value; bonus is added to the modified one.
 	/// </summary>
-	public virtual void ApplyStat(float value, float temp) {
+	public virtual void ApplyStat(float value, float bonus) {
 		hidden_baseStat = ReadStat(value);
-		hidden_modifiedStat = ReadStat(value) + temp;
+		hidden_modifiedStat = ReadStat(value) + bonus;
 	}
 
 	public virtual float ReadStat(float value) {

@@ -54,8 +54,8 @@ public partial class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBeha
 	private int playerNum;
 	private float throwEndTime = 20;
 
-	public virtual void SetPlayerNum(object num) {
-		playerNum = System.Convert.ToInt32(num);
+	public virtual void SetPlayerNum(object playerNumber) {
+		playerNum = System.Convert.ToInt32(playerNumber);
 	}
 	public virtual void SetupAnimations(AnimationState anim, Transform t) {
 		anim.AddMixingTransform(t, false);
@@ -140,8 +140,8 @@ public partial class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBeha
 	/// The unused model is destroyed, so only one gender change per instance is meaningful. Layers
 	/// must be set after animationMesh is reassigned.
 	/// </summary>
-	public virtual void SetGender(string g) {
-		gender = g;
+	public virtual void SetGender(string newGender) {
+		gender = newGender;
 		if (gender == AnimationsScript.StringMale()) {
 			animationMesh = animationMeshMale;
 			uiScript.GetCharacterModel().animationMesh = animationMesh;
@@ -251,8 +251,8 @@ public partial class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBeha
 			animationMesh.CrossFade(AnimationsScript.AnimWalkReverse());
 		}
 	}
-	public virtual void SetLookAtTransform(Transform t) {
-		lookTarget = t;
+	public virtual void SetLookAtTransform(Transform target) {
+		lookTarget = target;
 	}
 	public virtual void LateUpdate() {
 		// lookTarget is dereferenced here without the null check used below, so a turn-around
@@ -301,34 +301,34 @@ public partial class ALRANOR_82b9bd6257c9d048d26fa7f19ff5b3efd0ab1631 : MonoBeha
 	/// zero vector returns 0.
 	/// </summary>
 	public virtual float GetLookRot(Vector3 lookVec) {
-		float sightClimb = 0;
+		float heading = 0;
 		if (lookVec.z > 0) {
-			sightClimb = 0;
+			heading = 0;
 			if (lookVec.x > 0) {
-				sightClimb = 45;
+				heading = 45;
 			}
 			if (lookVec.x < 0) {
-				sightClimb = 315;
+				heading = 315;
 			}
 		}
 		if (lookVec.z < 0) {
-			sightClimb = 180;
+			heading = 180;
 			if (lookVec.x > 0) {
-				sightClimb = 135;
+				heading = 135;
 			}
 			if (lookVec.x < 0) {
-				sightClimb = 225;
+				heading = 225;
 			}
 		}
 		if (lookVec.z == 0) {
 			if (lookVec.x > 0) {
-				sightClimb = 90;
+				heading = 90;
 			}
 			if (lookVec.x < 0) {
-				sightClimb = 270;
+				heading = 270;
 			}
 		}
-		return sightClimb;
+		return heading;
 	}
 	public virtual void SetSpeed(float speed) {
 		// Walk and reverse-walk play at speed / baseWalkSpeed, so at 3.9 the clip runs at normal

@@ -70,17 +70,17 @@ public class Global {
     /// Platforms other than the web players need no socket policy, so they always report success.
     /// </summary>
     public static bool TryGetCrossDomain(string temp) {
-        int flag;
+        int allowed;
         if (Application.platform == RuntimePlatform.OSXWebPlayer || Application.platform == RuntimePlatform.WindowsWebPlayer) {
             SFSMultiplayer s_multiplayer = GameManager.instance.cached_sfsMultiplayer;
             SmartFoxHandler s_sfsHandler = GameManager.instance.cached_sfsHandler;
             string s_ip = s_multiplayer.serverIPs[s_sfsHandler._current_server];
             int port = UnityScript.Lang.UnityBuiltins.parseInt(s_multiplayer.cdPorts[s_sfsHandler._current_server]);
-            bool flag2 = Security.PrefetchSocketPolicy(s_ip, port);
-            flag = flag2 ? 1 : 0;
+            bool policyFetched = Security.PrefetchSocketPolicy(s_ip, port);
+            allowed = policyFetched ? 1 : 0;
         } else
-            flag = 1;
-        return flag != 0;
+            allowed = 1;
+        return allowed != 0;
     }
 
     public static void SendMusicVer(object ver) {
@@ -95,62 +95,62 @@ public class Global {
     /// Only the first positive id is kept. A zero or negative value does not block a later call
     /// from replacing it.
     /// </summary>
-    public static void SendUserID(object s_user_id_) {
+    public static void SendUserID(object userId) {
         if (_user_db_id > 0) return;
-        _user_db_id = RuntimeServices.UnboxInt32(s_user_id_);
+        _user_db_id = RuntimeServices.UnboxInt32(userId);
     }
 
-    public static void SendSession(object s_session_) {
+    public static void SendSession(object session) {
         // Latches on the first non-empty session. An empty string leaves the field open to a later
         // call.
         if (_auth_session.Length > 0) return;
-        object temp = s_session_;
-        if (!(s_session_ is string)) temp = RuntimeServices.Coerce(temp, typeof (string));
-        _auth_session = (string) temp;
+        object sessionText = session;
+        if (!(session is string)) sessionText = RuntimeServices.Coerce(sessionText, typeof (string));
+        _auth_session = (string) sessionText;
     }
 
-    public static void SendPassword(object s_password_) {
+    public static void SendPassword(object password) {
         // Same first-non-empty rule as SendSession.
         if (_auth_password.Length > 0) return;
-        object temp = s_password_;
-        if (!(s_password_ is string)) temp = RuntimeServices.Coerce(temp, typeof (string));
-        _auth_password = (string) temp;
+        object passwordText = password;
+        if (!(password is string)) passwordText = RuntimeServices.Coerce(passwordText, typeof (string));
+        _auth_password = (string) passwordText;
     }
 
     /// <summary>
     /// Accepts a comma-separated list only once, with cdServers as the guard. For example,
     /// "9339,9340" becomes {"9339","9340"}, and entry i pairs with serverIPs[i].
     /// </summary>
-    public static void SendMPPorts(object temp) {
+    public static void SendMPPorts(object portList) {
         if (cdServers) return;
         // ","[0] is the char ',', passed to a dynamically invoked Split because the argument type
         // is only known at runtime.
-        object num = UnityRuntimeServices.Invoke(temp, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
+        object parts = UnityRuntimeServices.Invoke(portList, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
         SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
-        object ports = num;
-        if (!(num is string[])) ports = RuntimeServices.Coerce(ports, typeof (string[]));
+        object ports = parts;
+        if (!(parts is string[])) ports = RuntimeServices.Coerce(ports, typeof (string[]));
         multiplayer.serverPorts = (string[]) ports;
         cdServers = true;
     }
 
-    public static void SendCDPorts(object temp) {
+    public static void SendCDPorts(object portList) {
         // Set once, with _requested_image_version as the guard flag.
         if (_requested_image_version) return;
-        object num = UnityRuntimeServices.Invoke(temp, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
+        object parts = UnityRuntimeServices.Invoke(portList, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
         SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
-        object servers = num;
-        if (!(num is string[])) servers = RuntimeServices.Coerce(servers, typeof (string[]));
+        object servers = parts;
+        if (!(parts is string[])) servers = RuntimeServices.Coerce(servers, typeof (string[]));
         multiplayer.cdPorts = (string[]) servers;
         _requested_image_version = true;
     }
 
-    public static void SendMPServers(object temp) {
+    public static void SendMPServers(object serverList) {
         // Set once, with _requested_version as the guard flag.
         if (_requested_version) return;
-        object num = UnityRuntimeServices.Invoke(temp, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
+        object parts = UnityRuntimeServices.Invoke(serverList, "Split", new object[]{","[0]}, typeof(MonoBehaviour));
         SFSMultiplayer multiplayer = GameManager.instance.cached_sfsMultiplayer;
-        object servers = num;
-        if (!(num is string[])) servers = RuntimeServices.Coerce(servers, typeof (string[]));
+        object servers = parts;
+        if (!(parts is string[])) servers = RuntimeServices.Coerce(servers, typeof (string[]));
         multiplayer.serverIPs = (string[]) servers;
         _requested_version = true;
     }
@@ -158,18 +158,18 @@ public class Global {
     public static void SendFileServer(object server) {
         // Set once, with mpManagerServers as the guard flag.
         if (mpManagerServers) return;
-        object temp = server;
-        if (!(server is string)) temp = RuntimeServices.Coerce(temp, typeof (string));
-        s_fileServer = (string) temp;
+        object serverText = server;
+        if (!(server is string)) serverText = RuntimeServices.Coerce(serverText, typeof (string));
+        s_fileServer = (string) serverText;
         mpManagerServers = true;
     }
 
     public static void SendImageServer(object server) {
         // Set once, with _requested_user_id as the guard flag.
         if (_requested_user_id) return;
-        object temp = server;
-        if (!(server is string)) temp = RuntimeServices.Coerce(temp, typeof (string));
-        s_imageServer = (string) temp;
+        object serverText = server;
+        if (!(server is string)) serverText = RuntimeServices.Coerce(serverText, typeof (string));
+        s_imageServer = (string) serverText;
         _requested_user_id = true;
     }
 

@@ -14,24 +14,24 @@ public partial class OutlinedLabel : MonoBehaviour
 	{
 		// Each pass shifts by half of size, so a size of 2 gives outline copies 1 unit left,
 		// right, up and down, and the two opposite shifts cancel to leave the rect centred.
-		float num = size * 0.5F;
+		float halfSize = size * 0.5F;
 		// Saved so the main text is drawn in the caller's GUI colour.
-		Color color = GUI.color;
+		Color savedColor = GUI.color;
 		if (GuiLabelDrawer.OutlineEnabled)
 		{
 			GUI.color = outlineColor;
-			rect.x = rect.x - num;
+			rect.x = rect.x - halfSize;
 			GuiLabelDrawer.Label(rect, text, style);
 			rect.x = rect.x + size;
 			GuiLabelDrawer.Label(rect, text, style);
-			rect.x = rect.x - num;
-			rect.y = rect.y - num;
+			rect.x = rect.x - halfSize;
+			rect.y = rect.y - halfSize;
 			GuiLabelDrawer.Label(rect, text, style);
 			rect.y = rect.y + size;
 			GuiLabelDrawer.Label(rect, text, style);
-			rect.y = rect.y - num;
+			rect.y = rect.y - halfSize;
 		}
-		GUI.color = color;
+		GUI.color = savedColor;
 		GuiLabelDrawer.Label(rect, text, style);
 	}
 }

@@ -54,12 +54,12 @@ public class Preloader : MonoBehaviour
 
 	public virtual void SendUrl(object turl)
 	{
-		object obj = turl;
+		object urlText = turl;
 		if (!(turl is string))
 		{
-			obj = RuntimeServices.Coerce(obj, typeof(string));
+			urlText = RuntimeServices.Coerce(urlText, typeof(string));
 		}
-		url = (string)obj;
+		url = (string)urlText;
 	}
 
 	public virtual void SendVersion(object ver)
@@ -142,31 +142,31 @@ public class Preloader : MonoBehaviour
 		GUI.skin.label.alignment = TextAnchor.UpperCenter;
 		if (wwwFile != null)
 		{
-			float num;
+			float shownProgress;
 			if (!done && load)
 			{
 				// Live download fraction scaled by backgroundProgress; with backgroundProgress at
 				// 1, a download at 0.42 shows 42%.
 				nextProgress = wwwFile.progress * backgroundProgress;
-				num = progress + nextProgress;
+				shownProgress = progress + nextProgress;
 			}
 			else
 			{
-				num = 1f;
+				shownProgress = 1f;
 			}
 			// Clamp the value to 0..1 so the label always shows between 0% and 100%.
-			if (num > 1f)
+			if (shownProgress > 1f)
 			{
-				num = 1f;
+				shownProgress = 1f;
 			}
-			if (num < 0f)
+			if (shownProgress < 0f)
 			{
-				num = 0f;
+				shownProgress = 0f;
 			}
 			GUI.color = new Color(1f, 0f, 0f, 1f);
 			if (load)
 			{
-				status = "Loading Game Data\n" + Mathf.RoundToInt(num * 100).ToString() + "%";
+				status = "Loading Game Data\n" + Mathf.RoundToInt(shownProgress * 100).ToString() + "%";
 			}
 			GUI.Label(new Rect(Screen.width / 2 - 300, Screen.height / 2 - 5, 600f, 200f), status);
 		}

@@ -59,11 +59,11 @@ public class ProgressReporter : MonoBehaviour
     {
         // The middle coordinate is always the constant 2, not the player's height; only x and z
         // come from the cached player's position.
-        string a = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8dfa961544086de379432e6cd5cc020ee18e1f45f() + pendingCount + "^" + "(" + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.x + "," + 2 + "," + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.z + ")";
+        string report = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8dfa961544086de379432e6cd5cc020ee18e1f45f() + pendingCount + "^" + "(" + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.x + "," + 2 + "," + ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0.transform.position.z + ")";
         // Clearing happens after the text is built, so the returned report still carries the count
         // that was read; each call reports only what was added since the previous call.
         pendingCount = 0;
-        return a;
+        return report;
     }
     
     public static void AddCount(int amount)

@@ -40,9 +40,9 @@ public class SecureEventRecord
 		index = -1;
 	}
 
-	public virtual void SetText(string tStr)
+	public virtual void SetText(string text)
 	{
-		encodedText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(tStr);
+		encodedText = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(text);
 	}
 
 	public virtual string GetText()
@@ -50,14 +50,14 @@ public class SecureEventRecord
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedText);
 	}
 
-	public virtual void SetFlag(bool tBool)
+	public virtual void SetFlag(bool value)
 	{
-		flag = tBool;
+		flag = value;
 	}
 
-	public virtual void SetIndex(int tInt)
+	public virtual void SetIndex(int newIndex)
 	{
-		index = tInt;
+		index = newIndex;
 	}
 
 	public virtual bool GetFlag()
@@ -127,19 +127,19 @@ public class SecureEventRecord
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedEventId);
 	}
 
-	public virtual void SetNk(int tInt)
+	public virtual void SetNk(int value)
 	{
-		encodedNk = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(tInt);
+		encodedNk = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
-	public virtual void SetFn(string tStr)
+	public virtual void SetFn(string value)
 	{
-		encodedFn = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(tStr);
+		encodedFn = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 
-	public virtual void SetEventId(int tInt)
+	public virtual void SetEventId(int eventId)
 	{
-		encodedEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(tInt);
+		encodedEventId = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(eventId);
 	}
 
 	public virtual bool GetRw()
@@ -147,8 +147,8 @@ public class SecureEventRecord
 		return ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(encodedRw);
 	}
 
-	public virtual void SetRw(bool tBool)
+	public virtual void SetRw(bool value)
 	{
-		encodedRw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(tBool);
+		encodedRw = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(value);
 	}
 }

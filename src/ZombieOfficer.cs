@@ -253,11 +253,11 @@ public partial class ZombieOfficer : MonoBehaviour
 		}
 	}
 
-	public void setBurn(object num, object general)
+	public void setBurn(object stacks, object general)
 	{
 		// The arguments arrive as object from UnityScript callers. Both are unboxed before being
 		// stored, so a mismatched boxed type fails at this line rather than later.
-		burnStack = RuntimeServices.UnboxInt32(num);
+		burnStack = RuntimeServices.UnboxInt32(stacks);
 		playerDetectionDistance = -55.75f;
 		burnIsGeneral = RuntimeServices.UnboxBoolean(general);
 		startChasingAt = 85.5f - minX;
@@ -286,18 +286,18 @@ public partial class ZombieOfficer : MonoBehaviour
 		walkHeight = 45;
 	}
 
-	public void setTracking(object temp, object unused)
+	public void setTracking(object tracking, object unused)
 	{
 		// The comparison uses Boo runtime equality against a boxed false. Only a false argument
 		// crossfades to the idle animation; any other value skips it.
-		if (RuntimeServices.EqualityOperator(temp, false))
+		if (RuntimeServices.EqualityOperator(tracking, false))
 		{
 			animationMesh.CrossFade(OfficerAnimations.Idle());
 			playerDetectionDistance = 140.5f;
 		}
 		// UnboxBoolean is applied after the check, so a value that cannot be unboxed fails here,
 		// after the idle crossfade has already run.
-		isTrackingTarget = RuntimeServices.UnboxBoolean(temp);
+		isTrackingTarget = RuntimeServices.UnboxBoolean(tracking);
 		followAtY = 68 + attackRange;
 	}
 
@@ -312,10 +312,10 @@ public partial class ZombieOfficer : MonoBehaviour
 		}
 	}
 
-	public void setBrightness(object num, object temp)
+	public void setBrightness(object level, object temp)
 	{
 		// Only the previous light level is recorded here. The temp argument is not read.
-		oldLightLevel = RuntimeServices.UnboxInt32(num);
+		oldLightLevel = RuntimeServices.UnboxInt32(level);
 		minDistanceToTarget = 62;
 	}
 }

@@ -20,7 +20,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         for (int attempt = 0; attempt <= 10; attempt++)
         {
             ALRANOR_11e35f9eedf3fb42ca4d78a0d8bf6fa6ddb8ef83 point = points[(int)ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(0, points.Count - 1)];
-            if (!(bool)(UnityEngine.Object)point || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(point.isBarricaded) == 1) continue;
+            if (!(bool)point || ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(point.isBarricaded) == 1) continue;
             float x = point.transform.position.x + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 100) - 50) * 0.01f;
             float z = point.transform.position.z + (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 100) - 50) * 0.01f;
             int[] types = ALRANOR_e41a5a10ca932acb069e86740f534880efce30e7.rushEnemies;

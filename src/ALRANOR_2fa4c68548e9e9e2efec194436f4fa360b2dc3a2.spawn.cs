@@ -60,7 +60,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     {
         int key = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(id);
         GameObject body = ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff());
-        if ((bool)(UnityEngine.Object)body) Destroy(body);
+        if ((bool)body) Destroy(body);
         ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Remove(key);
     }
 
@@ -69,7 +69,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     {
         List<int> gone = new List<int>();
         foreach (KeyValuePair<int, ALRANOR_691fae3234a772cc84addbce07dc33943c804958> pair in ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2)
-            if (!(bool)(UnityEngine.Object)pair.Value) gone.Add(pair.Key);
+            if (!(bool)pair.Value) gone.Add(pair.Key);
         foreach (int key in gone) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Remove(key);
         ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d = ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Count;
     }
@@ -105,9 +105,9 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
             entry.attackComponent.ResetState();
         }
         ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088 parts = enemy.GetComponent<ALRANOR_e9ade8212c90e295d11d2dfb0bd0a08d894a9088>();
-        if (hp > 0 && (bool)(UnityEngine.Object)parts && (bool)(UnityEngine.Object)parts.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5())
+        if (hp > 0 && (bool)parts && (bool)parts.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5())
             parts.ALRANOR_0f599880bde3ef3775159fcc5311322f66bd6fd5().ALRANOR_fe3c80ec47015bcb3a68c27df9f7af0bfba4c6bf = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d((float)hp);
-        if ((bool)(UnityEngine.Object)entry) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = entry;
+        if ((bool)entry) ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2[enemy.GetInstanceID()] = entry;
         if (id > 0) Entry(isMP ? ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9 : localEntries, id)[ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff()] = enemy;
         ALRANOR_8ea4df81b7a640c90ae2fbae762ca87d787f460d++;
     }
@@ -127,7 +127,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
     {
         if (destroy)
             foreach (ALRANOR_691fae3234a772cc84addbce07dc33943c804958 entry in ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Values)
-                if ((bool)(UnityEngine.Object)entry) Destroy(entry.gameObject);
+                if ((bool)entry) Destroy(entry.gameObject);
         ALRANOR_228346250ad2c9482b727ea99fea7b62e1074ec2.Clear();
         ALRANOR_f0bccd313ce068d15d6d63b46df705c1e549a5b9.Clear();
         localEntries.Clear();
@@ -149,7 +149,7 @@ public partial class ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2 : MonoBeha
         {
             if (!(bool)entry) continue;
             ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f owner = entry.GetComponent<ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f>();
-            if (!(bool)(UnityEngine.Object)owner || owner.state != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()) continue;
+            if (!(bool)owner || owner.state != ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_e4179ae86bd57a79cd8b74c5d8d3f746ff6831aff()) continue;
             Vector3 pos = entry.transform.position;
             if (!(pos.x < centre.x + radius && pos.x > centre.x - radius && pos.z < centre.z + radius && pos.z > centre.z - radius)) continue;
             owner.state = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0081e060f249939d5c44e93077251b43084820f3f();

@@ -18,7 +18,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : MonoBeha
     public static void ALRANOR_dd06ad8a227a5845b0ad2d8bad18a6ef9945da6e()
     {
         for (int i = 0; i < ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e.Length; i++)
-            if (!(bool)(UnityEngine.Object)ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[i]) ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[i] = null;
+            if (!(bool)ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[i]) ALRANOR_7c6fea8e722e244a3fcc08aa7dad9f5e4ddb846e[i] = null;
     }
 
     /// <summary>

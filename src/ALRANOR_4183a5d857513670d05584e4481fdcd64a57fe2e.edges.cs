@@ -137,7 +137,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) z = 172; else z = 28;
             // The jitter is (Rand(1, 1000) - 500) * 0.006. That ranges from -2.994 at 1 to +3.0 at
             // 1000, so 172 lands between about 169.0 and 175.0.
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             // The player is placed at x = 20 with direction (1, 0) and heading 90, just inside the
             // opposite side from the x > 189 edge. Placing them at 20 keeps the new x away from
             // both the 13 and 189 thresholds, so the next check does not bounce them straight
@@ -149,7 +149,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             ALRANOR_485c0397db66462b6eb806822f6a3fd09bbee6bc = ALRANOR_92e8c89392586cef31776e1d3f437c6851678e3b - ALRANOR_8bca3e523ccb13ec824d3ae75ccf678f5460528c;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 100))) z = 172; else z = 28;
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             // Entry is at x = 182 with direction (-1, 0) and heading 270. The value 182 stays
             // inside the 189 threshold for the same reason that 20 stays above 13.
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 182, z, 270);
@@ -161,7 +161,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             // On a z edge the band logic moves to x, so the coordinate along the edge snaps to 28
             // or 172 before jitter is added.
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             // Entry is at z = 20 heading 0, moving in the -1 direction on the second axis.
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 20, 0);
             ALRANOR_b44034e068ae59734b82898de2cdb994700958b5 = 75 + ALRANOR_2702f2df236d1ff3ba76f3ab8f2631292be43c35;
@@ -175,12 +175,12 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             ALRANOR_ed28a77e733b2ce8013959d51ef6cea04b897746 = 31.25f;
         } else {
             if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 100))) x = 172; else x = 28;
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             // Entry is at z = 182 heading 180, moving in the +1 direction on the second axis.
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 182, 180);
             ALRANOR_49080013c2f43c83c77a78413dff4033f57acd49 = ALRANOR_92e8c89392586cef31776e1d3f437c6851678e3b - ALRANOR_0cc02962d11cba45fab19d6e7643d483b21f265c;
         } else if (ALRANOR_eaa86e2efa81a8b25b009f5c09d25e35c92af416.ALRANOR_edca0764ad49a4120b527fd3a5be32f5c1b0712b) if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", x, 189))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             ALRANOR_0cdcec89912aa02f3d09a44e7bf3699d6c6ea02d = 122.5f;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(1, 0, 15, z, 90);
             ALRANOR_65eb5c8708e3ab3d5ada17187f285493f65807c8 = 24;
@@ -192,7 +192,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_1d6ed5a98a721a1a522c3f2795ec57bbb292395f = 43f - ALRANOR_20c2e831490559cd4579892bfb415764944cd761;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", x, 13))) {
-            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            z = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", z, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             ALRANOR_1b7e865763b011d350e4f321d8f8d58bd95611af = 34;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(-1, 0, 185, z, 270);
             ALRANOR_2702f2df236d1ff3ba76f3ab8f2631292be43c35 = (int)(85.75f + ALRANOR_b44034e068ae59734b82898de2cdb994700958b5);
@@ -201,7 +201,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_1d6ed5a98a721a1a522c3f2795ec57bbb292395f = 120;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_GreaterThan", z, 189))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             ALRANOR_079371873dab3eeaa6935d53a1502ae2ac5857eb = (int)second;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, -1, x, 15, 0);
             ALRANOR_8bca3e523ccb13ec824d3ae75ccf678f5460528c = ALRANOR_9e3fe90a1ca8ae8952abd2a983537580f25e722a + ALRANOR_d665561f2010287b70f9a5c0313cdd5108badece;
@@ -210,7 +210,7 @@ public partial class ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e : UnityEng
             z = UnityEngine.Mathf.Clamp(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(z), 20, 180);
             ALRANOR_68d0c12bef28d2cb2a40b6f27897f8208c584ef3 = (int)third;
         } else if (Boo.Lang.Runtime.RuntimeServices.ToBool(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_LessThan", z, 13))) {
-            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (object)((ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f));
+            x = Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition", x, (ALRANOR_a9174991f2fe0776f8e7d2a8fa68fefa93c2de2b.Rand(1, 1000) - 500) * 0.006f);
             ALRANOR_a2cdb0a5f424485b35659fbca7c5e0eed56f7ec5 = (int)fourth;
             ALRANOR_0f02f527f0b6a2cc743092cb93603b59ffe388ad(0, 1, x, 185, 180);
             ALRANOR_a33e0df1761edfc1a6dc291cb6ecb0d76a079f1e = 131.5f;

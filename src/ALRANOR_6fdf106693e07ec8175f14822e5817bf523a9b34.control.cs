@@ -149,7 +149,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             {
                 // A slot counts as occupied when its entry passes Unity's object truth test, so a
                 // destroyed object or a null entry both count as free.
-                if ((bool)(UnityEngine.Object) ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot])
+                if ((bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot])
                     continue;
                 Transform placedTransform = placed.gameObject.transform;
                 // The character is recreated in the slot from its flat state alone: the x and z
@@ -193,7 +193,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
             // The checks run in order, so both arrays and the controller getter are only read once
             // the preceding checks have passed. The getter is called twice, once to test and once
             // to use.
-            if ((bool)(UnityEngine.Object) ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf && (bool)(UnityEngine.Object) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] && (bool)(UnityEngine.Object) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+            if ((bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf && (bool)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] && (bool)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
                 ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_0f75848336bbe7b7347b57a1ef73a13e12be2e64();
         }
     }
@@ -215,7 +215,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     {
         for (int i = 0; i < 30; i++)
         {
-            if ((bool)(UnityEngine.Object) ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf && (bool)(UnityEngine.Object) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] && (bool)(UnityEngine.Object) ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
+            if ((bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].activeSelf && (bool)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] && (bool)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd())
                 ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i].ALRANOR_148883e9eba38aafe056e37976b8359c959683fd().ALRANOR_4418a2aa443646734ebaf2ec2121575a422363d1();
         }
     }

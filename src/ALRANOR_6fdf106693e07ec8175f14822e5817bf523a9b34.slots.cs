@@ -23,7 +23,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
         ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[index] = player.GetComponent<ALRANOR_0e973dfae41e2727eb39b84d54581da0776aa443>();
         ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[index] = player.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>();
         ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index] = player.GetComponent<ALRANOR_d7e1592b14fae5c59f9814f843157a1ea1fff163>();
-        if ((bool)(UnityEngine.Object)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index])
+        if ((bool)ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index])
         {
             ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index].SetPlayer(index, null);
             ALRANOR_2db26310aa26700b0e2d7764df16636ae1c6d68a[player.GetInstanceID()] = ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[index];
@@ -54,7 +54,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     {
         for (int i = 0; i < ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
         {
-            if ((bool)(UnityEngine.Object)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && (bool)(UnityEngine.Object)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>())
+            if ((bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] && (bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i].GetComponent<Rigidbody>())
                 ALRANOR_71e46c5c301e7fac7641e3b016a2d0aefebfb830(i, false);
         }
     }
@@ -66,7 +66,7 @@ public partial class ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34 : MonoBeha
     {
         for (int i = 0; i < ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601.Length; i++)
         {
-            if ((bool)(UnityEngine.Object)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] || ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] == null) continue;
+            if ((bool)ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] || ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[i] == null) continue;
             ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[i] = null;
             ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[i] = null;
             ALRANOR_334354ca3df2650f2e13c603d80e9a4cbe894956[i] = null;

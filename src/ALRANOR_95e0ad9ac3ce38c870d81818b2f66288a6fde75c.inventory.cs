@@ -180,7 +180,7 @@ public static void ALRANOR_6c49f3f1b3f620c7aa944029e7934457a1711850() {
     ALRANOR_2388eba5a11f9c5e8b2f13c8cab45b683ac68a4e = ALRANOR_b29baaa77f857ce0e108483daee3529ad9460108 + ALRANOR_25ec17f895743116dfb5696e45dd9911f8307838;
     UnityEngine.GameObject player = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_player0;
     ALRANOR_dcc67f4b47268d54fae111ddcfd3042762064951 = 38;
-    if ((bool)(UnityEngine.Object)player && (bool)(UnityEngine.Object)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = (float)99999;
+    if ((bool)player && (bool)player.GetComponent<UnityEngine.Rigidbody>()) player.GetComponent<UnityEngine.Rigidbody>().mass = 99999;
     ALRANOR_9af097afb677ea287a84a736724c34e2f97d16d6();
     ALRANOR_f84fdc3ecc2a57dca8f0d5c218287277e18adb96 = 49.75f + ALRANOR_39602bd0132e929c3f5f9503ac22d712d9698bbe;
     // The call is made only while the flag on that other object is false.

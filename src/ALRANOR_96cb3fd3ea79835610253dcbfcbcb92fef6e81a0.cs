@@ -136,7 +136,7 @@ public partial class ALRANOR_96cb3fd3ea79835610253dcbfcbcb92fef6e81a0 : UnityEng
 	{
 		// Random.Range with int arguments excludes the upper bound, so passing max + 1 makes max
 		// reachable.
-		float result = UnityEngine.Mathf.Floor((float)UnityEngine.Random.Range(@min, (int)((max + 1))));
+		float result = UnityEngine.Mathf.Floor(UnityEngine.Random.Range(@min, (max + 1)));
 		ALRANOR_11bc04e2f29a63e836895eb12dd939d1d5243558 = ALRANOR_fedef3a8159890bffbc35c6fc209a5a54f9ff6fb - ALRANOR_a79440dcf74979675651d1b4014ff47a8edbda92;
 		// Clamps a result equal to max + 1 back to max.
 		if (result == max + 1)

@@ -67,7 +67,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 			{
 				// If no anchor object exists, the blocks are placed relative to the world origin.
 				anchorPosition = new UnityEngine.Vector3( 0 , 0 , 0 );
-				if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ) ) ) )
+				if( ( ( bool )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ) ) )
 				{
 					anchorPosition = UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ).transform.position;
 					ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 = 0.25f;
@@ -310,7 +310,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 								// and retagged. This makes sure the next block's Find does not
 								// return this one again.
 								temp = UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_8bc4258d768905c94dad6f9c1fef5f755112f8b8f() );
-								if( ( ( bool )temp) )
+								if( ( ( bool )temp ) )
 								{
 									// The position is set first, then the block is rotated about
 									// the pivot in world space. Swapping these two steps would
@@ -332,7 +332,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 				tx++;
 			}
 		}
-		if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ) ) ) )
+		if( ( ( bool )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4b4eec86d0166fd2059bf599a745ae679e10ae63f() ) ) )
 		{
 			// The anchor is turned by the per-tile angle stored for [x, y]. This happens only
 			// after every block has been placed relative to its earlier position.
@@ -344,11 +344,11 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : UnityEng
 		temp = new UnityEngine.GameObject();
 		ALRANOR_4dcc4f97eb2061fdbaf6dca848887ef6a053b383 = ALRANOR_51b38efa76b324775831bea2fa0cf860e2ae3418 + ALRANOR_0a19d54bf88f8386aa681af56d825e1b2328b67f;
 		// The object that is checked here is the object that is then reparented.
-		if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf() ) ) ) )
+		if( ( ( bool )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf() ) ) )
 		{
 			UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_43e2af15ca482801ebd81d64d90844bde1f580bdf() ).transform.parent = temp.transform;
 		}
-		if( ( ( bool )( ( UnityEngine.Object )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf() ) ) ) )
+		if( ( ( bool )UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf() ) ) )
 		{
 			UnityEngine.GameObject.Find( ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_a9f17564b88243f4e33efce6e2609b7f5e0310daf() ).transform.parent = temp.transform;
 		}

@@ -53,7 +53,7 @@ public partial class ALRANOR_f3196d2337bf5e35d8bd0952d1906462754e014a : MonoBeha
                 break;
         }
         // The target may be destroyed while the coroutine waits, so it is tested before use.
-        if ((bool)(Object)target) ((Rigidbody)target.GetComponent(typeof(Rigidbody))).isKinematic = false;
+        if ((bool)target) ((Rigidbody)target.GetComponent(typeof(Rigidbody))).isKinematic = false;
         ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_0039438f19c4ab0c586e0951cfc2e06a3397a1e6 = 1;
     }
 

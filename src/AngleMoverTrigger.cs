@@ -13,7 +13,7 @@ public class AngleMoverTrigger : MonoBehaviour
 	{
 		// Runs once at wake-up; if no object with that name exists, or it lacks MainCamera, later
 		// trigger calls have no usable target.
-		mainCamera = (MainCamera) ((GameObject) UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f())).GetComponent(typeof(MainCamera));
+		mainCamera = (MainCamera)UnityEngine.GameObject.Find(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_b4323545978100f79bae605edc9a454b2ab8aaf5f()).GetComponent(typeof(MainCamera));
 	}
 	public virtual void OnTriggerEnter(Collider other)
 	{

@@ -128,7 +128,7 @@ public partial class HeroCombatStats : MonoBehaviour
         // debuffed. Speed and protection are not halved.
         if (!(health >= UnityEngine.Mathf.Round(maxHealth * 0.25f)))
         {
-            if ((bool) (UnityEngine.Object) GetDebuffIndicator()) GetDebuffIndicator().SetDebuffed(true);
+            if ((bool)GetDebuffIndicator()) GetDebuffIndicator().SetDebuffed(true);
             strength = (int) UnityEngine.Mathf.Round(strength * 0.5f);
             agility = (int) UnityEngine.Mathf.Round(agility * 0.5f);
             stamina = (int) UnityEngine.Mathf.Round(stamina * 0.5f);
@@ -138,7 +138,7 @@ public partial class HeroCombatStats : MonoBehaviour
         }
         else
         {
-            if ((bool) (UnityEngine.Object) GetDebuffIndicator()) GetDebuffIndicator().SetDebuffed(false);
+            if ((bool)GetDebuffIndicator()) GetDebuffIndicator().SetDebuffed(false);
         }
 
         float healthShare = 1f;

@@ -62,7 +62,7 @@ public partial class LoadLevelButton : MonoBehaviour
         currentSelection = selectionList[0];
         // The preferred entry wins over the first list entry only while its name is still in the
         // lookup.
-        if ((bool)(UnityEngine.Object)preferredSelection && selectionLookup.ContainsKey(preferredSelection.gameObject.name))
+        if ((bool)preferredSelection && selectionLookup.ContainsKey(preferredSelection.gameObject.name))
             currentSelection = preferredSelection;
     }
 

@@ -428,7 +428,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
             int slot;
             // Only slots 1 to 19 are scanned; slot 0 is never listed.
             for (slot = 1; slot < 20; slot++)
-                if ((bool) (UnityEngine.Object) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0)
+                if ((bool)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_8f723e3ecc6f1a870a0e8e6cf8d5adbd8d475601[slot] && ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78.Length > 0)
                 {
                     // Each listed member moves the row down by 20 pixels, plus 15 for a tag line,
                     // 15 for bars, and 2 of padding.
@@ -447,7 +447,7 @@ public partial class MinimapController : UnityEngine.MonoBehaviour
                     bool hasStatus = false;
                     // Status is read from the first table when its entry exists, otherwise from
                     // the second.
-                    if ((bool) (UnityEngine.Object) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot])
+                    if ((bool)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot])
                     {
                         statusLevel = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot].ALRANOR_723667d9d2c169eed5bbf1b4873a3223296976d6;
                         hasStatus = ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_a9b2d7c3c9ef7ded67d678460b2940936874b8fb[slot].ALRANOR_febbfbadfbe939950e26f6f6bc1bccdd5b4530eb;

@@ -148,13 +148,13 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 			ALRANOR_01728d24d96d6baf36fb6b233b23c9a9949f98c8 = 68.75f;
 			// The statistic call runs only for player 0, so remote shooters do not add to local
 			// statistics.
-			if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72((object)((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)((UnityEngine.Component)((UnityEngine.Component)hit.collider).transform.parent).gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+			if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)hit.collider.transform.parent.gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 			self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 		}
 		else
 		{
 			((ALRANOR_70e7810173927cca4b28112355754a621d182903)(object)hit.collider.gameObject.GetComponent(typeof(ALRANOR_70e7810173927cca4b28112355754a621d182903))).ALRANOR_78e3e20823a4ac3edfe7da29fb8b77b0e083cc3e(Boo.Lang.Runtime.RuntimeServices.UnboxSingle(damage), (UnityEngine.Vector3)force, Boo.Lang.Runtime.RuntimeServices.UnboxSingle(forceAmount), crit, true, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wShotsFired), hitZone, true, false, ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalType), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalDuration), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(wElementalAmount), wUniqueAttributes, ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_mainCamera.WorldToScreenPoint(hit.point), ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_4bb91ba4f7e4fb67c803e2bc5db8117e8fcb4a90));
-			if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72((object)((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)((UnityEngine.Component)hit.collider).gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
+			if (playerNum == 0) ALRANOR_4183a5d857513670d05584e4481fdcd64a57fe2e.ALRANOR_b34478bb0441b823a1df643f9215885bd1189d72(((ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f)(object)hit.collider.gameObject.GetComponent(typeof(ALRANOR_010e10534a83a53423bfc440a185aa5731373c0f))).ALRANOR_774034b246b19f5527f4d94e7cf9423db36410c2);
 			self.ALRANOR_b2730f2ba531901ff633ebaa18af3a2a7b6e00b1(1, ALRANOR_07140e1cb48a9c07817056d9dd390517d3f248d9);
 		}
 		// The per-weapon hit counter moves only when the weapon defines a positive hit amount. A
@@ -195,7 +195,7 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : UnityEng
 		int result;
 		// The marker must be on both this object and the struck collider for the hit to be
 		// ignored. If only one side has it, the hit goes on to the player checks.
-		if ((bool)(UnityEngine.Object)ownMarker && (bool)(UnityEngine.Object)((UnityEngine.Component)hit.collider).gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>())
+		if ((bool)ownMarker && (bool)hit.collider.gameObject.GetComponent<ALRANOR_099715388181797a0b81aeed1117e738b54bace7>())
 		{
 			result = 0;
 		}

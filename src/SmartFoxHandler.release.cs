@@ -31,7 +31,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // An entry counts as active only if its object reference is a live Unity
                     // object and its count is above zero. A destroyed object makes the bool cast
                     // false, so such an entry goes to the idle group.
-                    if ((bool)(UnityEngine.Object)ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff()) && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c73f631d433e41e57a2c6e759ed9e51f7b99e8fdf()) > 0)
+                    if ((bool)ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_87c2a8f05131a0ccaccaf7bf0a3093c637053c57(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_d0c6b348099ccf28194d50878dc31799d324806ff()) && ALRANOR_2fa4c68548e9e9e2efec194436f4fa360b2dc3a2.ALRANOR_dab15417d7a05f9c7d9eec886963b7f83c155ca7(key, ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_c73f631d433e41e57a2c6e759ed9e51f7b99e8fdf()) > 0)
                     {
                         activeKeys.Push(key);
                         UnityRuntimeServices.Update(keyEnumerator, key);

@@ -105,7 +105,7 @@ public partial class SmartFoxHandler : MonoBehaviour
 		playerNameArray[slot] = userName;
 		playerNameIndex[userName] = slot;
 		// The puppet the roster's spawn put in the slot takes the name, when the spawn came first.
-		if ((bool)(UnityEngine.Object)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot]) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = userName;
+		if ((bool)ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot]) ALRANOR_6fdf106693e07ec8175f14822e5817bf523a9b34.ALRANOR_d7235cb0f6886572ec16a68bc2462aca8b059145[slot].ALRANOR_8d148d3f4decb9cc491a003701cdf621f9c3ef78 = userName;
 		ALRANOR_33b50e62f47c1cf74d241f4d8014e224769cbc47[slot] = DateTime.Now;
 		foreach (string key in playerKeys)
 		{

@@ -266,7 +266,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                             )
                             || this.smartfoxClass.GetUserVariableParse(userId, LanguageControl.GetText41()) == 0
                             || (
-                                (bool)(UnityEngine.Object)this.smartfoxClass.GetUserVariableObject(
+                                (bool)this.smartfoxClass.GetUserVariableObject(
                                     userId,
                                     LanguageControl.GetText31()
                                 )
@@ -319,7 +319,7 @@ public partial class SmartFoxHandler : MonoBehaviour
                     // instead of being spawned again.
                     if (
                         this.smartfoxClass.GetUserVariable(userId, LanguageControl.GetText41()) == 0
-                        && (bool)(UnityEngine.Object)this.smartfoxClass.GetSpawnedObject(
+                        && (bool)this.smartfoxClass.GetSpawnedObject(
                             userId,
                             LanguageControl.GetText31()
                         )

@@ -42,12 +42,11 @@ public class AIAttackAnimationBehavior : AIAttackBehavior {
 			character.attackComponent.attackBehaviorState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a0fc01b147fabecc9595f586a4aeb791d5b04ddf();
 			character.attackComponent.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = false;
 			character.attackComponent.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = false;
+		} else {
+			// Held on only while the countdown runs; the elapsed branch above clears them.
+			character.attackComponent.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
+			character.attackComponent.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 		}
-		
-		// These run after the elapsed branch, so the two flags end this call true even when the
-		// countdown has just finished.
-		character.attackComponent.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 = true;
-		character.attackComponent.ALRANOR_47c56b486515b8a1bade745c301fc79528869549 = true;
 		
 		// Called every frame; CrossFade toward the state already playing keeps it going rather
 		// than restarting it.

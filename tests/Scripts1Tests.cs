@@ -629,6 +629,7 @@ namespace Tests
             Driver.Run(20);
             attack.UpdateBehavior(character);
             Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7a0fc01b147fabecc9595f586a4aeb791d5b04ddf(), character.attackBehaviorState);
+            Assert.False(character.attackComponent.ALRANOR_381112a6fc07346839e9cb04de249c2814291106 || character.attackComponent.ALRANOR_47c56b486515b8a1bade745c301fc79528869549); // cleared as the countdown ends
             character.attackComponent.attackBehaviorState = ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_435c414097f462369f6e2b010160b6d1f0a605fef();
             attack.UpdateBehavior(character);
             Assert.Equal(ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_6d99f2dda22204f4e44b9e5d5a679096cd791228f(), character.attackBehaviorState);

@@ -174,9 +174,9 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 			// in the stale check above.
 			if (requestType == ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_4ffcf85c127f82c0770f5ee8d0bed29b660b660ff())
 			{
-				ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.OnSFSReconnectionTryFailed(RuntimeServices.UnboxInt32(context));
 				if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
 				{
+					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.OnSFSReconnectionTryFailed(RuntimeServices.UnboxInt32(context));
 					SmartFoxHandler handler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
 					// Message is built with the runtime's dynamic addition because context is
 					// untyped, then coerced to string if the result is not already one.

@@ -28,9 +28,12 @@ public class FPSDisplay : MonoBehaviour
         {
 			GUI.Label(new Rect(10,55,400,50), string.Format("FPS: {0}", formatted));
 			
-			GUI.color = MinimapController.instance.GetPingColour(CurrencyManager.instance.cached_sfsMultiplayer.ping);
-			GUI.Label(new Rect(110,55,400,50), "ping: " + CurrencyManager.instance.cached_sfsMultiplayer.ping);
-			GUI.color = Color.white;
+			if (CurrencyManager.instance != null && CurrencyManager.instance.cached_sfsMultiplayer != null)
+			{
+				GUI.color = MinimapController.instance.GetPingColour(CurrencyManager.instance.cached_sfsMultiplayer.ping);
+				GUI.Label(new Rect(110,55,400,50), "ping: " + CurrencyManager.instance.cached_sfsMultiplayer.ping);
+				GUI.color = Color.white;
+			}
 			
 			GUI.Label(new Rect(210,55,400,50), currTime);
 		}

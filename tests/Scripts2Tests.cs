@@ -549,7 +549,7 @@ namespace Tests
     //  dotnet run --project host -- FIRST MAP Loot:EnemyLootMarker --frames 3   (its two markers, made from the HUD's circle prefab,
     //    hidden while it has no ragdoll)
     //  dotnet run --project host -- FIRST MAP MinimapController FPSDisplay --frames 70   (screen: FPS: 60.00, ping: 0 and the clock;
-    //    with --key "Toggle FPS@30" they are gone)
+    //    with --key "Toggle FPS@30" they are gone; MinimapController FPSDisplay alone, with no scene cache: the rate and the clock)
     //  dotnet run --project host -- FIRST MAP Opt:ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c+MinimapController
     //    ALRANOR_95e0ad9ac3ce38c870d81818b2f66288a6fde75c.ALRANOR_43fe1b82c96e17915cbcada2d01585c6cff70d9e=1 --frames 2
     //    (FIRST's GameSettings: the options screen draws the settings it read from PlayerPrefs, kept under PLAYERPREFS_DIR)
@@ -780,6 +780,11 @@ namespace Tests
             Assert.Contains("ping: 120", Driver.ScreenText);
             Driver.Run(10);
             Assert.DoesNotContain("ping: 120", Driver.ScreenText);
+            cache.cached_sfsMultiplayer = null; // no connection yet: the rate and the clock show, the ping doesn't
+            Driver.KeyAt("Toggle FPS", 50);
+            Driver.Run(10);
+            Assert.Contains(Driver.ScreenText, line => System.Text.RegularExpressions.Regex.IsMatch(line, @"^\d\d:\d\d:\d\d$"));
+            Assert.DoesNotContain(Driver.ScreenText, line => line.StartsWith("ping"));
             MinimapController.instance = null;
         }
 

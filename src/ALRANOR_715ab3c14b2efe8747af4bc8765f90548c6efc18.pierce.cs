@@ -122,9 +122,10 @@ public partial class ALRANOR_715ab3c14b2efe8747af4bc8765f90548c6efc18 : MonoBeha
 							damageFactor = 0.25f;
 						}
 						object targetPlayerNum = UnityScript.Lang.UnityRuntimeServices.GetProperty(target, "playerNum");
-						// Applies only when player 0 is hit by another local player, and at most
-						// once per cooldown: the stored time is pushed forward, so further hits
-						// before it expires add nothing to the running total.
+						// Applies only when player 0 is hit by another local player and the stored
+						// time is not ahead of now: it is set to now, so another hit at the same
+						// moment adds nothing, and a death pushes it to 999999, so hits on a dead
+						// player add nothing to the running total.
 						if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(targetPlayerNum, 0) && playerNum != 0 && !(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_59ea64075a15ad99e8e80caa24cff7a8840d45d1(ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728) >= Time.realtimeSinceStartup))
 						{
 							ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_57bcc5c0f68fa2821c060e42e13bcc852e96c728 = ALRANOR_5afe3d5dc34eb2a551a1cb0e51e20c624b350be7.ALRANOR_06109c1a5dfa805799716ba877d59517e2b8534d(Time.realtimeSinceStartup);

@@ -176,8 +176,8 @@ public class ALRANOR_993021ff3c97c1f4bccfff197ec7b35c62edee78 : MonoBehaviour
 			{
 				if ((bool)ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler)
 				{
-					ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler.OnSFSReconnectionTryFailed(RuntimeServices.UnboxInt32(context));
 					SmartFoxHandler handler = ALRANOR_061ce2318a874c12cd22aa1266e1f6776878406c.instance.cached_sfsHandler;
+					handler.OnSFSReconnectionTryFailed(RuntimeServices.UnboxInt32(context));
 					// Message is built with the runtime's dynamic addition because context is
 					// untyped, then coerced to string if the result is not already one.
 					object message = RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_7789deed57e18fc62010ca66f11a80743e265429f(), context), ALRANOR_f71297793f8928a9bdbd976d935a093ce8697578.ALRANOR_0b5fa76fa02c51e1b63e5fd47a7b5d22c98d092ff());
